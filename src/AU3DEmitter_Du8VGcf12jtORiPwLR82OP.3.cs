@@ -8,7 +8,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
 #pragma warning disable
 
-    [System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("AU3DEmitter")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 168637u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Du8VGcf12jtORiPwLR82OP", Name = "AU3DEmitter")]

@@ -13,7 +13,6 @@ using VL.Core;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     [
-    System.Serializable,
     VL.AppServices.CompilerServices.Element(
         TracingId = 162273u, 
         DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", 

@@ -2,7 +2,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #pragma warning disable 1591
 
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 162273u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "FsKOSFqw0e3NEBIqFvTzZJ", Name = "AUADSRselector")]
     [VL.Core.CompilerServices.NameAttribute("AUADSRselector")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

@@ -9,11 +9,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using System.Reactive.Disposables;
     using System.Reactive.Linq;
     using System.Runtime.CompilerServices;
-    using BlendStateEnum = global::BlendStateEnum;
 
     using VL.CoreLib;
 
-    public sealed partial class AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ : VL.Core.PatchedObject<@global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ>, System.IDisposable
+    public sealed partial class AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ : VL.Core.PatchedObject<global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ>, System.IDisposable
     {
         
         sealed partial class __StjGxHdbfKELZYSEOBtW37 : System.IDisposable
@@ -71,7 +70,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// source. Disposing either copy releases nodes the other still refers to, so only one
             /// copy in a pair may be disposed.
             /// </summary>
-            public __IxS6Jxp6EaMQU867ABqg4w(@global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__IxS6Jxp6EaMQU867ABqg4w other)
+            public __IxS6Jxp6EaMQU867ABqg4w(global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__IxS6Jxp6EaMQU867ABqg4w other)
             {
                 __p_KzPijq1vpBMQCnNlqwQNMX = other.__p_KzPijq1vpBMQCnNlqwQNMX;
                 __p_PvEWyKQuD3WOZBP4p9v8DQ = other.__p_PvEWyKQuD3WOZBP4p9v8DQ;
@@ -116,7 +115,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// Shallow copy; both instances end up holding the same node objects, so ownership for
             /// disposal stays with one of them.
             /// </summary>
-            public __MCTVM83eU7mOVputg1zc5M(@global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__MCTVM83eU7mOVputg1zc5M other)
+            public __MCTVM83eU7mOVputg1zc5M(global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__MCTVM83eU7mOVputg1zc5M other)
             {
                 __p_QvNPYJDcHe9NSWRC6VkFmG = other.__p_QvNPYJDcHe9NSWRC6VkFmG;
                 __p_HadWhy6Z58GNYhATOlSto9 = other.__p_HadWhy6Z58GNYhATOlSto9;
@@ -160,7 +159,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// The fields are copied in a different order from the declarations, but every
             /// assignment is a plain reference copy, so the order has no effect.
             /// </summary>
-            public __ROjdxTOpX1hONihVoeC3Oq(@global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__ROjdxTOpX1hONihVoeC3Oq other)
+            public __ROjdxTOpX1hONihVoeC3Oq(global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__ROjdxTOpX1hONihVoeC3Oq other)
             {
                 __p_BEt4eG315P9LF3knxnYdEI = other.__p_BEt4eG315P9LF3knxnYdEI;
                 __p_Cz4xj3BBAs3OGYMtRGFoeI = other.__p_Cz4xj3BBAs3OGYMtRGFoeI;
@@ -206,7 +205,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// Shallow copy of the two nodes and their input spread; the copy and the source share
             /// them.
             /// </summary>
-            public __JBBNQ6rKFv0NK3F3ebNMhq(@global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__JBBNQ6rKFv0NK3F3ebNMhq other)
+            public __JBBNQ6rKFv0NK3F3ebNMhq(global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__JBBNQ6rKFv0NK3F3ebNMhq other)
             {
                 __p_DB2oioLpWETPvKQXJCY6oK = other.__p_DB2oioLpWETPvKQXJCY6oK;
                 __p_V8X3v7Dsrk0PK7QudCXrUW = other.__p_V8X3v7Dsrk0PK7QudCXrUW;
@@ -244,7 +243,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// <summary>
             /// Shallow copy; the spread and both nodes are shared, not duplicated.
             /// </summary>
-            public __UzmA0TwnmRqOdKQDhtyUmF(@global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__UzmA0TwnmRqOdKQDhtyUmF other)
+            public __UzmA0TwnmRqOdKQDhtyUmF(global::_LorroZa4M3DMPlayerM1_5_1_.Main.AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.__UzmA0TwnmRqOdKQDhtyUmF other)
             {
                 __p_UasgprknosXN3Pgp6XDvsb = other.__p_UasgprknosXN3Pgp6XDvsb;
                 __p_AfmkzK1i3sFLK2riUSflt7 = other.__p_AfmkzK1i3sFLK2riUSflt7;

@@ -10,7 +10,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     /// <summary>
     /// AUSDF
     /// </summary>
-    [global::System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 170361u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "EMJkyEV0ellMKoq68IE3U7", Name = "AUSDFobject")]
     [global::VL.Core.CompilerServices.NameAttribute("AUSDFobject")]
     [global::VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

@@ -21,7 +21,6 @@ using Path = System.IO.Path;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main 
 {
     [VL.Core.CompilerServices.NameAttribute("FXOBJUI3")]
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 165698u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "HwuTmiKaKvuPKjV0CrwgaN", Name = "FXOBJUI3")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.PatchedNode)]
     public sealed partial class FXOBJUI3_HwuTmiKaKvuPKjV0CrwgaN : VL.Core.PatchedObject<FXOBJUI3_HwuTmiKaKvuPKjV0CrwgaN>, System.IDisposable

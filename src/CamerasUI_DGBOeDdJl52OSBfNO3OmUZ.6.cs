@@ -4,7 +4,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
     [global::VL.Core.CompilerServices.SmellAttribute(((global::VL.Core.SymbolSmell)(8)))]
     [global::VL.Core.CompilerServices.NameAttribute("CamerasUI")]
-    [global::System.SerializableAttribute()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=(uint)109096, DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="DGBOeDdJl52OSBfNO3OmUZ", Name="CamerasUI")]
     public sealed partial class CamerasUI_DGBOeDdJl52OSBfNO3OmUZ : global::VL.Core.PatchedObject<CamerasUI_DGBOeDdJl52OSBfNO3OmUZ>, global::System.IDisposable
     {

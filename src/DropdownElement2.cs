@@ -16,16 +16,16 @@ using VL.AppServices.CompilerServices;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main;
 
 
-public sealed partial class DropdownElement2 : VL.Core.PatchedObject<DropdownElement2>, System.IDisposable
+public sealed partial class FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x : VL.Core.PatchedObject<FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x>, System.IDisposable
 {
     /// <summary>
-    /// Returns a DropdownElement2 whose fields hold the given arguments. In an immutable context
+    /// Returns a FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x whose fields hold the given arguments. In an immutable context
     /// this instance is never written. It comes back unchanged when every argument equals the
     /// stored field; otherwise a new instance carrying the arguments comes back. In a mutable
     /// context the fields are overwritten in place and this instance is returned. Callers must keep
     /// the returned reference rather than assume this instance was updated.
     /// </summary>
-    internal DropdownElement2 __WITH__(
+    internal FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x __WITH__(
         int __slot_UzZ88GWYOl8QbQnIIh2ovp,
         float __slot_OHdRgSzyl9KP8cPQcIrqgS,
         Stride.Core.Mathematics.Vector3 __slot_T8mj43WA03qMQz32PJI1vw,
@@ -103,7 +103,7 @@ public sealed partial class DropdownElement2 : VL.Core.PatchedObject<DropdownEle
 
             // Both paths below assign copy before it is returned. It is either this very instance
             // or a freshly built one, never null.
-            DropdownElement2 copy;
+            FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x copy;
 
             if (__slot_UzZ88GWYOl8QbQnIIh2ovp == this.__slot_UzZ88GWYOl8QbQnIIh2ovp
                 && __slot_OHdRgSzyl9KP8cPQcIrqgS == this.__slot_OHdRgSzyl9KP8cPQcIrqgS
@@ -181,7 +181,7 @@ public sealed partial class DropdownElement2 : VL.Core.PatchedObject<DropdownEle
                 // then overwritten below. The result therefore matches the arguments whatever the
                 // constructor copied for these fields. Any field not assigned below keeps what the
                 // constructor gave it.
-                copy = new DropdownElement2(this);
+                copy = new FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x(this);
                 // On the right side each name binds to the parameter, which shadows the field of
                 // the same name. For fields of reference type the assignment copies only the
                 // reference. The old and the new instance then share that object, and a change

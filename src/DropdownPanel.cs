@@ -7,10 +7,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using System.Collections.Generic;
     
     [Element(TracingId = 131694, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "FofHDuicQBHN5HkcdApH0n", Name = "FXUI")]
-    [System.Serializable()]
     [Name("FXUI")]
     [Smell(VL.Core.SymbolSmell.Pad)]
-    public sealed partial class DropdownPanel : PatchedObject<DropdownPanel>, System.IDisposable
+    public sealed partial class FXUI_FofHDuicQBHN5HkcdApH0n : PatchedObject<FXUI_FofHDuicQBHN5HkcdApH0n>, System.IDisposable
     {
         /// <summary>
         /// Rebuilds the panel from a dictionary of changed values keyed by member name and returns

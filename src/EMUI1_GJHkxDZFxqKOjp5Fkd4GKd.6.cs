@@ -5,7 +5,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 156497u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "GJHkxDZFxqKOjp5Fkd4GKd", Name = "EMUI1")]
     [global::VL.Core.CompilerServices.NameAttribute("EMUI1")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
-    [global::System.Serializable]
     public sealed partial class EMUI1_GJHkxDZFxqKOjp5Fkd4GKd : global::VL.Core.PatchedObject<EMUI1_GJHkxDZFxqKOjp5Fkd4GKd>, global::System.IDisposable
     {
         #region Slot fields

@@ -28,7 +28,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 	/// <summary>
 	/// Represents the Node EMUI3 in the active document (EKaxnpfvtpUM8xh9SacZ1z)
 	/// </summary>
-	[System.Serializable]
 	[VL.Core.CompilerServices.NameAttribute("EMUI3")]
 	[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
 	[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 158969u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "NTChvAnWMhTOevUFXql2xR", Name = "EMUI3")]

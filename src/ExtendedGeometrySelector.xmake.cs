@@ -14,7 +14,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
     using VL.Lib;
     using VL.Lib.Collections;
     
-    [System.Serializable()]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [VL.Core.CompilerServices.NameAttribute(@"ExtendedGeometrySelector")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 188055u, DocumentId = @"EKaxnpfvtpUM8xh9SacZ1z", PersistentId = @"R4CpK5jbRTsMLV833knDZB", Name = @"ExtendedGeometrySelector")]

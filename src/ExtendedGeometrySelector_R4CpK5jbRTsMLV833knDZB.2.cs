@@ -26,18 +26,6 @@ using VL.Stride.Shaders.ShaderFX;
 using Stride.Core.Mathematics;
 using Stride.Core;
 using VL.Stride.Input;
-using _LorroZa4M3DMPlayerM1_5_1_.Vl.Load;
-using _LorroZa4M3DMPlayerM1_5_1_.Elementa;
-using _LorroZa4M3DMPlayerM1_5_1_.Vl.Save;
-using _LorroZa4M3DMPlayerM1_5_1_.Elementa.FlyWithMouseScript;
-using _LorroZa4M3DMPlayerM1_5_1_.VIL.Effects.Techniques;
-using _LorroZa4M3DMPlayerM1_5_1_.VIL.Effects;
-using _LorroZa4M3DMPlayerM1_5_1_.Elementa.TextMeshService;
-using _LorroZa4M3DMPlayerM1_5_1_.VIL.Shader_Effects;
-using _LorroZa4M3DMPlayerM1_5_1_.VIL.Shader_Effects.Material_Properties;
-using _LorroZa4M3DMPlayerM1_5_1_.VIL.Instancing.GeometryInstancingValues.SetGeometryInstance;
-using _LorroZa4M3DMPlayerM1_5_1_.VIL.Instancing;
-using _LorroZa4M3DMPlayerM1_5_1_.VIL.Instancing.Scripts;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     public sealed partial class ExtendedGeometrySelector_R4CpK5jbRTsMLV833knDZB : PatchedObject<ExtendedGeometrySelector_R4CpK5jbRTsMLV833knDZB>, IDisposable

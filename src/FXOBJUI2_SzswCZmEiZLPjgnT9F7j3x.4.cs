@@ -15,6 +15,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using _VL_Elementa_Component_Hoverable_.Elementa.Component;
     using _VL_Elementa_Core_.Elementa.Component;
     using _VL_Collections_.Collections;
+    using _3D = _CoreLibBasics_._3D;
+    using Control = _CoreLibBasics_.Control;
+    using Spread = _VL_Collections_.Collections.Spread;
+    using Utils = _VL_Elementa_Component_Style_.Elementa.Component.Utils;
     
     public  sealed partial class FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x : PatchedObject<FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x> , IDisposable
     {

@@ -11,7 +11,6 @@ using VL.Core.CompilerServices;
 using Stride.Core.Mathematics;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("FXOBJUI2")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 164126u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "SzswCZmEiZLPjgnT9F7j3x", Name = "FXOBJUI2")]

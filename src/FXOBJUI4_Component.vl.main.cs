@@ -741,10 +741,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (timeCache is null)
                 timeCache = new Intrinsics.CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<TextLabelWidget>>(System.ValueTuple.Create<TextLabelWidget>(TextLabelWidget.CreateDefault()));
             var timeInputs = System.ValueTuple.Create<Vector2>(labelSize);
-            var timeState = global::VL.AppServices.CompilationHelper.Restore<__E55V6yrzmkeQGmmNOrfoQ2>(timeCache.State, c);
+            var timeState = global::VL.AppServices.CompilationHelper.Restore<__G__I5zfexUZCcgOCQeUI0HO4E_BODY_OBJECT>(timeCache.State, c);
             if (timeState == null)
             {
-                timeState = new __E55V6yrzmkeQGmmNOrfoQ2();
+                timeState = new __G__I5zfexUZCcgOCQeUI0HO4E_BODY_OBJECT();
                 timeState.__p_I5zfexUZCcgOCQeUI0HO4E = TextLabel.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "I5tnjbITPenCPPtLZ2ID3T"));
             }
             var timeLabel = timeState.__p_I5zfexUZCcgOCQeUI0HO4E;
@@ -755,7 +755,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (!c.IsImmutable || !Same(timeLabel, timeState.__p_I5zfexUZCcgOCQeUI0HO4E))
             {
                 if (c.IsImmutable)
-                    timeState = new __E55V6yrzmkeQGmmNOrfoQ2(timeState);
+                    timeState = new __G__I5zfexUZCcgOCQeUI0HO4E_BODY_OBJECT(timeState);
                 timeState.__p_I5zfexUZCcgOCQeUI0HO4E = timeLabel;
             }
             timeCache = timeCache.Update(timeInputs, c.IsImmutable, false, timeState, System.ValueTuple.Create<TextLabelWidget>(timeWidget));
@@ -773,10 +773,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // The number field refreshes like the toggle and uses the stored update flag.
             if (numberRefresh || numberCache.InputsChanged(numberInputs))
             {
-                var state = global::VL.AppServices.CompilationHelper.Restore<__Rl6sgks4eiaLydpYOAZPaa>(numberCache.State, c);
+                var state = global::VL.AppServices.CompilationHelper.Restore<__G__EOSPLBuweBMQVdUasfWFar_BODY_OBJECT>(numberCache.State, c);
                 if (state == null)
                 {
-                    state = new __Rl6sgks4eiaLydpYOAZPaa() { __pin_group_Style_Rule_In_FlCmvsFY7OpPfkVLIHgNqc = null, __pin_group_Component_In_EOSPLBuweBMQVdUasfWFar = null };
+                    state = new __G__EOSPLBuweBMQVdUasfWFar_BODY_OBJECT() { __pin_group_Style_Rule_In_FlCmvsFY7OpPfkVLIHgNqc = null, __pin_group_Component_In_EOSPLBuweBMQVdUasfWFar = null };
                     state.__p_EOSPLBuweBMQVdUasfWFar = ValueWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EOSPLBuweBMQVdUasfWFar"));
                     state.__p_FlCmvsFY7OpPfkVLIHgNqc = LocalStyle.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "FlTmyeBO5VpBghWBKGoTbr"));
                 }
@@ -800,7 +800,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 if (!c.IsImmutable || !(Same(widget, state.__p_EOSPLBuweBMQVdUasfWFar) && Same(styleRules, state.__pin_group_Style_Rule_In_FlCmvsFY7OpPfkVLIHgNqc) && Same(style, state.__p_FlCmvsFY7OpPfkVLIHgNqc) && Same(components, state.__pin_group_Component_In_EOSPLBuweBMQVdUasfWFar)))
                 {
                     if (c.IsImmutable)
-                        state = new __Rl6sgks4eiaLydpYOAZPaa(state);
+                        state = new __G__EOSPLBuweBMQVdUasfWFar_BODY_OBJECT(state);
                     state.__p_EOSPLBuweBMQVdUasfWFar = widget;
                     state.__pin_group_Style_Rule_In_FlCmvsFY7OpPfkVLIHgNqc = styleRules;
                     state.__p_FlCmvsFY7OpPfkVLIHgNqc = style;
@@ -828,10 +828,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var vectorDOutputs = vectorDCache.Outputs;
             if (vectorDRefresh || vectorDCache.InputsChanged(vectorDInputs))
             {
-                var state = global::VL.AppServices.CompilationHelper.Restore<__HB9PhwTTJwpLfXy5XhYkii>(vectorDCache.State, c);
+                var state = global::VL.AppServices.CompilationHelper.Restore<__G__A0oyB2JzLCoP9lPyuIrxwA_BODY_OBJECT>(vectorDCache.State, c);
                 if (state == null)
                 {
-                    state = new __HB9PhwTTJwpLfXy5XhYkii() { __pin_group_Style_Rule_In_SBSrTGFSy2zOdNgQymrWRv = null, __pin_group_Component_In_A0oyB2JzLCoP9lPyuIrxwA = null };
+                    state = new __G__A0oyB2JzLCoP9lPyuIrxwA_BODY_OBJECT() { __pin_group_Style_Rule_In_SBSrTGFSy2zOdNgQymrWRv = null, __pin_group_Component_In_A0oyB2JzLCoP9lPyuIrxwA = null };
                     state.__p_A0oyB2JzLCoP9lPyuIrxwA = Vector3DWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "A0elP1TzNMkN8sSpoDhgbY"));
                     state.__p_SBSrTGFSy2zOdNgQymrWRv = LocalStyle.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SBTrBSDKk8qSyZkEneuLRl"));
                 }
@@ -856,7 +856,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 if (!c.IsImmutable || !(Same(widget, state.__p_A0oyB2JzLCoP9lPyuIrxwA) && Same(styleRules, state.__pin_group_Style_Rule_In_SBSrTGFSy2zOdNgQymrWRv) && Same(style, state.__p_SBSrTGFSy2zOdNgQymrWRv) && Same(components, state.__pin_group_Component_In_A0oyB2JzLCoP9lPyuIrxwA)))
                 {
                     if (c.IsImmutable)
-                        state = new __HB9PhwTTJwpLfXy5XhYkii(state);
+                        state = new __G__A0oyB2JzLCoP9lPyuIrxwA_BODY_OBJECT(state);
                     state.__p_A0oyB2JzLCoP9lPyuIrxwA = widget;
                     state.__pin_group_Style_Rule_In_SBSrTGFSy2zOdNgQymrWRv = styleRules;
                     state.__p_SBSrTGFSy2zOdNgQymrWRv = style;

@@ -9,7 +9,6 @@ using ElementId = System.String;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 166854u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "EtnYxSrdr5IQOEqkcRZwWr", Name = "FXOBJUI4")]
     [VL.Core.CompilerServices.NameAttribute("FXOBJUI4")]

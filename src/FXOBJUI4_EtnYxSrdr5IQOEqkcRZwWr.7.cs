@@ -2,7 +2,6 @@
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 166854u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "EtnYxSrdr5IQOEqkcRZwWr", Name = "FXOBJUI4")]
     [global::VL.Core.CompilerServices.NameAttribute("FXOBJUI4")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]

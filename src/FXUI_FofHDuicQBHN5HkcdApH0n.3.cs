@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
-using VL.Core.AppHost;
 using VL.Core.CompilerServices;
 #pragma warning disable 109
 

@@ -1,6 +1,6 @@
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    public sealed partial class HoverLabelPanel : global::VL.Core.PatchedObject<HoverLabelPanel>, global::System.IDisposable
+    public sealed partial class EMUI4_KkJpIyAIQthOuo7HtSMSNk : global::VL.Core.PatchedObject<EMUI4_KkJpIyAIQthOuo7HtSMSNk>, global::System.IDisposable
     {
         /// <summary>
         /// Returns a panel holding the given values. When the context is immutable, this instance
@@ -11,7 +11,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         /// value matched. A field left out of an assignment block would keep its old value on that
         /// path.
         /// </summary>
-        internal HoverLabelPanel __WITH__
+        internal EMUI4_KkJpIyAIQthOuo7HtSMSNk __WITH__
                                                (
                                                    int __slot_JjPZsHxS7NbNhM54X99yI0,
                                                    global::Stride.Core.Mathematics.Vector3 __slot_BAItDIVbTumNvv5ntapiyF,
@@ -55,7 +55,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (this.__GetContext__().IsImmutable)
             {
                 // s is either this or a fresh copy, and it becomes the return value in both cases.
-                HoverLabelPanel s;
+                EMUI4_KkJpIyAIQthOuo7HtSMSNk s;
                 // The value-type inputs (int, Vector3, float, bool) come first and use ==. Because
                 // && short-circuits, the first mismatch skips the remaining comparisons.
                 // ActiveObject is a float, so a NaN never equals itself and always produces a new
@@ -104,7 +104,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     // only the copy receives the new ones. Every compared field is assigned right
                     // after construction, so the copy's values for these fields come from the
                     // arguments, whatever the copy constructor carried over.
-                    s = new HoverLabelPanel(this);
+                    s = new EMUI4_KkJpIyAIQthOuo7HtSMSNk(this);
                     // This block must assign exactly the fields compared above. A field compared
                     // but not assigned here would keep the previous instance's value on the copy.
                     s.__slot_JjPZsHxS7NbNhM54X99yI0 = __slot_JjPZsHxS7NbNhM54X99yI0;

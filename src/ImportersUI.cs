@@ -26,7 +26,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     [Element(TracingId = 118209u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "J3QPGSTBQprQMv9DSD8NTv", Name = "ImportersUI")]
     [Name("ImportersUI")]
     [Smell(SymbolSmell.Internal)]
-    public sealed class ImportersUI_J3QPGSTBQprQMv9DSD8NTv : PatchedObject<ImportersUI_J3QPGSTBQprQMv9DSD8NTv>, IDisposable
+    public sealed partial class ImportersUI_J3QPGSTBQprQMv9DSD8NTv : PatchedObject<ImportersUI_J3QPGSTBQprQMv9DSD8NTv>, IDisposable
     {
         /// <summary>
         /// Set only while an instance is being built; being thread-static, each thread sees its own

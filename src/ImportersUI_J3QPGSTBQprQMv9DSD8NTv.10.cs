@@ -20,7 +20,6 @@ using _VL_Elementa_Widget_Bang_.Elementa.Widget;
 using _VL_Elementa_Widget_LayerElementum_.Elementa.Widget;
 using _VL_Elementa_Widget_PathDialog_.Elementa.Widget;
 using VL.Stride.Engine;
-using _VL_Stride_Engine_.Stride.RootScene;
 using Stride.Core.Mathematics;
 using _VL_Stride_Engine_.Stride.Cameras;
 using _VL_Stride_Engine_.Stride.Lights;

@@ -26,7 +26,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     [global::VL.AppServices.CompilerServices.Element (Name="LightsSelector", TracingId=186513, DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="NvYpFpHdLIKNhQEEneepDq")]
     [global::VL.Core.CompilerServices.Smell (VL.Core.SymbolSmell.StatePatch)]
     [global::VL.Core.CompilerServices.Name ("LightsSelector")]
-    [Serializable]
     public sealed partial class LightsSelector_NvYpFpHdLIKNhQEEneepDq : VL.Core.PatchedObject<LightsSelector_NvYpFpHdLIKNhQEEneepDq>, IDisposable
     {
         /// <summary>

@@ -1,6 +1,5 @@
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.Element(TracingId=132931u, DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="VKsKurXQIQzLdcUr04l2uS", Name="LightsUI")]
     [global::VL.Core.CompilerServices.Name("LightsUI")]
     [global::VL.Core.CompilerServices.Smell(global::VL.Core.SymbolSmell.Class)]

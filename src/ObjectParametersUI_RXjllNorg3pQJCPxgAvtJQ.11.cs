@@ -8,7 +8,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     [VL.Core.CompilerServices.Name("ObjectParametersUI")]
     [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)8)]
     [VL.AppServices.CompilerServices.Element(TracingId = 127078u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "RXjllNorg3pQJCPxgAvtJQ", Name = "ObjectParametersUI")]
-    [Serializable]
     public sealed partial class ObjectParametersUI_RXjllNorg3pQJCPxgAvtJQ : VL.Core.PatchedObject<ObjectParametersUI_RXjllNorg3pQJCPxgAvtJQ>, IDisposable
     {
         /// <summary>

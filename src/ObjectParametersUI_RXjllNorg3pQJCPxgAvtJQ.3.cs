@@ -21,7 +21,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using VL.Core;
     using VL.Core.CompilerServices;
 
-    [System.Serializable]
     [Element(TracingId = 127078u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "RXjllNorg3pQJCPxgAvtJQ", Name = "ObjectParametersUI")]
     [VL.Core.CompilerServices.Name("ObjectParametersUI")]
     [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)8)]

@@ -47,15 +47,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using global::VL.Stride;
     using global::VL.Stride.TextureFX;
     using _LorroZa4M3DMPlayerM1_5_1_;
-    using _LorroZa4M3DMPlayerM1_5_1_.OSC;
-    using _LorroZa4M3DMPlayerM1_5_1_.M3DM;
-    using _LorroZa4M3DMPlayerM1_5_1_.M3DM.Player;
-    using _LorroZa4M3DMPlayerM1_5_1_.M3DM.Player.Mixer;
-    using _LorroZa4M3DMPlayerM1_5_1_.M3DM.Player.UI;
-    using _LorroZa4M3DMPlayerM1_5_1_.MathUtil;
-    using _LorroZa4M3DMPlayerM1_5_1_.STTransf;
-    using _LorroZa4M3DMPlayerM1_5_1_.HelperUtil;
-    using _LorroZa4M3DMPlayerM1_5_1_.M3DM.Player.Text;
     #pragma warning restore 0105
     
     public sealed partial class ObjectParametersUI_RXjllNorg3pQJCPxgAvtJQ : global::VL.Core.PatchedObject<ObjectParametersUI_RXjllNorg3pQJCPxgAvtJQ>, IDisposable

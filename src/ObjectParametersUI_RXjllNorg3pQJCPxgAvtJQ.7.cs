@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.AppServices.CompilerServices;
+using Intrinsics = VL.AppServices.CompilerServices.Intrinsics;
 using VL.Lib.Collections;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component;

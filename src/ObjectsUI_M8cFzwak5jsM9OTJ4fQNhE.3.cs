@@ -6,7 +6,6 @@ using VL.Lib.Collections;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "M8cFzwak5jsM9OTJ4fQNhE", TracingId = 122078, Name = "ObjectsUI")]
     [VL.Core.CompilerServices.NameAttribute("ObjectsUI")]

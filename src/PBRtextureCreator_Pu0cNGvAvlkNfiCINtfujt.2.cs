@@ -22,7 +22,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #pragma warning disable 1591
 
-    [System.Serializable]
     [Element(TracingId = 143291u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Pu0cNGvAvlkNfiCINtfujt", Name = "PBRtextureCreator")]
     [Name("PBRtextureCreator")]
     [Smell(SymbolSmell.Internal)]

@@ -2,7 +2,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
     
     
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=143291u, DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="Pu0cNGvAvlkNfiCINtfujt", Name="PBRtextureCreator")]
-    [global::System.Serializable()]
     [global::VL.Core.CompilerServices.NameAttribute("PBRtextureCreator")]
     [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
     public sealed partial class PBRtextureCreator_Pu0cNGvAvlkNfiCINtfujt : global::VL.Core.PatchedObject<global::_LorroZa4M3DMPlayerM1_5_1_.Main.PBRtextureCreator_Pu0cNGvAvlkNfiCINtfujt>, global::System.IDisposable {

@@ -1,6 +1,5 @@
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 143291U, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Pu0cNGvAvlkNfiCINtfujt", Name = "PBRtextureCreator")]
     [VL.Core.CompilerServices.NameAttribute("PBRtextureCreator")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

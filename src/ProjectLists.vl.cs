@@ -20,7 +20,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #pragma warning disable 168
 
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=135963u, DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="PV8zkDOi6nENeBKSz12mnh", Name="ProjectLists")]
     [VL.Core.CompilerServices.NameAttribute("ProjectLists")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

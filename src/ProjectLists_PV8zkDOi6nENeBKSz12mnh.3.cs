@@ -12,7 +12,6 @@ using VLObject = VL.Core.VLObject;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [global::System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("ProjectLists")]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "PV8zkDOi6nENeBKSz12mnh", Name = "ProjectLists", TracingId = 135963)]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

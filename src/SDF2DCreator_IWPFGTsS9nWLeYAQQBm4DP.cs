@@ -21,7 +21,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Factories;
-    using VL.Core.Utils.CollectionBuilders;
     using VL.Elementa.Models3D.Deserialization._3ds;
     using VL.Elementa.Models3D.Deserialization.Blend;
     using VL.Elementa.Models3D.Deserialization.Obj;

@@ -4,7 +4,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #pragma warning disable 219, 162
     
-    [System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("SourceFXSelectorclass")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 178833u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "M73wasPYTcGPx10hCeuMRK", Name = "SourceFXSelectorclass")]
     public sealed partial class SourceFXSelectorclass_C : VL.Core.PatchedObject<SourceFXSelectorclass_C>, System.IDisposable

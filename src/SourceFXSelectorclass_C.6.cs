@@ -43,12 +43,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     #region PrivateImplementation
 
     #nullable enable
-    [Serializable]
     [VL.Core.CompilerServices.NameAttribute("SourceFXSelectorclass")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 178833, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "M73wasPYTcGPx10hCeuMRK", Name = "SourceFXSelectorclass")]
     public sealed partial class SourceFXSelectorclass_C : VL.Core.PatchedObject<SourceFXSelectorclass_C>, IDisposable
     {
-        [Serializable]
         private sealed partial class __JK7Hy3acIuoOFpJtETgzOz : System.IDisposable
         {
             /// <summary>

@@ -3,6 +3,7 @@ using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using Stride.Graphics;
 using VL.Stride.Shaders;
+using ShaderFX = VL.Stride.Shaders.ShaderFX;
 using VL.AppServices.CompilerServices.Intrinsics;
 using Path = VL.Lib.IO.Path;
 
@@ -11,7 +12,7 @@ using Path = VL.Lib.IO.Path;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    public sealed partial class SourceSelector : VL.Core.PatchedObject<SourceSelector>, System.IDisposable
+    public sealed partial class SourceSelector_BavMYT1zXjbNnz0E7Hho2s : VL.Core.PatchedObject<SourceSelector_BavMYT1zXjbNnz0E7Hho2s>, System.IDisposable
     {
         /// <summary>
         /// Uses the type's default equality: its own Equals when it defines one, otherwise
@@ -28,7 +29,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         /// same instance or a changed copy. In a mutable context it overwrites this instance.
         /// Callers must keep the returned instance rather than assume this one was updated.
         /// </summary>
-        internal SourceSelector __WITH__(Path sourceSource, bool preProcess, int Selector, Spread<bool> Activated, Spread<float> textureSize, Texture TextureOutput, Int2 SizeTextIbnt, Spread<float> sourceData, Vector2 TextureScale, Vector2 TexturePose, float TextureRot, Color4 SourceColor1, Color4 SourceColor2, float param1, float param2, float Param3, float param4, float param5, float param6, float param7, float param8, float param9, float param10, string SelectedSourceName, SamplerState Samplerstate, Color4 SourceColor3, Spread<string> ParameterNames, bool Bang, float Adsr, Path PicPath,
+        internal SourceSelector_BavMYT1zXjbNnz0E7Hho2s __WITH__(Path sourceSource, bool preProcess, int Selector, Spread<bool> Activated, Spread<float> textureSize, Texture TextureOutput, Int2 SizeTextIbnt, Spread<float> sourceData, Vector2 TextureScale, Vector2 TexturePose, float TextureRot, Color4 SourceColor1, Color4 SourceColor2, float param1, float param2, float Param3, float param4, float param5, float param6, float param7, float param8, float param9, float param10, string SelectedSourceName, SamplerState Samplerstate, Color4 SourceColor3, Spread<string> ParameterNames, bool Bang, float Adsr, Path PicPath,
             ShaderFX.SetVar<Color4> ColorVar1, ShaderFX.SetVar<Color4> ColorVar2,
             CacheManager<System.ValueTuple, System.ValueTuple<Texture>> TextureCache1, CacheManager<System.ValueTuple, System.ValueTuple<Texture>> TextureCache2, CacheManager<System.ValueTuple, System.ValueTuple<Texture>> TextureCache3,
             ShaderFX.SetVar<Color4> ColorVar3, ShaderFX.SetVar<Color4> ColorVar4, ShaderFX.SetVar<float> FloatVar1,
@@ -56,7 +57,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             VL.Core.IVLNode AddressSamplerNode,
             Spread<Spread<string>> InputStringGroups)
         {
-            SourceSelector target;
+            SourceSelector_BavMYT1zXjbNnz0E7Hho2s target;
             // The context decides the mode, so the same call can either mutate or copy depending
             // on where the node runs.
             if (base.__GetContext__().IsImmutable)
@@ -110,7 +111,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
                 // The copy is made before any assignment, so holders of the current instance keep
                 // seeing the old values and only the copy gets the new ones.
-                target = new SourceSelector(this);
+                target = new SourceSelector_BavMYT1zXjbNnz0E7Hho2s(this);
             }
             else
             {

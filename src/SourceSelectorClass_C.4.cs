@@ -5,7 +5,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #region Node Class
 
-    [global::System.Serializable]
     [global::VL.Core.CompilerServices.NameAttribute("SourceSelectorClass")]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 176880u, PersistentId = "FFfW2EN3b83OSmncnl82Dt", DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", Name = "SourceSelectorClass")]
     public sealed partial class SourceSelectorClass_C : global::VL.Core.PatchedObject<SourceSelectorClass_C>, global::System.IDisposable

@@ -16,7 +16,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
     [VL.Core.CompilerServices.NameAttribute("SourceSelector")]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="BavMYT1zXjbNnz0E7Hho2s", TracingId=138628u, Name="SourceSelector")]
-    [_System_.SerializableAttribute()]
     public sealed partial class SourceSelector_BavMYT1zXjbNnz0E7Hho2s : VL.Core.PatchedObject<SourceSelector_BavMYT1zXjbNnz0E7Hho2s>, _System_.IDisposable
     {
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]

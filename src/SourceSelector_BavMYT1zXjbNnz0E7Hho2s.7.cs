@@ -7,7 +7,6 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
 using static System.Math;
 using static VL.Lib.Basics.Imaging.ImageOperations;
-using _LorroZa4M3DMPlayerM1_5_1_.PluginForPlaybackWindow;
 using VL.Core.CompilerServices;
 using System;
 using System.Runtime.CompilerServices;
@@ -28,10 +27,6 @@ using VL.Stride.Shaders;
 using VL.Stride.Shaders.ShaderFX.BackendImpl;
 using VL.Stride.Games;
 using VL.Skia.Egl;
-using _VL_Stride_TextureFX_ = VL.Stride.TextureFX;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
-using _VL_Stride_Rendering_ = VL.Stride.Rendering;
-using _VL_Lib_Basics_Resources_ = VL.Lib.Basics.Resources;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {

@@ -10,7 +10,6 @@ using _CoreLibBasics_.Animation;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [global::System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 182503u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "PRfbZEsnFKHNUEW6BVVYqZ", Name = "SourcecreatorClass")]
     [VL.Core.CompilerServices.Name("SourcecreatorClass")]
     public sealed partial class SourcecreatorClass_C : global::VL.Core.PatchedObject<SourcecreatorClass_C>, global::System.IDisposable

@@ -8,6 +8,7 @@ using VL.Core.CompilerServices;
 using VL.Core.Utils;
 using VL.Lib.Collections;
 using VL.Stride.Shaders;
+using ShaderFX = VL.Stride.Shaders.ShaderFX;
 using VL.Stride.TextureFX;
 using LinearAlgebra = Stride.Core.Mathematics;
 

@@ -2,7 +2,6 @@ using System;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 182503u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "PRfbZEsnFKHNUEW6BVVYqZ", Name = "SourcecreatorClass")]
     [VL.Core.CompilerServices.NameAttribute("SourcecreatorClass")]
     public sealed partial class SourcecreatorClass_C : VL.Core.PatchedObject<_LorroZa4M3DMPlayerM1_5_1_.Main.SourcecreatorClass_C>, System.IDisposable

@@ -3,6 +3,7 @@
 using System;
 using VL.Core;
 using VL.Core.CompilerServices;
+using CompilerServices = VL.Core.CompilerServices;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #pragma warning restore 219

@@ -6,7 +6,6 @@ using VL.Core.CompilerServices;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [Serializable]
     [Element(TracingId = 172497u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "A7JFY641W08LLeoJdxf5TE", Name = "TCEmiter3D")]
     [Name("TCEmiter3D")]
     [Smell(SymbolSmell.Obsolete)]

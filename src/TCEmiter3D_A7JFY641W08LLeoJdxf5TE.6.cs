@@ -1,6 +1,5 @@
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 172497u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "A7JFY641W08LLeoJdxf5TE", Name = "TCEmiter3D")]
     [global::VL.Core.CompilerServices.NameAttribute("TCEmiter3D")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]

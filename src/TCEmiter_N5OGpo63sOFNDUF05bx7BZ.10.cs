@@ -11,10 +11,6 @@ using VL.Lib.Collections;
 using VL.Utils.Value;
 using VL.Skia;
 using Stride.Core;
-using _RuntimeUtils_ = VL.Stride.Runtime.Utils;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
-using _VL_Collections_ = VL.Lib.Collections;
-using _VL_Files_ = VL.IO;
 using _VL_Stride_Assets_;
 using _VL_Stride_Core_;
 using _VL_Stride_Core_Input_;
@@ -47,7 +43,6 @@ using _Fuse_Core_;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(Name = "TCEmiter", TracingId = 154540, PersistentId = "N5OGpo63sOFNDUF05bx7BZ", DocumentId = "EKaxnpfvtpUM8xh9SacZ1z")]
     [global::VL.Core.CompilerServices.NameAttribute("TCEmiter")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]

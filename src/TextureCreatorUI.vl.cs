@@ -9,7 +9,6 @@ using VL.Lib.Collections;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 144140u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "TSChTORa9fZQEh9ZIgbyFH", Name = "TextureCreatorUI")]
     [Name("TextureCreatorUI")]
     [Smell(SymbolSmell.CreateNode)]

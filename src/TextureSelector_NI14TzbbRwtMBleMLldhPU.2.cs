@@ -14,7 +14,6 @@ using VL.Lib.Reactive;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("TextureSelector")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 184917u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "NI14TzbbRwtMBleMLldhPU", Name = "TextureSelector")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.LibraryDependent)]

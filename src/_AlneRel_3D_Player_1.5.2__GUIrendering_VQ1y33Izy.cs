@@ -10,7 +10,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     /// <summary>
     /// Represents the GUIrendering
     /// </summary>
-    [System.Serializable]
     [Element(TracingId = 112600u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "VQ2p50DzeUvCmNRGl0VNug", Name = "GUIrendering")]
     [Name("GUIrendering")]
     [Smell(SymbolSmell.Internal)]

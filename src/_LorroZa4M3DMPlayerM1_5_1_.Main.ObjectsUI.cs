@@ -23,7 +23,7 @@ using _LorroZa4M3DMPlayerM1_5_1_.Main;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedObject<@global::_LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE>, IDisposable
+    public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedObject<global::_LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE>, IDisposable
     {
         /// <summary>
         /// Copy constructor: gives the new instance every field value of other, one assignment per
@@ -33,7 +33,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         /// resource, a change made through one panel shows in the other. Disposing either panel can
         /// also affect state the other still holds.
         /// </summary>
-        public ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE(@global::_LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE other) : base((VL.Core.PatchedObject)other)
+        public ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE(global::_LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE other) : base((VL.Core.PatchedObject)other)
         {
             // The __slot_ fields are copied first, before any named property or pin field. Every
             // assignment here reads only from other and never from this, so changing the order

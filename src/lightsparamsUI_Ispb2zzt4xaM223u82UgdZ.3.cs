@@ -16,7 +16,6 @@ using VL.Lib.Collections;
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
-    [Serializable]
     [VL.AppServices.CompilerServices.Element(TracingId = 151661u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Ispb2zzt4xaM223u82UgdZ", Name = "lightsparamsUI")]
     [VL.Core.CompilerServices.NameAttribute("lightsparamsUI")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

@@ -11,7 +11,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 	[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Ispb2zzt4xaM223u82UgdZ", TracingId = 151661u, Name = "lightsparamsUI")]
 	[VL.Core.CompilerServices.NameAttribute("lightsparamsUI")]
 	[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
-	[global::System.Serializable]
 	public sealed partial class lightsparamsUI_Ispb2zzt4xaM223u82UgdZ : global::VL.Core.PatchedObject<lightsparamsUI_Ispb2zzt4xaM223u82UgdZ>, global::System.IDisposable
 	{
 		/// <summary>

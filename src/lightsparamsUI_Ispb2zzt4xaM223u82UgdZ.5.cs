@@ -2,7 +2,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #pragma warning disable 1591
 
-    [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 151661u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Ispb2zzt4xaM223u82UgdZ", Name = "lightsparamsUI")]
     [global::VL.Core.CompilerServices.NameAttribute("lightsparamsUI")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]

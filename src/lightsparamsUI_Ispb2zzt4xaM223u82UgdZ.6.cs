@@ -8,7 +8,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     [VL.Core.CompilerServices.NameAttribute("lightsparamsUI")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Ispb2zzt4xaM223u82UgdZ", Name = "lightsparamsUI", TracingId = 151661U)]
-    [System.SerializableAttribute()]
     public sealed partial class lightsparamsUI_Ispb2zzt4xaM223u82UgdZ : VL.Core.PatchedObject<lightsparamsUI_Ispb2zzt4xaM223u82UgdZ>, System.IDisposable
     {
         /// <summary>

@@ -6,6 +6,7 @@ using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Query_.Elementa.Query;
+using Validation = _VL_Elementa_Query_.Elementa.Query.Validation;
 using _VL_Elementa_Widget_Slider_.Elementa.Widget;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {

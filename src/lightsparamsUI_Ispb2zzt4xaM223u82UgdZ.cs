@@ -27,7 +27,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "Ispb2zzt4xaM223u82UgdZ", TracingId = 151661u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", Name = "lightsparamsUI")]
     [VL.Core.CompilerServices.NameAttribute("lightsparamsUI")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Element)]
-    public sealed class lightsparamsUI_Ispb2zzt4xaM223u82UgdZ : VL.Core.PatchedObject<lightsparamsUI_Ispb2zzt4xaM223u82UgdZ>, IDisposable
+    public sealed partial class lightsparamsUI_Ispb2zzt4xaM223u82UgdZ : VL.Core.PatchedObject<lightsparamsUI_Ispb2zzt4xaM223u82UgdZ>, IDisposable
     {
         /// <summary>
         /// Marked ThreadStatic, so each thread sees its own value. The field initialiser does not

@@ -53,7 +53,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
 #pragma warning restore 0105
 
-    [System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 148636u, DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "Q4jprT4hhizLgVPawO6T6I", Name = "souceFXSelector")]
     [global::VL.Core.CompilerServices.NameAttribute("souceFXSelector")]
     [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]

@@ -449,11 +449,11 @@ namespace Main
 			    		values,
 			    		"__p_DzzpzQzHoarQCfDj6bxGt0",
 			    		ref __p_DzzpzQzHoarQCfDj6bxGt0),
-			    	VL.AppServices.CompilationHelper.GetValueOrExisting<_LorroZa4M3DMPlayerM1_5_1_.BoundsAndSizes_NzWh8tutfewOf8gU1LvP6l>(
+			    	VL.AppServices.CompilationHelper.GetValueOrExisting<_LorroZa4M3DMPlayerM1_5_1_.Main.BoundsAndSizes_NzWh8tutfewOf8gU1LvP6l>(
 			    		values,
 			    		"__p_QFujulaJBCUM1EjPoiJuMR",
 			    		ref __p_QFujulaJBCUM1EjPoiJuMR),
-			    	VL.AppServices.CompilationHelper.GetValueOrExisting<_LorroZa4M3DMPlayerM1_5_1_.TextureSaver_AsW2RJCB76YLnYXlt8PQlc>(
+			    	VL.AppServices.CompilationHelper.GetValueOrExisting<_LorroZa4M3DMPlayerM1_5_1_.Main.TextureSaver_AsW2RJCB76YLnYXlt8PQlc>(
 			    		values,
 			    		"__p_Ntch0YcKZYrNovdSHZYz3g",
 			    		ref __p_Ntch0YcKZYrNovdSHZYz3g),

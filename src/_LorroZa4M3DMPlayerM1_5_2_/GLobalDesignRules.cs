@@ -18,12 +18,6 @@ using VL.Lib.Reactive;
 using VL.Core.Diagnostics;
 using Elementa;
 
-namespace _LorroZa4M3DMPlayerM1_5_2_
-{
-    public static partial class __AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z
-    {
-    }
-}
 #pragma warning restore 219, 162
 
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main.UIDesign.EditUI

@@ -1,11 +1,8 @@
 using System;
 using _LorroZa4M3DMPlayerM1_5_1_;
 using _LorroZa4M3DMPlayerM1_5_1_.Main;
-using _LorroZa4M3DMPlayerM1_5_1_.Main.DLQStateVP;
-using _LorroZa4M3DMPlayerM1_5_1_.Main.LocalProject;
 using _LorroZa4M3DMPlayerM1_5_1_.Main.UIDesign;
 using _LorroZa4M3DMPlayerM1_5_1_.Main.UIDesign.GlobalUI;
-using _LorroZa4M3DMPlayerM1_5_1_.UIPath;
 namespace Stride.Core
 {	
 	/// <summary>

@@ -98,8 +98,8 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             _LorroZa4M3DMPlayerM1_5_1_.Main.LightsSelector_NvYpFpHdLIKNhQEEneepDq lightsSelector = __p_KgIPzRCgOP1PfYqwjv4Dc3;
             lightsSelector = _LorroZa4M3DMPlayerM1_5_1_.Main.LightsSelector_NvYpFpHdLIKNhQEEneepDq.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "KgYKnDKnBJ2VcDkcup8Aj2"));
 
-            _LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp_PcBNHV3jXUbOO9t25jduTq lightRecomp = __p_EmoRcBqyrdhPLzBbjivYk3;
-            lightRecomp = _LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp_PcBNHV3jXUbOO9t25jduTq.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EmaRbVcuslmZXkQwuzuOn0"));
+            _LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp lightRecomp = __p_EmoRcBqyrdhPLzBbjivYk3;
+            lightRecomp = _LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EmaRbVcuslmZXkQwuzuOn0"));
 
             _LorroZa4M3DMPlayerM1_5_1_.Main.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD projectReader = __p_H8ZnExFQPT9MogWdHm59wF;
             projectReader = _LorroZa4M3DMPlayerM1_5_1_.Main.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "H8HgOlTDPT5IskRvCt35xM"));

@@ -106,7 +106,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             // The global parameter pair starts from the same default as projectmanagertuppleout
             // below. If the two defaults drift apart, code that compares or swaps them would see a
             // change on the very first frame.
-            this.GlobalParameters = global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>, global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.GlobalParameters = global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>, global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.SaveWalls = false;
             this.refresh = false;
             this.ProjectName = "";
@@ -123,7 +123,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             this.ProjectManagerReaded = false;
             // Same default as GlobalParameters, so a project manager that has not been read yet
             // and an empty global state look identical.
-            this.projectmanagertuppleout = global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>, global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.projectmanagertuppleout = global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>, global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.LoadGlobalProject = false;
             this.ReloadGlobalProject = false;
             this.SaveGlobalBroject = false;
@@ -167,7 +167,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             this.ShowCamsHelpers = false;
             // Camera live parameters use the same seven-field shape as the object modifiers, with
             // each field held as a spread.
-            this.CamLiveParams = global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.CamLiveParams = global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.CamsLiveOutputs = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>();
             this.FontStringToSave = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             this.SelectedFontName = "";
@@ -184,9 +184,9 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             this.ActivateRSP = false;
             // The saved walls and the saved cameras share that seven-field shape, so code that
             // handles one of them can be reused for the other.
-            this.SavedWalls = global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.SavedWalls = global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.SkySavedValues = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
-            this.SavedCams = global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.SavedCams = global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.SavedRendering = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>();
             // PBRout is null until a material is produced. Readers must treat null as "no material
             // yet".
@@ -237,12 +237,12 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             this.__p_TPcnfcOncadL0IoLLIcsKm = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
             this.__p_KCQLBWPsbNmQa76EWkloh5 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
             this.__p_ApUu1x7lkMgPnmWplrfY1z = global::_LorroZa4M3DMPlayerM1_5_1_.Main.Geometryselector_FKqG82xfAMGNdeO29AvMiW.CreateDefault();
-            this.__p_EmoRcBqyrdhPLzBbjivYk3 = global::_LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp_PcBNHV3jXUbOO9t25jduTq.CreateDefault();
+            this.__p_EmoRcBqyrdhPLzBbjivYk3 = global::_LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp.CreateDefault();
             this.__cp_Ots8xTmEw3QPwYp3dcegqp = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             // The animation Delay nodes on bool values start in their default state, so a delayed
             // trigger cannot fire before the delay set on it has passed.
-            this.__p_UJYxcySXSiXPjlRB8MmJwx = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
-            this.__p_D5HISfdZvUFLsLg8tug59p = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_UJYxcySXSiXPjlRB8MmJwx = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_D5HISfdZvUFLsLg8tug59p = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.__cp_It1SjhYhwrLOUW4k1DiVYW = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             this.__cache_JZoI7jF8p03QLEYh8MhXrd = null;
             this.__p_RW7LJzFMsJSOqL0QvsDIBL = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<string>>.CreateDefault();
@@ -261,22 +261,22 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             // it must create it first or check for null.
             this.__p_ThLdZIcbgtyOCH8o0bzzHi = null;
             this.__p_PA3TzO3MfiGMH9xdftLlCi = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
-            this.__p_AsjKUmbSA1KLwUBZH2bTCy = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_AsjKUmbSA1KLwUBZH2bTCy = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             // The change detectors start from their defaults. The first real value that differs
             // from the default counts as a change, and a first value equal to the default does
             // not.
-            this.__p_PBGYs65PCm1NzturPUjlbI = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_PBGYs65PCm1NzturPUjlbI = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.__p_MACKsaNuQUPOg2Ncnywq7d = global::_VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp.CreateDefault();
-            this.__p_HUNsx31YqK9QM7Tb6D1kSM = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_HUNsx31YqK9QM7Tb6D1kSM = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.__p_HWW9m9L8jSyOqzmOCNkIJx = global::_VL_CoreLib_IO_.IO.Net.IPs_SU385Q2zoCqLj1U3xPCyTo.CreateDefault();
             // The OSC client, the two OSC servers and the receivers are created here but get no
             // address or port. They stay unconfigured until the IP and port fields above are
             // filled in.
             this.__p_STA0sAV0pMSNyBVawLetmr = global::_VL_IO_OSC_.IO.OSC.OSCClient_C.CreateDefault();
-            this.__p_NRLF0h4T3IxNirOKycZhPh = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
-            this.__p_KwZVQdvzqFuN5p8WwRZ4sZ = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_NRLF0h4T3IxNirOKycZhPh = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_KwZVQdvzqFuN5p8WwRZ4sZ = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.__p_Ehg6oYoxdkqNk66JFw9J4I = global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.CreateDefault();
-            this.__p_IJ3fhdjtwPALvso2GHQB0x = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_IJ3fhdjtwPALvso2GHQB0x = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.__p_AYmoGJLmh5PMLedBXUceRG = global::_LorroZa4M3DMPlayerM1_5_1_.Main.TCOscBeatsReceiver_UXs64UphljuNdvme5cM2c3.CreateDefault();
             this.__cp_NT17KvYCcNiMR5K7gSJk2c = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             this.__loop_CHrb7AxSJSCPZhLuzJRFzH = null;
@@ -298,7 +298,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             this.__cp_SRd1TxQ4AH8LuOlMJDBaZT = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             this.__p_Q4nbTS9sCofOJY1HIM3AuX = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>.CreateDefault();
             this.__p_RtwOGhm7MyOQQ4bwuxBGK6 = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<float>>.CreateDefault();
-            this.__p_EPHDubflHLeOYpRF93UmqC = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_EPHDubflHLeOYpRF93UmqC = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             // The global Send nodes start in their default state, so nothing is published to
             // receivers until the first update sends a value.
             this.__p_Bdj0SjcliZAOVLYYWC4tp3 = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
@@ -310,7 +310,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             this.__cp_ByFNDZoStWrOGSZrLOOpjQ = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             this.__cp_FUTrBDZQMwPLe3YiQHzELO = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             this.__cp_R7TfipFyFKiPxg4a6O1XVv = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
-            this.__p_IXjjvJ18qhRPhTnqfT9tAe = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<string>>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_IXjjvJ18qhRPhTnqfT9tAe = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<string>>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.__p_FqmU2FUCPIMM4LMxkYSglB = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
             this.__loop_SfnQf51GCKWPQgsv8DQUhS = null;
             this.__cp_DjuTUCv55lDO5PVLPfWX1D = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
@@ -325,7 +325,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             // Same as the region above: it stays null until its Try node is first used.
             this.__customRegion_RumBkKcXo7PMKJqzzGlG6H = null;
             this.__p_Py0dXcd3pPpOAq7CsBYSPG = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
-            this.__p_C3TPAmuomNiLObXAEgwGxm = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
+            this.__p_C3TPAmuomNiLObXAEgwGxm = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>();
             this.__loop_JPnvG0Af8onP4nw4Xkc7PJ = null;
             this.__cp_Px5uzwbfcipNhpXqgWbxnN = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, float, float, global::Stride.Core.Mathematics.Vector2>>();
             this.__cp_PTutejtRPp3NwuSFlmk5WC = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();

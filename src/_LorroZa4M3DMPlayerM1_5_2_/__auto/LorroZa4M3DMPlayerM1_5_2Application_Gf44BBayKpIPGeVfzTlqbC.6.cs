@@ -1,6 +1,5 @@
 namespace _LorroZa4M3DMPlayerM1_5_2_.__auto;
 
-[global::System.Serializable]
 [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=190580u, DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="Gf44BBayKpIPGeVfzTlqbC", Name="AlneRel-3D-Player-1.5.2Application")]
 [global::VL.Core.CompilerServices.NameAttribute("AlneRel-3D-Player-1.5.2Application")]
 [global::VL.Core.CompilerServices.CategoryAttribute("Main")]
@@ -168,7 +167,7 @@ public sealed partial class LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVf
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>(values, "__p_TPcnfcOncadL0IoLLIcsKm", ref this.__p_TPcnfcOncadL0IoLLIcsKm), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>(values, "__p_KCQLBWPsbNmQa76EWkloh5", ref this.BoolDelayD), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.Geometryselector_FKqG82xfAMGNdeO29AvMiW>(values, "__p_ApUu1x7lkMgPnmWplrfY1z", ref this.GeometrySelectorNode), 
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp_PcBNHV3jXUbOO9t25jduTq>(values, "__p_EmoRcBqyrdhPLzBbjivYk3", ref this.LightRecomposerNode), 
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.lightrecomp>(values, "__p_EmoRcBqyrdhPLzBbjivYk3", ref this.LightRecomposerNode), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<int>>(values, "__cp_Ots8xTmEw3QPwYp3dcegqp", ref this.IntListA), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Animation_.Animation.AnimationDelay<bool>>(values, "__p_UJYxcySXSiXPjlRB8MmJwx", ref this.AnimDelayA), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Animation_.Animation.AnimationDelay<bool>>(values, "__p_D5HISfdZvUFLsLg8tug59p", ref this.AnimDelayB), 
@@ -176,7 +175,7 @@ public sealed partial class LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVf
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::VL.Lib.Collections.Spread<global::VL.Lib.IO.Path>>, global::System.ValueTuple<global::VL.Lib.Collections.Spread<global::VL.Lib.IO.Path>>>>(values, "__cache_JZoI7jF8p03QLEYh8MhXrd", ref this.__cache_JZoI7jF8p03QLEYh8MhXrd), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<string>>>(values, "__p_RW7LJzFMsJSOqL0QvsDIBL", ref this.StringDelay), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>>(values, "__pin_group_Input_In_VbwOeDDJV9kNPedcSiQbxI", ref this.__pin_group_Input_In_VbwOeDDJV9kNPedcSiQbxI), 
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.FontFinder>(values, "__p_BqKsDGGLG2VMorN9Q9NBXI", ref this.FontFinderNode), 
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.FontFinder_NZFJwSUjbKKMUGzQ6QjKMK>(values, "__p_BqKsDGGLG2VMorN9Q9NBXI", ref this.FontFinderNode), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC>(values, "__p_HHkuE7XYYbIQW3IDvCy5Yw", ref this.FlipFlopNode), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>, global::VL.Lib.Collections.Spread<string>, global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>>>(values, "__cache_NYfFX4fwpECLCpkxHfSlWf", ref this.SceneCache), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.LightsSelector_NvYpFpHdLIKNhQEEneepDq>(values, "__p_KgIPzRCgOP1PfYqwjv4Dc3", ref this.LightsSelectorNode), 
@@ -184,7 +183,7 @@ public sealed partial class LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVf
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX>(values, "__p_TYBbgLv2RGpLMpZejXBazT", ref this.SpectralGroupC), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Engine_.Stride.RootScene>(values, "__p_R10LnuThLBxPg63VM96K5A", ref this.RootSceneNode), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>(values, "__pin_group_Child_In_R10LnuThLBxPg63VM96K5A", ref this.__pin_group_Child_In_R10LnuThLBxPg63VM96K5A), 
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.PostFxPipeline>(values, "__p_BvQXnw7ilsyQQXUjGNw9Bw", ref this.PostFxNode), 
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.postfxAu_TS13ECneZEoLqTFBKtsEQ4>(values, "__p_BvQXnw7ilsyQQXUjGNw9Bw", ref this.PostFxNode), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k>(values, "__p_LlgY2jMnu5WPvWJKhbBSeo", ref this.SceneWindowNode), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Core.IVLNode>(values, "__p_ThLdZIcbgtyOCH8o0bzzHi", ref this.VLNodeRef), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>(values, "__pin_group_Input_In_HHAbodjL2PbMBal84bJxSA", ref this.__pin_group_Input_In_HHAbodjL2PbMBal84bJxSA), 
@@ -212,7 +211,7 @@ public sealed partial class LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVf
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<bool>>(values, "__cp_Iz7liT3iUUaPeiw7hMywfw", ref this.BoolListC), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<float>>(values, "__cp_SkZAH5hKHgGO0Oaeig48oH", ref this.FloatListC), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<float>>(values, "__cp_KMszghYH6wXNuLdsNv4yXJ", ref this.FloatListD), 
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.GlobalUi>(values, "__p_GDn9pnuzMgtOKBxmZdkPsm", ref this.GlobalUiNode), 
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_LorroZa4M3DMPlayerM1_5_1_.Main.GlobalUI_FJXWQMqOTNsM4pdXQlzgYJ>(values, "__p_GDn9pnuzMgtOKBxmZdkPsm", ref this.GlobalUiNode), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<string>>(values, "__pin_group_Input_In_LuzIG40Lg3LNedBA4urbUA", ref this.__pin_group_Input_In_LuzIG40Lg3LNedBA4urbUA), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<int>>(values, "__pin_group_Input_In_Ru12H3szfsgPrv4hrymyxm", ref this.__pin_group_Input_In_Ru12H3szfsgPrv4hrymyxm), 
             global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O>(values, "__p_Gf1OG9dHeR8LKJUQKbDxTZ", ref this.OscServerNode), 

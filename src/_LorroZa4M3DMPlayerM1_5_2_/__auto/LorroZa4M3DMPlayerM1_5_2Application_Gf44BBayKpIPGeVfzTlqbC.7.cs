@@ -18,7 +18,6 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
     using global::VL.Core.CompilerServices;
     using global::Stride.Games;
     
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=190580, DocumentId="EKaxnpfvtpUM8xh9SacZ1z", PersistentId="Gf44BBayKpIPGeVfzTlqbC", Name="AlneRel-3D-Player-1.5.2Application")]
     [NameAttribute("AlneRel-3D-Player-1.5.2Application")]
     [CategoryAttribute("Main")]

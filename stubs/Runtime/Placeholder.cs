@@ -1,1 +1,0 @@
-// Stand-in for the VL runtime (VL.Core, VL.AppServices, VL.Lib.Collections): filled by the base issue.
