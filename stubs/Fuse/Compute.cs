@@ -107,7 +107,7 @@ namespace _Fuse_Compute_.Fuse.Compute
         }
     }
 
-    /// <summary>Reads the patches' element counts from the loop index of the current element.</summary>
+    /// <summary>The index of the current element in a compute graph.</summary>
     public sealed class DynamicIndexX_JpBHQQS8Td8M1PA0Hq6fTN : FuseNode<DynamicIndexX_JpBHQQS8Td8M1PA0Hq6fTN>
     {
         public DynamicIndexX_JpBHQQS8Td8M1PA0Hq6fTN Update(out ShaderNode<int> Output)
@@ -254,7 +254,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         {
             Keep(("Buffer", Buffer), ("Transformation", Transformation), ("Material", Material), ("IsShadowCaster", IsShadowCaster), ("Name", Name), ("Indices", Indices),
                 ("Topology", Topology), ("BoundingBox", BoundingBox), ("Mesh", Mesh), ("Enabled", Enabled));
-            Entity = FuseEntities.Of(Entity, Name, Transformation, Enabled);
+            Entity = FuseEntities.Of(Entity, string.IsNullOrEmpty(Name) ? Kind : Name, Transformation, Enabled, Material, IsShadowCaster);
             Output = Entity;
             return this;
         }
@@ -268,7 +268,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         public BufferToMesh_L6ofE10EKRFPXyM183gjGT Update(IComputeResourceProvider_I Buffer, PrimitiveType Topology, IIndicesProvider_I Indices, BoundingBox BoundingBox, out global::Stride.Rendering.Mesh Output)
         {
             Keep(("Buffer", Buffer), ("Topology", Topology), ("Indices", Indices), ("BoundingBox", BoundingBox));
-            Mesh = FuseEntities.MeshOf(Mesh, Topology, BoundingBox);
+            Mesh = FuseEntities.MeshOf(Mesh, Kind, Topology, Inputs);
             Output = Mesh;
             return this;
         }

@@ -111,10 +111,13 @@ namespace _Fuse_Core_.Fuse.Function
     {
         TState state;
         bool hasState;
+        readonly ShaderNode<TIn> argument = new ShaderNode<TIn>("Argument", null, null);
+        Delegate1In1Out<TIn, TOut> function;
 
         public static Delegate_Region_Fuse_1MG1_C<TState, TIn, TOut> Create<TAdaptive>(NodeContext context) => new Delegate_Region_Fuse_1MG1_C<TState, TIn, TOut> { Context = context };
         public static Delegate_Region_Fuse_1MG1_C<TState, TIn, TOut> CreateDefault<TAdaptive>() => new Delegate_Region_Fuse_1MG1_C<TState, TIn, TOut>();
 
+        /// <summary>The function is made anew only when the body gives another graph.</summary>
         public Delegate_Region_Fuse_1MG1_C<TState, TIn, TOut> Update(Func<TState> createState, Func<TState, ShaderNode<TIn>, Tuple<TState, ShaderNode<TOut>>> updateState, out Delegate1In1Out<TIn, TOut> Output)
         {
             if (!hasState && createState != null)
@@ -122,11 +125,12 @@ namespace _Fuse_Core_.Fuse.Function
                 state = createState();
                 hasState = true;
             }
-            var argument = new ShaderNode<TIn>("Argument", null, null);
             var result = updateState?.Invoke(state, argument);
             if (result != null)
                 state = result.Item1;
-            Output = new Delegate1In1Out<TIn, TOut>(argument, result?.Item2);
+            if (function == null || !ReferenceEquals(function.Body, result?.Item2))
+                function = new Delegate1In1Out<TIn, TOut>(argument, result?.Item2);
+            Output = function;
             Keep(("Function", Output));
             return this;
         }
@@ -274,6 +278,12 @@ namespace _Fuse_Core_.Fuse.Util
             ShaderCode = "";
             Errors = "";
             return this;
+        }
+
+        public override void Dispose()
+        {
+            Texture?.Dispose();
+            base.Dispose();
         }
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 using VL.Core;
 
@@ -214,11 +213,12 @@ namespace Fuse.StandIn
     /// <summary>
     /// Base of every node class the patches create from the library. A node keeps the context it was made in and,
     /// after each Update, what it was given (Inputs) and the shader nodes or objects it built.
-    /// Kind is the class name without its id suffix, e.g. "BoxSDF" for BoxSDF_GTnEhKpbj5wN63ofrccaVp.
+    /// Kind is the class name without its id and "_Fuse"/"_C" suffixes, e.g. "BoxSDF" for BoxSDF_GTnEhKpbj5wN63ofrccaVp,
+    /// "PBRMaterial" for PBRMaterial_Fuse_C.
     /// </summary>
     public abstract class FuseNode : IDisposable
     {
-        static readonly Regex IdSuffix = new Regex(@"(_[A-Za-z0-9]{22}|_C|`\d+)+$");
+        static readonly Regex IdSuffix = new Regex(@"(_[A-Za-z0-9]{22}|_C|_Fuse|`\d+)+$");
         static readonly (string Name, object Value)[] NoInputs = new (string, object)[0];
 
         protected FuseNode() { Kind = IdSuffix.Replace(GetType().Name, ""); }
@@ -230,22 +230,35 @@ namespace Fuse.StandIn
         public int UpdateCount { get; private set; }
         public bool IsDisposed { get; private set; }
 
-        /// <summary>Keeps what the node was given in this Update.</summary>
+        readonly Dictionary<string, AbstractShaderNode> outputs = new Dictionary<string, AbstractShaderNode>();
+
+        /// <summary>Keeps what the node was given in this Update. Outputs are made anew only when the inputs changed.</summary>
         protected void Keep(params (string Name, object Value)[] inputs)
         {
+            if (inputs.Length != Inputs.Count || inputs.Where((x, i) => x.Name != Inputs[i].Name || !Equals(x.Value, Inputs[i].Value)).Any())
+                outputs.Clear();
             Inputs = inputs;
             UpdateCount++;
         }
 
-        /// <summary>Keeps the inputs and returns the node's (only) output built from them.</summary>
+        /// <summary>Keeps the inputs and returns the node's (first) output built from them.</summary>
         protected ShaderNode<T> Out<T>(params (string Name, object Value)[] inputs)
         {
             Keep(inputs);
-            return new ShaderNode<T>(Kind, null, inputs);
+            return Output<T>(null);
         }
 
         /// <summary>Another output of the node, built from the inputs kept by the last Keep/Out.</summary>
-        protected ShaderNode<T> Out<T>(string output) => new ShaderNode<T>(Kind, output, Inputs);
+        protected ShaderNode<T> Out<T>(string output) => Output<T>(output);
+
+        ShaderNode<T> Output<T>(string output)
+        {
+            if (outputs.TryGetValue(output ?? "", out var known) && known is ShaderNode<T> same)
+                return same;
+            var node = new ShaderNode<T>(Kind, output, Inputs);
+            outputs[output ?? ""] = node;
+            return node;
+        }
 
         public virtual void Dispose() => IsDisposed = true;
 
