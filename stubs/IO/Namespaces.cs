@@ -6,6 +6,7 @@ namespace VL.IO.OSC { public static class __IONamespace { } }
 namespace VL.IO.Osc { public static class __IONamespace { } }
 namespace VL.IO.Serialization { public static class __IONamespace { } }
 namespace VL.Lib.IO.File { public static class __IONamespace { } }
+namespace VL.Lib.IO.Filesystem { public static class __IONamespace { } }
 namespace VL.Lib.IO.Frames { public static class __IONamespace { } }
 namespace VL.Lib.IO.Image { public static class __IONamespace { } }
 namespace VL.Lib.IO.Imaging { public static class __IONamespace { } }

@@ -174,6 +174,7 @@ namespace _VL_IO_OSC_.IO.OSC
         readonly ConcurrentQueue<OSCMessage_R> queue = new ConcurrentQueue<OSCMessage_R>();
         readonly Dictionary<string, OSCMessage_R> latest = new Dictionary<string, OSCMessage_R>();
         readonly List<string> addressOrder = new List<string>();
+        Spread<OSCMessage_R> latestSpread = Spread<OSCMessage_R>.Empty;
         volatile UdpClient socket;
         (string ip, int port)? openOn, failedOn;
         volatile bool unpackBundles = true;
@@ -205,8 +206,10 @@ namespace _VL_IO_OSC_.IO.OSC
                     addressOrder.Add(m.Address);
                 latest[m.Address] = m;
             }
+            if (received.Count > 0)
+                latestSpread = addressOrder.Select(a => latest[a]).ToSpread();
             Packages_Out = received.ToSpread();
-            LatestMessages_Out = addressOrder.Select(a => latest[a]).ToSpread();
+            LatestMessages_Out = latestSpread;
             ArePackagesAvailable_Out = received.Count > 0;
             return this;
         }

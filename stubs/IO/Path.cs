@@ -22,7 +22,7 @@ namespace VL.Lib.IO
         public Path(string path)
         {
             var s = (path ?? "").Replace('\\', '/');
-            Value = Regex.Replace(s, "/{2,}", "/");
+            Value = s.Contains("//") ? Regex.Replace(s, "/{2,}", "/") : s;
         }
 
         /// <summary>The path with '/' separators.</summary>

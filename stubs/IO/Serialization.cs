@@ -63,7 +63,7 @@ namespace _System_Serialization_.System.Serialization
                     e.Add(Write(args[i], TupleItem(value, i), "Item" + (i + 1)));
             }
             else
-                e.Value = ToText(type, value);
+                e.Value = ToText(value);
             return e;
         }
 
@@ -110,7 +110,7 @@ namespace _System_Serialization_.System.Serialization
             return type.IsValueType ? Activator.CreateInstance(type) : null;
         }
 
-        static string ToText(Type type, object value)
+        static string ToText(object value)
         {
             switch (value)
             {
@@ -119,10 +119,10 @@ namespace _System_Serialization_.System.Serialization
                 case double d: return DoubleText(d);
                 case bool b: return b ? "True" : "False";
                 case Enum en: return en.ToString();
-                case IFormattable _ when type.IsPrimitive || type == typeof(decimal): return ((IFormattable)value).ToString(null, Inv);
+                case IFormattable number when value.GetType().IsPrimitive || value is decimal: return number.ToString(null, Inv);
             }
-            if (type.IsValueType && NumberFields(type) is FieldInfo[] fields)
-                return string.Join(", ", fields.Select(f => f.GetValue(value) is float x ? FloatText(x) : f.GetValue(value) is double y ? DoubleText(y) : ((IFormattable)f.GetValue(value)).ToString(null, Inv)));
+            if (value.GetType().IsValueType && NumberFields(value.GetType()) is FieldInfo[] fields)
+                return string.Join(", ", fields.Select(f => NumberText(f.GetValue(value))));
             return value.ToString();
         }
 
@@ -144,9 +144,7 @@ namespace _System_Serialization_.System.Serialization
                 var parts = text.Split(',');
                 object boxed = Activator.CreateInstance(type);
                 for (int i = 0; i < fields.Length && i < parts.Length; i++)
-                {
                     fields[i].SetValue(boxed, ParseNumber(fields[i].FieldType, parts[i]));
-                }
                 return boxed;
             }
             return DefaultOf(type);
@@ -167,6 +165,8 @@ namespace _System_Serialization_.System.Serialization
             var fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance).OrderBy(f => f.MetadataToken).ToArray();
             return fields.Length > 0 && fields.All(f => f.FieldType.IsPrimitive && f.FieldType != typeof(bool) && f.FieldType != typeof(char)) ? fields : null;
         }
+
+        static string NumberText(object n) => n is float f ? FloatText(f) : n is double d ? DoubleText(d) : ((IFormattable)n).ToString(null, Inv);
 
         static string FloatText(float f)
         {
