@@ -116,6 +116,13 @@ namespace Stride.Graphics
         public int MaxAnisotropy { get; set; } = 16;
     }
 
+    /// <summary>Blend settings of a pipeline (kept as given; nothing is drawn).</summary>
+    public struct BlendStateDescription { }
+    /// <summary>Rasterizer settings of a pipeline (kept as given; nothing is drawn).</summary>
+    public struct RasterizerStateDescription { }
+    /// <summary>Depth and stencil settings of a pipeline (kept as given; nothing is drawn).</summary>
+    public struct DepthStencilStateDescription { }
+
     /// <summary>A CPU-side image: size and format.</summary>
     public class Image : IDisposable
     {

@@ -10,7 +10,7 @@ using Stride.Graphics;
 namespace Stride.Rendering
 {
     /// <summary>A material: the inputs it was built from, by name (e.g. "Diffuse", "Roughness").</summary>
-    public class Material
+    public class Material : VL.Stride.Shaders.ShaderFX.IMaterialDescriptor
     {
         public string Name { get; set; }
         public Dictionary<string, object> Inputs { get; } = new Dictionary<string, object>();
@@ -95,10 +95,11 @@ namespace Stride.Rendering.Lights
         public Color4 Color { get; set; } = new Color4(1f, 1f, 1f, 1f);
         public LightShadowMap Shadow { get; set; }
     }
-    public class LightDirectional : ColorLightBase { }
+    public class LightDirectional : ColorLightBase { public Vector3 Direction { get; set; } = new Vector3(0f, 0f, -1f); }
     public class LightPoint : ColorLightBase { public float Radius { get; set; } = 1f; }
     public class LightSpot : ColorLightBase
     {
+        public Vector3 Direction { get; set; } = new Vector3(0f, 0f, -1f);
         public float Range { get; set; } = 3f;
         public float AngleInner { get; set; } = 30f;
         public float AngleOuter { get; set; } = 35f;
@@ -106,6 +107,7 @@ namespace Stride.Rendering.Lights
     public class LightSkybox : ILight
     {
         public Texture CubeMap { get; set; }
+        public bool IsBackground { get; set; }
         public object PreFilteringDiffuseOrder { get; set; }
     }
 
@@ -152,6 +154,10 @@ namespace Stride.Rendering.Images
     public class Bloom : ImageEffect { }
     public class LightStreak : ImageEffect { }
     public class LensFlare : ImageEffect { }
+    public class Fog : ImageEffect { }
+    public class Outline : ImageEffect { }
+    /// <summary>Light shafts drawn by the compositor for the lights that have a LightShaftComponent.</summary>
+    public class LightShafts : ImageEffect { }
 
     public interface IScreenSpaceAntiAliasingEffect { }
     public class FXAAEffect : ImageEffect, IScreenSpaceAntiAliasingEffect
@@ -208,8 +214,15 @@ namespace Stride.Rendering.Compositing
     /// <summary>Multisample resolve step of a compositor.</summary>
     public class MSAAResolver
     {
+        public Dictionary<string, object> Inputs { get; } = new Dictionary<string, object>();
         public enum FilterTypes { Box, Triangle, Gaussian, BlackmanHarris, Mitchell }
         public FilterTypes FilterType { get; set; } = FilterTypes.BlackmanHarris;
         public float FilterRadius { get; set; } = 1f;
     }
+}
+
+namespace VL.Stride.Shaders.ShaderFX
+{
+    /// <summary>Something that describes a material (a material or one of its parts).</summary>
+    public interface IMaterialDescriptor { }
 }
