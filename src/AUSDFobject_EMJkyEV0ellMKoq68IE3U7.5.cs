@@ -18,7 +18,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using vvvv.geometry3Sharp;
 using Engine = Stride.Engine;
 using Math = System.Math;
 using VLObject = VL.Core.VLObject;

@@ -1,5 +1,4 @@
 using System;
-using SpreadExtensions;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Skia;

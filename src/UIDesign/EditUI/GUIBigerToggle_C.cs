@@ -20,7 +20,6 @@ using Elementa.Widget;
 using VL.Lib.Collections;
 using Elementa.Constraint;
 using Elementa.Effect;
-using vvvv.geometry3Sharp;
 using Stride.Core;
 using System.Net.NetworkInformation;
 using ImGuiNET;
