@@ -110,4 +110,13 @@ namespace VL.Lib.Basics.Resources
     /// <summary>Target of a `using static` in the patches.</summary>
     [System.AttributeUsage(System.AttributeTargets.All)]
     public sealed class RendererSharedAsXAttribute : System.Attribute { }
+
+    /// <summary>Named only by an unused `using` alias in the patches.</summary>
+    public interface IResourceProvider { }
+}
+
+namespace VL.Lib.Basics.Geometry
+{
+    /// <summary>Target of a `using Rectangle = ...` alias in the patches.</summary>
+    public struct Rectangle { }
 }
