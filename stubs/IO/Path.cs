@@ -12,7 +12,8 @@ namespace VL.Lib.IO
 {
     /// <summary>
     /// A file or folder path. Made from a string it turns every '\' into '/' (and runs of separators into one), so
-    /// the patches' backslash-joined paths work on this machine. Immutable; equal when the strings are equal.
+    /// the patches' backslash-joined paths work on this machine, and takes the case of existing entries (see MatchCase).
+    /// Immutable; equal when the strings are equal.
     /// </summary>
     [Serializable]
     public sealed class Path : IEquatable<Path>
@@ -22,7 +23,35 @@ namespace VL.Lib.IO
         public Path(string path)
         {
             var s = (path ?? "").Replace('\\', '/');
-            Value = s.Contains("//") ? Regex.Replace(s, "/{2,}", "/") : s;
+            Value = MatchCase(s.Contains("//") ? Regex.Replace(s, "/{2,}", "/") : s);
+        }
+
+        /// <summary>
+        /// As on the system the patches were made for, names match whatever their case: a segment of a rooted path
+        /// that does not exist as written takes the existing entry that differs from it only in case.
+        /// </summary>
+        static string MatchCase(string s)
+        {
+            if (!s.StartsWith("/") || System.IO.File.Exists(s) || Directory.Exists(s))
+                return s;
+            var parts = s.Split('/');
+            var dir = "/";
+            for (int i = 1; i < parts.Length; i++)
+            {
+                if (parts[i].Length == 0 || !Directory.Exists(dir))
+                    break;
+                var exact = SysPath.Combine(dir, parts[i]);
+                if (!System.IO.File.Exists(exact) && !Directory.Exists(exact))
+                {
+                    var match = Directory.EnumerateFileSystemEntries(dir)
+                        .FirstOrDefault(e => string.Equals(SysPath.GetFileName(e), parts[i], StringComparison.OrdinalIgnoreCase));
+                    if (match == null)
+                        break;
+                    parts[i] = SysPath.GetFileName(match);
+                }
+                dir = SysPath.Combine(dir, parts[i]);
+            }
+            return string.Join("/", parts);
         }
 
         /// <summary>The path with '/' separators.</summary>
@@ -66,7 +95,11 @@ namespace _CoreLibBasics_.IO
             switch (folder)
             {
                 case global::VL.Lib.IO.SpecialFolder.Personal:
-                    dir = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                    // On Linux the documents folder is $HOME, read when asked (the runtime keeps the value it started with).
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        dir = Environment.GetEnvironmentVariable("HOME");
+                    if (string.IsNullOrEmpty(dir))
+                        dir = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                     if (string.IsNullOrEmpty(dir))
                         dir = Environment.GetEnvironmentVariable("HOME") ?? Environment.GetEnvironmentVariable("USERPROFILE");
                     break;
