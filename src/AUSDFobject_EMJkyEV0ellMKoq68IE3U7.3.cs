@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Immutable;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Reactive.Disposables;
@@ -27,7 +26,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    // Throws InsufficientExecutionStackException if the stack is nearly used up, so deeply
 		    // nested creation fails early instead of overflowing the stack.
 		    System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-			var s_LF1ZvZZ3p4iPrLwjml1NHf = this.__slot_SQTPAfebYuiO4tmC0dAys8;
+			var s_LF1ZvZZ3p4iPrLwjml1NHf = __slot_SQTPAfebYuiO4tmC0dAys8;
 			var n_MvuIiaF34KqNqzxZ2ZoUBz = this.__p_MvuIiaF34KqNqzxZ2ZoUBz;
 			n_MvuIiaF34KqNqzxZ2ZoUBz = (global::VL.Core.IVLNode)CompilationHelper.CreateNodeById(c_, "SamplerState", "Stride.Graphics.Advanced");
 			// The same slot value goes to inputs 1, 2 and 3 of the sampler node. Give them
@@ -119,7 +118,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			// The domain repetition and SDF combine settings start at their type defaults.
 			this.__slot_L41JiiKFZbhO4zTEuey02m = default(global::Fuse.Domain.DomainRepeat3D);
 			this.__slot_J29sIj1tXWROYyXPzuH0x8 = default(global::Fuse.SDF.CombineSDF);
-			this.__slot_Tt0xQTCayETQJB1dh9gkCs = default(float);
+			this.__slot_Tt0xQTCayETQJB1dh9gkCs = default(int);
 			this.__slot_N7SHwrRo0fEPHoguvjcmYj = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
 			// The noise basis starts at the default enum member.
 			this.__slot_AdiQBBBkcX5QV49aUZyVtC = default(global::Fuse.Noise.NoiseBasisType);

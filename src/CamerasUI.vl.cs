@@ -53,10 +53,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         out
         VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> SavedRendering_Out)
         {
-            var closure = new UpdateClosure();
-            closure.Owner = this;
-            closure.NodeContext = base.__GetContext__();
-            var nodeContext = closure.NodeContext;
+            var closure = new l();
+            closure.bi = this;
+            closure.nc_113 = base.__GetContext__();
+            var nodeContext = closure.nc_113;
 
             var vectorStyleRule = vectorStyle;
             var buttonStyleRule = ButtonStyle;
@@ -359,8 +359,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _LorroZa4M3DMPlayerM1_5_2_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(false, out var projectsFolder);
             _CoreLibBasics_.IO.Path._Operations_.ToString(projectsFolder, out var projectsFolderText);
             var projectName = ProjectName_In;
-            closure.FallbackAppHost = VL.Core.AppHost.Current;
-            Func<string> fallbackProjectName = closure.GetFallbackProjectName;
+            closure.__fallback___212 = VL.Core.AppHost.Current;
+            Func<string> fallbackProjectName = closure.bj;
             // A null project name falls back to a name supplied by the app host through the
             // closure. Path building below never receives null.
             _VL_Stride_Runtime_TypeForwards_.Stride.API.Core.Utils._Operations_.AvoidNull<string>(projectName, fallbackProjectName, out var safeProjectName);
@@ -601,9 +601,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 loadRenderingRegion.SetInputValues(new object[] { readRendering });
                 loadRenderingRegion.SetIncomingLinkValues(new object[] { renderingFile });
                 loadRenderingRegion.EndChanges();
-                loadRenderingRegion.PatchUpdator = new RegionPatch.RegionPatchUpdator(closure.UpdateLoadRenderingRegion);
-                loadRenderingRegion.PatchDisposer = new RegionPatch.RegionPatchDisposer(closure.DisposeLoadRenderingRegion);
-                loadRenderingRegion.PatchCreator = new RegionPatch.RegionPatchCreator(closure.CreateLoadRenderingRegion);
+                loadRenderingRegion.PatchUpdator = new RegionPatch.RegionPatchUpdator(closure.bk);
+                loadRenderingRegion.PatchDisposer = new RegionPatch.RegionPatchDisposer(closure.bl);
+                loadRenderingRegion.PatchCreator = new RegionPatch.RegionPatchCreator(closure.bm);
                 loadRenderingDo = loadRenderingDo.Update(loadRenderingRegion);
                 // Output 0 is the loaded rendering data and output 1 is the loaded flag. These
                 // casts fail if the region body declares them in another order or type.
@@ -678,9 +678,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // list. Unsaved edits in the panel are what reach the file.
             saveCamsRegion.SetIncomingLinkValues(new object[] { camsSaveFile, globalTupleLive });
             saveCamsRegion.EndChanges();
-            saveCamsRegion.PatchUpdator = new RegionPatch.RegionPatchUpdator(closure.UpdateSaveCamsRegion);
-            saveCamsRegion.PatchDisposer = new RegionPatch.RegionPatchDisposer(closure.DisposeSaveCamsRegion);
-            saveCamsRegion.PatchCreator = new RegionPatch.RegionPatchCreator(closure.CreateSaveCamsRegion);
+            saveCamsRegion.PatchUpdator = new RegionPatch.RegionPatchUpdator(closure.bn);
+            saveCamsRegion.PatchDisposer = new RegionPatch.RegionPatchDisposer(closure.bo);
+            saveCamsRegion.PatchCreator = new RegionPatch.RegionPatchCreator(closure.bp);
             saveCamsDo = saveCamsDo.Update(saveCamsRegion);
             // This flag is fed back through a delay at line 709 to trigger the reload after a
             // save.
@@ -706,9 +706,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // matches the declarations above.
             saveRenderingRegion.SetIncomingLinkValues(new object[] { renderingSaveFile, liveRendering });
             saveRenderingRegion.EndChanges();
-            saveRenderingRegion.PatchUpdator = new RegionPatch.RegionPatchUpdator(closure.UpdateSaveRenderingRegion);
-            saveRenderingRegion.PatchDisposer = new RegionPatch.RegionPatchDisposer(closure.DisposeSaveRenderingRegion);
-            saveRenderingRegion.PatchCreator = new RegionPatch.RegionPatchCreator(closure.CreateSaveRenderingRegion);
+            saveRenderingRegion.PatchUpdator = new RegionPatch.RegionPatchUpdator(closure.bq);
+            saveRenderingRegion.PatchDisposer = new RegionPatch.RegionPatchDisposer(closure.br);
+            saveRenderingRegion.PatchCreator = new RegionPatch.RegionPatchCreator(closure.bs);
             saveRenderingDo = saveRenderingDo.Update(saveRenderingRegion);
             var renderingSaved = (bool)((IReadOnlyList<object>)saveRenderingRegion.OutputValues)[0];
             // Storing the saved flag here lets the next frame reread the rendering file.
@@ -879,7 +879,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             foregroundSetters = foregroundSetters.Update(__v_GzetB1IPpnJMXdQ1dEXLH0, true, __v_ML6sPWHL3NrNOldpWsompO, lastGradientColor, thirdGradientColor, __v_BdLbDN9Q03wNwUW03G9JhN, true, __v_JuwFy81OiedNwentwNlmew, thirdGradientColor, out var foregroundRule);
             var textSetters = __p_Sn2uoccOHqpMv2jNx6Zu9v;
             textSetters = textSetters.Update(__v_JNTlbZWSgw3Lhr8rDfUamA, true, __v_A69IwzQvL1lNkY32B4CW55, __v_CDTOkAqtQHaPGuIlAmcwAt, 0.09f, __v_KFOFwb7I9scL86TIRHTXRY, 1.5f, __v_A1ATrF9rlChOvvrjtsXb7P, __v_TOonLrAVifGOSGlcQrZ6s0, __v_AAMKtl3xaBbO3lFg2thCnD, out var textRule);
-            Func<ElementumI, _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R> secondarySelector = closure.SelectSecondaryElements;
+            Func<ElementumI, _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R> secondarySelector = closure.bt;
             var secondaryFillColor = lastGradientColor;
             var secondaryBackgroundSetters = __p_TTncB3BsBh6QAQsILdcLsL;
             secondaryBackgroundSetters = secondaryBackgroundSetters.Update(secondarySelector, true, __v_VQvuI0aIU6PNNh0gDbzQBr, secondaryBackgroundColor, __v_QA1AXvL5QqQMm8C4BbQnI1, true, __v_HM7oLHNYoTlPCPxX6CsP89, secondaryFillColor, out var secondaryBackgroundRule);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Reactive.Linq;
 using VL.Lib.Animation;

@@ -2,7 +2,6 @@ using System;
 using VL.Lib.Reactive;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
-using System.Collections.Immutable;
 using VL.Core;
 using _VL_Elementa_Widget_Dropdown_;
 using _CoreLibBasics_;

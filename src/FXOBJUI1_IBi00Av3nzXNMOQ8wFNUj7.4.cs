@@ -63,7 +63,6 @@ using static _VL_Elementa_Constraint_ConstraintType_CenterConstraint_.CenterCons
 using static _VL_Elementa_Svg_.ConstraintPackedSvgMirror_QwIRfmjroadM0IWfmVfnQxA;
 using static _VL_Elementa_Component_Style_.LayoutStyleSvgMirror_FnRDSCkWf0MM1PAh8GlUBeN;
 using static _VL_Elementa_Layout_Stack_.StackLayout_Spectral_D_LArRSeHWhJhMcnHHs8xKRf;
-using static Resources;
 
 #pragma warning disable CS0436 // Type conflicts with imported type
 #pragma warning disable CS8669 // Annotation for nullable reference types should only be used in code within a '#nullable' annotations context

@@ -145,7 +145,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Cons on a single spread wraps the committed two-element spread into the group's
             // input; input_In starts at default and is only valid after this call fills it through
             // the out parameter.
-            _ = global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__SpreadCache_Input_In_RzzFIjouQYCLX2XqzhmXhQ, out input_In);
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__SpreadCache_Input_In_RzzFIjouQYCLX2XqzhmXhQ, out input_In);
             var __p_TCajqSKBYjTO2I8AOybD0h = this.__p_TCajqSKBYjTO2I8AOybD0h;
             __p_TCajqSKBYjTO2I8AOybD0h = __p_TCajqSKBYjTO2I8AOybD0h.SetInput(input_In);
             __p_TCajqSKBYjTO2I8AOybD0h = __p_TCajqSKBYjTO2I8AOybD0h.GetElementum(out var __p_element);

@@ -52,19 +52,19 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var openA = this.OnOpenInside;
             // Each slot flag is a stored boolean that forces its editor to rebuild, added to the
             // hover and open conditions below.
-            var slotA = this.__slot_DVLGOkgdA2jOEMCn8ZCcVK;
+            var slotA = __slot_DVLGOkgdA2jOEMCn8ZCcVK;
             var openD = this.OnOpenInside;
-            var slotD = this.__slot_SLd8Ox3bQQwL61RXJUycxS;
+            var slotD = __slot_SLd8Ox3bQQwL61RXJUycxS;
             var openB = this.OnOpenInside;
-            var slotB = this.__slot_HiCdita5XLPLie0GhJtCGt;
+            var slotB = __slot_HiCdita5XLPLie0GhJtCGt;
             var openE = this.OnOpenInside;
-            var slotE = this.__slot_PJaI6LlRcMOPxpcU8TmzbO;
+            var slotE = __slot_PJaI6LlRcMOPxpcU8TmzbO;
             var openF = this.OnOpenInside;
-            var slotF = this.__slot_L18qAtontpDPZHTCl8EiIs;
+            var slotF = __slot_L18qAtontpDPZHTCl8EiIs;
             var openPosition = this.OnOpenInside;
-            var slotPosition = this.__slot_M0Ik36MhnvLOVribRLjH0i;
+            var slotPosition = __slot_M0Ik36MhnvLOVribRLjH0i;
             var openC = this.OnOpenInside;
-            var slotC = this.__slot_CRnzBV16RekLwW3VoMcpEc;
+            var slotC = __slot_CRnzBV16RekLwW3VoMcpEc;
 
             // The hover component is both a cache input and one of the widget's components, so it
             // must be fetched before the cache check.
@@ -78,7 +78,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // The seven saved lists are split once; their order must match the Tuple_Create near
             // the end, or values would be written back into the wrong list.
             _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split<VL.Lib.Collections.Spread<Vector3>, VL.Lib.Collections.Spread<Vector3>, VL.Lib.Collections.Spread<Vector3>, VL.Lib.Collections.Spread<Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Vector2>>(SavedInputs_In, out var savedA, out var savedB, out var savedC, out var savedD, out var savedE, out var savedF, out var savedPositions);
-            var defaultA = this.__v_HN0YhL8V8BmN64W1EGdTxN;
+            var defaultA = __v_HN0YhL8V8BmN64W1EGdTxN;
             // The default value is what the lookup returns if slot ReadIndex_In cannot be read
             // from savedA.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(savedA, defaultA, ReadIndex_In, out var currentA);
@@ -121,14 +121,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     stateA.__p_LYonsBLTlNaLwivSUSOunv = Vector3DWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "LYonsBLTlNaLwivSUSOunv"));
                     stateA.__p_UVWDFBmDdUPMKH3l2ZTmRQ = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "UVSDHCkCtDSSQA4c6LJgTB"));
                 }
-                var cellDefaultA = this.__v_DJ6UKuqYcJCM7x0dfLo5rC;
+                var cellDefaultA = __v_DJ6UKuqYcJCM7x0dfLo5rC;
                 // Fixed grid cell for this editor. The cell position is read inside the rebuild
                 // block and is not a cache input, so a change in CellsPositions_In alone moves the
                 // editor only on a forced refresh or a change of its value or hover.
                 var cellIndexA = 240;
                 _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(CellsPositions_In, cellDefaultA, cellIndexA, out var cellPositionA);
                 var widgetA = stateA.__p_LYonsBLTlNaLwivSUSOunv;
-                var anchorA = this.__v_Nz5eXSAUXdFPA0hpGZZCMr;
+                var anchorA = __v_Nz5eXSAUXdFPA0hpGZZCMr;
                 // The bounds use the three-row cellSize computed above, not QuarterSize_In.
                 widgetA = widgetA.SetBounds(cellPositionA, cellSize, anchorA);
                 // The saved slot value is pushed into the widget on every rebuild. This is why a
@@ -190,11 +190,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             var (elementumA, editedA) = outputsA;
 
-            var defaultB = this.__v_C5Y59JVeya3NbXTpAUjyVo;
+            var defaultB = __v_C5Y59JVeya3NbXTpAUjyVo;
             // B and C slot values are read here, before their editors; B's editor comes after C's,
             // so its value must already be in hand.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(savedB, defaultB, ReadIndex_In, out var currentB);
-            var defaultC = this.__v_MvzB4ZA1TFMMHTzIoqPCsh;
+            var defaultC = __v_MvzB4ZA1TFMMHTzIoqPCsh;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(savedC, defaultC, ReadIndex_In, out var currentC);
 
             var hoverC = this.__p_H2PcYvXcLakQQthDabLHn9;
@@ -222,12 +222,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     stateC.__p_EznXfiuZ7ueOdIXFLMpfmi = Vector3DWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EznXfiuZ7ueOdIXFLMpfmi"));
                     stateC.__p_HGNPdbFPKL8LKyI6e9bIOZ = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "HGHGagOQVT4VQsA3e5gPGZ"));
                 }
-                var cellDefaultC = this.__v_QdUZmHh2RjMPVCPBU6NF5g;
+                var cellDefaultC = __v_QdUZmHh2RjMPVCPBU6NF5g;
                 // Fixed grid cell for this editor; like the others, it is not a cache input.
                 var cellIndexC = 248;
                 _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(CellsPositions_In, cellDefaultC, cellIndexC, out var cellPositionC);
                 var widgetC = stateC.__p_EznXfiuZ7ueOdIXFLMpfmi;
-                var anchorC = this.__v_SVEtCinuHByLFChJlIpqA8;
+                var anchorC = __v_SVEtCinuHByLFChJlIpqA8;
                 widgetC = widgetC.SetBounds(cellPositionC, cellSize, anchorC);
                 widgetC = widgetC.SetValue(currentC, false, false);
                 var styleC = stateC.__p_HGNPdbFPKL8LKyI6e9bIOZ;
@@ -304,12 +304,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     stateB.__p_GIGy8dTLXf3L4MSFwzh5AB = Vector3DWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "GIFi6qYBNh2R5LSJavb3FL"));
                     stateB.__p_SnksvrshChqPFcKEdbYe9W = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SnpiohatCykCOxGZpzHr6D"));
                 }
-                var cellDefaultB = this.__v_U9UAxTMIJ0rMFIAE7dy2oc;
+                var cellDefaultB = __v_U9UAxTMIJ0rMFIAE7dy2oc;
                 // Fixed grid cell for this editor.
                 var cellIndexB = 244;
                 _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(CellsPositions_In, cellDefaultB, cellIndexB, out var cellPositionB);
                 var widgetB = stateB.__p_GIGy8dTLXf3L4MSFwzh5AB;
-                var anchorB = this.__v_J6xKwtB5GvoMUWAdNUfq9O;
+                var anchorB = __v_J6xKwtB5GvoMUWAdNUfq9O;
                 widgetB = widgetB.SetBounds(cellPositionB, cellSize, anchorB);
                 widgetB = widgetB.SetValue(currentB, false, false);
                 var styleB = stateB.__p_SnksvrshChqPFcKEdbYe9W;
@@ -357,7 +357,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // B's edited value is written into slot ReadIndex_In of its list.
             _VL_Collections_.Collections.Spread._Operations_.SetSlice<Vector3>(savedB, editedB, ReadIndex_In, out var updatedB);
 
-            var defaultD = this.__v_DrE6GSaTj7oOoJpmYKBU26;
+            var defaultD = __v_DrE6GSaTj7oOoJpmYKBU26;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(savedD, defaultD, ReadIndex_In, out var currentD);
             var hoverD = this.__p_FyuCWSQFl8ZOLOkUVhYWfK;
             hoverD = hoverD.GetHovered(out var isHoveredD);
@@ -384,12 +384,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     stateD.__p_BvDP8zX3WMwOnm0MSySKf5 = Vector3DWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "BvXF7lQ2YMsKee1DVfNGd7"));
                     stateD.__p_EPF40oZaTd5Oq7Vybqo1Hn = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EPS12sBhFr0Gn0Lzfrm0Vp"));
                 }
-                var cellDefaultD = this.__v_QiAmGi3277PMwn3YsJc2jn;
+                var cellDefaultD = __v_QiAmGi3277PMwn3YsJc2jn;
                 // Fixed grid cell for this editor.
                 var cellIndexD = 252;
                 _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(CellsPositions_In, cellDefaultD, cellIndexD, out var cellPositionD);
                 var widgetD = stateD.__p_BvDP8zX3WMwOnm0MSySKf5;
-                var anchorD = this.__v_F3zu7i7GUQTMDzRDy2c7F9;
+                var anchorD = __v_F3zu7i7GUQTMDzRDy2c7F9;
                 widgetD = widgetD.SetBounds(cellPositionD, cellSize, anchorD);
                 widgetD = widgetD.SetValue(currentD, false, false);
                 var styleD = stateD.__p_EPF40oZaTd5Oq7Vybqo1Hn;
@@ -437,7 +437,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // D's edited value is written into slot ReadIndex_In of its list.
             _VL_Collections_.Collections.Spread._Operations_.SetSlice<Vector3>(savedD, editedD, ReadIndex_In, out var updatedD);
 
-            var cellDefaultE = this.__v_EUTe41jjjytQXTWLnE2wmE;
+            var cellDefaultE = __v_EUTe41jjjytQXTWLnE2wmE;
             // Unlike the other editors, this cell position is read before the cache and is part of
             // its inputs. A change in CellsPositions_In therefore rebuilds this editor on its own.
             var cellIndexE = 176;
@@ -472,7 +472,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     stateE.__p_F17NSNToaGbNB6B7jWPmiK = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "F12ULQYqiZtOZ3X8pWIkxV"));
                 }
                 var widgetE = stateE.__p_E2cgMx2HIZVPU5VTFNj5Qp;
-                var anchorE = this.__v_G6AaKf4EoGvO9JkhSjDKzp;
+                var anchorE = __v_G6AaKf4EoGvO9JkhSjDKzp;
                 // Number editors take one quarter cell (QuarterSize_In), not the three-row
                 // cellSize used by the vectors.
                 widgetE = widgetE.SetPositionSize(cellPositionE, QuarterSize_In, anchorE);
@@ -554,12 +554,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     stateF.__p_LoclIpBIaXWLep17pP6plW = ValueWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "LoivAxOSmGEFqp04kT1oxW"));
                     stateF.__p_VzKTNanezrRMKVXxWuEW1B = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "VzBNRytwznZUQRBpQjFP0A"));
                 }
-                var cellDefaultF = this.__v_S6hsEOwg0VnPxV0eAguWNO;
+                var cellDefaultF = __v_S6hsEOwg0VnPxV0eAguWNO;
                 // Fixed grid cell for this editor.
                 var cellIndexF = 180;
                 _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(CellsPositions_In, cellDefaultF, cellIndexF, out var cellPositionF);
                 var widgetF = stateF.__p_LoclIpBIaXWLep17pP6plW;
-                var anchorF = this.__v_I3xVZsDqvBqMVy38xluvih;
+                var anchorF = __v_I3xVZsDqvBqMVy38xluvih;
                 widgetF = widgetF.SetPositionSize(cellPositionF, QuarterSize_In, anchorF);
                 widgetF = widgetF.SetValue(currentF, false, false);
                 var styleF = stateF.__p_VzKTNanezrRMKVXxWuEW1B;
@@ -613,7 +613,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var widthFactor = 2f;
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(quarterWidth2, widthFactor, out var wideWidth);
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(wideWidth, quarterHeight2, out var wideSize);
-            var defaultPosition = this.__v_S1uc6mmJ7nKNAGSiLy3jZf;
+            var defaultPosition = __v_S1uc6mmJ7nKNAGSiLy3jZf;
             // The saved position for the current slot, or the default value if it cannot be read.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(savedPositions, defaultPosition, ReadIndex_In, out var currentPosition);
             var hoverPosition = this.__p_FP2Z1wqdG4hLT66e2pkz2g;
@@ -641,14 +641,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     statePosition.__p_EbgPVf3s3e0MWSpg5TeLBa = Vector2DWidget.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EbmVNb2j0i6HKGmb9DjFLy"));
                     statePosition.__p_AUl8j4YeXTJQOKMh0PkPBx = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "AUf5n0UyNTHQSALl5IrCXf"));
                 }
-                var cellDefaultPosition = this.__v_QbapDvG0efrMVhg5Cbg71b;
+                var cellDefaultPosition = __v_QbapDvG0efrMVhg5Cbg71b;
                 // Fixed grid cell for the position editor.
                 var cellIndexPosition = 184;
                 _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(CellsPositions_In, cellDefaultPosition, cellIndexPosition, out var cellPositionPosition);
                 var widgetPosition = statePosition.__p_EbgPVf3s3e0MWSpg5TeLBa;
-                var anchorPosition = this.__v_C6rDX1qla48NwSgP1LZgpI;
+                var anchorPosition = __v_C6rDX1qla48NwSgP1LZgpI;
                 widgetPosition = widgetPosition.SetBounds(cellPositionPosition, wideSize, anchorPosition);
-                var orientationPosition = this.__v_JcOB0W85RNiLDD9gkwM19l;
+                var orientationPosition = __v_JcOB0W85RNiLDD9gkwM19l;
                 // The orientation is set before the value, as part of the layout steps applied on
                 // each rebuild.
                 widgetPosition = widgetPosition.SetOrientation(orientationPosition);
@@ -729,8 +729,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     labelsState1.__p_GWA68J23Hr4OPUJP0fNww6 = GroupLayout.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "GWK90F26Km9QNCHB7kHvv9"));
                 }
                 // Texts and positions are paired by index from two stored lists.
-                var labelTexts1 = this.__slot_EQUkTeiIhghLX6TisNuwcE;
-                var labelPositions1 = this.__slot_P0lz4hUU8BaQDn0dmP75l7;
+                var labelTexts1 = __slot_EQUkTeiIhghLX6TisNuwcE;
+                var labelPositions1 = __slot_P0lz4hUU8BaQDn0dmP75l7;
                 var textEnumerator1 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(labelTexts1).GetEnumerator();
                 var positionEnumerator1 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Vector2>(labelPositions1).GetEnumerator();
                 // Loop memory keeps one state per label across rebuilds. Stored states are reused
@@ -759,7 +759,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                             labelState.__p_VLC0Af2EU0CM5lQm7b6aWr = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "VLH5Ul5EF9YZ5oSn9v2lAe"));
                         }
                         var textWidget = labelState.__p_PLLTPDIByErMrQQu6KEEyz;
-                        var textAnchor = this.__v_HBNXX48DMyXMx0LThaVIfY;
+                        var textAnchor = __v_HBNXX48DMyXMx0LThaVIfY;
                         // Each label is one quarter cell, anchored at its own position rather than
                         // at a grid cell.
                         textWidget = textWidget.SetPositionSize(position, QuarterSize_In, textAnchor);
@@ -867,8 +867,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     labelsState2 = new __EwwqxyeRzM8LWHB9tfchZJ() { __cp_F2B2T4oGbTxOHZLmzhkFKZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ElementumI>() };
                     labelsState2.__p_UK2deNvDrFmNK9GxOcgfjr = GroupLayout.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "UK9gaFpXkPmCE8AoAzrprq"));
                 }
-                var labelTexts2 = this.__slot_VRWORkQhWA2LsNUG4R5tVy;
-                var labelPositions2 = this.__slot_QcemNsQcLiCL0CTvMM4dGs;
+                var labelTexts2 = __slot_VRWORkQhWA2LsNUG4R5tVy;
+                var labelPositions2 = __slot_QcemNsQcLiCL0CTvMM4dGs;
                 var textEnumerator2 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(labelTexts2).GetEnumerator();
                 var positionEnumerator2 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Vector2>(labelPositions2).GetEnumerator();
                 var loopMemory2 = labelsState2.__loop_M7hneskOPwZNeawHGaoJAN ?? new Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
@@ -891,7 +891,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                             labelState.__p_SdP9A3asAivPbKsqEB6AEf = LocalStyleC.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SdV3X5qoGlpYcNkwRK2AZa"));
                         }
                         var textWidget = labelState.__p_BVy4FX7DPQ5NMd6lFB7Hrh;
-                        var textAnchor = this.__v_CEMYtFI2sl3Ny20OzOarwx;
+                        var textAnchor = __v_CEMYtFI2sl3Ny20OzOarwx;
                         textWidget = textWidget.SetPositionSize(position, QuarterSize_In, textAnchor);
                         textWidget = textWidget.SetTextAttributes(text, false);
                         var textStyle = labelState.__p_SdP9A3asAivPbKsqEB6AEf;

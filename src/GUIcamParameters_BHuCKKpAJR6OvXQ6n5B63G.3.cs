@@ -232,6 +232,112 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_Pvwcezn7gRQTme024GGSh6", ref this.__p_Pvookpl2kJCMen081UKYp8)
             );
         }
+
+        /// <summary>
+        /// Takes the values gathered by __With__ in the same order. An unchanged set returns this
+        /// instance; otherwise an immutable context gets a copy and a mutable one is overwritten in
+        /// place.
+        /// </summary>
+        internal GUIcamParameters_BHuCKKpAJR6OvXQ6n5B63G __WITH__(
+            bool OnOpenInside,
+            bool InternalRefreshdelay,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_LGqWcWDlf32Mo63cJOCc3i,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)> __cache_CaHFJkAzYiIPfmJKWTGxYo,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_H2PcYvXcLakQQthDabLHn9,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)> __cache_L2YKymAU3Z6PUOQUOYb9pQ,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_NafXBxvJpJnPXWgjFrlnw4,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::Stride.Core.Mathematics.Vector3), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)> __cache_Qmua1f1X27xNW1rtKfSyXt,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_FyuCWSQFl8ZOLOkUVhYWfK,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::Stride.Core.Mathematics.Vector3), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)> __cache_Hyyik6cDPGvPwtzonyPZSR,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_A4lQdGhRuWvM6crAMzevdO,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, global::System.Single, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single)> __cache_JBGEQB6shv9NBcqgmDyU8N,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_DQ1gQ3kG0NjQYRWuwSuo6s,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single)> __cache_QOyvrdT0zNgNjNiB1X5MfM,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_FP2Z1wqdG4hLT66e2pkz2g,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral_C, global::Stride.Core.Mathematics.Vector2)> __cache_SjdObyINrEQNm6ZTFMBvvx,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>> __cache_TgxNgZNQaAwQdrdw5AkPJC,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>> __cache_CpD1g0eqsxoOJ0PBdMqasN,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq,
+            global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_Pvookpl2kJCMen081UKYp8)
+        {
+            var stateOut = this;
+            if (__GetContext__().IsImmutable)
+            {
+                GUIcamParameters_BHuCKKpAJR6OvXQ6n5B63G __NewState__;
+                if (object.Equals(OnOpenInside, this.OnOpenInside)
+                    && object.Equals(InternalRefreshdelay, this.InternalRefreshdelay)
+                    && object.Equals(__p_LGqWcWDlf32Mo63cJOCc3i, this.__p_LGqWcWDlf32Mo63cJOCc3i)
+                    && object.Equals(__cache_CaHFJkAzYiIPfmJKWTGxYo, this.__cache_CaHFJkAzYiIPfmJKWTGxYo)
+                    && object.Equals(__p_H2PcYvXcLakQQthDabLHn9, this.__p_H2PcYvXcLakQQthDabLHn9)
+                    && object.Equals(__cache_L2YKymAU3Z6PUOQUOYb9pQ, this.__cache_L2YKymAU3Z6PUOQUOYb9pQ)
+                    && object.Equals(__p_NafXBxvJpJnPXWgjFrlnw4, this.__p_NafXBxvJpJnPXWgjFrlnw4)
+                    && object.Equals(__cache_Qmua1f1X27xNW1rtKfSyXt, this.__cache_Qmua1f1X27xNW1rtKfSyXt)
+                    && object.Equals(__p_FyuCWSQFl8ZOLOkUVhYWfK, this.__p_FyuCWSQFl8ZOLOkUVhYWfK)
+                    && object.Equals(__cache_Hyyik6cDPGvPwtzonyPZSR, this.__cache_Hyyik6cDPGvPwtzonyPZSR)
+                    && object.Equals(__p_A4lQdGhRuWvM6crAMzevdO, this.__p_A4lQdGhRuWvM6crAMzevdO)
+                    && object.Equals(__cache_JBGEQB6shv9NBcqgmDyU8N, this.__cache_JBGEQB6shv9NBcqgmDyU8N)
+                    && object.Equals(__p_DQ1gQ3kG0NjQYRWuwSuo6s, this.__p_DQ1gQ3kG0NjQYRWuwSuo6s)
+                    && object.Equals(__cache_QOyvrdT0zNgNjNiB1X5MfM, this.__cache_QOyvrdT0zNgNjNiB1X5MfM)
+                    && object.Equals(__p_FP2Z1wqdG4hLT66e2pkz2g, this.__p_FP2Z1wqdG4hLT66e2pkz2g)
+                    && object.Equals(__cache_SjdObyINrEQNm6ZTFMBvvx, this.__cache_SjdObyINrEQNm6ZTFMBvvx)
+                    && object.Equals(__cache_TgxNgZNQaAwQdrdw5AkPJC, this.__cache_TgxNgZNQaAwQdrdw5AkPJC)
+                    && object.Equals(__cache_CpD1g0eqsxoOJ0PBdMqasN, this.__cache_CpD1g0eqsxoOJ0PBdMqasN)
+                    && object.Equals(__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq, this.__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq)
+                    && object.Equals(__p_Pvookpl2kJCMen081UKYp8, this.__p_Pvookpl2kJCMen081UKYp8))
+                {
+                    __NewState__ = stateOut;
+                }
+                else
+                {
+                    __NewState__ = new GUIcamParameters_BHuCKKpAJR6OvXQ6n5B63G(this);
+                    __NewState__.OnOpenInside = OnOpenInside;
+                    __NewState__.InternalRefreshdelay = InternalRefreshdelay;
+                    __NewState__.__p_LGqWcWDlf32Mo63cJOCc3i = __p_LGqWcWDlf32Mo63cJOCc3i;
+                    __NewState__.__cache_CaHFJkAzYiIPfmJKWTGxYo = __cache_CaHFJkAzYiIPfmJKWTGxYo;
+                    __NewState__.__p_H2PcYvXcLakQQthDabLHn9 = __p_H2PcYvXcLakQQthDabLHn9;
+                    __NewState__.__cache_L2YKymAU3Z6PUOQUOYb9pQ = __cache_L2YKymAU3Z6PUOQUOYb9pQ;
+                    __NewState__.__p_NafXBxvJpJnPXWgjFrlnw4 = __p_NafXBxvJpJnPXWgjFrlnw4;
+                    __NewState__.__cache_Qmua1f1X27xNW1rtKfSyXt = __cache_Qmua1f1X27xNW1rtKfSyXt;
+                    __NewState__.__p_FyuCWSQFl8ZOLOkUVhYWfK = __p_FyuCWSQFl8ZOLOkUVhYWfK;
+                    __NewState__.__cache_Hyyik6cDPGvPwtzonyPZSR = __cache_Hyyik6cDPGvPwtzonyPZSR;
+                    __NewState__.__p_A4lQdGhRuWvM6crAMzevdO = __p_A4lQdGhRuWvM6crAMzevdO;
+                    __NewState__.__cache_JBGEQB6shv9NBcqgmDyU8N = __cache_JBGEQB6shv9NBcqgmDyU8N;
+                    __NewState__.__p_DQ1gQ3kG0NjQYRWuwSuo6s = __p_DQ1gQ3kG0NjQYRWuwSuo6s;
+                    __NewState__.__cache_QOyvrdT0zNgNjNiB1X5MfM = __cache_QOyvrdT0zNgNjNiB1X5MfM;
+                    __NewState__.__p_FP2Z1wqdG4hLT66e2pkz2g = __p_FP2Z1wqdG4hLT66e2pkz2g;
+                    __NewState__.__cache_SjdObyINrEQNm6ZTFMBvvx = __cache_SjdObyINrEQNm6ZTFMBvvx;
+                    __NewState__.__cache_TgxNgZNQaAwQdrdw5AkPJC = __cache_TgxNgZNQaAwQdrdw5AkPJC;
+                    __NewState__.__cache_CpD1g0eqsxoOJ0PBdMqasN = __cache_CpD1g0eqsxoOJ0PBdMqasN;
+                    __NewState__.__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq = __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq;
+                    __NewState__.__p_Pvookpl2kJCMen081UKYp8 = __p_Pvookpl2kJCMen081UKYp8;
+                }
+                stateOut = __NewState__;
+            }
+            else
+            {
+                this.OnOpenInside = OnOpenInside;
+                this.InternalRefreshdelay = InternalRefreshdelay;
+                this.__p_LGqWcWDlf32Mo63cJOCc3i = __p_LGqWcWDlf32Mo63cJOCc3i;
+                this.__cache_CaHFJkAzYiIPfmJKWTGxYo = __cache_CaHFJkAzYiIPfmJKWTGxYo;
+                this.__p_H2PcYvXcLakQQthDabLHn9 = __p_H2PcYvXcLakQQthDabLHn9;
+                this.__cache_L2YKymAU3Z6PUOQUOYb9pQ = __cache_L2YKymAU3Z6PUOQUOYb9pQ;
+                this.__p_NafXBxvJpJnPXWgjFrlnw4 = __p_NafXBxvJpJnPXWgjFrlnw4;
+                this.__cache_Qmua1f1X27xNW1rtKfSyXt = __cache_Qmua1f1X27xNW1rtKfSyXt;
+                this.__p_FyuCWSQFl8ZOLOkUVhYWfK = __p_FyuCWSQFl8ZOLOkUVhYWfK;
+                this.__cache_Hyyik6cDPGvPwtzonyPZSR = __cache_Hyyik6cDPGvPwtzonyPZSR;
+                this.__p_A4lQdGhRuWvM6crAMzevdO = __p_A4lQdGhRuWvM6crAMzevdO;
+                this.__cache_JBGEQB6shv9NBcqgmDyU8N = __cache_JBGEQB6shv9NBcqgmDyU8N;
+                this.__p_DQ1gQ3kG0NjQYRWuwSuo6s = __p_DQ1gQ3kG0NjQYRWuwSuo6s;
+                this.__cache_QOyvrdT0zNgNjNiB1X5MfM = __cache_QOyvrdT0zNgNjNiB1X5MfM;
+                this.__p_FP2Z1wqdG4hLT66e2pkz2g = __p_FP2Z1wqdG4hLT66e2pkz2g;
+                this.__cache_SjdObyINrEQNm6ZTFMBvvx = __cache_SjdObyINrEQNm6ZTFMBvvx;
+                this.__cache_TgxNgZNQaAwQdrdw5AkPJC = __cache_TgxNgZNQaAwQdrdw5AkPJC;
+                this.__cache_CpD1g0eqsxoOJ0PBdMqasN = __cache_CpD1g0eqsxoOJ0PBdMqasN;
+                this.__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq = __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq;
+                this.__p_Pvookpl2kJCMen081UKYp8 = __p_Pvookpl2kJCMen081UKYp8;
+            }
+            return stateOut;
+        }
     }
 #pragma warning restore 612, 618
 }

@@ -14,7 +14,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using _VL_Elementa_Widget_Toggle_.Elementa.Widget;
     using _VL_Elementa_Component_Style_Element_.Elementa.Component;
     using System.Runtime.CompilerServices;
-    using System.Collections.Immutable;
     using VL.Core;
     
     [Serializable]

@@ -1,3 +1,4 @@
+using VL.Core;
 using VL.Core.CompilerServices;
 using System;
 using VL.Lang;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Reactive.Linq;
 using Stride.Core;
@@ -33,36 +32,36 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // the same helper, one field per call. A field added to the class and holding
                 // resources needs its own line here, or it is never released.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SLqqRmrep3MMw2v6mYWRpa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BoolChangedControl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextChangedControl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HWWsxG0YsS0LSSUYzsHyV1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BqwrCMhmR0PQBxjOTj45iz);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CVbEeskl6NeN5rcBwA6sma);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SecondLocalStyle);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ToggleWidget);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextLabelWidget);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LocalStyleComponent);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RectangleWidget);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorPropertySetterC);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorPropertySetterB);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorPropertySetterA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BoolStylePropertySetter);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(StyleRuleComponent);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SpreadItemWidget);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DropdownWidget);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ThirdLocalStyle);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SecondTextLabelWidget);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverableF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverableE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverableD);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Syf8MWN9Z4lMt8RJrxPCRK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_R7kKqYQKOswLPGpyif7i1k);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NQ3xdbSHWO9MhpGSHCLACh);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QU1Mh7NC8fwLz5gqv1pMP6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VHcHz8wfoUOLO5J8QTgAHC);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QKl8pJCpX91Pb0yihHSxJ2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LqMl61kjrATOWTnqXS6RHa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Cboccp6YmxXPtdg1UCjyWw);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_K2rqksxNPL2QB5FsAoPbtB);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LoqyO07B80TNJXO6oyv7qm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DKiP9aAHwqZNLGE0wGQaY6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BhNYxJhNkD9Maa8DfGF0CB);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VbIbzOT9cpjOBpuebWSNwW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HT6brJfpORsLYigfcu87Rp);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TxL6naCJqytNSUACKqIbSO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OPxn3xH1y4AL8jwXegZIoR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KR9rmzUc9BbOcbSu8FgE1W);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_P1TYxc7CeamN6hvFe221yT);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverableB);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverableA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GroupWidget);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IIfWkofHtcYMt7002lrE65);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AJjdcDPhvbANsb18qvNBea);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VSVDern9bf4MHSqwqkj0xJ);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_BtqnGaGYkFfLFULdJm3YmP);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_KaIoCRORVJUMAKTiQB9jNZ);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_I1Bkgv4Ys0cO4hyUrOabUL);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheFloatA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_MlsRu8nzsujLqDpNNpjuk5);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_AfVvO2nyS1IPV9U80UsWqz);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheC);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_CS4vpWCwjtyLHxv3WkX7zo);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_T3uYUs233NjNupaxcjxXNU);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_NCx1tW7HH8oLmeOVLA3JhR);
                 // The loop state is released last, after every widget and cache that was released
@@ -108,7 +107,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         {
             // Settings and slot values come first, then the layout values and style references,
             // then the controls.
-            SlotNumber = other.SlotNumber;
+            __slot_JRz9Fk4UgGsPgfVtXLJxcH = other.__slot_JRz9Fk4UgGsPgfVtXLJxcH;
             __slot_TUYfa2EFsyoQJ1p1w8IcyA = other.__slot_TUYfa2EFsyoQJ1p1w8IcyA;
             __slot_DfLIO15ncbZPlyx04vNtjo = other.__slot_DfLIO15ncbZPlyx04vNtjo;
             __slot_U4CRvuNx9jXOTvmS04vD6p = other.__slot_U4CRvuNx9jXOTvmS04vD6p;
@@ -128,53 +127,53 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             this.SavedStringSpread = other.SavedStringSpread;
             // From here on come the members that Dispose releases. Since they are shared with the
             // source panel, disposing either panel releases objects the other still holds.
-            RectangleWidget = other.RectangleWidget;
-            LocalStyleComponent = other.LocalStyleComponent;
+            __p_VHcHz8wfoUOLO5J8QTgAHC = other.__p_VHcHz8wfoUOLO5J8QTgAHC;
+            __p_QU1Mh7NC8fwLz5gqv1pMP6 = other.__p_QU1Mh7NC8fwLz5gqv1pMP6;
             __pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6 = other.__pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6;
             __pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC = other.__pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC;
-            ToggleWidget = other.ToggleWidget;
-            SecondLocalStyle = other.SecondLocalStyle;
+            __p_R7kKqYQKOswLPGpyif7i1k = other.__p_R7kKqYQKOswLPGpyif7i1k;
+            __p_Syf8MWN9Z4lMt8RJrxPCRK = other.__p_Syf8MWN9Z4lMt8RJrxPCRK;
             __pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK = other.__pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK;
             __pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k = other.__pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k;
-            TextLabelWidget = other.TextLabelWidget;
-            BoolStylePropertySetter = other.BoolStylePropertySetter;
-            ColorPropertySetterA = other.ColorPropertySetterA;
-            ColorPropertySetterB = other.ColorPropertySetterB;
-            ColorPropertySetterC = other.ColorPropertySetterC;
-            StyleRuleComponent = other.StyleRuleComponent;
+            __p_NQ3xdbSHWO9MhpGSHCLACh = other.__p_NQ3xdbSHWO9MhpGSHCLACh;
+            __p_K2rqksxNPL2QB5FsAoPbtB = other.__p_K2rqksxNPL2QB5FsAoPbtB;
+            __p_Cboccp6YmxXPtdg1UCjyWw = other.__p_Cboccp6YmxXPtdg1UCjyWw;
+            __p_LqMl61kjrATOWTnqXS6RHa = other.__p_LqMl61kjrATOWTnqXS6RHa;
+            __p_QKl8pJCpX91Pb0yihHSxJ2 = other.__p_QKl8pJCpX91Pb0yihHSxJ2;
+            __p_LoqyO07B80TNJXO6oyv7qm = other.__p_LoqyO07B80TNJXO6oyv7qm;
             __pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm = other.__pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm;
             // The loop state is taken over as well, so the new panel continues from the same loop
             // state instead of starting fresh.
             __loop_ARhqWKoO81tOrBnKhVa4xl = other.__loop_ARhqWKoO81tOrBnKhVa4xl;
-            ComponentsCopyA = other.ComponentsCopyA;
-            ComponentsCopyB = other.ComponentsCopyB;
-            ComponentsCopyC = other.ComponentsCopyC;
-            SecondTextLabelWidget = other.SecondTextLabelWidget;
-            ThirdLocalStyle = other.ThirdLocalStyle;
+            __cp_SFHkcyunGskLTD9qNUK3uO = other.__cp_SFHkcyunGskLTD9qNUK3uO;
+            __cp_BrUrkYHDh1aOlkA3dfZ1RY = other.__cp_BrUrkYHDh1aOlkA3dfZ1RY;
+            __cp_CO07H2FsxtuLbHOIDn5uEL = other.__cp_CO07H2FsxtuLbHOIDn5uEL;
+            __p_HT6brJfpORsLYigfcu87Rp = other.__p_HT6brJfpORsLYigfcu87Rp;
+            __p_VbIbzOT9cpjOBpuebWSNwW = other.__p_VbIbzOT9cpjOBpuebWSNwW;
             __pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW = other.__pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW;
             __pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg = other.__pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg;
-            DropdownWidget = other.DropdownWidget;
-            SpreadItemWidget = other.SpreadItemWidget;
-            HoverableA = other.HoverableA;
+            __p_BhNYxJhNkD9Maa8DfGF0CB = other.__p_BhNYxJhNkD9Maa8DfGF0CB;
+            __p_DKiP9aAHwqZNLGE0wGQaY6 = other.__p_DKiP9aAHwqZNLGE0wGQaY6;
+            __p_AJjdcDPhvbANsb18qvNBea = other.__p_AJjdcDPhvbANsb18qvNBea;
             __cache_NCx1tW7HH8oLmeOVLA3JhR = other.__cache_NCx1tW7HH8oLmeOVLA3JhR;
-            HoverableB = other.HoverableB;
+            __p_IIfWkofHtcYMt7002lrE65 = other.__p_IIfWkofHtcYMt7002lrE65;
             __cache_T3uYUs233NjNupaxcjxXNU = other.__cache_T3uYUs233NjNupaxcjxXNU;
             __p_P1TYxc7CeamN6hvFe221yT = other.__p_P1TYxc7CeamN6hvFe221yT;
-            HoverCacheC = other.HoverCacheC;
-            HoverableD = other.HoverableD;
+            __cache_CS4vpWCwjtyLHxv3WkX7zo = other.__cache_CS4vpWCwjtyLHxv3WkX7zo;
+            __p_KR9rmzUc9BbOcbSu8FgE1W = other.__p_KR9rmzUc9BbOcbSu8FgE1W;
             __cache_AfVvO2nyS1IPV9U80UsWqz = other.__cache_AfVvO2nyS1IPV9U80UsWqz;
-            HoverableE = other.HoverableE;
-            HoverCacheFloatA = other.HoverCacheFloatA;
-            HoverableF = other.HoverableF;
+            __p_OPxn3xH1y4AL8jwXegZIoR = other.__p_OPxn3xH1y4AL8jwXegZIoR;
+            __cache_MlsRu8nzsujLqDpNNpjuk5 = other.__cache_MlsRu8nzsujLqDpNNpjuk5;
+            __p_TxL6naCJqytNSUACKqIbSO = other.__p_TxL6naCJqytNSUACKqIbSO;
             __cache_I1Bkgv4Ys0cO4hyUrOabUL = other.__cache_I1Bkgv4Ys0cO4hyUrOabUL;
-            TextChangedControl = other.TextChangedControl;
+            __p_BqwrCMhmR0PQBxjOTj45iz = other.__p_BqwrCMhmR0PQBxjOTj45iz;
             __cache_KaIoCRORVJUMAKTiQB9jNZ = other.__cache_KaIoCRORVJUMAKTiQB9jNZ;
             __cache_BtqnGaGYkFfLFULdJm3YmP = other.__cache_BtqnGaGYkFfLFULdJm3YmP;
             __p_CVbEeskl6NeN5rcBwA6sma = other.__p_CVbEeskl6NeN5rcBwA6sma;
             __pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY = other.__pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY;
-            GroupWidget = other.GroupWidget;
+            __p_VSVDern9bf4MHSqwqkj0xJ = other.__p_VSVDern9bf4MHSqwqkj0xJ;
             __p_SLqqRmrep3MMw2v6mYWRpa = other.__p_SLqqRmrep3MMw2v6mYWRpa;
-            BoolChangedControl = other.BoolChangedControl;
+            __p_HWWsxG0YsS0LSSUYzsHyV1 = other.__p_HWWsxG0YsS0LSSUYzsHyV1;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         /// object initializer and the in-place assignments. If it is left out of the chain, a
         /// change to that field alone returns the old instance and the change is dropped.
         /// </summary>
-        internal LightsUI_VKsKurXQIQzLdcUr04l2uS __WITH__(float SlotNumber, string SlotTextA, string SlotTextB, string SlotTextC, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> CellsPositions, Stride.Core.Mathematics.Vector2 QuarterSize, _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R ButonStyle, _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R VectorStyle, _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R TxtStyle, bool OnOpenInside, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> LocalStyleRules, int ReadIndex, System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>> SavedInputs, bool refresh, bool updateprarams, bool SetValueBang, VL.Lib.Collections.Spread<System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>> LightFXValuesOut, VL.Lib.Collections.Spread<string> SavedStringSpread, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM RectangleWidget, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp LocalStyleComponent, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> LocalStyleComponentRules, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> RectangleWidgetComponents, global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr ToggleWidget, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp SecondLocalStyle, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> SecondLocalStyleRules, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ToggleWidgetComponents, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 TextLabelWidget, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool> BoolStylePropertySetter, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4> ColorPropertySetterA, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4> ColorPropertySetterB, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4> ColorPropertySetterC, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL StyleRuleComponent, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I> StyleRulePropertySetters, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager LoopLifetimeManager, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ComponentsCopyA, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ComponentsCopyB, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ComponentsCopyC, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 SecondTextLabelWidget, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp ThirdLocalStyle, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> ThirdLocalStyleRules, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> InputComponentsGroup, global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int> DropdownWidget, global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt SpreadItemWidget, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableA, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> HoverCacheA, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableB, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> HoverCacheB, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableC, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> HoverCacheC, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableD, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> HoverCacheD, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableE, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>> HoverCacheFloatA, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HoverableF, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>> HoverCacheFloatB, global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string> TextChangedControl, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>> ElementCacheA, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>> ElementCacheB, lightsparamsUI_Ispb2zzt4xaM223u82UgdZ LightsParamsUI, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I> GroupInputElements, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 GroupWidget, global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> IntChangedControl, global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool> BoolChangedControl) {
+        internal LightsUI_VKsKurXQIQzLdcUr04l2uS __WITH__(float __slot_JRz9Fk4UgGsPgfVtXLJxcH, string __slot_TUYfa2EFsyoQJ1p1w8IcyA, string __slot_DfLIO15ncbZPlyx04vNtjo, string __slot_U4CRvuNx9jXOTvmS04vD6p, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> CellsPositions, Stride.Core.Mathematics.Vector2 QuarterSize, _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R ButonStyle, _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R VectorStyle, _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R TxtStyle, bool OnOpenInside, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> LocalStyleRules, int ReadIndex, System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>> SavedInputs, bool refresh, bool updateprarams, bool SetValueBang, VL.Lib.Collections.Spread<System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>> LightFXValuesOut, VL.Lib.Collections.Spread<string> SavedStringSpread, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __p_VHcHz8wfoUOLO5J8QTgAHC, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp __p_QU1Mh7NC8fwLz5gqv1pMP6, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> __pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> __pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC, global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr __p_R7kKqYQKOswLPGpyif7i1k, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp __p_Syf8MWN9Z4lMt8RJrxPCRK, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> __pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> __pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 __p_NQ3xdbSHWO9MhpGSHCLACh, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool> __p_K2rqksxNPL2QB5FsAoPbtB, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4> __p_Cboccp6YmxXPtdg1UCjyWw, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4> __p_LqMl61kjrATOWTnqXS6RHa, global::_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4> __p_QKl8pJCpX91Pb0yihHSxJ2, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL __p_LoqyO07B80TNJXO6oyv7qm, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I> __pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_ARhqWKoO81tOrBnKhVa4xl, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> __cp_SFHkcyunGskLTD9qNUK3uO, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> __cp_BrUrkYHDh1aOlkA3dfZ1RY, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> __cp_CO07H2FsxtuLbHOIDn5uEL, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 __p_HT6brJfpORsLYigfcu87Rp, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp __p_VbIbzOT9cpjOBpuebWSNwW, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> __pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> __pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg, global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int> __p_BhNYxJhNkD9Maa8DfGF0CB, global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt __p_DKiP9aAHwqZNLGE0wGQaY6, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_AJjdcDPhvbANsb18qvNBea, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> __cache_NCx1tW7HH8oLmeOVLA3JhR, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_IIfWkofHtcYMt7002lrE65, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> __cache_T3uYUs233NjNupaxcjxXNU, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_P1TYxc7CeamN6hvFe221yT, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> __cache_CS4vpWCwjtyLHxv3WkX7zo, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_KR9rmzUc9BbOcbSu8FgE1W, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>> __cache_AfVvO2nyS1IPV9U80UsWqz, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_OPxn3xH1y4AL8jwXegZIoR, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>> __cache_MlsRu8nzsujLqDpNNpjuk5, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C __p_TxL6naCJqytNSUACKqIbSO, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>> __cache_I1Bkgv4Ys0cO4hyUrOabUL, global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string> __p_BqwrCMhmR0PQBxjOTj45iz, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>> __cache_KaIoCRORVJUMAKTiQB9jNZ, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>> __cache_BtqnGaGYkFfLFULdJm3YmP, lightsparamsUI_Ispb2zzt4xaM223u82UgdZ __p_CVbEeskl6NeN5rcBwA6sma, VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I> __pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_VSVDern9bf4MHSqwqkj0xJ, global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> __p_SLqqRmrep3MMw2v6mYWRpa, global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool> __p_HWWsxG0YsS0LSSUYzsHyV1) {
             // Defaults to this so the mutable branch, which never reassigns c, returns the same
             // object it changed.
             var c = this;
@@ -22,10 +22,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // the caller. The same call can allocate in one context and mutate in another.
             if (base.__GetContext__().IsImmutable)
             {
-                var s = SlotNumber == this.SlotNumber
-                    && !(SlotTextA != this.SlotTextA)
-                    && !(SlotTextB != this.SlotTextB)
-                    && !(SlotTextC != this.SlotTextC)
+                var s = __slot_JRz9Fk4UgGsPgfVtXLJxcH == this.__slot_JRz9Fk4UgGsPgfVtXLJxcH
+                    && !(__slot_TUYfa2EFsyoQJ1p1w8IcyA != this.__slot_TUYfa2EFsyoQJ1p1w8IcyA)
+                    && !(__slot_DfLIO15ncbZPlyx04vNtjo != this.__slot_DfLIO15ncbZPlyx04vNtjo)
+                    && !(__slot_U4CRvuNx9jXOTvmS04vD6p != this.__slot_U4CRvuNx9jXOTvmS04vD6p)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>.Default.Equals(CellsPositions, this.CellsPositions)
                     && QuarterSize == this.QuarterSize
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(ButonStyle, this.ButonStyle)
@@ -40,57 +40,57 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && SetValueBang == this.SetValueBang
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>>>.Default.Equals(LightFXValuesOut, this.LightFXValuesOut)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(SavedStringSpread, this.SavedStringSpread)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(RectangleWidget, this.RectangleWidget)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(LocalStyleComponent, this.LocalStyleComponent)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(LocalStyleComponentRules, this.LocalStyleComponentRules)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(RectangleWidgetComponents, this.RectangleWidgetComponents)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(ToggleWidget, this.ToggleWidget)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(SecondLocalStyle, this.SecondLocalStyle)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(SecondLocalStyleRules, this.SecondLocalStyleRules)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ToggleWidgetComponents, this.ToggleWidgetComponents)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(TextLabelWidget, this.TextLabelWidget)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>.Default.Equals(BoolStylePropertySetter, this.BoolStylePropertySetter)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>.Default.Equals(ColorPropertySetterA, this.ColorPropertySetterA)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>.Default.Equals(ColorPropertySetterB, this.ColorPropertySetterB)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>.Default.Equals(ColorPropertySetterC, this.ColorPropertySetterC)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL>.Default.Equals(StyleRuleComponent, this.StyleRuleComponent)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>.Default.Equals(StyleRulePropertySetters, this.StyleRulePropertySetters)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LoopLifetimeManager, this.LoopLifetimeManager)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsCopyA, this.ComponentsCopyA)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsCopyB, this.ComponentsCopyB)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsCopyC, this.ComponentsCopyC)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(SecondTextLabelWidget, this.SecondTextLabelWidget)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ThirdLocalStyle, this.ThirdLocalStyle)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ThirdLocalStyleRules, this.ThirdLocalStyleRules)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(InputComponentsGroup, this.InputComponentsGroup)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(DropdownWidget, this.DropdownWidget)
-                    && System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(SpreadItemWidget, this.SpreadItemWidget)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableA, this.HoverableA)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(HoverCacheA, this.HoverCacheA)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableB, this.HoverableB)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(HoverCacheB, this.HoverCacheB)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableC, this.HoverableC)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(HoverCacheC, this.HoverCacheC)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableD, this.HoverableD)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(HoverCacheD, this.HoverCacheD)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableE, this.HoverableE)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(HoverCacheFloatA, this.HoverCacheFloatA)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableF, this.HoverableF)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(HoverCacheFloatB, this.HoverCacheFloatB)
-                    && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>>.Default.Equals(TextChangedControl, this.TextChangedControl)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(ElementCacheA, this.ElementCacheA)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(ElementCacheB, this.ElementCacheB)
-                    && System.Collections.Generic.EqualityComparer<lightsparamsUI_Ispb2zzt4xaM223u82UgdZ>.Default.Equals(LightsParamsUI, this.LightsParamsUI)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(GroupInputElements, this.GroupInputElements)
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupWidget, this.GroupWidget)
-                    && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>>.Default.Equals(IntChangedControl, this.IntChangedControl)
-                    && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>>.Default.Equals(BoolChangedControl, this.BoolChangedControl)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(__p_VHcHz8wfoUOLO5J8QTgAHC, this.__p_VHcHz8wfoUOLO5J8QTgAHC)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(__p_QU1Mh7NC8fwLz5gqv1pMP6, this.__p_QU1Mh7NC8fwLz5gqv1pMP6)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(__pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6, this.__pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC, this.__pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(__p_R7kKqYQKOswLPGpyif7i1k, this.__p_R7kKqYQKOswLPGpyif7i1k)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(__p_Syf8MWN9Z4lMt8RJrxPCRK, this.__p_Syf8MWN9Z4lMt8RJrxPCRK)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(__pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK, this.__pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k, this.__pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(__p_NQ3xdbSHWO9MhpGSHCLACh, this.__p_NQ3xdbSHWO9MhpGSHCLACh)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>.Default.Equals(__p_K2rqksxNPL2QB5FsAoPbtB, this.__p_K2rqksxNPL2QB5FsAoPbtB)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>.Default.Equals(__p_Cboccp6YmxXPtdg1UCjyWw, this.__p_Cboccp6YmxXPtdg1UCjyWw)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>.Default.Equals(__p_LqMl61kjrATOWTnqXS6RHa, this.__p_LqMl61kjrATOWTnqXS6RHa)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>.Default.Equals(__p_QKl8pJCpX91Pb0yihHSxJ2, this.__p_QKl8pJCpX91Pb0yihHSxJ2)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL>.Default.Equals(__p_LoqyO07B80TNJXO6oyv7qm, this.__p_LoqyO07B80TNJXO6oyv7qm)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>.Default.Equals(__pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm, this.__pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_ARhqWKoO81tOrBnKhVa4xl, this.__loop_ARhqWKoO81tOrBnKhVa4xl)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__cp_SFHkcyunGskLTD9qNUK3uO, this.__cp_SFHkcyunGskLTD9qNUK3uO)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__cp_BrUrkYHDh1aOlkA3dfZ1RY, this.__cp_BrUrkYHDh1aOlkA3dfZ1RY)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__cp_CO07H2FsxtuLbHOIDn5uEL, this.__cp_CO07H2FsxtuLbHOIDn5uEL)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(__p_HT6brJfpORsLYigfcu87Rp, this.__p_HT6brJfpORsLYigfcu87Rp)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(__p_VbIbzOT9cpjOBpuebWSNwW, this.__p_VbIbzOT9cpjOBpuebWSNwW)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(__pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW, this.__pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg, this.__pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(__p_BhNYxJhNkD9Maa8DfGF0CB, this.__p_BhNYxJhNkD9Maa8DfGF0CB)
+                    && System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(__p_DKiP9aAHwqZNLGE0wGQaY6, this.__p_DKiP9aAHwqZNLGE0wGQaY6)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(__p_AJjdcDPhvbANsb18qvNBea, this.__p_AJjdcDPhvbANsb18qvNBea)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(__cache_NCx1tW7HH8oLmeOVLA3JhR, this.__cache_NCx1tW7HH8oLmeOVLA3JhR)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(__p_IIfWkofHtcYMt7002lrE65, this.__p_IIfWkofHtcYMt7002lrE65)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(__cache_T3uYUs233NjNupaxcjxXNU, this.__cache_T3uYUs233NjNupaxcjxXNU)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(__p_P1TYxc7CeamN6hvFe221yT, this.__p_P1TYxc7CeamN6hvFe221yT)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(__cache_CS4vpWCwjtyLHxv3WkX7zo, this.__cache_CS4vpWCwjtyLHxv3WkX7zo)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(__p_KR9rmzUc9BbOcbSu8FgE1W, this.__p_KR9rmzUc9BbOcbSu8FgE1W)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(__cache_AfVvO2nyS1IPV9U80UsWqz, this.__cache_AfVvO2nyS1IPV9U80UsWqz)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(__p_OPxn3xH1y4AL8jwXegZIoR, this.__p_OPxn3xH1y4AL8jwXegZIoR)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(__cache_MlsRu8nzsujLqDpNNpjuk5, this.__cache_MlsRu8nzsujLqDpNNpjuk5)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(__p_TxL6naCJqytNSUACKqIbSO, this.__p_TxL6naCJqytNSUACKqIbSO)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(__cache_I1Bkgv4Ys0cO4hyUrOabUL, this.__cache_I1Bkgv4Ys0cO4hyUrOabUL)
+                    && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>>.Default.Equals(__p_BqwrCMhmR0PQBxjOTj45iz, this.__p_BqwrCMhmR0PQBxjOTj45iz)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(__cache_KaIoCRORVJUMAKTiQB9jNZ, this.__cache_KaIoCRORVJUMAKTiQB9jNZ)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(__cache_BtqnGaGYkFfLFULdJm3YmP, this.__cache_BtqnGaGYkFfLFULdJm3YmP)
+                    && System.Collections.Generic.EqualityComparer<lightsparamsUI_Ispb2zzt4xaM223u82UgdZ>.Default.Equals(__p_CVbEeskl6NeN5rcBwA6sma, this.__p_CVbEeskl6NeN5rcBwA6sma)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY, this.__pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(__p_VSVDern9bf4MHSqwqkj0xJ, this.__p_VSVDern9bf4MHSqwqkj0xJ)
+                    && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>>.Default.Equals(__p_SLqqRmrep3MMw2v6mYWRpa, this.__p_SLqqRmrep3MMw2v6mYWRpa)
+                    && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>>.Default.Equals(__p_HWWsxG0YsS0LSSUYzsHyV1, this.__p_HWWsxG0YsS0LSSUYzsHyV1)
                     ? this : new LightsUI_VKsKurXQIQzLdcUr04l2uS(this)
                     {
-                        SlotNumber = SlotNumber,
-                        SlotTextA = SlotTextA,
-                        SlotTextB = SlotTextB,
-                        SlotTextC = SlotTextC,
+                        __slot_JRz9Fk4UgGsPgfVtXLJxcH = __slot_JRz9Fk4UgGsPgfVtXLJxcH,
+                        __slot_TUYfa2EFsyoQJ1p1w8IcyA = __slot_TUYfa2EFsyoQJ1p1w8IcyA,
+                        __slot_DfLIO15ncbZPlyx04vNtjo = __slot_DfLIO15ncbZPlyx04vNtjo,
+                        __slot_U4CRvuNx9jXOTvmS04vD6p = __slot_U4CRvuNx9jXOTvmS04vD6p,
                         CellsPositions = CellsPositions,
                         QuarterSize = QuarterSize,
                         ButonStyle = ButonStyle,
@@ -105,51 +105,51 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         SetValueBang = SetValueBang,
                         LightFXValuesOut = LightFXValuesOut,
                         SavedStringSpread = SavedStringSpread,
-                        RectangleWidget = RectangleWidget,
-                        LocalStyleComponent = LocalStyleComponent,
-                        LocalStyleComponentRules = LocalStyleComponentRules,
-                        RectangleWidgetComponents = RectangleWidgetComponents,
-                        ToggleWidget = ToggleWidget,
-                        SecondLocalStyle = SecondLocalStyle,
-                        SecondLocalStyleRules = SecondLocalStyleRules,
-                        ToggleWidgetComponents = ToggleWidgetComponents,
-                        TextLabelWidget = TextLabelWidget,
-                        BoolStylePropertySetter = BoolStylePropertySetter,
-                        ColorPropertySetterA = ColorPropertySetterA,
-                        ColorPropertySetterB = ColorPropertySetterB,
-                        ColorPropertySetterC = ColorPropertySetterC,
-                        StyleRuleComponent = StyleRuleComponent,
-                        StyleRulePropertySetters = StyleRulePropertySetters,
-                        LoopLifetimeManager = LoopLifetimeManager,
-                        ComponentsCopyA = ComponentsCopyA,
-                        ComponentsCopyB = ComponentsCopyB,
-                        ComponentsCopyC = ComponentsCopyC,
-                        SecondTextLabelWidget = SecondTextLabelWidget,
-                        ThirdLocalStyle = ThirdLocalStyle,
-                        ThirdLocalStyleRules = ThirdLocalStyleRules,
-                        InputComponentsGroup = InputComponentsGroup,
-                        DropdownWidget = DropdownWidget,
-                        SpreadItemWidget = SpreadItemWidget,
-                        HoverableA = HoverableA,
-                        HoverCacheA = HoverCacheA,
-                        HoverableB = HoverableB,
-                        HoverCacheB = HoverCacheB,
-                        HoverableC = HoverableC,
-                        HoverCacheC = HoverCacheC,
-                        HoverableD = HoverableD,
-                        HoverCacheD = HoverCacheD,
-                        HoverableE = HoverableE,
-                        HoverCacheFloatA = HoverCacheFloatA,
-                        HoverableF = HoverableF,
-                        HoverCacheFloatB = HoverCacheFloatB,
-                        TextChangedControl = TextChangedControl,
-                        ElementCacheA = ElementCacheA,
-                        ElementCacheB = ElementCacheB,
-                        LightsParamsUI = LightsParamsUI,
-                        GroupInputElements = GroupInputElements,
-                        GroupWidget = GroupWidget,
-                        IntChangedControl = IntChangedControl,
-                        BoolChangedControl = BoolChangedControl,
+                        __p_VHcHz8wfoUOLO5J8QTgAHC = __p_VHcHz8wfoUOLO5J8QTgAHC,
+                        __p_QU1Mh7NC8fwLz5gqv1pMP6 = __p_QU1Mh7NC8fwLz5gqv1pMP6,
+                        __pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6 = __pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6,
+                        __pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC = __pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC,
+                        __p_R7kKqYQKOswLPGpyif7i1k = __p_R7kKqYQKOswLPGpyif7i1k,
+                        __p_Syf8MWN9Z4lMt8RJrxPCRK = __p_Syf8MWN9Z4lMt8RJrxPCRK,
+                        __pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK = __pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK,
+                        __pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k = __pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k,
+                        __p_NQ3xdbSHWO9MhpGSHCLACh = __p_NQ3xdbSHWO9MhpGSHCLACh,
+                        __p_K2rqksxNPL2QB5FsAoPbtB = __p_K2rqksxNPL2QB5FsAoPbtB,
+                        __p_Cboccp6YmxXPtdg1UCjyWw = __p_Cboccp6YmxXPtdg1UCjyWw,
+                        __p_LqMl61kjrATOWTnqXS6RHa = __p_LqMl61kjrATOWTnqXS6RHa,
+                        __p_QKl8pJCpX91Pb0yihHSxJ2 = __p_QKl8pJCpX91Pb0yihHSxJ2,
+                        __p_LoqyO07B80TNJXO6oyv7qm = __p_LoqyO07B80TNJXO6oyv7qm,
+                        __pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm = __pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm,
+                        __loop_ARhqWKoO81tOrBnKhVa4xl = __loop_ARhqWKoO81tOrBnKhVa4xl,
+                        __cp_SFHkcyunGskLTD9qNUK3uO = __cp_SFHkcyunGskLTD9qNUK3uO,
+                        __cp_BrUrkYHDh1aOlkA3dfZ1RY = __cp_BrUrkYHDh1aOlkA3dfZ1RY,
+                        __cp_CO07H2FsxtuLbHOIDn5uEL = __cp_CO07H2FsxtuLbHOIDn5uEL,
+                        __p_HT6brJfpORsLYigfcu87Rp = __p_HT6brJfpORsLYigfcu87Rp,
+                        __p_VbIbzOT9cpjOBpuebWSNwW = __p_VbIbzOT9cpjOBpuebWSNwW,
+                        __pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW = __pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW,
+                        __pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg = __pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg,
+                        __p_BhNYxJhNkD9Maa8DfGF0CB = __p_BhNYxJhNkD9Maa8DfGF0CB,
+                        __p_DKiP9aAHwqZNLGE0wGQaY6 = __p_DKiP9aAHwqZNLGE0wGQaY6,
+                        __p_AJjdcDPhvbANsb18qvNBea = __p_AJjdcDPhvbANsb18qvNBea,
+                        __cache_NCx1tW7HH8oLmeOVLA3JhR = __cache_NCx1tW7HH8oLmeOVLA3JhR,
+                        __p_IIfWkofHtcYMt7002lrE65 = __p_IIfWkofHtcYMt7002lrE65,
+                        __cache_T3uYUs233NjNupaxcjxXNU = __cache_T3uYUs233NjNupaxcjxXNU,
+                        __p_P1TYxc7CeamN6hvFe221yT = __p_P1TYxc7CeamN6hvFe221yT,
+                        __cache_CS4vpWCwjtyLHxv3WkX7zo = __cache_CS4vpWCwjtyLHxv3WkX7zo,
+                        __p_KR9rmzUc9BbOcbSu8FgE1W = __p_KR9rmzUc9BbOcbSu8FgE1W,
+                        __cache_AfVvO2nyS1IPV9U80UsWqz = __cache_AfVvO2nyS1IPV9U80UsWqz,
+                        __p_OPxn3xH1y4AL8jwXegZIoR = __p_OPxn3xH1y4AL8jwXegZIoR,
+                        __cache_MlsRu8nzsujLqDpNNpjuk5 = __cache_MlsRu8nzsujLqDpNNpjuk5,
+                        __p_TxL6naCJqytNSUACKqIbSO = __p_TxL6naCJqytNSUACKqIbSO,
+                        __cache_I1Bkgv4Ys0cO4hyUrOabUL = __cache_I1Bkgv4Ys0cO4hyUrOabUL,
+                        __p_BqwrCMhmR0PQBxjOTj45iz = __p_BqwrCMhmR0PQBxjOTj45iz,
+                        __cache_KaIoCRORVJUMAKTiQB9jNZ = __cache_KaIoCRORVJUMAKTiQB9jNZ,
+                        __cache_BtqnGaGYkFfLFULdJm3YmP = __cache_BtqnGaGYkFfLFULdJm3YmP,
+                        __p_CVbEeskl6NeN5rcBwA6sma = __p_CVbEeskl6NeN5rcBwA6sma,
+                        __pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY = __pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY,
+                        __p_VSVDern9bf4MHSqwqkj0xJ = __p_VSVDern9bf4MHSqwqkj0xJ,
+                        __p_SLqqRmrep3MMw2v6mYWRpa = __p_SLqqRmrep3MMw2v6mYWRpa,
+                        __p_HWWsxG0YsS0LSSUYzsHyV1 = __p_HWWsxG0YsS0LSSUYzsHyV1,
                     };
                 // From here c may be a different object from this. This itself keeps exactly the
                 // values it had, so any other holder of the old reference still sees the old
@@ -162,10 +162,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // writes all 63 fields even when nothing changed, and every holder of this sees
                 // the new values at once. No assignment reads another field, so their order
                 // carries no meaning.
-                this.SlotNumber = SlotNumber;
-                this.SlotTextA = SlotTextA;
-                this.SlotTextB = SlotTextB;
-                this.SlotTextC = SlotTextC;
+                this.__slot_JRz9Fk4UgGsPgfVtXLJxcH = __slot_JRz9Fk4UgGsPgfVtXLJxcH;
+                this.__slot_TUYfa2EFsyoQJ1p1w8IcyA = __slot_TUYfa2EFsyoQJ1p1w8IcyA;
+                this.__slot_DfLIO15ncbZPlyx04vNtjo = __slot_DfLIO15ncbZPlyx04vNtjo;
+                this.__slot_U4CRvuNx9jXOTvmS04vD6p = __slot_U4CRvuNx9jXOTvmS04vD6p;
                 this.CellsPositions = CellsPositions;
                 this.QuarterSize = QuarterSize;
                 this.ButonStyle = ButonStyle;
@@ -186,51 +186,51 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // Widget, style, component and cache fields take whatever object is passed. When
                 // that type is a class, this panel and the caller hold the same object, so changes
                 // made through either one are seen by both.
-                this.RectangleWidget = RectangleWidget;
-                this.LocalStyleComponent = LocalStyleComponent;
-                this.LocalStyleComponentRules = LocalStyleComponentRules;
-                this.RectangleWidgetComponents = RectangleWidgetComponents;
-                this.ToggleWidget = ToggleWidget;
-                this.SecondLocalStyle = SecondLocalStyle;
-                this.SecondLocalStyleRules = SecondLocalStyleRules;
-                this.ToggleWidgetComponents = ToggleWidgetComponents;
-                this.TextLabelWidget = TextLabelWidget;
-                this.BoolStylePropertySetter = BoolStylePropertySetter;
-                this.ColorPropertySetterA = ColorPropertySetterA;
-                this.ColorPropertySetterB = ColorPropertySetterB;
-                this.ColorPropertySetterC = ColorPropertySetterC;
-                this.StyleRuleComponent = StyleRuleComponent;
-                this.StyleRulePropertySetters = StyleRulePropertySetters;
-                this.LoopLifetimeManager = LoopLifetimeManager;
-                this.ComponentsCopyA = ComponentsCopyA;
-                this.ComponentsCopyB = ComponentsCopyB;
-                this.ComponentsCopyC = ComponentsCopyC;
-                this.SecondTextLabelWidget = SecondTextLabelWidget;
-                this.ThirdLocalStyle = ThirdLocalStyle;
-                this.ThirdLocalStyleRules = ThirdLocalStyleRules;
-                this.InputComponentsGroup = InputComponentsGroup;
-                this.DropdownWidget = DropdownWidget;
-                this.SpreadItemWidget = SpreadItemWidget;
-                this.HoverableA = HoverableA;
-                this.HoverCacheA = HoverCacheA;
-                this.HoverableB = HoverableB;
-                this.HoverCacheB = HoverCacheB;
-                this.HoverableC = HoverableC;
-                this.HoverCacheC = HoverCacheC;
-                this.HoverableD = HoverableD;
-                this.HoverCacheD = HoverCacheD;
-                this.HoverableE = HoverableE;
-                this.HoverCacheFloatA = HoverCacheFloatA;
-                this.HoverableF = HoverableF;
-                this.HoverCacheFloatB = HoverCacheFloatB;
-                this.TextChangedControl = TextChangedControl;
-                this.ElementCacheA = ElementCacheA;
-                this.ElementCacheB = ElementCacheB;
-                this.LightsParamsUI = LightsParamsUI;
-                this.GroupInputElements = GroupInputElements;
-                this.GroupWidget = GroupWidget;
-                this.IntChangedControl = IntChangedControl;
-                this.BoolChangedControl = BoolChangedControl;
+                this.__p_VHcHz8wfoUOLO5J8QTgAHC = __p_VHcHz8wfoUOLO5J8QTgAHC;
+                this.__p_QU1Mh7NC8fwLz5gqv1pMP6 = __p_QU1Mh7NC8fwLz5gqv1pMP6;
+                this.__pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6 = __pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6;
+                this.__pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC = __pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC;
+                this.__p_R7kKqYQKOswLPGpyif7i1k = __p_R7kKqYQKOswLPGpyif7i1k;
+                this.__p_Syf8MWN9Z4lMt8RJrxPCRK = __p_Syf8MWN9Z4lMt8RJrxPCRK;
+                this.__pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK = __pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK;
+                this.__pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k = __pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k;
+                this.__p_NQ3xdbSHWO9MhpGSHCLACh = __p_NQ3xdbSHWO9MhpGSHCLACh;
+                this.__p_K2rqksxNPL2QB5FsAoPbtB = __p_K2rqksxNPL2QB5FsAoPbtB;
+                this.__p_Cboccp6YmxXPtdg1UCjyWw = __p_Cboccp6YmxXPtdg1UCjyWw;
+                this.__p_LqMl61kjrATOWTnqXS6RHa = __p_LqMl61kjrATOWTnqXS6RHa;
+                this.__p_QKl8pJCpX91Pb0yihHSxJ2 = __p_QKl8pJCpX91Pb0yihHSxJ2;
+                this.__p_LoqyO07B80TNJXO6oyv7qm = __p_LoqyO07B80TNJXO6oyv7qm;
+                this.__pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm = __pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm;
+                this.__loop_ARhqWKoO81tOrBnKhVa4xl = __loop_ARhqWKoO81tOrBnKhVa4xl;
+                this.__cp_SFHkcyunGskLTD9qNUK3uO = __cp_SFHkcyunGskLTD9qNUK3uO;
+                this.__cp_BrUrkYHDh1aOlkA3dfZ1RY = __cp_BrUrkYHDh1aOlkA3dfZ1RY;
+                this.__cp_CO07H2FsxtuLbHOIDn5uEL = __cp_CO07H2FsxtuLbHOIDn5uEL;
+                this.__p_HT6brJfpORsLYigfcu87Rp = __p_HT6brJfpORsLYigfcu87Rp;
+                this.__p_VbIbzOT9cpjOBpuebWSNwW = __p_VbIbzOT9cpjOBpuebWSNwW;
+                this.__pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW = __pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW;
+                this.__pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg = __pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg;
+                this.__p_BhNYxJhNkD9Maa8DfGF0CB = __p_BhNYxJhNkD9Maa8DfGF0CB;
+                this.__p_DKiP9aAHwqZNLGE0wGQaY6 = __p_DKiP9aAHwqZNLGE0wGQaY6;
+                this.__p_AJjdcDPhvbANsb18qvNBea = __p_AJjdcDPhvbANsb18qvNBea;
+                this.__cache_NCx1tW7HH8oLmeOVLA3JhR = __cache_NCx1tW7HH8oLmeOVLA3JhR;
+                this.__p_IIfWkofHtcYMt7002lrE65 = __p_IIfWkofHtcYMt7002lrE65;
+                this.__cache_T3uYUs233NjNupaxcjxXNU = __cache_T3uYUs233NjNupaxcjxXNU;
+                this.__p_P1TYxc7CeamN6hvFe221yT = __p_P1TYxc7CeamN6hvFe221yT;
+                this.__cache_CS4vpWCwjtyLHxv3WkX7zo = __cache_CS4vpWCwjtyLHxv3WkX7zo;
+                this.__p_KR9rmzUc9BbOcbSu8FgE1W = __p_KR9rmzUc9BbOcbSu8FgE1W;
+                this.__cache_AfVvO2nyS1IPV9U80UsWqz = __cache_AfVvO2nyS1IPV9U80UsWqz;
+                this.__p_OPxn3xH1y4AL8jwXegZIoR = __p_OPxn3xH1y4AL8jwXegZIoR;
+                this.__cache_MlsRu8nzsujLqDpNNpjuk5 = __cache_MlsRu8nzsujLqDpNNpjuk5;
+                this.__p_TxL6naCJqytNSUACKqIbSO = __p_TxL6naCJqytNSUACKqIbSO;
+                this.__cache_I1Bkgv4Ys0cO4hyUrOabUL = __cache_I1Bkgv4Ys0cO4hyUrOabUL;
+                this.__p_BqwrCMhmR0PQBxjOTj45iz = __p_BqwrCMhmR0PQBxjOTj45iz;
+                this.__cache_KaIoCRORVJUMAKTiQB9jNZ = __cache_KaIoCRORVJUMAKTiQB9jNZ;
+                this.__cache_BtqnGaGYkFfLFULdJm3YmP = __cache_BtqnGaGYkFfLFULdJm3YmP;
+                this.__p_CVbEeskl6NeN5rcBwA6sma = __p_CVbEeskl6NeN5rcBwA6sma;
+                this.__pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY = __pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY;
+                this.__p_VSVDern9bf4MHSqwqkj0xJ = __p_VSVDern9bf4MHSqwqkj0xJ;
+                this.__p_SLqqRmrep3MMw2v6mYWRpa = __p_SLqqRmrep3MMw2v6mYWRpa;
+                this.__p_HWWsxG0YsS0LSSUYzsHyV1 = __p_HWWsxG0YsS0LSSUYzsHyV1;
             }
             // This is always the instance holding the passed values: a new copy, this unchanged
             // when nothing differed, or this after the in-place writes.

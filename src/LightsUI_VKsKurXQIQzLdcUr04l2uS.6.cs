@@ -14,12 +14,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         /// </summary>
         protected override object? __ReadProperty__(string key)
         {
-            // A key and the member it returns need not share a name: this key reads SlotNumber. A
+            // A key and the member it returns need not share a name: this key reads __slot_JRz9Fk4UgGsPgfVtXLJxcH. A
             // member can be renamed as long as its key literal stays the same. Changing a key
             // literal breaks every caller that still asks by the old string.
             if (key == "__slot_JRz9Fk4UgGsPgfVtXLJxcH")
             {
-                return SlotNumber;
+                return __slot_JRz9Fk4UgGsPgfVtXLJxcH;
             }
             if (key == "__slot_TUYfa2EFsyoQJ1p1w8IcyA")
             {
@@ -95,11 +95,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // from the key. Key and member therefore have to be kept paired by hand.
             if (key == "__p_VHcHz8wfoUOLO5J8QTgAHC")
             {
-                return RectangleWidget;
+                return __p_VHcHz8wfoUOLO5J8QTgAHC;
             }
             if (key == "__p_QU1Mh7NC8fwLz5gqv1pMP6")
             {
-                return LocalStyleComponent;
+                return __p_QU1Mh7NC8fwLz5gqv1pMP6;
             }
             if (key == "__pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6")
             {
@@ -111,11 +111,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_R7kKqYQKOswLPGpyif7i1k")
             {
-                return ToggleWidget;
+                return __p_R7kKqYQKOswLPGpyif7i1k;
             }
             if (key == "__p_Syf8MWN9Z4lMt8RJrxPCRK")
             {
-                return SecondLocalStyle;
+                return __p_Syf8MWN9Z4lMt8RJrxPCRK;
             }
             if (key == "__pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK")
             {
@@ -127,27 +127,27 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_NQ3xdbSHWO9MhpGSHCLACh")
             {
-                return TextLabelWidget;
+                return __p_NQ3xdbSHWO9MhpGSHCLACh;
             }
             if (key == "__p_K2rqksxNPL2QB5FsAoPbtB")
             {
-                return BoolStylePropertySetter;
+                return __p_K2rqksxNPL2QB5FsAoPbtB;
             }
             if (key == "__p_Cboccp6YmxXPtdg1UCjyWw")
             {
-                return ColorPropertySetterA;
+                return __p_Cboccp6YmxXPtdg1UCjyWw;
             }
             if (key == "__p_LqMl61kjrATOWTnqXS6RHa")
             {
-                return ColorPropertySetterB;
+                return __p_LqMl61kjrATOWTnqXS6RHa;
             }
             if (key == "__p_QKl8pJCpX91Pb0yihHSxJ2")
             {
-                return ColorPropertySetterC;
+                return __p_QKl8pJCpX91Pb0yihHSxJ2;
             }
             if (key == "__p_LoqyO07B80TNJXO6oyv7qm")
             {
-                return StyleRuleComponent;
+                return __p_LoqyO07B80TNJXO6oyv7qm;
             }
             if (key == "__pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm")
             {
@@ -159,23 +159,23 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__cp_SFHkcyunGskLTD9qNUK3uO")
             {
-                return ComponentsCopyA;
+                return __cp_SFHkcyunGskLTD9qNUK3uO;
             }
             if (key == "__cp_BrUrkYHDh1aOlkA3dfZ1RY")
             {
-                return ComponentsCopyB;
+                return __cp_BrUrkYHDh1aOlkA3dfZ1RY;
             }
             if (key == "__cp_CO07H2FsxtuLbHOIDn5uEL")
             {
-                return ComponentsCopyC;
+                return __cp_CO07H2FsxtuLbHOIDn5uEL;
             }
             if (key == "__p_HT6brJfpORsLYigfcu87Rp")
             {
-                return SecondTextLabelWidget;
+                return __p_HT6brJfpORsLYigfcu87Rp;
             }
             if (key == "__p_VbIbzOT9cpjOBpuebWSNwW")
             {
-                return ThirdLocalStyle;
+                return __p_VbIbzOT9cpjOBpuebWSNwW;
             }
             if (key == "__pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW")
             {
@@ -187,15 +187,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_BhNYxJhNkD9Maa8DfGF0CB")
             {
-                return DropdownWidget;
+                return __p_BhNYxJhNkD9Maa8DfGF0CB;
             }
             if (key == "__p_DKiP9aAHwqZNLGE0wGQaY6")
             {
-                return SpreadItemWidget;
+                return __p_DKiP9aAHwqZNLGE0wGQaY6;
             }
             if (key == "__p_AJjdcDPhvbANsb18qvNBea")
             {
-                return HoverableA;
+                return __p_AJjdcDPhvbANsb18qvNBea;
             }
             if (key == "__cache_NCx1tW7HH8oLmeOVLA3JhR")
             {
@@ -203,7 +203,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_IIfWkofHtcYMt7002lrE65")
             {
-                return HoverableB;
+                return __p_IIfWkofHtcYMt7002lrE65;
             }
             if (key == "__cache_T3uYUs233NjNupaxcjxXNU")
             {
@@ -215,14 +215,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 return __p_P1TYxc7CeamN6hvFe221yT;
             }
-            // A __cache_ key can also resolve to a renamed member, here HoverCacheC.
+            // A __cache_ key can also resolve to a renamed member, here __cache_CS4vpWCwjtyLHxv3WkX7zo.
             if (key == "__cache_CS4vpWCwjtyLHxv3WkX7zo")
             {
-                return HoverCacheC;
+                return __cache_CS4vpWCwjtyLHxv3WkX7zo;
             }
             if (key == "__p_KR9rmzUc9BbOcbSu8FgE1W")
             {
-                return HoverableD;
+                return __p_KR9rmzUc9BbOcbSu8FgE1W;
             }
             if (key == "__cache_AfVvO2nyS1IPV9U80UsWqz")
             {
@@ -230,15 +230,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_OPxn3xH1y4AL8jwXegZIoR")
             {
-                return HoverableE;
+                return __p_OPxn3xH1y4AL8jwXegZIoR;
             }
             if (key == "__cache_MlsRu8nzsujLqDpNNpjuk5")
             {
-                return HoverCacheFloatA;
+                return __cache_MlsRu8nzsujLqDpNNpjuk5;
             }
             if (key == "__p_TxL6naCJqytNSUACKqIbSO")
             {
-                return HoverableF;
+                return __p_TxL6naCJqytNSUACKqIbSO;
             }
             if (key == "__cache_I1Bkgv4Ys0cO4hyUrOabUL")
             {
@@ -246,7 +246,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_BqwrCMhmR0PQBxjOTj45iz")
             {
-                return TextChangedControl;
+                return __p_BqwrCMhmR0PQBxjOTj45iz;
             }
             if (key == "__cache_KaIoCRORVJUMAKTiQB9jNZ")
             {
@@ -266,7 +266,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_VSVDern9bf4MHSqwqkj0xJ")
             {
-                return GroupWidget;
+                return __p_VSVDern9bf4MHSqwqkj0xJ;
             }
             if (key == "__p_SLqqRmrep3MMw2v6mYWRpa")
             {
@@ -274,7 +274,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             if (key == "__p_HWWsxG0YsS0LSSUYzsHyV1")
             {
-                return BoolChangedControl;
+                return __p_HWWsxG0YsS0LSSUYzsHyV1;
             }
             // Null covers both an unknown key and a known member whose value is null. Callers
             // cannot tell the two apart from the result alone.

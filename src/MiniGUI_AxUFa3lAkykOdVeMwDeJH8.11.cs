@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using System.Runtime.Loader;
 using System.Windows.Forms;
 using VL.Core;
 using VL.Core.CompilerServices;

@@ -21,11 +21,11 @@ public sealed partial class MiniGUI_AxUFa3lAkykOdVeMwDeJH8 : VL.Core.PatchedObje
         // These five slot values are read before anything below assigns them, so they must already
         // hold their intended values when this runs. The slots reset further down are different
         // ones.
-        var uiPose = this.__slot_EgM7ycLcuh8OPiYOiEKBtK;
-        var backgroundColor = this.__slot_C2kEjApNs0RMsJJAFKdbWC;
-        var backgroundTint = this.__slot_J7XHxV7DaRJOwpMejreYMv;
-        var capColor = this.__slot_Vluy6XgTz7oOCgHOBsQ4wG;
-        var visible = this.__slot_QxqXkd4UihJOx78RDnwSHp;
+        var uiPose = __slot_EgM7ycLcuh8OPiYOiEKBtK;
+        var backgroundColor = __slot_C2kEjApNs0RMsJJAFKdbWC;
+        var backgroundTint = __slot_J7XHxV7DaRJOwpMejreYMv;
+        var capColor = __slot_Vluy6XgTz7oOCgHOBsQ4wG;
+        var visible = __slot_QxqXkd4UihJOx78RDnwSHp;
         var linearSpread = this.__p_B4mTpbuOo1FNvz0PJrwDCU;
         // A fresh node is created here, and its result is written back to its field only near the
         // end of the method.
@@ -35,7 +35,7 @@ public sealed partial class MiniGUI_AxUFa3lAkykOdVeMwDeJH8 : VL.Core.PatchedObje
         // fix the size of every palette row below.
         linearSpread = linearSpread.Update(0f, 
               1f, 
-              this.__v_QUMupMSHmAKMa0kZqaeOxw, 
+              __v_QUMupMSHmAKMa0kZqaeOxw, 
               0f, 
               6, out var hues);
         
@@ -117,13 +117,13 @@ public sealed partial class MiniGUI_AxUFa3lAkykOdVeMwDeJH8 : VL.Core.PatchedObje
         backgroundSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "T0yqq1I9UzlZyeFvV2FfEG"));
         // The background rule takes the tint and colour read from the slots at the top, so their
         // current values are baked into the rule at creation.
-        backgroundSetters = backgroundSetters.Update(this.__v_LD3rSUrCH55P3eVA4UkRSv, 
+        backgroundSetters = backgroundSetters.Update(__v_LD3rSUrCH55P3eVA4UkRSv, 
               true, 
-              this.__v_MWeSAjTJpIlOMxdlUdhXcS, 
+              __v_MWeSAjTJpIlOMxdlUdhXcS, 
               backgroundTint, 
-              this.__v_HfcOBtZ9kesLQMQ2wtl9az, 
+              __v_HfcOBtZ9kesLQMQ2wtl9az, 
               true, 
-              this.__v_Gd1MqFTysdNPP9ErrGH30a, 
+              __v_Gd1MqFTysdNPP9ErrGH30a, 
               backgroundColor, out var backgroundRule);
         var styleSheet = this.__p_Gz6nDuLVOSkL3R3en1n9nX;
         styleSheet = _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Gz7vMyVBGQuR5K3sh6k8eJ"));
@@ -131,29 +131,29 @@ public sealed partial class MiniGUI_AxUFa3lAkykOdVeMwDeJH8 : VL.Core.PatchedObje
         var foregroundSetters = this.__p_AvAzZruCFEMOBPga0vES0o;
         foregroundSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "AvCwAueQWFVHBKaw2tDN8v"));
         // The foreground rule uses the cap colour read from its slot above.
-        foregroundSetters = foregroundSetters.Update(this.__v_FDcMAjnuycfLGMYB8743cD, 
+        foregroundSetters = foregroundSetters.Update(__v_FDcMAjnuycfLGMYB8743cD, 
               true, 
-              this.__v_LpLX4vH61qDO0lUNWroxn9, 
-              this.__v_NhtivxuE1lhMgMBIs0W5b1, 
+              __v_LpLX4vH61qDO0lUNWroxn9, 
+              __v_NhtivxuE1lhMgMBIs0W5b1, 
               capColor, 
-              this.__v_GrhmXi86fFnMFrYyPwfXn3, 
+              __v_GrhmXi86fFnMFrYyPwfXn3, 
               false, 
-              this.__v_DriBxXIWygJMRMjZ91djIq, 
-              this.__v_ANEmR3Jo3TbLWDXAyBAZ3q, out var foregroundRule);
+              __v_DriBxXIWygJMRMjZ91djIq, 
+              __v_ANEmR3Jo3TbLWDXAyBAZ3q, out var foregroundRule);
         var textSetters = this.__p_SXGMl1xARyzNl7W2Yv2Rfs;
         textSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SXKHk5fFLaeJc0O7Us4Pht"));
         // The text rule passes the literal values 0.09 and 1.5 alongside the stored values. Change
         // them here, not in the stored fields.
-        textSetters = textSetters.Update(this.__v_QdATl5P4FBoMgQ7uhD9C30, 
+        textSetters = textSetters.Update(__v_QdATl5P4FBoMgQ7uhD9C30, 
               true, 
-              this.__v_NKb6qlN7qTwNO7BPUGvGnm, 
-              this.__v_UZ2sB8osbEFOH31BzNOEFV, 
+              __v_NKb6qlN7qTwNO7BPUGvGnm, 
+              __v_UZ2sB8osbEFOH31BzNOEFV, 
               0.089999996f, 
-              this.__v_OafxzxDQHFtQSFMh5OzBjy, 
+              __v_OafxzxDQHFtQSFMh5OzBjy, 
               1.5f, 
-              this.__v_LEDDwvAxHMsOiPXrgUTmXx, 
-              this.__v_FdpA1d2unp0Oq8AfuGHlBl, 
-              this.__v_UDA7cjK5sO2QNHfKZ3mRV2, out var textRule);
+              __v_LEDDwvAxHMsOiPXrgUTmXx, 
+              __v_FdpA1d2unp0Oq8AfuGHlBl, 
+              __v_UDA7cjK5sO2QNHfKZ3mRV2, out var textRule);
         
         // The rules are added in the order background, foreground, text. The style sheet receives
         // them in this order.

@@ -6,7 +6,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using global::System.IO;
     using global::System.Collections;
     using global::System.Collections.Generic;
-    using global::System.Collections.Immutable;
     using global::System.Collections.Concurrent;
     using global::System.Runtime.CompilerServices;
     using global::System.Data;
@@ -35,8 +34,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using global::VL.Lib;
     using global::System.Threading;
     using global::System.Threading.Tasks;
-    using global::System.Threading.Channels;
-    using global::System.Net.Http;
     using global::VL.Lib.Basics.Resources;
     using global::VL.Lib.Collections;
     using global::VL.Fuse;

@@ -11,7 +11,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 	using SkiaSharp;
 	using System;
 	using System.Collections.Generic;
-	using System.Collections.Immutable;
 	using System.Net.NetworkInformation;
 	using System.Windows.Forms;
 	using VL.Lib.Animation;

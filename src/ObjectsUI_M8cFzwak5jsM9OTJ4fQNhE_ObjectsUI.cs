@@ -5,7 +5,6 @@ using IResourceProvider = VL.Lib.Basics.Resources.IResourceProvider;
 using _LorroZa4M3DMPlayerM1_5_1_.Main;
 using ExCSS;
 using VL.Skia;
-using Microsoft.Extensions.Configuration;
 using IOException = System.IO.IOException;
 using System.Windows.Forms;
 using VL.IO.OSC;

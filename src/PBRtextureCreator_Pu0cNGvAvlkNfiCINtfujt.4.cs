@@ -20,7 +20,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             global::_LorroZa4M3DMPlayerM1_5_1_.Main.PBRtextureCreator_Pu0cNGvAvlkNfiCINtfujt s = this;
             // The input pin groups start as null and stay that way until something assigns them.
             // Code that reads them must allow for a missing pin.
-            this.__pin_group_Input_In_T4A8qkG5GKnOmGVdDn3zQp = default(global::VL.Core.IVLPin<global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor>);
+            this.__pin_group_Input_In_T4A8qkG5GKnOmGVdDn3zQp = default;
             // Each settable shader variable gets its own sub-context, keyed by the document id and
             // that element's id. Reusing an id here would make two variables share one context
             // key.
@@ -29,9 +29,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             this.__monadicValue_O2AZcKsawiYPgLJhbaQhZK = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "O2AZcKsawiYPgLJhbaQhZK"));
             this.__monadicValue_DucDVhcWlQdLHT9AP2MuTw = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "DugYAttJoIkDIL2DA4NpZr"));
             this.__monadicValue_VQCMSRtGvfCPgANVqtfcof = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "VQCMSRtGvfCPgANVqtfcof"));
-            // This is the second of three input pin groups, each holding a material descriptor
-            // pin. Like the first, it is null by default.
-            this.__pin_group_Input_In_D9nZWjs3hAWOi1CZjBUkyl = default(global::VL.Core.IVLPin<global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor>);
+            // This is the second of three input pin groups, each holding a spread (entities or
+            // textures). Like the first, it is null by default.
+            this.__pin_group_Input_In_D9nZWjs3hAWOi1CZjBUkyl = default;
             this.__monadicValue_GOvLMnDfUhlNfQJSbcUAaf = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "GOvLMnDfUhlNfQJSbcUAaf"));
             this.__monadicValue_OJ09aW8vTexQZebyorCGhQ = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "OJ26oR1eZczKIgfpjlPZoV"));
             this.__monadicValue_R8Fyivb3YJmN7UaBJOXruu = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "R8Fyivb3YJmN7UaBJOXruu"));
@@ -42,7 +42,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             this.__monadicValue_K2AjWtp7TDoMuxunmA6eL3 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "K2HnWlx3QYbWkovvzW7fQ1"));
             this.__monadicValue_TTNABzhlgMdPgqCjmRH3zB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "TTRCKinezZeGxxPceOF4bD"));
             this.__monadicValue_EjcLHQ5sUKdNpJ3MSbdk8q = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EjrWYW2zLEoIhM5OVxue1k"));
-            this.__pin_group_Input_In_MiOxy1kzLx8MYxxDoorsUp = default(global::VL.Core.IVLPin<global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor>);
+            this.__pin_group_Input_In_MiOxy1kzLx8MYxxDoorsUp = default;
             // This float slot starts at zero, and the copy constructor carries it over as a plain
             // value.
             this.__slot_IEOvlhS3CNNL4WWGF0OstL = 0f;
@@ -57,15 +57,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             this.ParameterNames = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             this.SliderMaterialValues = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Single>();
             this.MaterialNames = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
-            // The material channel outputs start as null descriptors. They stay null until the
+            // The material channel outputs start as null maps and material. They stay null until the
             // node is evaluated, so consumers must handle a null channel.
-            this.Metalness = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.PBRout = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.Roughness = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.Normals = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.Displacement = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.AO = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.Emissive = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
+            this.Metalness = default;
+            this.PBRout = default;
+            this.Roughness = default;
+            this.Normals = default;
+            this.Displacement = default;
+            this.AO = default;
+            this.Emissive = default;
             this.TextureSpreadout = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
             this.FxParams = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Single>();
             this.SelectedFXname = "";
@@ -85,26 +85,26 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             this.__p_OpNng9vVhO6LHkPPSTWSz0 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_C.CreateDefault();
             this.__p_MXmnBwsYOmcMU9iNITkl2u = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu.CreateDefault();
             this.__p_KsG0aI6sVqMNhC67OkSsuX = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx.CreateDefault();
-            // Some intermediate material descriptors start as null but are still passed to the
+            // Some intermediate nodes start as null but are still passed to the
             // shielded dispose in Dispose, which therefore has to accept a null field.
-            this.__p_U65u03A5UbYM3D42Zi6mir = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
+            this.__p_U65u03A5UbYM3D42Zi6mir = default;
             this.__p_JGmyPT3RkKHL5HUhezmFSF = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu.CreateDefault();
-            this.__p_LgJYy7TkWgHNIld6aV8MRz = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
+            this.__p_LgJYy7TkWgHNIld6aV8MRz = default;
             this.__p_K5xKEgKtLL6QHyAyL7prsB = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu.CreateDefault();
             this.__p_Mv42nVkhanSOy6OqV8pmbg = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu.CreateDefault();
-            this.__p_SDJHiRJf75PL8vl46cF5ig = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
+            this.__p_SDJHiRJf75PL8vl46cF5ig = default;
             this.__p_Gze2gxX4zccQdNw6SR46Bj = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu.CreateDefault();
             this.__p_E4LJqQMfTNJNWyqOquBfUd = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx.CreateDefault();
-            this.__p_HNSXgepkBhZOB2IKEQ52F6 = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
+            this.__p_HNSXgepkBhZOB2IKEQ52F6 = default;
             this.__p_U5zsgnfvZeIPeAS7mW0j61 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu.CreateDefault();
-            this.__p_UkCSc8Lmj4wMKcJ5SmYhte = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.__p_NX1pqVadGt5MRM5lNgItka = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.__p_JVmc9IIiyX4ODGbresqVOS = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.__p_LkSJPSA2gKSQMR0kfdbyLC = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.__p_TJrM7Z4ajrDOUNu3ZNI4iT = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.__p_DDCmrIwDD8HPzrQKc1REMj = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.__p_R9fUIcjcRyaLLNEBZHYJHz = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
-            this.__p_LXtAhNRFQKWMgjqmNkHYDi = default(global::VL.Stride.Shaders.ShaderFX.IMaterialDescriptor);
+            this.__p_UkCSc8Lmj4wMKcJ5SmYhte = default;
+            this.__p_NX1pqVadGt5MRM5lNgItka = default;
+            this.__p_JVmc9IIiyX4ODGbresqVOS = default;
+            this.__p_LkSJPSA2gKSQMR0kfdbyLC = default;
+            this.__p_TJrM7Z4ajrDOUNu3ZNI4iT = default;
+            this.__p_DDCmrIwDD8HPzrQKc1REMj = default;
+            this.__p_R9fUIcjcRyaLLNEBZHYJHz = default;
+            this.__p_LXtAhNRFQKWMgjqmNkHYDi = default;
             // The source and effect selectors are nested patch objects, and the instance made here
             // owns them. They are the first fields released in Dispose.
             this.__p_V4yE09yDg7bMCTCFX1Fmsu = global::_LorroZa4M3DMPlayerM1_5_1_.Main.SourceSelector_BavMYT1zXjbNnz0E7Hho2s.CreateDefault();

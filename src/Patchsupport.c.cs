@@ -19,7 +19,7 @@ public sealed partial class triplanarpbr_C : VL.Core.PatchedObject<triplanarpbr_
     public triplanarpbr_C triplanar()
     {
         var nodeContext = this.__GetContext__();
-        Spread<global::Stride.Graphics.Texture> textureSpread = Textures;
+        Spread<global::Stride.Graphics.Texture> textureSpread = textures;
         global::Stride.Graphics.SamplerState samplerState = Sampler;
         float blend = __slot_BixW61ze8A7P39MuSJ2OyI;
         Vector3 scale = Scale;

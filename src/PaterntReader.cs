@@ -50,7 +50,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // the same path is not seen until the path changes.
             if (_checkedInput is null || input != _checkedInput)
             {
-                _fileExists = File.Exists(input);
+                _CoreLibBasics_.IO.Path._Operations_.FileExists(path, out _fileExists);
                 _checkedInput = input;
             }
 

@@ -7,7 +7,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Basics.Resources;
 using Buffer = Stride.Graphics.Buffer;
-using IAsyncDisposable = System.IAsyncDisposable;
 using PixelFormat = Stride.Graphics.PixelFormat;
 using Point = Stride.Core.Mathematics.Point;
 using Process = System.Diagnostics.Process;
@@ -28,7 +27,6 @@ using Stride.Rendering.ProceduralModels;
 using VL.Stride.Input;
 using FileSystem = System.IO.File;
 using MappingMode = Stride.Graphics.MappingMode;
-using Microsoft.Extensions.DependencyInjection;
 using Model = Stride.Rendering.Model;
 using Path = System.IO.Path;
 using String = System.String;
@@ -450,6 +448,32 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(Arg_In_1155, s, out _pin_group_result_out);
                     return _pin_group_result_out;
                 }
+            }
+        }
+
+        /// <summary>State of a file list: its group and one text (with its style) per file.</summary>
+        [Serializable()]
+        private sealed class __FileListState : System.IDisposable
+        {
+            public _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_Group;
+            public VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_Lines;
+            public VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I> __pin_group_Input_In_Lines;
+
+            public __FileListState()
+            {
+            }
+
+            public __FileListState(__FileListState other)
+            {
+                __p_Group = other.__p_Group;
+                __loop_Lines = other.__loop_Lines;
+                __pin_group_Input_In_Lines = other.__pin_group_Input_In_Lines;
+            }
+
+            void System.IDisposable.Dispose()
+            {
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_Lines);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Group);
             }
         }
     }

@@ -288,5 +288,89 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         public ProjectManager_OR7ezLql4bHLKiDRCIxqgQ(VL.Core.NodeContext context, uint identity) : base(context, identity)
         {
         }
+
+        /// <summary>
+        /// Copy used by the immutable paths of Update and __WITH__: every field is taken over as it is, so helpers,
+        /// caches and spreads are shared with the original.
+        /// </summary>
+        public ProjectManager_OR7ezLql4bHLKiDRCIxqgQ(ProjectManager_OR7ezLql4bHLKiDRCIxqgQ other) : base(other)
+        {
+            __slot_UpB4srYL738MuBRUQvM9yX = other.__slot_UpB4srYL738MuBRUQvM9yX;
+            __slot_D1X82kvhV14P5XaagVp5wf = other.__slot_D1X82kvhV14P5XaagVp5wf;
+            __slot_Mv75OdaP75JM0Qp46R2PAL = other.__slot_Mv75OdaP75JM0Qp46R2PAL;
+            __slot_KJGNzOWy5EdLO7Q1uUNP59 = other.__slot_KJGNzOWy5EdLO7Q1uUNP59;
+            __slot_HvVJiptmEHGMxMJ5txQQTF = other.__slot_HvVJiptmEHGMxMJ5txQQTF;
+            __slot_UuEmGat5wd6M79Us1bfX4p = other.__slot_UuEmGat5wd6M79Us1bfX4p;
+            __slot_UNQgvBKptjoNt2VBJvWcVw = other.__slot_UNQgvBKptjoNt2VBJvWcVw;
+            __slot_Llgrfu9hEciPExYFdqF4U4 = other.__slot_Llgrfu9hEciPExYFdqF4U4;
+            __slot_Oz2soxwY3V1PhI2HMeIh6D = other.__slot_Oz2soxwY3V1PhI2HMeIh6D;
+            __slot_Q4DPAtoFeS2NAnZ2u96zAN = other.__slot_Q4DPAtoFeS2NAnZ2u96zAN;
+            __slot_Gkm29lOW1v7NyYBMrCN2FY = other.__slot_Gkm29lOW1v7NyYBMrCN2FY;
+            __slot_GlajplalDnvNHJ2iu95xlL = other.__slot_GlajplalDnvNHJ2iu95xlL;
+            ReadedParams = other.ReadedParams;
+            IncludePaterns = other.IncludePaterns;
+            IncludeModels = other.IncludeModels;
+            IncludeMateraial = other.IncludeMateraial;
+            IncludeRigidObjects = other.IncludeRigidObjects;
+            GlobalSaveDir = other.GlobalSaveDir;
+            Projectname = other.Projectname;
+            NewProjectName = other.NewProjectName;
+            Write = other.Write;
+            Input = other.Input;
+            Load = other.Load;
+            DirectoryCreated = other.DirectoryCreated;
+            NewProjectChanged = other.NewProjectChanged;
+            DefaultSkyCamWalls = other.DefaultSkyCamWalls;
+            DefaultProject = other.DefaultProject;
+            DefaultPaterns = other.DefaultPaterns;
+            DefaultMaterials = other.DefaultMaterials;
+            DefaultModels = other.DefaultModels;
+            LoadedProjectDir = other.LoadedProjectDir;
+            NewProjectDir = other.NewProjectDir;
+            CopierControls = other.CopierControls;
+            CopierMode = other.CopierMode;
+            CreateBang = other.CreateBang;
+            PatDirCreated = other.PatDirCreated;
+            ModDirCreated = other.ModDirCreated;
+            MatDirCreeated = other.MatDirCreeated;
+            AllDirCreated = other.AllDirCreated;
+            __pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe = other.__pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe;
+            __p_G5WWYQmVdpqMGfgO1CWJ52 = other.__p_G5WWYQmVdpqMGfgO1CWJ52;
+            __cache_EbdyOPTtGLWLxvVlIsCA7V = other.__cache_EbdyOPTtGLWLxvVlIsCA7V;
+            __p_DKHG2fZiIY3PVyBKLL7ATr = other.__p_DKHG2fZiIY3PVyBKLL7ATr;
+            __p_GR8UGKXUHpwLj4ZNUTFyyU = other.__p_GR8UGKXUHpwLj4ZNUTFyyU;
+            __p_B70Xt4d10fNNXoPOt8BKX7 = other.__p_B70Xt4d10fNNXoPOt8BKX7;
+            __p_KJEUdIktE2LLubPVioYISE = other.__p_KJEUdIktE2LLubPVioYISE;
+            __customRegion_KJEUdIktE2LLubPVioYISE = other.__customRegion_KJEUdIktE2LLubPVioYISE;
+            __p_SzFD912dTWMMGRubXWN1aY = other.__p_SzFD912dTWMMGRubXWN1aY;
+            __p_P1ojJ66WQCbNWZ6U4n5WD5 = other.__p_P1ojJ66WQCbNWZ6U4n5WD5;
+            __pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ = other.__pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ;
+            __pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k = other.__pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k;
+            __p_TUt4NGlpzlDQUfsS5MIhQi = other.__p_TUt4NGlpzlDQUfsS5MIhQi;
+            __pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh = other.__pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh;
+            __pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz = other.__pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz;
+            __pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU = other.__pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU;
+            __cache_TiL9GFvZdiULgOV0HwKVet = other.__cache_TiL9GFvZdiULgOV0HwKVet;
+            __cache_DBHXwIHZEQ2NKDso1NXlbZ = other.__cache_DBHXwIHZEQ2NKDso1NXlbZ;
+            __p_OvElnu6OESvLj1NgI8XMhR = other.__p_OvElnu6OESvLj1NgI8XMhR;
+            __cache_HNx2y6SXi17NdsRLyKDVHL = other.__cache_HNx2y6SXi17NdsRLyKDVHL;
+            __pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u = other.__pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u;
+            __p_M8qW7qLVQziNNHGD99mlmP = other.__p_M8qW7qLVQziNNHGD99mlmP;
+            __cache_Fuq34RGkFCUPD7sZHki2Mj = other.__cache_Fuq34RGkFCUPD7sZHki2Mj;
+            __p_OZCBoTL4MpgNgw4xiAel9O = other.__p_OZCBoTL4MpgNgw4xiAel9O;
+            __loop_CWqJdtc02h2PYiM84TSxtt = other.__loop_CWqJdtc02h2PYiM84TSxtt;
+            __cp_KjF0d1qjwSCLvl6pzV9HJ3 = other.__cp_KjF0d1qjwSCLvl6pzV9HJ3;
+            __cp_Ud1TwwvBGsYN1c01ROf9Ik = other.__cp_Ud1TwwvBGsYN1c01ROf9Ik;
+            __cp_G2rdpya4zZHLITIYKoffiv = other.__cp_G2rdpya4zZHLITIYKoffiv;
+            __cp_TiA5D5PnQZmNf5UQjwffZ7 = other.__cp_TiA5D5PnQZmNf5UQjwffZ7;
+            __pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry = other.__pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry;
+            __pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q = other.__pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q;
+            __cache_BA5DIBfVSBZLaxnPliFidH = other.__cache_BA5DIBfVSBZLaxnPliFidH;
+            __p_Cs4e5tsd0pZPPY0vWNaz5W = other.__p_Cs4e5tsd0pZPPY0vWNaz5W;
+            __p_UBd14Ri1qX5PKzlGdzDx6m = other.__p_UBd14Ri1qX5PKzlGdzDx6m;
+            __pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp = other.__pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp;
+            __pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL = other.__pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL;
+            __cache_D7HB0cNBgMaMRxOBYzyyP6 = other.__cache_D7HB0cNBgMaMRxOBYzyyP6;
+        }
     }
 }

@@ -37,9 +37,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             bool __slot_D1X82kvhV14P5XaagVp5wf, 
             bool __slot_Mv75OdaP75JM0Qp46R2PAL, 
             bool __slot_KJGNzOWy5EdLO7Q1uUNP59, 
-            bool ProjectLoadedSlot, 
+            bool __slot_HvVJiptmEHGMxMJ5txQQTF, 
             bool __slot_UuEmGat5wd6M79Us1bfX4p, 
-            bool SaveRequestSlot, 
+            bool __slot_UNQgvBKptjoNt2VBJvWcVw, 
             bool __slot_Llgrfu9hEciPExYFdqF4U4, 
             bool __slot_Oz2soxwY3V1PhI2HMeIh6D, 
             bool __slot_Q4DPAtoFeS2NAnZ2u96zAN, 
@@ -73,39 +73,39 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             bool MatDirCreeated, 
             bool AllDirCreated, 
             Spread<string> __pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe, 
-            CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> SaveFrameDelay, 
+            CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> __p_G5WWYQmVdpqMGfgO1CWJ52, 
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<System.Tuple<Spread<Spread<Spread<float>>>, Spread<Spread<string>>>>> __cache_EbdyOPTtGLWLxvVlIsCA7V, 
-            CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> WriteFrameDelay, 
-            CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> LoadFrameDelay, 
-            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr DirectoryToggleEdge, 
-            CoreLibBasics.Control.Do __p_KJEUdIktE2LLubPVioYISE, 
+            CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> __p_DKHG2fZiIY3PVyBKLL7ATr, 
+            CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> __p_GR8UGKXUHpwLj4ZNUTFyyU, 
+            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_B70Xt4d10fNNXoPOt8BKX7, 
+            CoreLibBasics.Control.Do_U1j88uAkZsUOzMjOAd4WQA __p_KJEUdIktE2LLubPVioYISE, 
             VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_KJEUdIktE2LLubPVioYISE, 
-            CoreLibBasics.Control.Changed_A8JGbead2bxNdnPybiEqVS<string> NewProjectNameChanged, 
-            CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee GlobalSaveDirectory, 
+            CoreLibBasics.Control.Changed_A8JGbead2bxNdnPybiEqVS<string> __p_SzFD912dTWMMGRubXWN1aY, 
+            CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee __p_P1ojJ66WQCbNWZ6U4n5WD5, 
             Spread<Spread<Path>> __pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ, 
             Spread<Spread<Path>> __pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k, 
-            CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee LoadedProjectDirectory, 
+            CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee __p_TUt4NGlpzlDQUfsS5MIhQi, 
             Spread<Spread<Path>> __pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh, 
             Spread<Spread<Path>> __pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz, 
             Spread<Path> __pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU, 
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>> __cache_TiL9GFvZdiULgOV0HwKVet, 
-            VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>> NewProjectCache, 
-            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr NewProjectToggleEdge, 
+            VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>> __cache_DBHXwIHZEQ2NKDso1NXlbZ, 
+            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_OvElnu6OESvLj1NgI8XMhR, 
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>> __cache_HNx2y6SXi17NdsRLyKDVHL, 
             Spread<bool> __pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u, 
-            CoreLibBasics.Control.OnOpen ProjectOpenHandler, 
+            CoreLibBasics.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz __p_M8qW7qLVQziNNHGD99mlmP, 
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<Spread<Path>, Path, Spread<Path>, Spread<Spread<Path>>, Spread<Path>>> __cache_Fuq34RGkFCUPD7sZHki2Mj, 
-            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr CopierToggleEdge, 
+            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_OZCBoTL4MpgNgw4xiAel9O, 
             VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_CWqJdtc02h2PYiM84TSxtt, 
-            Spread<string> DefaultProjectNames, 
-            Spread<Path> DefaultProjectPaths, 
+            Spread<string> __cp_KjF0d1qjwSCLvl6pzV9HJ3, 
+            Spread<Path> __cp_Ud1TwwvBGsYN1c01ROf9Ik, 
             Spread<Spread<Path>> __cp_G2rdpya4zZHLITIYKoffiv, 
-            Spread<string> DefaultNameList, 
+            Spread<string> __cp_TiA5D5PnQZmNf5UQjwffZ7, 
             Spread<Spread<Spread<Path>>> __pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry, 
             Spread<Spread<Spread<Path>>> __pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q, 
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>> __cache_BA5DIBfVSBZLaxnPliFidH, 
-            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr CopierEdge, 
-            CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee NewProjectDirectory, 
+            CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_Cs4e5tsd0pZPPY0vWNaz5W, 
+            CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee __p_UBd14Ri1qX5PKzlGdzDx6m, 
             Spread<Spread<Path>> __pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp, 
             Spread<Spread<Path>> __pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL, 
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>> __cache_D7HB0cNBgMaMRxOBYzyyP6)
@@ -133,9 +133,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && __slot_D1X82kvhV14P5XaagVp5wf == this.__slot_D1X82kvhV14P5XaagVp5wf
                     && __slot_Mv75OdaP75JM0Qp46R2PAL == this.__slot_Mv75OdaP75JM0Qp46R2PAL
                     && __slot_KJGNzOWy5EdLO7Q1uUNP59 == this.__slot_KJGNzOWy5EdLO7Q1uUNP59
-                    && ProjectLoadedSlot == this.ProjectLoadedSlot
+                    && __slot_HvVJiptmEHGMxMJ5txQQTF == this.__slot_HvVJiptmEHGMxMJ5txQQTF
                     && __slot_UuEmGat5wd6M79Us1bfX4p == this.__slot_UuEmGat5wd6M79Us1bfX4p
-                    && SaveRequestSlot == this.SaveRequestSlot
+                    && __slot_UNQgvBKptjoNt2VBJvWcVw == this.__slot_UNQgvBKptjoNt2VBJvWcVw
                     && __slot_Llgrfu9hEciPExYFdqF4U4 == this.__slot_Llgrfu9hEciPExYFdqF4U4
                     && __slot_Oz2soxwY3V1PhI2HMeIh6D == this.__slot_Oz2soxwY3V1PhI2HMeIh6D
                     && __slot_Q4DPAtoFeS2NAnZ2u96zAN == this.__slot_Q4DPAtoFeS2NAnZ2u96zAN
@@ -169,39 +169,39 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && MatDirCreeated == this.MatDirCreeated
                     && AllDirCreated == this.AllDirCreated
                     && System.Collections.Generic.EqualityComparer<Spread<string>>.Default.Equals(__pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe, this.__pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(SaveFrameDelay, this.SaveFrameDelay)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(__p_G5WWYQmVdpqMGfgO1CWJ52, this.__p_G5WWYQmVdpqMGfgO1CWJ52)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<System.Tuple<Spread<Spread<Spread<float>>>, Spread<Spread<string>>>>>>.Default.Equals(__cache_EbdyOPTtGLWLxvVlIsCA7V, this.__cache_EbdyOPTtGLWLxvVlIsCA7V)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(WriteFrameDelay, this.WriteFrameDelay)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(LoadFrameDelay, this.LoadFrameDelay)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(DirectoryToggleEdge, this.DirectoryToggleEdge)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.Do>.Default.Equals(__p_KJEUdIktE2LLubPVioYISE, this.__p_KJEUdIktE2LLubPVioYISE)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(__p_DKHG2fZiIY3PVyBKLL7ATr, this.__p_DKHG2fZiIY3PVyBKLL7ATr)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(__p_GR8UGKXUHpwLj4ZNUTFyyU, this.__p_GR8UGKXUHpwLj4ZNUTFyyU)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_B70Xt4d10fNNXoPOt8BKX7, this.__p_B70Xt4d10fNNXoPOt8BKX7)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(__p_KJEUdIktE2LLubPVioYISE, this.__p_KJEUdIktE2LLubPVioYISE)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(__customRegion_KJEUdIktE2LLubPVioYISE, this.__customRegion_KJEUdIktE2LLubPVioYISE)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>>.Default.Equals(NewProjectNameChanged, this.NewProjectNameChanged)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee>.Default.Equals(GlobalSaveDirectory, this.GlobalSaveDirectory)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>>.Default.Equals(__p_SzFD912dTWMMGRubXWN1aY, this.__p_SzFD912dTWMMGRubXWN1aY)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee>.Default.Equals(__p_P1ojJ66WQCbNWZ6U4n5WD5, this.__p_P1ojJ66WQCbNWZ6U4n5WD5)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Path>>>.Default.Equals(__pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ, this.__pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Path>>>.Default.Equals(__pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k, this.__pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee>.Default.Equals(LoadedProjectDirectory, this.LoadedProjectDirectory)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee>.Default.Equals(__p_TUt4NGlpzlDQUfsS5MIhQi, this.__p_TUt4NGlpzlDQUfsS5MIhQi)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Path>>>.Default.Equals(__pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh, this.__pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Path>>>.Default.Equals(__pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz, this.__pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz)
                     && System.Collections.Generic.EqualityComparer<Spread<Path>>.Default.Equals(__pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU, this.__pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>>>.Default.Equals(__cache_TiL9GFvZdiULgOV0HwKVet, this.__cache_TiL9GFvZdiULgOV0HwKVet)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>>>.Default.Equals(NewProjectCache, this.NewProjectCache)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(NewProjectToggleEdge, this.NewProjectToggleEdge)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>>>.Default.Equals(__cache_DBHXwIHZEQ2NKDso1NXlbZ, this.__cache_DBHXwIHZEQ2NKDso1NXlbZ)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_OvElnu6OESvLj1NgI8XMhR, this.__p_OvElnu6OESvLj1NgI8XMhR)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>>>.Default.Equals(__cache_HNx2y6SXi17NdsRLyKDVHL, this.__cache_HNx2y6SXi17NdsRLyKDVHL)
                     && System.Collections.Generic.EqualityComparer<Spread<bool>>.Default.Equals(__pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u, this.__pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.OnOpen>.Default.Equals(ProjectOpenHandler, this.ProjectOpenHandler)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz>.Default.Equals(__p_M8qW7qLVQziNNHGD99mlmP, this.__p_M8qW7qLVQziNNHGD99mlmP)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<Spread<Path>, Path, Spread<Path>, Spread<Spread<Path>>, Spread<Path>>>>.Default.Equals(__cache_Fuq34RGkFCUPD7sZHki2Mj, this.__cache_Fuq34RGkFCUPD7sZHki2Mj)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(CopierToggleEdge, this.CopierToggleEdge)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_OZCBoTL4MpgNgw4xiAel9O, this.__p_OZCBoTL4MpgNgw4xiAel9O)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_CWqJdtc02h2PYiM84TSxtt, this.__loop_CWqJdtc02h2PYiM84TSxtt)
-                    && System.Collections.Generic.EqualityComparer<Spread<string>>.Default.Equals(DefaultProjectNames, this.DefaultProjectNames)
-                    && System.Collections.Generic.EqualityComparer<Spread<Path>>.Default.Equals(DefaultProjectPaths, this.DefaultProjectPaths)
+                    && System.Collections.Generic.EqualityComparer<Spread<string>>.Default.Equals(__cp_KjF0d1qjwSCLvl6pzV9HJ3, this.__cp_KjF0d1qjwSCLvl6pzV9HJ3)
+                    && System.Collections.Generic.EqualityComparer<Spread<Path>>.Default.Equals(__cp_Ud1TwwvBGsYN1c01ROf9Ik, this.__cp_Ud1TwwvBGsYN1c01ROf9Ik)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Path>>>.Default.Equals(__cp_G2rdpya4zZHLITIYKoffiv, this.__cp_G2rdpya4zZHLITIYKoffiv)
-                    && System.Collections.Generic.EqualityComparer<Spread<string>>.Default.Equals(DefaultNameList, this.DefaultNameList)
+                    && System.Collections.Generic.EqualityComparer<Spread<string>>.Default.Equals(__cp_TiA5D5PnQZmNf5UQjwffZ7, this.__cp_TiA5D5PnQZmNf5UQjwffZ7)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Spread<Path>>>>.Default.Equals(__pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry, this.__pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Spread<Path>>>>.Default.Equals(__pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q, this.__pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>>>.Default.Equals(__cache_BA5DIBfVSBZLaxnPliFidH, this.__cache_BA5DIBfVSBZLaxnPliFidH)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(CopierEdge, this.CopierEdge)
-                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee>.Default.Equals(NewProjectDirectory, this.NewProjectDirectory)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_Cs4e5tsd0pZPPY0vWNaz5W, this.__p_Cs4e5tsd0pZPPY0vWNaz5W)
+                    && System.Collections.Generic.EqualityComparer<CoreLibBasics.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee>.Default.Equals(__p_UBd14Ri1qX5PKzlGdzDx6m, this.__p_UBd14Ri1qX5PKzlGdzDx6m)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Path>>>.Default.Equals(__pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp, this.__pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp)
                     && System.Collections.Generic.EqualityComparer<Spread<Spread<Path>>>.Default.Equals(__pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL, this.__pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<bool>>>.Default.Equals(__cache_D7HB0cNBgMaMRxOBYzyyP6, this.__cache_D7HB0cNBgMaMRxOBYzyyP6))
@@ -221,9 +221,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     s.__slot_D1X82kvhV14P5XaagVp5wf = __slot_D1X82kvhV14P5XaagVp5wf;
                     s.__slot_Mv75OdaP75JM0Qp46R2PAL = __slot_Mv75OdaP75JM0Qp46R2PAL;
                     s.__slot_KJGNzOWy5EdLO7Q1uUNP59 = __slot_KJGNzOWy5EdLO7Q1uUNP59;
-                    s.ProjectLoadedSlot = ProjectLoadedSlot;
+                    s.__slot_HvVJiptmEHGMxMJ5txQQTF = __slot_HvVJiptmEHGMxMJ5txQQTF;
                     s.__slot_UuEmGat5wd6M79Us1bfX4p = __slot_UuEmGat5wd6M79Us1bfX4p;
-                    s.SaveRequestSlot = SaveRequestSlot;
+                    s.__slot_UNQgvBKptjoNt2VBJvWcVw = __slot_UNQgvBKptjoNt2VBJvWcVw;
                     s.__slot_Llgrfu9hEciPExYFdqF4U4 = __slot_Llgrfu9hEciPExYFdqF4U4;
                     s.__slot_Oz2soxwY3V1PhI2HMeIh6D = __slot_Oz2soxwY3V1PhI2HMeIh6D;
                     s.__slot_Q4DPAtoFeS2NAnZ2u96zAN = __slot_Q4DPAtoFeS2NAnZ2u96zAN;
@@ -262,39 +262,39 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     // Frame delays, edge detectors, caches and the loop lifetime manager are
                     // stored the same way as plain data. A change to any one of them alone is
                     // enough to produce a new instance in the immutable branch.
-                    s.SaveFrameDelay = SaveFrameDelay;
+                    s.__p_G5WWYQmVdpqMGfgO1CWJ52 = __p_G5WWYQmVdpqMGfgO1CWJ52;
                     s.__cache_EbdyOPTtGLWLxvVlIsCA7V = __cache_EbdyOPTtGLWLxvVlIsCA7V;
-                    s.WriteFrameDelay = WriteFrameDelay;
-                    s.LoadFrameDelay = LoadFrameDelay;
-                    s.DirectoryToggleEdge = DirectoryToggleEdge;
+                    s.__p_DKHG2fZiIY3PVyBKLL7ATr = __p_DKHG2fZiIY3PVyBKLL7ATr;
+                    s.__p_GR8UGKXUHpwLj4ZNUTFyyU = __p_GR8UGKXUHpwLj4ZNUTFyyU;
+                    s.__p_B70Xt4d10fNNXoPOt8BKX7 = __p_B70Xt4d10fNNXoPOt8BKX7;
                     s.__p_KJEUdIktE2LLubPVioYISE = __p_KJEUdIktE2LLubPVioYISE;
                     s.__customRegion_KJEUdIktE2LLubPVioYISE = __customRegion_KJEUdIktE2LLubPVioYISE;
-                    s.NewProjectNameChanged = NewProjectNameChanged;
-                    s.GlobalSaveDirectory = GlobalSaveDirectory;
+                    s.__p_SzFD912dTWMMGRubXWN1aY = __p_SzFD912dTWMMGRubXWN1aY;
+                    s.__p_P1ojJ66WQCbNWZ6U4n5WD5 = __p_P1ojJ66WQCbNWZ6U4n5WD5;
                     s.__pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ = __pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ;
                     s.__pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k = __pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k;
-                    s.LoadedProjectDirectory = LoadedProjectDirectory;
+                    s.__p_TUt4NGlpzlDQUfsS5MIhQi = __p_TUt4NGlpzlDQUfsS5MIhQi;
                     s.__pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh = __pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh;
                     s.__pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz = __pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz;
                     s.__pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU = __pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU;
                     s.__cache_TiL9GFvZdiULgOV0HwKVet = __cache_TiL9GFvZdiULgOV0HwKVet;
-                    s.NewProjectCache = NewProjectCache;
-                    s.NewProjectToggleEdge = NewProjectToggleEdge;
+                    s.__cache_DBHXwIHZEQ2NKDso1NXlbZ = __cache_DBHXwIHZEQ2NKDso1NXlbZ;
+                    s.__p_OvElnu6OESvLj1NgI8XMhR = __p_OvElnu6OESvLj1NgI8XMhR;
                     s.__cache_HNx2y6SXi17NdsRLyKDVHL = __cache_HNx2y6SXi17NdsRLyKDVHL;
                     s.__pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u = __pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u;
-                    s.ProjectOpenHandler = ProjectOpenHandler;
+                    s.__p_M8qW7qLVQziNNHGD99mlmP = __p_M8qW7qLVQziNNHGD99mlmP;
                     s.__cache_Fuq34RGkFCUPD7sZHki2Mj = __cache_Fuq34RGkFCUPD7sZHki2Mj;
-                    s.CopierToggleEdge = CopierToggleEdge;
+                    s.__p_OZCBoTL4MpgNgw4xiAel9O = __p_OZCBoTL4MpgNgw4xiAel9O;
                     s.__loop_CWqJdtc02h2PYiM84TSxtt = __loop_CWqJdtc02h2PYiM84TSxtt;
-                    s.DefaultProjectNames = DefaultProjectNames;
-                    s.DefaultProjectPaths = DefaultProjectPaths;
+                    s.__cp_KjF0d1qjwSCLvl6pzV9HJ3 = __cp_KjF0d1qjwSCLvl6pzV9HJ3;
+                    s.__cp_Ud1TwwvBGsYN1c01ROf9Ik = __cp_Ud1TwwvBGsYN1c01ROf9Ik;
                     s.__cp_G2rdpya4zZHLITIYKoffiv = __cp_G2rdpya4zZHLITIYKoffiv;
-                    s.DefaultNameList = DefaultNameList;
+                    s.__cp_TiA5D5PnQZmNf5UQjwffZ7 = __cp_TiA5D5PnQZmNf5UQjwffZ7;
                     s.__pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry = __pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry;
                     s.__pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q = __pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q;
                     s.__cache_BA5DIBfVSBZLaxnPliFidH = __cache_BA5DIBfVSBZLaxnPliFidH;
-                    s.CopierEdge = CopierEdge;
-                    s.NewProjectDirectory = NewProjectDirectory;
+                    s.__p_Cs4e5tsd0pZPPY0vWNaz5W = __p_Cs4e5tsd0pZPPY0vWNaz5W;
+                    s.__p_UBd14Ri1qX5PKzlGdzDx6m = __p_UBd14Ri1qX5PKzlGdzDx6m;
                     s.__pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp = __pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp;
                     s.__pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL = __pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL;
                     s.__cache_D7HB0cNBgMaMRxOBYzyyP6 = __cache_D7HB0cNBgMaMRxOBYzyyP6;
@@ -312,9 +312,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 this.__slot_D1X82kvhV14P5XaagVp5wf = __slot_D1X82kvhV14P5XaagVp5wf;
                 this.__slot_Mv75OdaP75JM0Qp46R2PAL = __slot_Mv75OdaP75JM0Qp46R2PAL;
                 this.__slot_KJGNzOWy5EdLO7Q1uUNP59 = __slot_KJGNzOWy5EdLO7Q1uUNP59;
-                this.ProjectLoadedSlot = ProjectLoadedSlot;
+                this.__slot_HvVJiptmEHGMxMJ5txQQTF = __slot_HvVJiptmEHGMxMJ5txQQTF;
                 this.__slot_UuEmGat5wd6M79Us1bfX4p = __slot_UuEmGat5wd6M79Us1bfX4p;
-                this.SaveRequestSlot = SaveRequestSlot;
+                this.__slot_UNQgvBKptjoNt2VBJvWcVw = __slot_UNQgvBKptjoNt2VBJvWcVw;
                 this.__slot_Llgrfu9hEciPExYFdqF4U4 = __slot_Llgrfu9hEciPExYFdqF4U4;
                 this.__slot_Oz2soxwY3V1PhI2HMeIh6D = __slot_Oz2soxwY3V1PhI2HMeIh6D;
                 this.__slot_Q4DPAtoFeS2NAnZ2u96zAN = __slot_Q4DPAtoFeS2NAnZ2u96zAN;
@@ -348,39 +348,39 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 this.MatDirCreeated = MatDirCreeated;
                 this.AllDirCreated = AllDirCreated;
                 this.__pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe = __pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe;
-                this.SaveFrameDelay = SaveFrameDelay;
+                this.__p_G5WWYQmVdpqMGfgO1CWJ52 = __p_G5WWYQmVdpqMGfgO1CWJ52;
                 this.__cache_EbdyOPTtGLWLxvVlIsCA7V = __cache_EbdyOPTtGLWLxvVlIsCA7V;
-                this.WriteFrameDelay = WriteFrameDelay;
-                this.LoadFrameDelay = LoadFrameDelay;
-                this.DirectoryToggleEdge = DirectoryToggleEdge;
+                this.__p_DKHG2fZiIY3PVyBKLL7ATr = __p_DKHG2fZiIY3PVyBKLL7ATr;
+                this.__p_GR8UGKXUHpwLj4ZNUTFyyU = __p_GR8UGKXUHpwLj4ZNUTFyyU;
+                this.__p_B70Xt4d10fNNXoPOt8BKX7 = __p_B70Xt4d10fNNXoPOt8BKX7;
                 this.__p_KJEUdIktE2LLubPVioYISE = __p_KJEUdIktE2LLubPVioYISE;
                 this.__customRegion_KJEUdIktE2LLubPVioYISE = __customRegion_KJEUdIktE2LLubPVioYISE;
-                this.NewProjectNameChanged = NewProjectNameChanged;
-                this.GlobalSaveDirectory = GlobalSaveDirectory;
+                this.__p_SzFD912dTWMMGRubXWN1aY = __p_SzFD912dTWMMGRubXWN1aY;
+                this.__p_P1ojJ66WQCbNWZ6U4n5WD5 = __p_P1ojJ66WQCbNWZ6U4n5WD5;
                 this.__pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ = __pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ;
                 this.__pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k = __pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k;
-                this.LoadedProjectDirectory = LoadedProjectDirectory;
+                this.__p_TUt4NGlpzlDQUfsS5MIhQi = __p_TUt4NGlpzlDQUfsS5MIhQi;
                 this.__pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh = __pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh;
                 this.__pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz = __pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz;
                 this.__pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU = __pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU;
                 this.__cache_TiL9GFvZdiULgOV0HwKVet = __cache_TiL9GFvZdiULgOV0HwKVet;
-                this.NewProjectCache = NewProjectCache;
-                this.NewProjectToggleEdge = NewProjectToggleEdge;
+                this.__cache_DBHXwIHZEQ2NKDso1NXlbZ = __cache_DBHXwIHZEQ2NKDso1NXlbZ;
+                this.__p_OvElnu6OESvLj1NgI8XMhR = __p_OvElnu6OESvLj1NgI8XMhR;
                 this.__cache_HNx2y6SXi17NdsRLyKDVHL = __cache_HNx2y6SXi17NdsRLyKDVHL;
                 this.__pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u = __pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u;
-                this.ProjectOpenHandler = ProjectOpenHandler;
+                this.__p_M8qW7qLVQziNNHGD99mlmP = __p_M8qW7qLVQziNNHGD99mlmP;
                 this.__cache_Fuq34RGkFCUPD7sZHki2Mj = __cache_Fuq34RGkFCUPD7sZHki2Mj;
-                this.CopierToggleEdge = CopierToggleEdge;
+                this.__p_OZCBoTL4MpgNgw4xiAel9O = __p_OZCBoTL4MpgNgw4xiAel9O;
                 this.__loop_CWqJdtc02h2PYiM84TSxtt = __loop_CWqJdtc02h2PYiM84TSxtt;
-                this.DefaultProjectNames = DefaultProjectNames;
-                this.DefaultProjectPaths = DefaultProjectPaths;
+                this.__cp_KjF0d1qjwSCLvl6pzV9HJ3 = __cp_KjF0d1qjwSCLvl6pzV9HJ3;
+                this.__cp_Ud1TwwvBGsYN1c01ROf9Ik = __cp_Ud1TwwvBGsYN1c01ROf9Ik;
                 this.__cp_G2rdpya4zZHLITIYKoffiv = __cp_G2rdpya4zZHLITIYKoffiv;
-                this.DefaultNameList = DefaultNameList;
+                this.__cp_TiA5D5PnQZmNf5UQjwffZ7 = __cp_TiA5D5PnQZmNf5UQjwffZ7;
                 this.__pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry = __pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry;
                 this.__pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q = __pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q;
                 this.__cache_BA5DIBfVSBZLaxnPliFidH = __cache_BA5DIBfVSBZLaxnPliFidH;
-                this.CopierEdge = CopierEdge;
-                this.NewProjectDirectory = NewProjectDirectory;
+                this.__p_Cs4e5tsd0pZPPY0vWNaz5W = __p_Cs4e5tsd0pZPPY0vWNaz5W;
+                this.__p_UBd14Ri1qX5PKzlGdzDx6m = __p_UBd14Ri1qX5PKzlGdzDx6m;
                 this.__pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp = __pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp;
                 this.__pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL = __pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL;
                 this.__cache_D7HB0cNBgMaMRxOBYzyyP6 = __cache_D7HB0cNBgMaMRxOBYzyyP6;

@@ -50,7 +50,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         {
             // The closure carries this instance and its node context into the write region's patch
             // callbacks, which run inside the region update further down.
-            RegionClosure regionClosure = new RegionClosure();
+            NewProjectHandler regionClosure = new NewProjectHandler();
             regionClosure.Owner = this;
             regionClosure.nc_105 = __GetContext__();
             NodeContext nodeContext = regionClosure.nc_105;
@@ -252,9 +252,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             regionClosure.__fallback___131 = AppHost.Current;
             // The region calls back into the closure to create, update and dispose its inner
             // patch. The closure must be wired before the region node is updated.
-            region.PatchUpdator = new RegionPatchUpdator(regionClosure.UpdatePatch);
-            region.PatchDisposer = new RegionPatchDisposer(regionClosure.DisposePatch);
-            region.PatchCreator = new RegionPatchCreator(regionClosure.CreatePatch);
+            region.PatchUpdator = new RegionPatchUpdator(regionClosure.Update);
+            region.PatchDisposer = new RegionPatchDisposer(regionClosure.Finish);
+            region.PatchCreator = new RegionPatchCreator(regionClosure.Create);
             regionNode = regionNode.Update(region);
             // The region's only output is taken as "write done". It is fed into the one-frame
             // delay that triggers a re-read.

@@ -74,10 +74,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         /// </summary>
         public SceneUI_D4tnlQq0AWyNkzeYrInu82 Update(string SytemPath_In, bool Open_In, bool loadedproject_In, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> GradientColors_In, string projectpath_In, Stride.Core.Mathematics.RectangleF GlobalUIBounds_In, string ProjectName_In, bool refresh_In, bool ReadWalls_In, System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>,VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>> GlobalParameters_In, out bool WallHelpers_Out, out System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<float>,VL.Lib.Collections.Spread<float>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>> WallsParameters_Out, out VL.Lib.Collections.Spread<float> SkyLiveValues_Out, out bool SkySaveBang_Out, out VL.Lib.Collections.Spread<string> ImportersPaths_Out, out VL.Lib.Collections.Spread<bool> ImportersBangs_Out, out bool SaveWalls_Out, out string NewTextureName_Out, out System.Tuple<float,Stride.Core.Mathematics.Vector3,string> ModelImporterValues_Out, out VL.Lib.Collections.Spread<bool> ProjectCopierParams_Out, out string NewProjectFilename_Out, out VL.Lib.Collections.Spread<string> StringValues_Out, out System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>,VL.Lib.Collections.Spread<float>,VL.Lib.Collections.Spread<float>,VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>> SavedWalls_Out, out VL.Lib.Collections.Spread<int> CopierControls_Out, out bool PrevOnModel_Out, out Stride.Rendering.Material PBRout_Out)
         {
-            var closure = new SceneUI_D4tnlQq0AWyNkzeYrInu82.UpdateClosure();
-            closure.Owner = this;
-            closure.Context = base.__GetContext__();
-            var context = closure.Context;
+            var closure = new n();
+            closure.bv = this;
+            closure.nc_176 = base.__GetContext__();
+            var context = closure.nc_176;
             var isImmutable = context.IsImmutable;
 
             // Values of the previous frame
@@ -679,8 +679,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // The app host is stored in the closure before the validator delegate is created, so
             // the validator has a host to fall back on when the style processor invokes it outside
             // this call.
-            closure.FallbackAppHost = VL.Core.AppHost.Current;
-            var titleValidator = new Validator(closure.ValidateElement);
+            closure.__fallback___530 = VL.Core.AppHost.Current;
+            var titleValidator = new Validator(closure.bw);
             var titleBackgroundSetters = __p_KIGXAv201pjNGRRuAbDimM;
             titleBackgroundSetters = titleBackgroundSetters.Update(titleValidator, true, __v_MvTRB4JzYdpOJLGpEMjzkC, titleBackgroundColor, __v_K7dxbz1DboRPvweeJWcqHy, true, __v_QieX7I9dEZIMFn841Ay764, lastGradientColor, out StyleRule titleBackgroundRule);
             var titleForegroundSetters = __p_NRXWhE83W2PP1uwxDi2PMR;
@@ -892,9 +892,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // newWallsParameters.
             saveRegion.SetIncomingLinkValues(new object[] { saveWallsFile, currentWallsParameters });
             saveRegion.EndChanges();
-            saveRegion.PatchUpdator = new RegionPatchUpdator(closure.UpdateRegionPatch);
-            saveRegion.PatchDisposer = new RegionPatchDisposer(closure.DisposeRegionPatch);
-            saveRegion.PatchCreator = new RegionPatchCreator(closure.CreateRegionPatch);
+            saveRegion.PatchUpdator = new RegionPatchUpdator(closure.bx);
+            saveRegion.PatchDisposer = new RegionPatchDisposer(closure.bz);
+            saveRegion.PatchCreator = new RegionPatchCreator(closure.ca);
             saveDo = saveDo.Update((VL.Core.PublicAPI.ICustomRegion)saveRegion);
             // Output 0 of the region is taken as "saved" and fed to the read delay, which triggers
             // the reload one frame later.
@@ -902,6 +902,37 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             readWallsDelay = readWallsDelay.SetValue(wallsSaved);
             var projectNameChanged = __p_BGUkIp3koOTOGhVExaeG2Y;
             projectNameChanged = projectNameChanged.Update(projectName, out _, out _);
+
+            // Importers. The texture set picked in IMPORTERS (paths 0-7, name, bang 0) is copied
+            // into the project's Material folders by the texture importer. The picked model (path
+            // 8, bang 1) is copied into the project's Models folder under its new name, and its
+            // scale, pivot and name are written next to it as <name>.xml, the settings file the
+            // player reads with the model. Both take the values that leave this panel.
+            VL.Lib.IO.Path ImporterPath(int index)
+            {
+                SpreadOps.GetSlice<string>(currentImportersPaths, "", index, out string pathText);
+                IOOps.ToPath(pathText, out VL.Lib.IO.Path importerPath);
+                return importerPath;
+            }
+            SpreadOps.GetSlice<bool>(currentImportersBangs, false, 0, out bool textureImportBang);
+            var textureImporter = __p_StEiC6mcKqtLKMnU9vboXm;
+            textureImporter = textureImporter.Update(onOpenInside, projectName, ImporterPath(0), currentTextureName, systemPath, ImporterPath(1), ImporterPath(2), ImporterPath(3), ImporterPath(4), ImporterPath(5), ImporterPath(6), ImporterPath(7), textureImportBang, out _);
+            SpreadOps.GetSlice<bool>(currentImportersBangs, false, 1, out bool modelImportBang);
+            var modelFile = ImporterPath(8);
+            _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split<float, Vector3, string>(currentModelImporterValues, out _, out _, out string modelName);
+            PathOps.Filename_Split(modelFile, out _, out _, out string modelExtension);
+            StringOps.OperatorPlus(projectFolder, "\\Models\\", out string modelsFolder);
+            StringOps.OperatorPlus(modelsFolder, modelName, out string modelStem);
+            StringOps.OperatorPlus(modelStem, ".", out string modelStemDot);
+            StringOps.OperatorPlus(modelStemDot, modelExtension, out string modelTargetText);
+            IOOps.ToPath(modelTargetText, out VL.Lib.IO.Path modelTarget);
+            var modelCopier = __p_G8mRwq1PzcYkT3LhdVnsa4;
+            modelCopier = modelCopier.Update(modelFile, modelTarget, modelImportBang, out _, out _, out _);
+            StringOps.OperatorPlus(modelStem, ".xml", out string modelSettingsText);
+            IOOps.ToPath(modelSettingsText, out VL.Lib.IO.Path modelSettingsFile);
+            SerializationOps.Serialize<System.Tuple<float, Vector3, string>>(currentModelImporterValues, context.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Nq4tHc2XwLb7RsVfKp9mE1"), true, out System.Xml.Linq.XElement modelSettings);
+            var modelSettingsWriter = __p_Nq4tHc2XwLb7RsVfKp9mE1;
+            modelSettingsWriter = modelSettingsWriter.Update(modelSettingsFile, modelSettings, modelImportBang);
 
             // Title and text styles
             var sharedFloatSetter = __p_UT8UfeatqSFOY1gz8aA5S1;
@@ -1141,6 +1172,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(wallsLoadedDelay, __p_GsCxCXVOSITOkkRI2OON0C)
                     && EqualityComparer<WallTuple>.Default.Equals(loadedWalls, SavedWalls)
                     && EqualityComparer<CameraCreator_KCcNJPdo99eMfDLNFkJkM3>.Default.Equals(cameraCreator, __p_LIsOdLTDXH9M60qE5vE04t)
+                    && EqualityComparer<Textureimporter_StEiC6mcKqtLKMnU9vboXm>.Default.Equals(textureImporter, __p_StEiC6mcKqtLKMnU9vboXm)
+                    && EqualityComparer<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>.Default.Equals(modelCopier, __p_G8mRwq1PzcYkT3LhdVnsa4)
+                    && EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(modelSettingsWriter, __p_Nq4tHc2XwLb7RsVfKp9mE1)
                     && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(saveEdge, __p_OC7Oie7BkqnL5aVxurMAVv)
                     && EqualityComparer<CustomRegion>.Default.Equals(saveRegion, __customRegion_IS2qF89PCAlQcoNVGMMLFk)
                     && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(saveDo, __p_IS2qF89PCAlQcoNVGMMLFk)
@@ -1316,6 +1350,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // then holds the cached output; when the file is missing it holds the empty default.
             result.SavedWalls = loadedWalls;
             result.__p_LIsOdLTDXH9M60qE5vE04t = cameraCreator;
+            result.__p_StEiC6mcKqtLKMnU9vboXm = textureImporter;
+            result.__p_G8mRwq1PzcYkT3LhdVnsa4 = modelCopier;
+            result.__p_Nq4tHc2XwLb7RsVfKp9mE1 = modelSettingsWriter;
             result.__p_OC7Oie7BkqnL5aVxurMAVv = saveEdge;
             result.__customRegion_IS2qF89PCAlQcoNVGMMLFk = saveRegion;
             result.__p_IS2qF89PCAlQcoNVGMMLFk = saveDo;

@@ -84,6 +84,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             __p_P3XEr7SK1FJNcfptqoBRgm = Renderer_OJ1oTnNZv8VQL8P2l3hkH7.Create(windowBounds, true, true, Sub("P3XEr7SK1FJNcfptqoBRgm"), false);
             __p_FOJ97Qfhoa0NCgqYPCALDv = SetWindowState_NN7pI7FI1mWOUtJE7erhXK.Create(Sub("FOJ97Qfhoa0NCgqYPCALDv"));
             __p_LIsOdLTDXH9M60qE5vE04t = CameraCreator_KCcNJPdo99eMfDLNFkJkM3.Create(Sub("LIsOdLTDXH9M60qE5vE04t"));
+            // Importers: the texture set importer, and the copier and settings writer of a model.
+            __p_StEiC6mcKqtLKMnU9vboXm = Textureimporter_StEiC6mcKqtLKMnU9vboXm.Create(Sub("StEiC6mcKqtLKMnU9vboXm"));
+            __p_G8mRwq1PzcYkT3LhdVnsa4 = _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.Create(Sub("G8mRwq1PzcYkT3LhdVnsa4"));
+            __p_Nq4tHc2XwLb7RsVfKp9mE1 = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(Sub("Nq4tHc2XwLb7RsVfKp9mE1"));
 
             // Control flow
             __p_OAjkQE8BfKjPr2zX4YDy8N = FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Sub("OAjkQE8BfKjPr2zX4YDy8N"), false);

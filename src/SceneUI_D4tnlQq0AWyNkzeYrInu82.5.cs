@@ -68,6 +68,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_NwAjR7Zn1LYQbDuJlGCLKv);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_OAjkQE8BfKjPr2zX4YDy8N);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_LIsOdLTDXH9M60qE5vE04t);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_StEiC6mcKqtLKMnU9vboXm);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_G8mRwq1PzcYkT3LhdVnsa4);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Nq4tHc2XwLb7RsVfKp9mE1);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_FOJ97Qfhoa0NCgqYPCALDv);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_P3XEr7SK1FJNcfptqoBRgm);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_P9YShAXnUvWNqF2JNbxxxo);
@@ -299,6 +302,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             __p_FxV7TMLicrKPGYyD3V0Qfh = other.__p_FxV7TMLicrKPGYyD3V0Qfh;
             __p_GsCxCXVOSITOkkRI2OON0C = other.__p_GsCxCXVOSITOkkRI2OON0C;
             __p_LIsOdLTDXH9M60qE5vE04t = other.__p_LIsOdLTDXH9M60qE5vE04t;
+            __p_StEiC6mcKqtLKMnU9vboXm = other.__p_StEiC6mcKqtLKMnU9vboXm;
+            __p_G8mRwq1PzcYkT3LhdVnsa4 = other.__p_G8mRwq1PzcYkT3LhdVnsa4;
+            __p_Nq4tHc2XwLb7RsVfKp9mE1 = other.__p_Nq4tHc2XwLb7RsVfKp9mE1;
             __p_OC7Oie7BkqnL5aVxurMAVv = other.__p_OC7Oie7BkqnL5aVxurMAVv;
             __p_IS2qF89PCAlQcoNVGMMLFk = other.__p_IS2qF89PCAlQcoNVGMMLFk;
             // The custom region field is paired with its __p_ field of the same suffix. Both are

@@ -195,6 +195,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (key == "__p_FxV7TMLicrKPGYyD3V0Qfh") return __p_FxV7TMLicrKPGYyD3V0Qfh;
             if (key == "__p_GsCxCXVOSITOkkRI2OON0C") return __p_GsCxCXVOSITOkkRI2OON0C;
             if (key == "__p_LIsOdLTDXH9M60qE5vE04t") return __p_LIsOdLTDXH9M60qE5vE04t;
+            if (key == "__p_StEiC6mcKqtLKMnU9vboXm") return __p_StEiC6mcKqtLKMnU9vboXm;
+            if (key == "__p_G8mRwq1PzcYkT3LhdVnsa4") return __p_G8mRwq1PzcYkT3LhdVnsa4;
+            if (key == "__p_Nq4tHc2XwLb7RsVfKp9mE1") return __p_Nq4tHc2XwLb7RsVfKp9mE1;
             if (key == "__p_OC7Oie7BkqnL5aVxurMAVv") return __p_OC7Oie7BkqnL5aVxurMAVv;
             if (key == "__p_IS2qF89PCAlQcoNVGMMLFk") return __p_IS2qF89PCAlQcoNVGMMLFk;
             // A custom-region entry sits right after the pin of the same identifier. Each has its

@@ -8,7 +8,6 @@ using Runtime = VL.Lib.Basics.Runtime;
 using Stride.Core.Mathematics;
 
 
-using Microsoft.Extensions.Logging;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.CompilerServices.Lifecycle;

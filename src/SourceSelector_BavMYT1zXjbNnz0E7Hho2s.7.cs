@@ -31,7 +31,6 @@ using VL.Skia.Egl;
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 {
     #pragma warning disable CS0105
-    using Microsoft.Extensions.Logging;
 #pragma warning restore CS0105
     
     

@@ -19,8 +19,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // back to the field in the block further down. If creation fails partway, the fields
             // still hold their previous instances rather than a half-built set.
             var __local_QN6ft4GUs2BLev0h0jzyEk = this.__p_QN6ft4GUs2BLev0h0jzyEk;
-            var __slot_N32t3z8HALvMOSpTDH9voL = this.__slot_N32t3z8HALvMOSpTDH9voL;
-            var __slot_BdhF3jhZmCOMCJom319CEn = this.__slot_BdhF3jhZmCOMCJom319CEn;
+            var __slot_N32t3z8HALvMOSpTDH9voL = TCEmiter3D_A7JFY641W08LLeoJdxf5TE.__slot_N32t3z8HALvMOSpTDH9voL;
+            var __slot_BdhF3jhZmCOMCJom319CEn = TCEmiter3D_A7JFY641W08LLeoJdxf5TE.__slot_BdhF3jhZmCOMCJom319CEn;
             // The sampler node is found by name and category at runtime, not by a typed reference.
             // Renaming or moving that node in the library makes this lookup fail.
             __local_QN6ft4GUs2BLev0h0jzyEk = VL.AppServices.CompilationHelper.CreateNodeById(c, "SamplerState", "Stride.Graphics.Advanced");
@@ -36,7 +36,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.SamplerState>(__local_QN6ft4GUs2BLev0h0jzyEk.Outputs[0], out __local_Q3RxpeTm71sOW38wXRJbPy);
             var __local_Hxg8cvbBnkyNVSaoQkpJMU = this.__p_Hxg8cvbBnkyNVSaoQkpJMU;
             __local_Hxg8cvbBnkyNVSaoQkpJMU = _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Hxf6zdaHnudKGZfjPsqOCV"));
-            var __v_VSMdv2sSgZDMJZxKeTzzVk = this.__v_VSMdv2sSgZDMJZxKeTzzVk;
+            var __v_VSMdv2sSgZDMJZxKeTzzVk = TCEmiter3D_A7JFY641W08LLeoJdxf5TE.__v_VSMdv2sSgZDMJZxKeTzzVk;
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> __local_06n2b9Ud3fONWiuBc8dn36;
             // Update both returns the node's next instance and hands out the texture-coordinate
             // shader value. The returned instance must replace the local, or the following
@@ -101,7 +101,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             __local_PvAXFdNNnRAM39kxpwNQnw = _Fuse_Particles_.Fuse.Particles.EmissionStage_CEaMpWmo9LQMlYcw2mejAJ.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "PvIJCwBCaDMO83lcikIJkl"), (_Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I)null);
             var __local_HkyXDYtXTGtOn5P4l0NoOc = this.__p_HkyXDYtXTGtOn5P4l0NoOc;
             __local_HkyXDYtXTGtOn5P4l0NoOc = _Fuse_Compute_.Fuse.Compute.Emission.AmountEmitter_C.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "HkqWFIpLUHsTn1Q6w0KkDg"));
-            var __v_GpJbGtwe31pM0YcyV0eGNi = this.__v_GpJbGtwe31pM0YcyV0eGNi;
+            var __v_GpJbGtwe31pM0YcyV0eGNi = TCEmiter3D_A7JFY641W08LLeoJdxf5TE.__v_GpJbGtwe31pM0YcyV0eGNi;
             var __local_L5eOgRBH3LQOcPobcWpI3X = this.__p_L5eOgRBH3LQOcPobcWpI3X;
             // The compute system is built from a value captured from this instance, so it must be
             // set before the creation step runs.

@@ -381,7 +381,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     EqualityComparer<_VL_Stride_Engine_.Stride.Models.MeshEntity_C>.Default.Equals(meshEntity, __p_SEperBuiGHPMUzHSxgJoqv) &&
                     EqualityComparer<_Fuse_Core_.Fuse.Color.HSVToRGB_Channels_LgezbXcHC7PLqqSluIwRcR>.Default.Equals(hsvToRgb, __p_EGIMlEj9zKDQae7HPXM5Ch) &&
                     EqualityComparer<_Fuse_Particles_.Fuse.Particles.Operation.AgeOverLifeTime_L63dVGA8FhRMrtDsWIyrMT>.Default.Equals(ageOverLifetime, __p_QBNFl6Zm8WfNVAgJIfTYkG) &&
-                    EqualityComparer<_Fuse_Core_.Fuse.Math.OneMinus<float>>.Default.Equals(oneMinus, __p_OwMCkJEYGkfQSmsuA8nxaR) &&
+                    EqualityComparer<_Fuse_Core_.Fuse.Math.OneMinus_QMw7IHFAgP9OkQBC72hmSJ<float>>.Default.Equals(oneMinus, __p_OwMCkJEYGkfQSmsuA8nxaR) &&
                     brightness == __slot_Q2T6xE6bMfHLjauO28lKsN &&
                     EqualityComparer<Spread<Fuse.ShaderNode<float>>>.Default.Equals(multiplyInputs, __pin_group_Input_In_KZ6z177M5CxPdecjDMKsjz) &&
                     EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiply, __p_KZ6z177M5CxPdecjDMKsjz) &&
@@ -390,7 +390,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinRgbAlpha, __p_OnlBGUpvSWVOVCNVeTI73h) &&
                     EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(splitXyzW, __p_HtabV1cBRE2NXI2wvBysVN) &&
                     EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX>.Default.Equals(splitXyZ, __p_FMJwqDib2tkNvM01tQRwBN) &&
-                    EqualityComparer<_Fuse_Core_.Fuse.Value.Join.JoinXyPz>.Default.Equals(joinXyZ, __p_ToRyIYeBw8kNIhxIK1GPqx) &&
+                    EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyPz_join_LzyWgluOflJPfTrlUqSgfe>.Default.Equals(joinXyZ, __p_ToRyIYeBw8kNIhxIK1GPqx) &&
                     EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinColor, __p_KBZs01CLmjPLxkqmzAabYy) &&
                     EqualityComparer<_Fuse_Material_.Fuse.Material.ColorMaterial_Fuse_RzYozbDE3MaM0HuWmWJRzh>.Default.Equals(colorMaterial, __p_CiB3DMo9LLXPcizBWXyHhy) &&
                     EqualityComparer<_Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww>.Default.Equals(isAlive, __p_B7U6x5UYcZkMRxkaivH338) &&

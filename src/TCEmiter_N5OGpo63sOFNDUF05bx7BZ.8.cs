@@ -51,7 +51,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                                                           Fuse.ShaderNode<float> __monadicValue_PyDDEky6jOIPfMCXfNYL8y, 
                                                           _Fuse_Core_.Fuse.Color.HSVToRGB_Channels_LgezbXcHC7PLqqSluIwRcR __p_EGIMlEj9zKDQae7HPXM5Ch, 
                                                           _Fuse_Particles_.Fuse.Particles.Operation.AgeOverLifeTime_L63dVGA8FhRMrtDsWIyrMT __p_QBNFl6Zm8WfNVAgJIfTYkG, 
-                                                          _Fuse_Core_.Fuse.Math.OneMinus<float> __p_OwMCkJEYGkfQSmsuA8nxaR, 
+                                                          _Fuse_Core_.Fuse.Math.OneMinus_QMw7IHFAgP9OkQBC72hmSJ<float> __p_OwMCkJEYGkfQSmsuA8nxaR, 
                                                           Fuse.ShaderNode<float> __monadicValue_IKLyE8K0QGaMvU2h54n6dn, 
                                                           _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> __p_KZ6z177M5CxPdecjDMKsjz, 
                                                           VL.Lib.Collections.Spread<Fuse.ShaderNode<float>> __pin_group_Input_In_KZ6z177M5CxPdecjDMKsjz, 
@@ -61,7 +61,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                                                           _Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD __p_OnlBGUpvSWVOVCNVeTI73h, 
                                                           _Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue __p_HtabV1cBRE2NXI2wvBysVN, 
                                                           _Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX __p_FMJwqDib2tkNvM01tQRwBN, 
-                                                          _Fuse_Core_.Fuse.Value.Join.JoinXyPz __p_ToRyIYeBw8kNIhxIK1GPqx, 
+                                                          _Fuse_Core_.Fuse.Value.Join.xyPz_join_LzyWgluOflJPfTrlUqSgfe __p_ToRyIYeBw8kNIhxIK1GPqx, 
                                                           _Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD __p_KBZs01CLmjPLxkqmzAabYy, 
                                                           _Fuse_Material_.Fuse.Material.ColorMaterial_Fuse_RzYozbDE3MaM0HuWmWJRzh __p_CiB3DMo9LLXPcizBWXyHhy, 
                                                           _Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww __p_B7U6x5UYcZkMRxkaivH338, 
@@ -71,7 +71,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                                                           _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __p_CWEpV5YmdLzOPk0lqkD6xH, 
                                                           VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_CWEpV5YmdLzOPk0lqkD6xH, 
                                                           _VL_Stride_Engine_.Stride.Lights.DirectionalLight_C __p_Fy0ALtNtdRnNVwxwMnyoeA, 
-                                                          _VL_Stride_Engine_.Stride.RootScene __p_EcEjbK94DZeP4aoxuhWIV6, 
+                                                          _VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb __p_EcEjbK94DZeP4aoxuhWIV6, 
                                                           VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_EcEjbK94DZeP4aoxuhWIV6, 
                                                           _VL_Stride_Engine_.Stride.Cameras.Camera_QRfqT4IsxfkM7U2j8L63NZ __p_Iot1YybICCMPaavDSKabS6, 
                                                           _VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp __p_UPQr2txtnXXQLjWOvT9WY4, 
@@ -171,7 +171,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         || (!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<float>>.Default.Equals(__monadicValue_PyDDEky6jOIPfMCXfNYL8y, this.__monadicValue_PyDDEky6jOIPfMCXfNYL8y)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Color.HSVToRGB_Channels_LgezbXcHC7PLqqSluIwRcR>.Default.Equals(__p_EGIMlEj9zKDQae7HPXM5Ch, this.__p_EGIMlEj9zKDQae7HPXM5Ch)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Particles_.Fuse.Particles.Operation.AgeOverLifeTime_L63dVGA8FhRMrtDsWIyrMT>.Default.Equals(__p_QBNFl6Zm8WfNVAgJIfTYkG, this.__p_QBNFl6Zm8WfNVAgJIfTYkG)) 
-                        || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OneMinus<float>>.Default.Equals(__p_OwMCkJEYGkfQSmsuA8nxaR, this.__p_OwMCkJEYGkfQSmsuA8nxaR)) 
+                        || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OneMinus_QMw7IHFAgP9OkQBC72hmSJ<float>>.Default.Equals(__p_OwMCkJEYGkfQSmsuA8nxaR, this.__p_OwMCkJEYGkfQSmsuA8nxaR)) 
                         || (!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<float>>.Default.Equals(__monadicValue_IKLyE8K0QGaMvU2h54n6dn, this.__monadicValue_IKLyE8K0QGaMvU2h54n6dn)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(__p_KZ6z177M5CxPdecjDMKsjz, this.__p_KZ6z177M5CxPdecjDMKsjz)) 
                         || (!global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Fuse.ShaderNode<float>>>.Default.Equals(__pin_group_Input_In_KZ6z177M5CxPdecjDMKsjz, this.__pin_group_Input_In_KZ6z177M5CxPdecjDMKsjz)) 
@@ -181,7 +181,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(__p_OnlBGUpvSWVOVCNVeTI73h, this.__p_OnlBGUpvSWVOVCNVeTI73h)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(__p_HtabV1cBRE2NXI2wvBysVN, this.__p_HtabV1cBRE2NXI2wvBysVN)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX>.Default.Equals(__p_FMJwqDib2tkNvM01tQRwBN, this.__p_FMJwqDib2tkNvM01tQRwBN)) 
-                        || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.JoinXyPz>.Default.Equals(__p_ToRyIYeBw8kNIhxIK1GPqx, this.__p_ToRyIYeBw8kNIhxIK1GPqx)) 
+                        || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyPz_join_LzyWgluOflJPfTrlUqSgfe>.Default.Equals(__p_ToRyIYeBw8kNIhxIK1GPqx, this.__p_ToRyIYeBw8kNIhxIK1GPqx)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(__p_KBZs01CLmjPLxkqmzAabYy, this.__p_KBZs01CLmjPLxkqmzAabYy)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Material_.Fuse.Material.ColorMaterial_Fuse_RzYozbDE3MaM0HuWmWJRzh>.Default.Equals(__p_CiB3DMo9LLXPcizBWXyHhy, this.__p_CiB3DMo9LLXPcizBWXyHhy)) 
                         || (!global::System.Collections.Generic.EqualityComparer<_Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww>.Default.Equals(__p_B7U6x5UYcZkMRxkaivH338, this.__p_B7U6x5UYcZkMRxkaivH338)) 

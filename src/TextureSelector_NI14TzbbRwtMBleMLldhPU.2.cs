@@ -5,7 +5,6 @@ using VL.Core.Reactive;
 using VL.Lib.Animation;
 using System;
 using System.Linq;
-using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using VL.Lib.IO;

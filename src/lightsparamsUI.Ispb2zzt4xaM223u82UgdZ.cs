@@ -4,7 +4,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
-using System.Collections.Immutable;
 using System.Windows.Forms;
 using System;
 using Stride.Core;

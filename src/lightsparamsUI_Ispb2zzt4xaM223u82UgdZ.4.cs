@@ -107,7 +107,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			// entry to point at.
 			this.SavedStringSpread = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
 			this.__p_I5Ibc7ytzXZLhekdlIXeYm = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
-			this.__cache_CSYsosNw4rxQOmKIv8Qe5t = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerTextProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_CSYsosNw4rxQOmKIv8Qe5t = null;
 			// Frame delays for booleans. Each one outputs the value it received on the previous
 			// frame, which keeps an action triggered from its own result from firing again within
 			// the same frame. There are four: this one and those at lines 89, 108 and 120.
@@ -116,17 +116,17 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			// Each hoverable tracks hover for one element. It is paired with the cache field after
 			// it, which holds the background, text or style setters built from that state.
 			this.__p_CGCKAnktQEdNIPVIuztnFA = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_HA8o7ofJTbCNFBbMocfUU7 = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerBackgroundProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_HA8o7ofJTbCNFBbMocfUU7 = null;
 			this.__p_CcYgUda7iroLmEAxCz2Z0e = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
 			this.__p_V5IHHgmrwiKPCIbPELj9d8 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_OpFUWXw6uXvQAXPwXwtAml = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerBackgroundProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_OpFUWXw6uXvQAXPwXwtAml = null;
 			this.__p_D2Z292ZHXhbPAl4iJk3B0V = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
 			this.__p_NNEzi95cvzeN71ItdsIu9q = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_BhphQnTdVMlMucCAAx1esk = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_BhphQnTdVMlMucCAAx1esk = null;
 			this.__p_K6qJKHCPQJVQIEfEgq4uXc = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_VkMMz77JzDAMg8IPQp40dA = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_VkMMz77JzDAMg8IPQp40dA = null;
 			this.__p_FHqKPK9DeOxPg0BfVLRirZ = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_IXCLDBRbpiXOBg57rK4eKj = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_IXCLDBRbpiXOBg57rK4eKj = null;
 			// Group nodes lay out the button rows and the text. Each local style node that follows
 			// is tied by its identifier to the style rule pin group of the same name that was
 			// nulled above.
@@ -134,44 +134,44 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			this.__p_JmvL2QSJ9CAMCsqXyFM9pT = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
 			this.__p_NZ2UlgqyWCqN6QqXBqBY6m = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
 			this.__p_MTNmyts16aZMyYL1izQG7S = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_FhvN1br0wtsM9el0DjnaXi = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerBackgroundProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_FhvN1br0wtsM9el0DjnaXi = null;
 			this.__p_LzjkTjEn9k4N7hnqaIX07M = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_QV4oRJfHMugQbdHqWhvd85 = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerBackgroundProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_QV4oRJfHMugQbdHqWhvd85 = null;
 			this.__p_URiH8fbQRZgMFcb9MfnchN = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
 			this.__p_OeNBwLYLevpM19oT1nKzd8 = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
 			this.__p_EotrG5fBL27MOkKaY0HKIt = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
 			this.__p_TrLRCSWCZ06May45lr3biS = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_RSdKDtQJepIP52wKjFzLTF = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_RSdKDtQJepIP52wKjFzLTF = null;
 			this.__p_PEgokcdbuEdOXTekGZuFh1 = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
 			this.__p_F5fuSQsLctHPhvlxZspTLk = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_CRN0RNpotGqLz12Kab1LDl = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerTextProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_CRN0RNpotGqLz12Kab1LDl = null;
 			this.__p_BuOoMKV0mdzPoXYbWysS1P = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
 			this.__p_SjzlC4XnGtTLRzpihy2yV4 = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
 			this.__p_O9Qd0zhKBvEP4vaW6AtKzE = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_AAIYAfUCEYVMMoKadde86C = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerTextProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_AAIYAfUCEYVMMoKadde86C = null;
 			this.__p_SEGUeFFFGM5Lihtzy77HLb = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
 			this.__p_JQUsrYHxMrBL7cWeGVIICO = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
 			this.__p_SwOjv0rRtn9P7IvzoP6jMh = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
 			this.__p_OWPqYabpgGsN9ykvxFDZzu = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_C1FmyP5b8YsNKsfjCDKi1E = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerBackgroundProperty_U7fNmr3B5wpSbkMbYCtL2E>);
+			this.__cache_C1FmyP5b8YsNKsfjCDKi1E = null;
 			this.__p_LXBqLmhAMxwOEsLPD3CI1z = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_JcbrG5ImUsaPmfSiciQZBK = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Layout.IContainerBackgroundProperty_U7fNmr3B5wpSbkMbYCtL2E>);
-			this.__cache_MYHTEFdNxZxL8n2HhSgLuw = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_JcbrG5ImUsaPmfSiciQZBK = null;
+			this.__cache_MYHTEFdNxZxL8n2HhSgLuw = null;
 			this.__p_Ka6N81UQbNbMR9YCS5YQ5v = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_S32FXewi152OW8nO7JvakO = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_S32FXewi152OW8nO7JvakO = null;
 			this.__p_QIE0Paqf6h8NaX6SJPar1o = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_LT3XFXHUHeyQW1suCTuOt2 = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_LT3XFXHUHeyQW1suCTuOt2 = null;
 			this.__p_HvWbUGWQLzjQbOp1nKYBlp = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_JZk909IgwhuMiKwiZFYPyY = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_JZk909IgwhuMiKwiZFYPyY = null;
 			this.__p_QAKkvxNj999OD4SztGwF2W = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_ADj6i2Pbe9zLmG77BzfP5z = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_ADj6i2Pbe9zLmG77BzfP5z = null;
 			this.__p_CVl3cqRQWZKMBDXBvMThgh = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
 			this.__p_Ta4lWXjnK59MXCqEERlPDW = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
 			this.__p_SSwaNpQ22IKNtT2DzmOB61 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
 			this.__p_MpDa8Ec7Q0FLcmkrK8J3v7 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_DDbeEig1RQNOXXryb5nQz4 = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_DDbeEig1RQNOXXryb5nQz4 = null;
 			this.__p_JN3gCUAiYMOLizLsTZcVcI = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			this.__cache_DXYMSnljASULcYkDJ7CC5B = default(global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StylePropertySetter>);
+			this.__cache_DXYMSnljASULcYkDJ7CC5B = null;
 			this.__p_OPDqtfV0VkzN4tsRjoapWA = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
 			this.__p_NjLXaiK6rAHOu3uTbpR8Sc = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
 			this.__p_PbVDRrEewsrP8aE63rzaVb = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();

@@ -156,10 +156,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             __32__FileCopier = __32__FileCopier.Update(
                 FilePath_In: __0__Path,
                 TargetFilePath_In: _17__Path,
-                Overwrite_In: __31__Boolean,
+                Copy_In: __31__Boolean,
                 Progress_Out: out var __33__Single ,
-                Complete_Out: out var __34__Boolean ,
-                Error_Out: out var __35__Boolean 
+                InProgress_Out: out var __34__Boolean ,
+                Completed_Out: out var __35__Boolean 
                 );
             var result = this;
             if (__GetContext__().IsImmutable)

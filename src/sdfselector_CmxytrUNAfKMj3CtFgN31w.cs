@@ -1566,7 +1566,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // Starts the flag spread from the seventeen-false template, so every index 0..16
             // exists before the first Update.
-            var Switch = this.__slot_S7ToXKhdsUQPEB04oJhL3P;
+            var Switch = __slot_S7ToXKhdsUQPEB04oJhL3P;
             var minus = this.__p_JBDjit1rmuuPa3pz3hlr2x;
             minus = _Fuse_Transform_.Fuse.Math.Transform.TransformSRT_GIKBbNrwxwbNAAvXbypPdQ.Create(nodectx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "JBFmtx3jubyQx4ay6puo8o"));
             var m = this.__p_T8KFq5oBDHsLc8rdtqbF4s;

@@ -1,7 +1,6 @@
 namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
     using System;
     using System.Collections.Generic;
-    using System.Collections.Immutable;
     using System.Runtime.CompilerServices;
     using VL.Core;
     using VL.Lib.Basics.Resources;

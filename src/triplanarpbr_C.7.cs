@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using System.Reactive.Linq;
 using System.Reactive;

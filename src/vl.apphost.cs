@@ -79,7 +79,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 for (int i = 0; i < count; i++)
                 {
-                    var value = instance.__slot_HmoohY3Ti4RO9oZN0cb5Dn;
+                    var value = __slot_HmoohY3Ti4RO9oZN0cb5Dn;
                     valuesBuilder.Add(value);
                 }
             }
@@ -99,18 +99,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // child and matches the name of the field that holds it, so two children never share
             // an identity. Copying a line without changing that id would merge their identities.
             textSetters = (instance.__p_RZS4RM4QpQJMcV2OKGuWUA = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.Create(context.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "RZQ8NN2GbIFImD8OGFaRNO")));
-            var validation = instance.__v_DKmuytNQ8RKP01Sz7dE4oh;
+            var validation = __v_DKmuytNQ8RKP01Sz7dE4oh;
             var enabled = true;
-            var fontList = instance.__v_HHmXnmpvlhkPlpHmE6whDJ;
-            var typefaceStyle = instance.__v_AcD9ZpQplJqO69Ts1X8FqY;
+            var fontList = __v_HHmXnmpvlhkPlpHmE6whDJ;
+            var typefaceStyle = __v_AcD9ZpQplJqO69Ts1X8FqY;
             // Font size 0.09 and line height 1.5 are repeated for the second text setter below.
             // Each setter keeps its own copy, so changing one does not change the other.
             var fontSize = (float)0.09;
-            var color = instance.__v_OD09vMyxtZzLqgpziY5fcP;
+            var color = __v_OD09vMyxtZzLqgpziY5fcP;
             var lineHeight = (float)1.5;
-            var textAlign = instance.__v_CF3oA8HaAVROoiCOYGJQQu;
-            var verticalAlign = instance.__v_LwMVky321i9M7oIYSUQSJO;
-            var textValues = instance.__v_Ncbl4JllUOTQGYEyupOYP5;
+            var textAlign = __v_CF3oA8HaAVROoiCOYGJQQu;
+            var verticalAlign = __v_LwMVky321i9M7oIYSUQSJO;
+            var textValues = __v_Ncbl4JllUOTQGYEyupOYP5;
             // Update returns a new setter, which is stored in both the field and the local
             // variable. It also writes the resulting style rule into its slot through the out
             // parameter. That slot holds a style rule only after this call; __CreateDefault__
@@ -118,16 +118,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             instance.__p_RZS4RM4QpQJMcV2OKGuWUA = textSetters = textSetters.Update(validation, enabled, fontList, typefaceStyle, fontSize, color, lineHeight, textAlign, verticalAlign, textValues, out instance.__slot_HA1Yc0DfHOSNPypiBCetzL);
             var textSetters2 = instance.__p_SkkzOefgrWQNtxxNTOrVhE;
             textSetters2 = (instance.__p_SkkzOefgrWQNtxxNTOrVhE = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.Create(context.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SkkzOefgrWQNtxxNTOrVhE")));
-            var validation2 = instance.__v_Jg6CYYhLOiaQOE4ydHstQK;
+            var validation2 = __v_Jg6CYYhLOiaQOE4ydHstQK;
             var enabled2 = true;
-            var fontList2 = instance.__v_ExQmacUBGMUMeiETNpFI6N;
-            var typefaceStyle2 = instance.__v_Gr7rqVFJ8H9QDnjfamaHE8;
+            var fontList2 = __v_ExQmacUBGMUMeiETNpFI6N;
+            var typefaceStyle2 = __v_Gr7rqVFJ8H9QDnjfamaHE8;
             var fontSize2 = (float)0.09;
-            var color2 = instance.__v_UHNXwKYdsPeMiR7tH8U4ES;
+            var color2 = __v_UHNXwKYdsPeMiR7tH8U4ES;
             var lineHeight2 = (float)1.5;
-            var textAlign2 = instance.__v_P1YLCpxN79SPmUWNStEBvS;
-            var verticalAlign2 = instance.__v_A0gt1kJdCmkOTZ3EyLFw5d;
-            var textValues2 = instance.__v_F9ywENPQmowOPzPxdayFwj;
+            var textAlign2 = __v_P1YLCpxN79SPmUWNStEBvS;
+            var verticalAlign2 = __v_A0gt1kJdCmkOTZ3EyLFw5d;
+            var textValues2 = __v_F9ywENPQmowOPzPxdayFwj;
             // This is the same pattern as the first text setter, with the result going to its own
             // slot. The two setters must keep separate fields and slots.
             instance.__p_SkkzOefgrWQNtxxNTOrVhE = textSetters2 = textSetters2.Update(validation2, enabled2, fontList2, typefaceStyle2, fontSize2, color2, lineHeight2, textAlign2, verticalAlign2, textValues2, out instance.__slot_SY3dQR3omuBLbZWLy0GnKf);

@@ -208,7 +208,7 @@ namespace _CoreLibBasics_.Control
     /// <summary>Base of the Do node (the patches also name the node by this type).</summary>
     public abstract class Do { }
 
-    /// <summary>Do region: runs its body in the calls where its first input (a bool) is true.</summary>
+    /// <summary>Do region: runs its body on every call; the generated body checks its first input (a bool) itself.</summary>
     public sealed class Do_U1j88uAkZsUOzMjOAd4WQA : Do, global::System.IDisposable
     {
         ICustomRegion region;
@@ -219,8 +219,7 @@ namespace _CoreLibBasics_.Control
         public Do_U1j88uAkZsUOzMjOAd4WQA Update(ICustomRegion Region)
         {
             region = Region;
-            if (Region != null && Region.InputValues.Count > 0 && Region.InputValues[0] is bool run && run)
-                Region.UpdatePatch();
+            Region?.UpdatePatch();
             return this;
         }
 

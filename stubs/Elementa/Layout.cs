@@ -117,6 +117,7 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
         public Panel_C SetInput(IElementum_I Input) { content = Input as ElementumBase; return this; }
         public Panel_C SetPositionSize(Vector2 Position, Vector2 Size, RectangleAnchor Anchor) { Place(Position, Size, Anchor); return this; }
         public Panel_C SetAxisConstraint(global::Elementa.AxisConstraint Constraint) { constraint = Constraint; return this; }
+        public Panel_C SetExternalComponents(Spread<IComponent_I> Components) { this.Components = Components ?? Spread<IComponent_I>.Empty; return this; }
         public Panel_C Update() => this;
 
         internal override IEnumerable<ElementumBase> Children => content == null ? Enumerable.Empty<ElementumBase>() : new[] { content };

@@ -283,6 +283,19 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             _LorroZa4M3DMPlayerM1_5_1_.Main.TCOscBeatsReceiver_UXs64UphljuNdvme5cM2c3 beatsReceiver = __p_AYmoGJLmh5PMLedBXUceRG;
             beatsReceiver = _LorroZa4M3DMPlayerM1_5_1_.Main.TCOscBeatsReceiver_UXs64UphljuNdvme5cM2c3.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "AYlgQYRix2GQLkvYXSajVR"));
 
+            // The editor windows and the project manager, joined where their outputs go.
+            global::_LorroZa4M3DMPlayerM1_5_1_.Main.SceneUI_D4tnlQq0AWyNkzeYrInu82 sceneUI = __p_SmPEjpTujGDMoXk2RYmXw2;
+            sceneUI = global::_LorroZa4M3DMPlayerM1_5_1_.Main.SceneUI_D4tnlQq0AWyNkzeYrInu82.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SmP4tRWoTmCPa1OBtv2hxW"));
+
+            global::_LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE objectsUI = __p_AqwQrS3RKKpOC1hRkFqJ81;
+            objectsUI = global::_LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "AqeJ7Z1hNhmLb3KXsWiD0o"));
+
+            global::_LorroZa4M3DMPlayerM1_5_1_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ camerasUI = __p_RL3X1WCTZ0iO8aGNnfg1Qk;
+            camerasUI = global::_LorroZa4M3DMPlayerM1_5_1_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "RLqvBMPHn8ALxGxR4q0dYk"));
+
+            global::_LorroZa4M3DMPlayerM1_5_1_.Main.ProjectManager_OR7ezLql4bHLKiDRCIxqgQ projectManager = __p_OdP4PMWr9X6LfpgGUiyV3h;
+            projectManager = global::_LorroZa4M3DMPlayerM1_5_1_.Main.ProjectManager_OR7ezLql4bHLKiDRCIxqgQ.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Od8yR9xGXn0Lf1mB2tKcPe"));
+
             var instance = this;
             
             // Input pin groups are cleared before the stored values are set, so no pin group from
@@ -388,6 +401,10 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             __p_RumBkKcXo7PMKJqzzGlG6H = tryB;
             __p_TVCEsGd9AEqNE6mXVIGNRr = sendGlobalB;
             __p_AYmoGJLmh5PMLedBXUceRG = beatsReceiver;
+            __p_SmPEjpTujGDMoXk2RYmXw2 = sceneUI;
+            __p_AqwQrS3RKKpOC1hRkFqJ81 = objectsUI;
+            __p_RL3X1WCTZ0iO8aGNnfg1Qk = camerasUI;
+            __p_OdP4PMWr9X6LfpgGUiyV3h = projectManager;
             // From here on, every stored value gets a fixed default. Booleans start false, numbers
             // start at 0, strings start empty, and spreads start as empty spreads, never null.
             // Code reading these on the first frame must handle empty input.

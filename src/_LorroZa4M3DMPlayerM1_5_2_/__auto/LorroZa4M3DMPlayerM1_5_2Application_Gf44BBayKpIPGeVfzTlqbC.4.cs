@@ -20,6 +20,10 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                 // Each field is passed through the shielded helper one at a time. A failure while
                 // disposing one field must not stop the disposal of the fields after it. The cast
                 // to object lets one helper take fields of any type.
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OdP4PMWr9X6LfpgGUiyV3h);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RL3X1WCTZ0iO8aGNnfg1Qk);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AqwQrS3RKKpOC1hRkFqJ81);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SmPEjpTujGDMoXk2RYmXw2);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AYmoGJLmh5PMLedBXUceRG);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TVCEsGd9AEqNE6mXVIGNRr);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RumBkKcXo7PMKJqzzGlG6H);

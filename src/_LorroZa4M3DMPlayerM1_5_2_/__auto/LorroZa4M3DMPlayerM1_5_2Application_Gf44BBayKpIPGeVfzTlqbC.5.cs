@@ -299,6 +299,10 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             this.__loop_S3ouiCpqYq6M2Pd0fMQpUc = other.__loop_S3ouiCpqYq6M2Pd0fMQpUc;
             this.__cp_QYlbPOvogfSN3wCFhExInl = other.__cp_QYlbPOvogfSN3wCFhExInl;
             this.__cp_PLH5Jd0sEuPMWBGv3giSql = other.__cp_PLH5Jd0sEuPMWBGv3giSql;
+            this.__p_SmPEjpTujGDMoXk2RYmXw2 = other.__p_SmPEjpTujGDMoXk2RYmXw2;
+            this.__p_AqwQrS3RKKpOC1hRkFqJ81 = other.__p_AqwQrS3RKKpOC1hRkFqJ81;
+            this.__p_RL3X1WCTZ0iO8aGNnfg1Qk = other.__p_RL3X1WCTZ0iO8aGNnfg1Qk;
+            this.__p_OdP4PMWr9X6LfpgGUiyV3h = other.__p_OdP4PMWr9X6LfpgGUiyV3h;
         }
     }
 }

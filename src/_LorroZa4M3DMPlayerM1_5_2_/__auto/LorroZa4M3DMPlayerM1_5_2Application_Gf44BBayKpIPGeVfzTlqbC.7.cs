@@ -1012,6 +1012,22 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             {
                 return __cp_PLH5Jd0sEuPMWBGv3giSql;
             }
+            if (key == "__p_SmPEjpTujGDMoXk2RYmXw2")
+            {
+                return __p_SmPEjpTujGDMoXk2RYmXw2;
+            }
+            if (key == "__p_AqwQrS3RKKpOC1hRkFqJ81")
+            {
+                return __p_AqwQrS3RKKpOC1hRkFqJ81;
+            }
+            if (key == "__p_RL3X1WCTZ0iO8aGNnfg1Qk")
+            {
+                return __p_RL3X1WCTZ0iO8aGNnfg1Qk;
+            }
+            if (key == "__p_OdP4PMWr9X6LfpgGUiyV3h")
+            {
+                return __p_OdP4PMWr9X6LfpgGUiyV3h;
+            }
             // Any key not matched above falls through to here. The return type is object, so
             // default is null, and a caller cannot tell an unknown key from a known member whose
             // current value is null. Check a stored member for null only after confirming its key

@@ -1,12 +1,12 @@
 // Stand-in for the library's VL.Lib.Mathematics enums (rectangle anchors, size modes) and the RectangleAnchor operations.
 namespace VL.Lib.Mathematics
 {
-    /// <summary>Which point of a rectangle its position refers to. Center is the library default.</summary>
+    /// <summary>Which point of a rectangle its position refers to. TopLeft is the default: the patches place their widgets by
+    /// the top-left corners of their cell grids (left-justified), and only so do the editor windows' widgets tile the window.</summary>
     public enum RectangleAnchor
     {
-        Center = 0,
-        TopLeft, TopCenter, TopRight,
-        MiddleLeft, MiddleRight,
+        TopLeft = 0, TopCenter, TopRight,
+        MiddleLeft, Center, MiddleRight,
         BottomLeft, BottomCenter, BottomRight
     }
 
@@ -43,6 +43,6 @@ namespace _CoreLibBasics_._2D.RectangleAnchor
 {
     public static class _Operations_
     {
-        public static VL.Lib.Mathematics.RectangleAnchor CreateDefault() => VL.Lib.Mathematics.RectangleAnchor.Center;
+        public static VL.Lib.Mathematics.RectangleAnchor CreateDefault() => VL.Lib.Mathematics.RectangleAnchor.TopLeft;
     }
 }

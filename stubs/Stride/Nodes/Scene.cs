@@ -42,6 +42,9 @@ namespace Stride.Games
         public IReadOnlyList<IAdditionalSceneRenderer_I> AdditionalRenderers { get; set; } = new IAdditionalSceneRenderer_I[0];
         public PixelFormat ColorFormat { get; set; }
         public PixelFormat DepthFormat { get; set; }
+        public LightShafts LightShafts { get; set; }
+        public MultisampleCount MultisampleCount { get; set; } = MultisampleCount.None;
+        public PresentInterval PresentInterval { get; set; } = PresentInterval.Default;
         protected override void OnPaintBackground(PaintEventArgs e) { }
         protected override void OnPaint(PaintEventArgs e) { }
     }
@@ -148,11 +151,15 @@ namespace _VL_Stride_Engine_.Stride.Rendering
         public Color4 ClearColor { get; private set; }
         public IPostProcessingEffects PostEffects { get; private set; }
         public RenderGroupMask RenderGroupMask { get; private set; }
+        public MultisampleCount MultisampleCount { get; private set; }
+        public global::Stride.Rendering.Compositing.MSAAResolver MSAAResolver { get; private set; }
+        public LightShafts LightShafts { get; private set; }
         public bool Enabled { get; private set; }
 
-        public AdditionalSceneTexture_C Update(Entity camera, Int2 size, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, PixelFormat colorFormat, PixelFormat depthFormat, RenderGroupMask renderGroupMask, bool enabled, out IAdditionalSceneRenderer_I renderer, out Texture output, out Texture depthOutput)
+        public AdditionalSceneTexture_C Update(Entity camera, Int2 size, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, PixelFormat colorFormat, PixelFormat depthFormat, RenderGroupMask renderGroupMask, MultisampleCount msaaLevel, global::Stride.Rendering.Compositing.MSAAResolver msaaResolver, LightShafts lightShafts, bool enabled, out IAdditionalSceneRenderer_I renderer, out Texture output, out Texture depthOutput)
         {
             Camera = camera; ClearColor = clearColor; PostEffects = postEffects; RenderGroupMask = renderGroupMask; Enabled = enabled;
+            MultisampleCount = msaaLevel; MSAAResolver = msaaResolver; LightShafts = lightShafts;
             renderer = this;
             output = BlankTextures.Blank(ref texture, size, colorFormat, "AdditionalSceneTexture");
             depthOutput = BlankTextures.Blank(ref depth, size, depthFormat == PixelFormat.None ? PixelFormat.D24_UNorm_S8_UInt : depthFormat, "AdditionalSceneTexture Depth");
@@ -231,6 +238,7 @@ namespace _VL_Stride_Engine_.Stride
 
         public NodeContext Context { get; }
         public GameWindow Window { get; private set; }
+        bool shown;
         /// <summary>Whether the default camera is used (no camera given).</summary>
         public bool EnableDefaultCamera { get; private set; }
         public EditMode_C EditMode { get; private set; }
@@ -249,8 +257,17 @@ namespace _VL_Stride_Engine_.Stride
             w.AdditionalRenderers = additionalRenderers?.Where(r => r != null).ToArray() ?? new IAdditionalSceneRenderer_I[0];
             foreach (var r in w.AdditionalRenderers) r.Scene = scene;
             EnableDefaultCamera = enableDefaultCamera; EditMode = editMode; EffectName = effectName;
-            if (enabled && !w.Visible) w.Show();
+            // Shown the first time it is enabled; after that its visibility is the window nodes' (SetWindowState) to set.
+            if (enabled && !shown) { shown = true; if (!w.Visible) w.Show(); }
             output = w;
+            return this;
+        }
+
+        /// <summary>The form with the compositing pins: light shafts, multisampling and present interval (Immediate: no vsync).</summary>
+        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Update(Scene scene, Entity camera, bool enableDefaultCamera, string title, Color4 clearColor, bool clear, IPostProcessingEffects postEffects, LightShafts lightShafts, MultisampleCount msaaLevel, PresentInterval presentInterval, RenderGroupMask renderGroupMask, EditMode_C editMode, bool showHelpers, string effectName, IEnumerable<IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out GameWindow output)
+        {
+            Update(scene, camera, enableDefaultCamera, title, clearColor, clear, postEffects, presentInterval != PresentInterval.Immediate, renderGroupMask, editMode, showHelpers, effectName, additionalRenderers, enabled, out output);
+            if (output != null) { output.LightShafts = lightShafts; output.MultisampleCount = msaaLevel; output.PresentInterval = presentInterval; }
             return this;
         }
 
