@@ -151,6 +151,234 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_N6O86hq2TTPNiFz9GigwDy);
             }
         }
+
+        // Lifecycle of the patch, in the generated form of its sibling souceFXSelector: the pieces
+        // above only held its fields, nested states and Update.
+        public FXSelector_QajzWjkeVUmNU6Xn5uPjSk __Create__(NodeContext Node_Context)
+        {
+            var node_Context = Node_Context;
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            var defaultBooleans = __slot_Bjc6HoepFs5OLvd3fSNkSW;
+            var fxNames = __slot_SjN0g7u1ArMP7nUWWC8VUJ;
+            var scanlineNode = __p_QBgGK4CamxBOJl1AAteH83;
+            scanlineNode = VL.AppServices.CompilationHelper.CreateNodeById(node_Context, "Scanline", "Stride.Textures.Filter");
+            var result = this;
+            __pin_group_Input_In_GM53vXL3laSPMXek373XVA = null;
+            basebooleans = defaultBooleans;
+            __slot_GIotX281bqYPkmm8vedf1u = fxNames;
+            __p_QBgGK4CamxBOJl1AAteH83 = scanlineNode;
+            TestureIn = (default(Stride.Graphics.Texture));
+            DataFxin = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
+            TextureOut = (default(Stride.Graphics.Texture));
+            Selector = (0);
+            SelectionSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
+            SelectedFXname = ("");
+            SelectedFxParamNames = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            Adsr = (0f);
+            Bang = (false);
+
+            return result;
+        }
+
+        public FXSelector_QajzWjkeVUmNU6Xn5uPjSk __CreateDefault__()
+        {
+            var result = this;
+            __pin_group_Input_In_GM53vXL3laSPMXek373XVA = null;
+            __slot_GIotX281bqYPkmm8vedf1u = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            TestureIn = (default(Stride.Graphics.Texture));
+            DataFxin = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
+            TextureOut = (default(Stride.Graphics.Texture));
+            basebooleans = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
+            Selector = (0);
+            SelectionSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
+            SelectedFXname = ("");
+            SelectedFxParamNames = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            Adsr = (0f);
+            Bang = (false);
+            __p_QBgGK4CamxBOJl1AAteH83 = null;
+
+            return result;
+        }
+
+        void System.IDisposable.Dispose()
+        {
+            using (var frame = __GetAppHost__().MakeCurrentIfNone())
+            {
+                Dispose();
+            }
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+            }
+            finally
+            {
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QBgGK4CamxBOJl1AAteH83);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_B6HVS8P1uTpNmhVOqVyZ8F);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_LjyLZ2mZhhtLE1bhCSMtFl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Ax9DqLco3RuPE4bmyxv8se);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_TdZDmHf4Ak8OS9PVPhFf13);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_ENchzO32w63MwWLDP21kvz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_JRScL8s1yl3QCJq31x13Sc);
+            }
+        }
+
+        public FXSelector_QajzWjkeVUmNU6Xn5uPjSk()
+        {
+        }
+
+        public FXSelector_QajzWjkeVUmNU6Xn5uPjSk(NodeContext context, uint identity) : base(context, identity)
+        {
+        }
+
+        public FXSelector_QajzWjkeVUmNU6Xn5uPjSk(FXSelector_QajzWjkeVUmNU6Xn5uPjSk other) : base(other)
+        {
+            __slot_GIotX281bqYPkmm8vedf1u = other.__slot_GIotX281bqYPkmm8vedf1u;
+            TestureIn = other.TestureIn;
+            DataFxin = other.DataFxin;
+            TextureOut = other.TextureOut;
+            basebooleans = other.basebooleans;
+            Selector = other.Selector;
+            SelectionSpread = other.SelectionSpread;
+            SelectedFXname = other.SelectedFXname;
+            SelectedFxParamNames = other.SelectedFxParamNames;
+            Adsr = other.Adsr;
+            Bang = other.Bang;
+            __if_B6HVS8P1uTpNmhVOqVyZ8F = other.__if_B6HVS8P1uTpNmhVOqVyZ8F;
+            __if_LjyLZ2mZhhtLE1bhCSMtFl = other.__if_LjyLZ2mZhhtLE1bhCSMtFl;
+            __if_Ax9DqLco3RuPE4bmyxv8se = other.__if_Ax9DqLco3RuPE4bmyxv8se;
+            __if_TdZDmHf4Ak8OS9PVPhFf13 = other.__if_TdZDmHf4Ak8OS9PVPhFf13;
+            __if_ENchzO32w63MwWLDP21kvz = other.__if_ENchzO32w63MwWLDP21kvz;
+            __if_JRScL8s1yl3QCJq31x13Sc = other.__if_JRScL8s1yl3QCJq31x13Sc;
+            __pin_group_Input_In_GM53vXL3laSPMXek373XVA = other.__pin_group_Input_In_GM53vXL3laSPMXek373XVA;
+            __p_QBgGK4CamxBOJl1AAteH83 = other.__p_QBgGK4CamxBOJl1AAteH83;
+        }
+
+        protected override IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__(
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_GIotX281bqYPkmm8vedf1u", ref __slot_GIotX281bqYPkmm8vedf1u),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "TestureIn", ref TestureIn),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "DataFxin", ref DataFxin),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "TextureOut", ref TextureOut),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "basebooleans", ref basebooleans),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Selector", ref Selector),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "SelectionSpread", ref SelectionSpread),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "SelectedFXname", ref SelectedFXname),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "SelectedFxParamNames", ref SelectedFxParamNames),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Adsr", ref Adsr),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Bang", ref Bang),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_B6HVS8P1uTpNmhVOqVyZ8F", ref __if_B6HVS8P1uTpNmhVOqVyZ8F),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_LjyLZ2mZhhtLE1bhCSMtFl", ref __if_LjyLZ2mZhhtLE1bhCSMtFl),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_Ax9DqLco3RuPE4bmyxv8se", ref __if_Ax9DqLco3RuPE4bmyxv8se),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_TdZDmHf4Ak8OS9PVPhFf13", ref __if_TdZDmHf4Ak8OS9PVPhFf13),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_ENchzO32w63MwWLDP21kvz", ref __if_ENchzO32w63MwWLDP21kvz),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_JRScL8s1yl3QCJq31x13Sc", ref __if_JRScL8s1yl3QCJq31x13Sc),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_GM53vXL3laSPMXek373XVA", ref __pin_group_Input_In_GM53vXL3laSPMXek373XVA),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_QBgGK4CamxBOJl1AAteH83", ref __p_QBgGK4CamxBOJl1AAteH83));
+        }
+
+        internal FXSelector_QajzWjkeVUmNU6Xn5uPjSk __WITH__(VL.Lib.Collections.Spread<string> __slot_GIotX281bqYPkmm8vedf1u, Stride.Graphics.Texture TestureIn, VL.Lib.Collections.Spread<float> DataFxin, Stride.Graphics.Texture TextureOut, VL.Lib.Collections.Spread<bool> basebooleans, int Selector, VL.Lib.Collections.Spread<bool> SelectionSpread, string SelectedFXname, VL.Lib.Collections.Spread<string> SelectedFxParamNames, float Adsr, bool Bang, object __if_B6HVS8P1uTpNmhVOqVyZ8F, object __if_LjyLZ2mZhhtLE1bhCSMtFl, object __if_Ax9DqLco3RuPE4bmyxv8se, object __if_TdZDmHf4Ak8OS9PVPhFf13, object __if_ENchzO32w63MwWLDP21kvz, object __if_JRScL8s1yl3QCJq31x13Sc, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> __pin_group_Input_In_GM53vXL3laSPMXek373XVA, IVLNode __p_QBgGK4CamxBOJl1AAteH83)
+        {
+            var c = this;
+            if (this.__GetContext__().IsImmutable)
+            {
+                c = !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(__slot_GIotX281bqYPkmm8vedf1u, this.__slot_GIotX281bqYPkmm8vedf1u) ||
+                    !System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(TestureIn, this.TestureIn) ||
+                    !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(DataFxin, this.DataFxin) ||
+                    !System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(TextureOut, this.TextureOut) ||
+                    !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(basebooleans, this.basebooleans) ||
+                    Selector != this.Selector ||
+                    !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(SelectionSpread, this.SelectionSpread) ||
+                    SelectedFXname != this.SelectedFXname ||
+                    !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(SelectedFxParamNames, this.SelectedFxParamNames) ||
+                    Adsr != this.Adsr ||
+                    Bang != this.Bang ||
+                    !System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_B6HVS8P1uTpNmhVOqVyZ8F, this.__if_B6HVS8P1uTpNmhVOqVyZ8F) ||
+                    !System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_LjyLZ2mZhhtLE1bhCSMtFl, this.__if_LjyLZ2mZhhtLE1bhCSMtFl) ||
+                    !System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_Ax9DqLco3RuPE4bmyxv8se, this.__if_Ax9DqLco3RuPE4bmyxv8se) ||
+                    !System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_TdZDmHf4Ak8OS9PVPhFf13, this.__if_TdZDmHf4Ak8OS9PVPhFf13) ||
+                    !System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_ENchzO32w63MwWLDP21kvz, this.__if_ENchzO32w63MwWLDP21kvz) ||
+                    !System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_JRScL8s1yl3QCJq31x13Sc, this.__if_JRScL8s1yl3QCJq31x13Sc) ||
+                    !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>.Default.Equals(__pin_group_Input_In_GM53vXL3laSPMXek373XVA, this.__pin_group_Input_In_GM53vXL3laSPMXek373XVA) ||
+                    !System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(__p_QBgGK4CamxBOJl1AAteH83, this.__p_QBgGK4CamxBOJl1AAteH83)
+                  ? new FXSelector_QajzWjkeVUmNU6Xn5uPjSk(this)
+                  {
+                  __slot_GIotX281bqYPkmm8vedf1u = __slot_GIotX281bqYPkmm8vedf1u,
+                  TestureIn = TestureIn,
+                  DataFxin = DataFxin,
+                  TextureOut = TextureOut,
+                  basebooleans = basebooleans,
+                  Selector = Selector,
+                  SelectionSpread = SelectionSpread,
+                  SelectedFXname = SelectedFXname,
+                  SelectedFxParamNames = SelectedFxParamNames,
+                  Adsr = Adsr,
+                  Bang = Bang,
+                  __if_B6HVS8P1uTpNmhVOqVyZ8F = __if_B6HVS8P1uTpNmhVOqVyZ8F,
+                  __if_LjyLZ2mZhhtLE1bhCSMtFl = __if_LjyLZ2mZhhtLE1bhCSMtFl,
+                  __if_Ax9DqLco3RuPE4bmyxv8se = __if_Ax9DqLco3RuPE4bmyxv8se,
+                  __if_TdZDmHf4Ak8OS9PVPhFf13 = __if_TdZDmHf4Ak8OS9PVPhFf13,
+                  __if_ENchzO32w63MwWLDP21kvz = __if_ENchzO32w63MwWLDP21kvz,
+                  __if_JRScL8s1yl3QCJq31x13Sc = __if_JRScL8s1yl3QCJq31x13Sc,
+                  __pin_group_Input_In_GM53vXL3laSPMXek373XVA = __pin_group_Input_In_GM53vXL3laSPMXek373XVA,
+                  __p_QBgGK4CamxBOJl1AAteH83 = __p_QBgGK4CamxBOJl1AAteH83,
+                  }
+                  : c;
+            }
+            else
+            {
+                this.__slot_GIotX281bqYPkmm8vedf1u = __slot_GIotX281bqYPkmm8vedf1u;
+                this.TestureIn = TestureIn;
+                this.DataFxin = DataFxin;
+                this.TextureOut = TextureOut;
+                this.basebooleans = basebooleans;
+                this.Selector = Selector;
+                this.SelectionSpread = SelectionSpread;
+                this.SelectedFXname = SelectedFXname;
+                this.SelectedFxParamNames = SelectedFxParamNames;
+                this.Adsr = Adsr;
+                this.Bang = Bang;
+                this.__if_B6HVS8P1uTpNmhVOqVyZ8F = __if_B6HVS8P1uTpNmhVOqVyZ8F;
+                this.__if_LjyLZ2mZhhtLE1bhCSMtFl = __if_LjyLZ2mZhhtLE1bhCSMtFl;
+                this.__if_Ax9DqLco3RuPE4bmyxv8se = __if_Ax9DqLco3RuPE4bmyxv8se;
+                this.__if_TdZDmHf4Ak8OS9PVPhFf13 = __if_TdZDmHf4Ak8OS9PVPhFf13;
+                this.__if_ENchzO32w63MwWLDP21kvz = __if_ENchzO32w63MwWLDP21kvz;
+                this.__if_JRScL8s1yl3QCJq31x13Sc = __if_JRScL8s1yl3QCJq31x13Sc;
+                this.__pin_group_Input_In_GM53vXL3laSPMXek373XVA = __pin_group_Input_In_GM53vXL3laSPMXek373XVA;
+                this.__p_QBgGK4CamxBOJl1AAteH83 = __p_QBgGK4CamxBOJl1AAteH83;
+            }
+            return c;
+        }
+
+        protected override object __ReadProperty__(string key)
+        {
+            switch (key)
+            {
+            case "__slot_GIotX281bqYPkmm8vedf1u": return __slot_GIotX281bqYPkmm8vedf1u;
+            case "TestureIn": return TestureIn;
+            case "DataFxin": return DataFxin;
+            case "TextureOut": return TextureOut;
+            case "basebooleans": return basebooleans;
+            case "Selector": return Selector;
+            case "SelectionSpread": return SelectionSpread;
+            case "SelectedFXname": return SelectedFXname;
+            case "SelectedFxParamNames": return SelectedFxParamNames;
+            case "Adsr": return Adsr;
+            case "Bang": return Bang;
+            case "__if_B6HVS8P1uTpNmhVOqVyZ8F": return __if_B6HVS8P1uTpNmhVOqVyZ8F;
+            case "__if_LjyLZ2mZhhtLE1bhCSMtFl": return __if_LjyLZ2mZhhtLE1bhCSMtFl;
+            case "__if_Ax9DqLco3RuPE4bmyxv8se": return __if_Ax9DqLco3RuPE4bmyxv8se;
+            case "__if_TdZDmHf4Ak8OS9PVPhFf13": return __if_TdZDmHf4Ak8OS9PVPhFf13;
+            case "__if_ENchzO32w63MwWLDP21kvz": return __if_ENchzO32w63MwWLDP21kvz;
+            case "__if_JRScL8s1yl3QCJq31x13Sc": return __if_JRScL8s1yl3QCJq31x13Sc;
+            case "__pin_group_Input_In_GM53vXL3laSPMXek373XVA": return __pin_group_Input_In_GM53vXL3laSPMXek373XVA;
+            case "__p_QBgGK4CamxBOJl1AAteH83": return __p_QBgGK4CamxBOJl1AAteH83;
+            default: return null;
+            }
+        }
     }
     #endregion PatchGraph
 }

@@ -68,7 +68,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // -0 compare equal, so the instance keeps the old sign of zero. Strings compare by
                 // content, and two null strings are equal.
                 bool unchanged =
-                    AreSame(sourceSource, this.sourceSource) && preProcess == this.preProcess && Selector == this.Selector
+                    AreSame(sourceSource, this.__slot_VBn6T46JMdBNI8H2hD9Edf) && preProcess == this.__slot_QI8Zf8Mg2pAMNE4HbYB0Wk && Selector == this.Selector
                     && AreSame(Activated, this.Activated) && AreSame(textureSize, this.textureSize) && AreSame(TextureOutput, this.TextureOutput)
                     && SizeTextIbnt == this.SizeTextIbnt && AreSame(sourceData, this.sourceData)
                     && TextureScale == this.TextureScale && TexturePose == this.TexturePose && TextureRot == this.TextureRot
@@ -77,32 +77,32 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && param6 == this.param6 && param7 == this.param7 && param8 == this.param8 && param9 == this.param9 && param10 == this.param10
                     && SelectedSourceName == this.SelectedSourceName && AreSame(Samplerstate, this.Samplerstate) && AreSame(SourceColor3, this.SourceColor3)
                     && AreSame(ParameterNames, this.ParameterNames) && Bang == this.Bang && Adsr == this.Adsr && AreSame(PicPath, this.PicPath)
-                    && AreSame(ColorVar1, this.ColorVar1) && AreSame(ColorVar2, this.ColorVar2)
-                    && AreSame(TextureCache1, this.TextureCache1) && AreSame(TextureCache2, this.TextureCache2) && AreSame(TextureCache3, this.TextureCache3)
-                    && AreSame(ColorVar3, this.ColorVar3) && AreSame(ColorVar4, this.ColorVar4) && AreSame(FloatVar1, this.FloatVar1)
-                    && AreSame(TextureCache4, this.TextureCache4)
-                    && AreSame(ColorVar5, this.ColorVar5) && AreSame(ColorVar6, this.ColorVar6)
-                    && AreSame(TextureCache5, this.TextureCache5)
-                    && AreSame(ColorVar7, this.ColorVar7) && AreSame(ColorVar8, this.ColorVar8) && AreSame(FloatVar2, this.FloatVar2)
-                    && AreSame(ColorVar9, this.ColorVar9) && AreSame(ColorVar10, this.ColorVar10)
-                    && AreSame(TextureCache6, this.TextureCache6) && AreSame(TextureCache7, this.TextureCache7)
-                    && AreSame(ColorVar11, this.ColorVar11) && AreSame(ColorVar12, this.ColorVar12)
-                    && AreSame(TextureCache8, this.TextureCache8)
-                    && AreSame(ColorVar13, this.ColorVar13) && AreSame(ColorVar14, this.ColorVar14) && AreSame(ColorVar15, this.ColorVar15)
-                    && AreSame(TextureCache9, this.TextureCache9)
-                    && AreSame(ColorVar16, this.ColorVar16) && AreSame(ColorVar17, this.ColorVar17)
-                    && AreSame(TextureCache10, this.TextureCache10)
-                    && AreSame(ColorVar18, this.ColorVar18) && AreSame(ColorVar19, this.ColorVar19)
-                    && AreSame(TextureCache11, this.TextureCache11)
-                    && AreSame(FloatVar3, this.FloatVar3)
-                    && AreSame(TextureCache12, this.TextureCache12) && AreSame(TextureCache13, this.TextureCache13)
-                    && AreSame(InputFloats, this.InputFloats)
-                    && AreSame(TextureCache14, this.TextureCache14)
-                    && AreSame(FloatVar4, this.FloatVar4)
-                    && AreSame(ImageSourceCache, this.ImageSourceCache)
-                    && AreSame(InputTextures, this.InputTextures)
-                    && AreSame(AddressSamplerNode, this.AddressSamplerNode)
-                    && AreSame(InputStringGroups, this.InputStringGroups);
+                    && AreSame(ColorVar1, this.__monadicValue_QTy08J3lIpVMuvLPGF9dPi) && AreSame(ColorVar2, this.__monadicValue_PqangWSwYKcM9FllX8qaFb)
+                    && AreSame(TextureCache1, this.__cache_JC94313kpE2O0wG5ZXZ6RV) && AreSame(TextureCache2, this.__cache_ByW8q78L3glMsLkDkCCFyr) && AreSame(TextureCache3, this.__cache_I8M05cSslybNr4KOPmSC2k)
+                    && AreSame(ColorVar3, this.__monadicValue_MiQuqlrhjJFMLFMp0pkRTu) && AreSame(ColorVar4, this.__monadicValue_ACYItQQnjjyLnIjWRboEG8) && AreSame(FloatVar1, this.__monadicValue_HQ6oY5H4Er2NNOZgNevz3d)
+                    && AreSame(TextureCache4, this.__cache_SUJftSdO2fGMKNmbYX8NOI)
+                    && AreSame(ColorVar5, this.__monadicValue_CiER8xq6z2yLwYaZvnlKjT) && AreSame(ColorVar6, this.__monadicValue_PFVTzFMm5l9MWc8dJa4lif)
+                    && AreSame(TextureCache5, this.__cache_AjuXQa3nylSPt8djeLGJjl)
+                    && AreSame(ColorVar7, this.__monadicValue_EoDyDXRnpkyQbso0AqzTqV) && AreSame(ColorVar8, this.__monadicValue_Nt9VO894wpPPHz7hOeEXq8) && AreSame(FloatVar2, this.__monadicValue_Jy87RhdCHojNFg0wrZ2dPI)
+                    && AreSame(ColorVar9, this.__monadicValue_QLMnpK1htPrMJIbBa6fg1o) && AreSame(ColorVar10, this.__monadicValue_DBmHcaHjcZsNoYaguLJ1ok)
+                    && AreSame(TextureCache6, this.__cache_JWA81ND5wavMzNpt3B1PYS) && AreSame(TextureCache7, this.__cache_OAbYU6c7JzbPlbpnJR34fO)
+                    && AreSame(ColorVar11, this.__monadicValue_SPU3Pn636EeLt6JJq5g3cy) && AreSame(ColorVar12, this.__monadicValue_Coih8dkYkBePNuHZhfLAFa)
+                    && AreSame(TextureCache8, this.__cache_A1qxALdSM0YO7ulPNqUtd7)
+                    && AreSame(ColorVar13, this.__monadicValue_VzyvT5vGFqqPGr8Uzlwkuz) && AreSame(ColorVar14, this.__monadicValue_MtSfGc9l220NDrPP5EYMC1) && AreSame(ColorVar15, this.__monadicValue_AhzLDqbQijULi55exBiHRZ)
+                    && AreSame(TextureCache9, this.__cache_QqL5ui8A2UWNtJ0RaFEbDP)
+                    && AreSame(ColorVar16, this.__monadicValue_PTtzzyY5HB7MFAuxO5SwIp) && AreSame(ColorVar17, this.__monadicValue_HkL1hkRFY40PMFK3F9vtJh)
+                    && AreSame(TextureCache10, this.__cache_FPugsUuKK10MDTiP55UIiC)
+                    && AreSame(ColorVar18, this.__monadicValue_LaFpWJdmROZNY8sZd0yr7e) && AreSame(ColorVar19, this.__monadicValue_JDvNUiyqIpuNUTy6zUvQor)
+                    && AreSame(TextureCache11, this.__cache_BbZtu9EcqooOy18AB95yD0)
+                    && AreSame(FloatVar3, this.__monadicValue_JuL5WTtkHT7PwG0pHpcEDn)
+                    && AreSame(TextureCache12, this.__cache_RXyqAjTofFMNfGWp0SySl0) && AreSame(TextureCache13, this.__cache_ETvvsgmX4BBLW2k2z0YX0L)
+                    && AreSame(InputFloats, this.__pin_group_Input_In_QoW3PU8n4heO42iA7ryNIe)
+                    && AreSame(TextureCache14, this.__cache_SyDamUVut4cNh30BaMq8Kj)
+                    && AreSame(FloatVar4, this.__monadicValue_Ppv7kqNhR5uQVNr2sXSgko)
+                    && AreSame(ImageSourceCache, this.__cache_B4BpLXhmUHDLNLNYW5UJ4b)
+                    && AreSame(InputTextures, this.__pin_group_Input_In_Uw5DsxqdYkROXRoIiDJhZW)
+                    && AreSame(AddressSamplerNode, this.__p_Va4yd1px60fOAY2HNVdsXK)
+                    && AreSame(InputStringGroups, this.__pin_group_Input_In_UU7UwPaBJOKMAyCkouYEG9);
 
                 // Returning the very same instance lets consumers see "nothing changed" by a
                 // reference check.
@@ -123,8 +123,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Every value is written, including unchanged ones, so the result always matches the
             // arguments exactly. The assignments only store what is passed in: they do not dispose
             // of or compare the values they replace.
-            target.sourceSource = sourceSource;
-            target.preProcess = preProcess;
+            target.__slot_VBn6T46JMdBNI8H2hD9Edf = sourceSource;
+            target.__slot_QI8Zf8Mg2pAMNE4HbYB0Wk = preProcess;
             target.Selector = Selector;
             target.Activated = Activated;
             target.textureSize = textureSize;
@@ -153,48 +153,48 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             target.Bang = Bang;
             target.Adsr = Adsr;
             target.PicPath = PicPath;
-            target.ColorVar1 = ColorVar1;
-            target.ColorVar2 = ColorVar2;
-            target.TextureCache1 = TextureCache1;
-            target.TextureCache2 = TextureCache2;
-            target.TextureCache3 = TextureCache3;
-            target.ColorVar3 = ColorVar3;
-            target.ColorVar4 = ColorVar4;
-            target.FloatVar1 = FloatVar1;
-            target.TextureCache4 = TextureCache4;
-            target.ColorVar5 = ColorVar5;
-            target.ColorVar6 = ColorVar6;
-            target.TextureCache5 = TextureCache5;
-            target.ColorVar7 = ColorVar7;
-            target.ColorVar8 = ColorVar8;
-            target.FloatVar2 = FloatVar2;
-            target.ColorVar9 = ColorVar9;
-            target.ColorVar10 = ColorVar10;
-            target.TextureCache6 = TextureCache6;
-            target.TextureCache7 = TextureCache7;
-            target.ColorVar11 = ColorVar11;
-            target.ColorVar12 = ColorVar12;
-            target.TextureCache8 = TextureCache8;
-            target.ColorVar13 = ColorVar13;
-            target.ColorVar14 = ColorVar14;
-            target.ColorVar15 = ColorVar15;
-            target.TextureCache9 = TextureCache9;
-            target.ColorVar16 = ColorVar16;
-            target.ColorVar17 = ColorVar17;
-            target.TextureCache10 = TextureCache10;
-            target.ColorVar18 = ColorVar18;
-            target.ColorVar19 = ColorVar19;
-            target.TextureCache11 = TextureCache11;
-            target.FloatVar3 = FloatVar3;
-            target.TextureCache12 = TextureCache12;
-            target.TextureCache13 = TextureCache13;
-            target.InputFloats = InputFloats;
-            target.TextureCache14 = TextureCache14;
-            target.FloatVar4 = FloatVar4;
-            target.ImageSourceCache = ImageSourceCache;
-            target.InputTextures = InputTextures;
-            target.AddressSamplerNode = AddressSamplerNode;
-            target.InputStringGroups = InputStringGroups;
+            target.__monadicValue_QTy08J3lIpVMuvLPGF9dPi = ColorVar1;
+            target.__monadicValue_PqangWSwYKcM9FllX8qaFb = ColorVar2;
+            target.__cache_JC94313kpE2O0wG5ZXZ6RV = TextureCache1;
+            target.__cache_ByW8q78L3glMsLkDkCCFyr = TextureCache2;
+            target.__cache_I8M05cSslybNr4KOPmSC2k = TextureCache3;
+            target.__monadicValue_MiQuqlrhjJFMLFMp0pkRTu = ColorVar3;
+            target.__monadicValue_ACYItQQnjjyLnIjWRboEG8 = ColorVar4;
+            target.__monadicValue_HQ6oY5H4Er2NNOZgNevz3d = FloatVar1;
+            target.__cache_SUJftSdO2fGMKNmbYX8NOI = TextureCache4;
+            target.__monadicValue_CiER8xq6z2yLwYaZvnlKjT = ColorVar5;
+            target.__monadicValue_PFVTzFMm5l9MWc8dJa4lif = ColorVar6;
+            target.__cache_AjuXQa3nylSPt8djeLGJjl = TextureCache5;
+            target.__monadicValue_EoDyDXRnpkyQbso0AqzTqV = ColorVar7;
+            target.__monadicValue_Nt9VO894wpPPHz7hOeEXq8 = ColorVar8;
+            target.__monadicValue_Jy87RhdCHojNFg0wrZ2dPI = FloatVar2;
+            target.__monadicValue_QLMnpK1htPrMJIbBa6fg1o = ColorVar9;
+            target.__monadicValue_DBmHcaHjcZsNoYaguLJ1ok = ColorVar10;
+            target.__cache_JWA81ND5wavMzNpt3B1PYS = TextureCache6;
+            target.__cache_OAbYU6c7JzbPlbpnJR34fO = TextureCache7;
+            target.__monadicValue_SPU3Pn636EeLt6JJq5g3cy = ColorVar11;
+            target.__monadicValue_Coih8dkYkBePNuHZhfLAFa = ColorVar12;
+            target.__cache_A1qxALdSM0YO7ulPNqUtd7 = TextureCache8;
+            target.__monadicValue_VzyvT5vGFqqPGr8Uzlwkuz = ColorVar13;
+            target.__monadicValue_MtSfGc9l220NDrPP5EYMC1 = ColorVar14;
+            target.__monadicValue_AhzLDqbQijULi55exBiHRZ = ColorVar15;
+            target.__cache_QqL5ui8A2UWNtJ0RaFEbDP = TextureCache9;
+            target.__monadicValue_PTtzzyY5HB7MFAuxO5SwIp = ColorVar16;
+            target.__monadicValue_HkL1hkRFY40PMFK3F9vtJh = ColorVar17;
+            target.__cache_FPugsUuKK10MDTiP55UIiC = TextureCache10;
+            target.__monadicValue_LaFpWJdmROZNY8sZd0yr7e = ColorVar18;
+            target.__monadicValue_JDvNUiyqIpuNUTy6zUvQor = ColorVar19;
+            target.__cache_BbZtu9EcqooOy18AB95yD0 = TextureCache11;
+            target.__monadicValue_JuL5WTtkHT7PwG0pHpcEDn = FloatVar3;
+            target.__cache_RXyqAjTofFMNfGWp0SySl0 = TextureCache12;
+            target.__cache_ETvvsgmX4BBLW2k2z0YX0L = TextureCache13;
+            target.__pin_group_Input_In_QoW3PU8n4heO42iA7ryNIe = InputFloats;
+            target.__cache_SyDamUVut4cNh30BaMq8Kj = TextureCache14;
+            target.__monadicValue_Ppv7kqNhR5uQVNr2sXSgko = FloatVar4;
+            target.__cache_B4BpLXhmUHDLNLNYW5UJ4b = ImageSourceCache;
+            target.__pin_group_Input_In_Uw5DsxqdYkROXRoIiDJhZW = InputTextures;
+            target.__p_Va4yd1px60fOAY2HNVdsXK = AddressSamplerNode;
+            target.__pin_group_Input_In_UU7UwPaBJOKMAyCkouYEG9 = InputStringGroups;
             // The result is the copy when one was made, otherwise this instance.
             return target;
         }

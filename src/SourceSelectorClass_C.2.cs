@@ -126,21 +126,21 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             this.Bang = Bang_In;
             this.Adsr = Adsr_In;
             this.PicPath = PicPath_In;
-            VL.Core.IVLNode textureNode = this.TextureNode;
+            VL.Core.IVLNode textureNode = this.__p_So8aOJTGzhWPTen1YhPyve;
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(textureNode.Inputs[0], ref _io_MyTexture_113_);
-            this.TextureNode = textureNode;
+            this.__p_So8aOJTGzhWPTen1YhPyve = textureNode;
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.SamplerState>(textureNode.Inputs[2], ref _io_Samplerstate_111_);
-            this.TextureNode = textureNode;
+            this.__p_So8aOJTGzhWPTen1YhPyve = textureNode;
             Stride.Core.Mathematics.Matrix textureTransform;
             _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(this.BaseTransform, _io_TextureScale_108_, _io_TextureRot_110_, _io_TexturePose_109_, out textureTransform);
             VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Matrix>(textureNode.Inputs[3], ref textureTransform);
-            this.TextureNode = textureNode;
+            this.__p_So8aOJTGzhWPTen1YhPyve = textureNode;
             VL.Stride.Shaders.ShaderFX.SampleMode sampleMode = this.SampleModeValue;
             VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SampleMode>(textureNode.Inputs[4], ref sampleMode);
-            this.TextureNode = textureNode;
+            this.__p_So8aOJTGzhWPTen1YhPyve = textureNode;
             Stride.Graphics.Texture textureOutput;
             VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(textureNode.Outputs[0], out textureOutput);
-            this.TextureNode = textureNode;
+            this.__p_So8aOJTGzhWPTen1YhPyve = textureNode;
             VL.Lib.Collections.Spread<float> sourceValues;
             _VL_Collections_.Collections.Spread._Operations_.Decons<float>(_io_sourceData_6_, out sourceValues);
             float selectorValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>(sourceValues, 0);
@@ -220,10 +220,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             bool showSourceBlend = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(activeValues, 12);
             bool showSdf = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(activeValues, 13);
             bool showImage = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(activeValues, 14);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.CheckerboardColorAValue, _io_SourceColor1_100_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.CheckerboardColorBValue, _io_SourceColor2_101_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_SVBg4ERy4KALbR4gtKRSrA, _io_SourceColor1_100_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_BESiFK8o1QaPIsOSwZUkrZ, _io_SourceColor2_101_);
             Stride.Graphics.Texture checkerboardTexture;
-            SourceSelectorClass_C.CheckerboardBranch checkerboardBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.CheckerboardBranch>(this.CheckerboardState, c);
+            SourceSelectorClass_C.CheckerboardBranch checkerboardBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.CheckerboardBranch>(this.__if_Nn2960UyyyuOjLtdCPQINK, c);
             if (showCheckerboard)
             {
                 if ((checkerboardBranch == null))
@@ -267,14 +267,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 checkerboardTexture = outputs.Item1;
                 checkerboardBranch.CheckerboardCache = cache;
-                this.CheckerboardState = checkerboardBranch;
+                this.__if_Nn2960UyyyuOjLtdCPQINK = checkerboardBranch;
             }
             else
             {
                 checkerboardTexture = _io_MyTexture_8_;
             }
             Stride.Graphics.Texture colorPaletteTexture;
-            SourceSelectorClass_C.ColorPaletteBranch colorPaletteBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ColorPaletteBranch>(this.ColorPaletteState, c);
+            SourceSelectorClass_C.ColorPaletteBranch colorPaletteBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ColorPaletteBranch>(this.__if_IIrrOBObKRSNs631mvEtZw, c);
             if (showColorPalette)
             {
                 if ((colorPaletteBranch == null))
@@ -324,14 +324,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 colorPaletteTexture = outputs.Item1;
                 colorPaletteBranch.ColorPaletteCache = cache;
-                this.ColorPaletteState = colorPaletteBranch;
+                this.__if_IIrrOBObKRSNs631mvEtZw = colorPaletteBranch;
             }
             else
             {
                 colorPaletteTexture = checkerboardTexture;
             }
             Stride.Graphics.Texture colorTexture;
-            SourceSelectorClass_C.ColorBranch colorBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ColorBranch>(this.ColorState, c);
+            SourceSelectorClass_C.ColorBranch colorBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ColorBranch>(this.__if_SpgOgyNBoyLLq6c7xZux9f, c);
             if (showColor)
             {
                 if ((colorBranch == null))
@@ -374,17 +374,17 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 colorTexture = outputs.Item1;
                 colorBranch.ColorCache = cache;
-                this.ColorState = colorBranch;
+                this.__if_SpgOgyNBoyLLq6c7xZux9f = colorBranch;
             }
             else
             {
                 colorTexture = colorPaletteTexture;
             }
-            VL.Stride.Shaders.ShaderFX.SetVar<float> gradientOffset = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.GradientOffsetValue, _io_param2_103_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> gradientColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.GradientColorAValue, _io_SourceColor1_100_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> gradientColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.GradientColorBValue, _io_SourceColor2_101_);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> gradientOffset = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_OroeuyMY2NLMx5tfpF667x, _io_param2_103_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> gradientColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_RBFAr4PreGLPklRiAYJuTQ, _io_SourceColor1_100_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> gradientColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_D42aeUtYQpGQEmgsSPWc89, _io_SourceColor2_101_);
             Stride.Graphics.Texture gradientTexture;
-            SourceSelectorClass_C.GradientBranch gradientBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.GradientBranch>(this.GradientState, c);
+            SourceSelectorClass_C.GradientBranch gradientBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.GradientBranch>(this.__if_F8gKPpFDchBPRGRvyjL9Ot, c);
             if (showGradient)
             {
                 if ((gradientBranch == null))
@@ -435,16 +435,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 gradientTexture = outputs.Item1;
                 gradientBranch.GradientCache = cache;
-                this.GradientState = gradientBranch;
+                this.__if_F8gKPpFDchBPRGRvyjL9Ot = gradientBranch;
             }
             else
             {
                 gradientTexture = colorTexture;
             }
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.HaloColorAValue, _io_SourceColor1_100_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.PaletteColorB, _io_SourceColor2_101_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_JjzoKS3KUrqLkKuYdxW1jr, _io_SourceColor1_100_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_C374UJOkQWQOuOSyZqFcnZ, _io_SourceColor2_101_);
             Stride.Graphics.Texture haloTexture;
-            SourceSelectorClass_C.HaloBranch haloBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.HaloBranch>(this.HaloState, c);
+            SourceSelectorClass_C.HaloBranch haloBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.HaloBranch>(this.__if_LWJ1U9AGcl2Lg2tIZH8dNv, c);
             if (showHalo)
             {
                 if ((haloBranch == null))
@@ -507,7 +507,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 haloTexture = outputs.Item1;
                 haloBranch.HaloCache = cache;
-                this.HaloState = haloBranch;
+                this.__if_LWJ1U9AGcl2Lg2tIZH8dNv = haloBranch;
             }
             else
             {
@@ -515,13 +515,13 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             float result8;
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_Adsr_98_, 0f, 1f, 0f, 0.1f, out result8);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.HaloGradientColorAValue, _io_SourceColor1_100_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.HaloGradientColorBValue, _io_SourceColor2_101_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> rampColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.HaloGradientRampColorAValue, _io_SourceColor1_100_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> rampColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.HaloGradientRampColorBValue, _io_SourceColor2_101_);
-            VL.Stride.Shaders.ShaderFX.SetVar<float> rampOffset = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.HaloGradientRampOffsetValue, _io_param2_103_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_N7jdZBZ2KbbOIWQlNu19FP, _io_SourceColor1_100_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_MWocp81BujQLta1Jv07fYZ, _io_SourceColor2_101_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> rampColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_F6RVG0oc9NMMmcjOjXfcea, _io_SourceColor1_100_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> rampColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_Jn0x4vOil66Lsb4syj04mX, _io_SourceColor2_101_);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> rampOffset = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_Rfm77pHUXpSNF2BEBt6zgG, _io_param2_103_);
             Stride.Graphics.Texture haloGradientTexture;
-            SourceSelectorClass_C.HaloGradientBranch haloGradientBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.HaloGradientBranch>(this.HaloGradientState, c);
+            SourceSelectorClass_C.HaloGradientBranch haloGradientBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.HaloGradientBranch>(this.__if_Kf3yxj73XdHNFSuOSJeYfu, c);
             if (showHaloGradient)
             {
                 if ((haloGradientBranch == null))
@@ -589,14 +589,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 haloGradientTexture = outputs.Item1;
                 haloGradientBranch.HaloGradientCache = cache;
-                this.HaloGradientState = haloGradientBranch;
+                this.__if_Kf3yxj73XdHNFSuOSJeYfu = haloGradientBranch;
             }
             else
             {
                 haloGradientTexture = haloTexture;
             }
             Stride.Graphics.Texture noiseTexture;
-            SourceSelectorClass_C.NoiseBranch noiseBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.NoiseBranch>(this.NoiseState, c);
+            SourceSelectorClass_C.NoiseBranch noiseBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.NoiseBranch>(this.__if_PT92y815ATqL22hFpV3oh4, c);
             if (showNoise)
             {
                 if ((noiseBranch == null))
@@ -764,16 +764,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 noiseTexture = outputs.Item1;
                 noiseBranch.NoiseCache = cache;
-                this.NoiseState = noiseBranch;
+                this.__if_PT92y815ATqL22hFpV3oh4 = noiseBranch;
             }
             else
             {
                 noiseTexture = haloGradientTexture;
             }
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BubbleColorBValue, _io_SourceColor2_80_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BubbleColorAValue, _io_SourceColor1_81_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_IoHZlUCTbANMOThfCoD3Pv, _io_SourceColor2_80_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_IrCYbnG1phJP2W8BnvlIrx, _io_SourceColor1_81_);
             Stride.Graphics.Texture bubbleNoiseTexture;
-            SourceSelectorClass_C.BubbleNoiseBranch bubbleNoiseBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.BubbleNoiseBranch>(this.BubbleNoiseState, c);
+            SourceSelectorClass_C.BubbleNoiseBranch bubbleNoiseBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.BubbleNoiseBranch>(this.__if_DOi8suPzh2TOEVgaBUibnW, c);
             if (showBubbleNoise)
             {
                 if ((bubbleNoiseBranch == null))
@@ -857,17 +857,17 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 bubbleNoiseTexture = outputs.Item1;
                 bubbleNoiseBranch.BubbleNoiseCache = cache;
-                this.BubbleNoiseState = bubbleNoiseBranch;
+                this.__if_DOi8suPzh2TOEVgaBUibnW = bubbleNoiseBranch;
             }
             else
             {
                 bubbleNoiseTexture = noiseTexture;
             }
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.LiquishColorAValue, _io_SourceColor1_71_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.LiquishColorBValue, _io_SourceColor2_72_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorC = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.LiquishColorCValue, _io_SourceColor3_73_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_NN4gazNnTRoNWPQPODG4yN, _io_SourceColor1_71_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_AR9Kt6BNgljNbXnXAF0uz3, _io_SourceColor2_72_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorC = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_CH9v5crcsOlQB6B9uwfb13, _io_SourceColor3_73_);
             Stride.Graphics.Texture liquishTexture;
-            SourceSelectorClass_C.LiquishBranch liquishBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.LiquishBranch>(this.LiquishState, c);
+            SourceSelectorClass_C.LiquishBranch liquishBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.LiquishBranch>(this.__if_J376PZItRRsLxuuTFoyEvR, c);
             if (showLiquish)
             {
                 if ((liquishBranch == null))
@@ -951,16 +951,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 liquishTexture = outputs.Item1;
                 liquishBranch.LiquishCache = cache;
-                this.LiquishState = liquishBranch;
+                this.__if_J376PZItRRsLxuuTFoyEvR = liquishBranch;
             }
             else
             {
                 liquishTexture = bubbleNoiseTexture;
             }
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityBackground = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ElectricityBackgroundValue, _io_SourceColor1_60_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityColor = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ElectricityColorValue, _io_SourceColor2_61_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityBackground = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_CNBKH4t3GzCOpLsMRdsv3d, _io_SourceColor1_60_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityColor = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_Pkn0BRXmQblOZPguuafexq, _io_SourceColor2_61_);
             Stride.Graphics.Texture electricityTexture;
-            SourceSelectorClass_C.ElectricityBranch electricityBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ElectricityBranch>(this.ElectricityState, c);
+            SourceSelectorClass_C.ElectricityBranch electricityBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ElectricityBranch>(this.__if_FzET1zD49fEQXbaulqbbkl, c);
             if (showElectricity)
             {
                 if ((electricityBranch == null))
@@ -1019,16 +1019,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 electricityTexture = outputs.Item1;
                 electricityBranch.ElectricityCache = cache;
-                this.ElectricityState = electricityBranch;
+                this.__if_FzET1zD49fEQXbaulqbbkl = electricityBranch;
             }
             else
             {
                 electricityTexture = liquishTexture;
             }
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> mandelbrotColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.MandelbrotColorAValue, _io_SourceColor1_48_);
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> mandelbrotColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.MandelbrotColorBValue, _io_SourceColor2_49_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> mandelbrotColorA = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_OmYub3i4PHhOHu7e2ZsOMB, _io_SourceColor1_48_);
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> mandelbrotColorB = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_Fl3Mcmgn2zRNWAhZdsetIh, _io_SourceColor2_49_);
             Stride.Graphics.Texture mandelbrotTexture;
-            SourceSelectorClass_C.MandelbrotBranch mandelbrotBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.MandelbrotBranch>(this.MandelbrotState, c);
+            SourceSelectorClass_C.MandelbrotBranch mandelbrotBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.MandelbrotBranch>(this.__if_VSXnQl7crUTLMKLxf0yJYN, c);
             if (showMandelbrot)
             {
                 if ((mandelbrotBranch == null))
@@ -1106,15 +1106,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 mandelbrotTexture = outputs.Item1;
                 mandelbrotBranch.MandelbrotCache = cache;
-                this.MandelbrotState = mandelbrotBranch;
+                this.__if_VSXnQl7crUTLMKLxf0yJYN = mandelbrotBranch;
             }
             else
             {
                 mandelbrotTexture = electricityTexture;
             }
-            VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsFader = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.NeuronsFaderValue, _io_Param3_46_);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsFader = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_NfobnGn57VkM23tSYIUfe6, _io_Param3_46_);
             Stride.Graphics.Texture neuronsTexture;
-            SourceSelectorClass_C.NeuronsBranch neuronsBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.NeuronsBranch>(this.NeuronsState, c);
+            SourceSelectorClass_C.NeuronsBranch neuronsBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.NeuronsBranch>(this.__if_GR0uqekV91pOBIaVqtBISX, c);
             if (showNeurons)
             {
                 if ((neuronsBranch == null))
@@ -1136,17 +1136,17 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     {
                         cache.DisposeOutputs();
                     }
-                    SourceSelectorClass_C.NeuronsNodeState nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.NeuronsNodeState>(cache.State, c);
+                    SourceSelectorClass_C.__CKFG8oVeRK1OoEXeckhHZv nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.__CKFG8oVeRK1OoEXeckhHZv>(cache.State, c);
                     if ((nodeState == null))
                     {
-                        nodeState = new SourceSelectorClass_C.NeuronsNodeState();
-                        nodeState.NeuronsTimeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Q9KPYByqxNfA6zpFJqpft9"));
-                        nodeState.NeuronsNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Neurons", "Stride.Textures.Source");
-                        nodeState.NeuronsLfo = _CoreLibBasics_.Animation.LowFrequencyOscillator.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "B9rDwcujY7kAQJBEPtQNfO"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-                        nodeState.NeuronsBlendA = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EAZSJqMX1mbMjvP5yezoPi"));
-                        nodeState.NeuronsColorA = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                        nodeState.NeuronsColorB = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                        nodeState.NeuronsBlendB = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Kl4MWh6U4RqHEUE5AbpVKB"));
+                        nodeState = new SourceSelectorClass_C.__CKFG8oVeRK1OoEXeckhHZv();
+                        nodeState.__monadicValue_Q9URXRsymBdL2pzWHlfqx1 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Q9KPYByqxNfA6zpFJqpft9"));
+                        nodeState.__p_AqejMVqbyw0MSDazBXhOUG = VL.AppServices.CompilationHelper.CreateNodeById(c, "Neurons", "Stride.Textures.Source");
+                        nodeState.__p_B9pVkxztH5yLSNPLDhOEhV = _CoreLibBasics_.Animation.LowFrequencyOscillator.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "B9rDwcujY7kAQJBEPtQNfO"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                        nodeState.__p_EAEUJmZW6xdLhqI7atwdFt = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EAZSJqMX1mbMjvP5yezoPi"));
+                        nodeState.__p_Lc2sm7PwxtJM6hy5P0y3Bj = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                        nodeState.__p_NuhkLHqVrDOPbfRHsWBImd = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                        nodeState.__p_Kl0MJg2M5AcPDEN1WgrIYV = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Kl4MWh6U4RqHEUE5AbpVKB"));
                     }
                     float result49;
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_param1_42_, 0f, 1f, 0f, 10f, out result49);
@@ -1160,7 +1160,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(false, out result52);
                     bool result53;
                     _CoreLibBasics_.Primitive.Boolean._Operations_.OR(value6, result52, out result53);
-                    _CoreLibBasics_.Animation.LowFrequencyOscillator neuronsLfo = nodeState.NeuronsLfo;
+                    _CoreLibBasics_.Animation.LowFrequencyOscillator neuronsLfo = nodeState.__p_B9pVkxztH5yLSNPLDhOEhV;
                     neuronsLfo = neuronsLfo.Update(result51, result53);
                     if (result53)
                     {
@@ -1173,23 +1173,23 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     float x12 = slice6;
                     float result54;
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(x11, x12, out result54);
-                    VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsTime = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.NeuronsTimeValue, result54);
-                    VL.Core.IVLNode _io_Neurons_ = nodeState.NeuronsNode;
+                    VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsTime = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.__monadicValue_Q9URXRsymBdL2pzWHlfqx1, result54);
+                    VL.Core.IVLNode _io_Neurons_ = nodeState.__p_AqejMVqbyw0MSDazBXhOUG;
                     VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(_io_Neurons_.Inputs[0], ref neuronsTime);
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(_io_Neurons_.Inputs[1], ref _io_SizeTextIbnt_41_);
                     Stride.Graphics.Texture neuronsOutput;
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(_io_Neurons_.Outputs[0], out neuronsOutput);
-                    VL.Core.IVLNode _io_ColorA_ = nodeState.NeuronsColorA;
+                    VL.Core.IVLNode _io_ColorA_ = nodeState.__p_Lc2sm7PwxtJM6hy5P0y3Bj;
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(_io_ColorA_.Inputs[0], ref _io_SourceColor2_43_);
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(_io_ColorA_.Inputs[1], ref _io_SizeTextIbnt_41_);
                     Stride.Graphics.Texture colorAOutput;
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(_io_ColorA_.Outputs[0], out colorAOutput);
-                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendA = nodeState.NeuronsBlendA;
+                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendA = nodeState.__p_EAEUJmZW6xdLhqI7atwdFt;
                     blendA = blendA.SetInput(neuronsOutput, this.NeuronsBlendASamplerA, colorAOutput, this.NeuronsBlendASamplerB, this.NeuronsBlendAOperator);
                     blendA = blendA.SetFader(this.NeuronsBlendAFader);
                     Stride.Graphics.Texture blendAOutput;
                     blendA = blendA.GetOutput(out blendAOutput);
-                    VL.Core.IVLNode _io_ColorB_ = nodeState.NeuronsColorB;
+                    VL.Core.IVLNode _io_ColorB_ = nodeState.__p_NuhkLHqVrDOPbfRHsWBImd;
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(_io_ColorB_.Inputs[0], ref _io_SourceColor1_44_);
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(_io_ColorB_.Inputs[1], ref _io_SizeTextIbnt_41_);
                     Stride.Graphics.Texture colorBOutput;
@@ -1201,18 +1201,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     _CoreLibBasics_.Primitive.Float32._Operations_.Frac(result55, out integerPart4, out fractionalPart4);
                     VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator;
                     _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.Shaders.ShaderFX.BlendOperator>(integerPart4, out blendOperator);
-                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendB = nodeState.NeuronsBlendB;
+                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendB = nodeState.__p_Kl0MJg2M5AcPDEN1WgrIYV;
                     blendB = blendB.SetInput(colorBOutput, this.SamplerStateA, blendAOutput, this.SamplerStateB, blendOperator);
                     blendB = blendB.SetFader(neuronsFader);
                     blendB = blendB.SetOutputSize(_io_SizeTextIbnt_41_);
                     Stride.Graphics.Texture output;
                     blendB = blendB.GetOutput(out output);
-                    nodeState.NeuronsLfo = neuronsLfo;
-                    nodeState.NeuronsNode = _io_Neurons_;
-                    nodeState.NeuronsColorA = _io_ColorA_;
-                    nodeState.NeuronsBlendA = blendA;
-                    nodeState.NeuronsColorB = _io_ColorB_;
-                    nodeState.NeuronsBlendB = blendB;
+                    nodeState.__p_B9pVkxztH5yLSNPLDhOEhV = neuronsLfo;
+                    nodeState.__p_AqejMVqbyw0MSDazBXhOUG = _io_Neurons_;
+                    nodeState.__p_Lc2sm7PwxtJM6hy5P0y3Bj = _io_ColorA_;
+                    nodeState.__p_EAEUJmZW6xdLhqI7atwdFt = blendA;
+                    nodeState.__p_NuhkLHqVrDOPbfRHsWBImd = _io_ColorB_;
+                    nodeState.__p_Kl0MJg2M5AcPDEN1WgrIYV = blendB;
                     outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(output);
                     cache = cache.Update(inputs, c.IsImmutable, disposeOutputs, nodeState, outputs);
                 }
@@ -1222,23 +1222,23 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 neuronsTexture = outputs.Item1;
                 neuronsBranch.NeuronsCache = cache;
-                this.NeuronsState = neuronsBranch;
+                this.__if_GR0uqekV91pOBIaVqtBISX = neuronsBranch;
             }
             else
             {
                 neuronsTexture = mandelbrotTexture;
             }
             Stride.Graphics.Texture sourceBlendTexture;
-            SourceSelectorClass_C.SourceBlendBranch sourceBlendBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.SourceBlendBranch>(this.SourceBlendState, c);
+            SourceSelectorClass_C.__FT3hOlVGoE2PZ679xp4C3M sourceBlendBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.__FT3hOlVGoE2PZ679xp4C3M>(this.__if_LYMQ6nh3EufOkhkOlvldZI, c);
             if (showSourceBlend)
             {
                 if ((sourceBlendBranch == null))
                 {
-                    sourceBlendBranch = new SourceSelectorClass_C.SourceBlendBranch();
+                    sourceBlendBranch = new SourceSelectorClass_C.__FT3hOlVGoE2PZ679xp4C3M();
                 }
                 bool forceUpdate = true;
                 bool disposeOutputs = false;
-                VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> cache = sourceBlendBranch.SourceBlendCache;
+                VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> cache = sourceBlendBranch.__cache_Rx7cwHCYGLNOw50was8H7x;
                 if ((cache == null))
                 {
                     cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(default(Stride.Graphics.Texture)));
@@ -1251,12 +1251,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     {
                         cache.DisposeOutputs();
                     }
-                    SourceSelectorClass_C.SourceBlendNodeState nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.SourceBlendNodeState>(cache.State, c);
+                    SourceSelectorClass_C.__PdY5fSMDKOSL0T0nQPCRfy nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.__PdY5fSMDKOSL0T0nQPCRfy>(cache.State, c);
                     if ((nodeState == null))
                     {
-                        nodeState = new SourceSelectorClass_C.SourceBlendNodeState();
-                        nodeState.SourceBlendShaderValue = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "N9TP2zIjNaLK1lG1ZxLzmW"));
-                        nodeState.ShaderTcEmitter = TCEmiter_N5OGpo63sOFNDUF05bx7BZ.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "UuE1WyO3irJAYrTk4zhG8D"));
+                        nodeState = new SourceSelectorClass_C.__PdY5fSMDKOSL0T0nQPCRfy();
+                        nodeState.__monadicValue_N9GE0xBcCmDL7oF3GtNzuT = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "N9TP2zIjNaLK1lG1ZxLzmW"));
+                        nodeState.__p_UuK4QgT5arKPJgCa7vjK4S = TCEmiter_N5OGpo63sOFNDUF05bx7BZ.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "UuE1WyO3irJAYrTk4zhG8D"));
                     }
                     float result56;
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_param1_27_, 0f, 1f, 1f, 30f, out result56);
@@ -1273,7 +1273,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_Adsr_40_, 0f, 1f, 0f, 0.63f, out result60);
                     float result61;
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(result59, result60, out result61);
-                    Fuse.ShaderNode<float> shaderValue = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(nodeState.SourceBlendShaderValue, result61);
+                    Fuse.ShaderNode<float> shaderValue = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(nodeState.__monadicValue_N9GE0xBcCmDL7oF3GtNzuT, result61);
                     float result62;
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_param4_33_, 0f, 1f, 0.1f, 7.12f, out result62);
                     float result63;
@@ -1288,12 +1288,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_param6_35_, 0f, 1f, -1f, 1f, out result67);
                     float result68;
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_param7_36_, 0f, 1f, -1f, 1f, out result68);
-                    TCEmiter_N5OGpo63sOFNDUF05bx7BZ emitter = nodeState.ShaderTcEmitter;
+                    TCEmiter_N5OGpo63sOFNDUF05bx7BZ emitter = nodeState.__p_UuK4QgT5arKPJgCa7vjK4S;
                     bool emitterFlag = false;
                     float emitterZero = 0f;
                     Stride.Graphics.Texture output;
                     emitter = emitter.Update(emitterFlag, _io_SizeTextIbnt_31_, _io_SourceColor1_29_, _io_SourceColor2_30_, result57, integerPart5, integerPart5, result58, shaderValue, result62, result63, result64, result65, result66, emitterZero, result67, result68, out output);
-                    nodeState.ShaderTcEmitter = emitter;
+                    nodeState.__p_UuK4QgT5arKPJgCa7vjK4S = emitter;
                     outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(output);
                     cache = cache.Update(inputs, c.IsImmutable, disposeOutputs, nodeState, outputs);
                 }
@@ -1302,22 +1302,22 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     cache.Update(inputs, c.IsImmutable, disposeOutputs);
                 }
                 sourceBlendTexture = outputs.Item1;
-                sourceBlendBranch.SourceBlendCache = cache;
-                this.SourceBlendState = sourceBlendBranch;
+                sourceBlendBranch.__cache_Rx7cwHCYGLNOw50was8H7x = cache;
+                this.__if_LYMQ6nh3EufOkhkOlvldZI = sourceBlendBranch;
             }
             else
             {
                 sourceBlendTexture = neuronsTexture;
             }
             Stride.Graphics.Texture sdfTexture;
-            SourceSelectorClass_C.SdfBranch sdfBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.SdfBranch>(this.SdfState, c);
+            SourceSelectorClass_C.__C2Dd1L6L60gNwqobXXyUNK sdfBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.__C2Dd1L6L60gNwqobXXyUNK>(this.__if_BiW4hPLqv04LaLPI2ucBYX, c);
             if (showSdf)
             {
                 if ((sdfBranch == null))
                 {
-                    sdfBranch = new SourceSelectorClass_C.SdfBranch();
+                    sdfBranch = new SourceSelectorClass_C.__C2Dd1L6L60gNwqobXXyUNK();
                 }
-                VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> pinGroupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(sdfBranch.InputPinGroup, 10);
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> pinGroupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(sdfBranch.__pin_group_Input_In_QnL58s8nDn8OY0Lgh0DN8s, 10);
                 pinGroupBuilder.Add(_io_param1_13_);
                 pinGroupBuilder.Add(_io_param2_14_);
                 pinGroupBuilder.Add(_io_Param3_15_);
@@ -1333,7 +1333,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _VL_Collections_.Collections.Spread._Operations_.Cons<float>(pinGroup, out sdfInputs);
                 bool forceUpdate = true;
                 bool disposeOutputs = false;
-                VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> cache = sdfBranch.SdfCache;
+                VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> cache = sdfBranch.__cache_PENuB8VpEm1LPyhzd0aR4q;
                 if ((cache == null))
                 {
                     cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(default(Stride.Graphics.Texture)));
@@ -1346,42 +1346,42 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     {
                         cache.DisposeOutputs();
                     }
-                    SourceSelectorClass_C.SdfNodeState nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.SdfNodeState>(cache.State, c);
+                    SourceSelectorClass_C.__VTfo09UXDusPm9kLnZSzeP nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.__VTfo09UXDusPm9kLnZSzeP>(cache.State, c);
                     if ((nodeState == null))
                     {
-                        nodeState = new SourceSelectorClass_C.SdfNodeState();
-                        nodeState.SdfCreatorNode = SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MXEnIN05WYIONwIH1cgIXU"));
-                        nodeState.SdfBlendA = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "AXQMAav8xwZLioYMfxiji1"));
-                        nodeState.SdfColorA = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                        nodeState.SdfColorB = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                        nodeState.SdfBlendB = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MRtmHOjfLhAOCLcyy2cZfL"));
+                        nodeState = new SourceSelectorClass_C.__VTfo09UXDusPm9kLnZSzeP();
+                        nodeState.__p_MXCwPW33MWQLDxYR8rcDKE = SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MXEnIN05WYIONwIH1cgIXU"));
+                        nodeState.__p_AXQMAav8xwZLioYMfxiji1 = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "AXQMAav8xwZLioYMfxiji1"));
+                        nodeState.__p_UlmSoU1xZCYN6oKY6RCawP = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                        nodeState.__p_VXnBPJRcqeFNQPcq022k4c = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                        nodeState.__p_MRriJGbnUlQPGHmzj0rFfW = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MRtmHOjfLhAOCLcyy2cZfL"));
                     }
-                    SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP sdfCreator = nodeState.SdfCreatorNode;
+                    SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP sdfCreator = nodeState.__p_MXCwPW33MWQLDxYR8rcDKE;
                     Stride.Graphics.Texture sdfOutput;
                     sdfCreator = sdfCreator.Update(sdfInputs, _io_SizeTextIbnt_23_, _io_Adsr_26_, out sdfOutput);
-                    VL.Core.IVLNode _io_ColorA_ = nodeState.SdfColorA;
+                    VL.Core.IVLNode _io_ColorA_ = nodeState.__p_UlmSoU1xZCYN6oKY6RCawP;
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(_io_ColorA_.Inputs[0], ref _io_SourceColor2_25_);
                     Stride.Graphics.Texture colorAOutput;
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(_io_ColorA_.Outputs[0], out colorAOutput);
-                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendA = nodeState.SdfBlendA;
+                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendA = nodeState.__p_AXQMAav8xwZLioYMfxiji1;
                     blendA = blendA.SetInput(sdfOutput, this.SdfBlendASamplerA, colorAOutput, this.SdfBlendASamplerB, this.SdfBlendAOperator);
                     blendA = blendA.SetFader(this.SdfBlendAFader);
                     Stride.Graphics.Texture blendAOutput;
                     blendA = blendA.GetOutput(out blendAOutput);
-                    VL.Core.IVLNode _io_ColorB_ = nodeState.SdfColorB;
+                    VL.Core.IVLNode _io_ColorB_ = nodeState.__p_VXnBPJRcqeFNQPcq022k4c;
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(_io_ColorB_.Inputs[0], ref _io_SourceColor1_24_);
                     Stride.Graphics.Texture colorBOutput;
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(_io_ColorB_.Outputs[0], out colorBOutput);
-                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendB = nodeState.SdfBlendB;
+                    _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendB = nodeState.__p_MRriJGbnUlQPGHmzj0rFfW;
                     blendB = blendB.SetInput(colorBOutput, this.SdfBlendBSamplerA, blendAOutput, this.SdfBlendBSamplerB, this.SdfBlendBOperator);
                     blendB = blendB.SetFader(this.SdfBlendBFader);
                     Stride.Graphics.Texture output;
                     blendB = blendB.GetOutput(out output);
-                    nodeState.SdfCreatorNode = sdfCreator;
-                    nodeState.SdfColorA = _io_ColorA_;
-                    nodeState.SdfBlendA = blendA;
-                    nodeState.SdfColorB = _io_ColorB_;
-                    nodeState.SdfBlendB = blendB;
+                    nodeState.__p_MXCwPW33MWQLDxYR8rcDKE = sdfCreator;
+                    nodeState.__p_UlmSoU1xZCYN6oKY6RCawP = _io_ColorA_;
+                    nodeState.__p_AXQMAav8xwZLioYMfxiji1 = blendA;
+                    nodeState.__p_VXnBPJRcqeFNQPcq022k4c = _io_ColorB_;
+                    nodeState.__p_MRriJGbnUlQPGHmzj0rFfW = blendB;
                     outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(output);
                     cache = cache.Update(inputs, c.IsImmutable, disposeOutputs, nodeState, outputs);
                 }
@@ -1390,28 +1390,28 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     cache.Update(inputs, c.IsImmutable, disposeOutputs);
                 }
                 sdfTexture = outputs.Item1;
-                sdfBranch.InputPinGroup = pinGroup;
-                sdfBranch.SdfCache = cache;
-                this.SdfState = sdfBranch;
+                sdfBranch.__pin_group_Input_In_QnL58s8nDn8OY0Lgh0DN8s = pinGroup;
+                sdfBranch.__cache_PENuB8VpEm1LPyhzd0aR4q = cache;
+                this.__if_BiW4hPLqv04LaLPI2ucBYX = sdfBranch;
             }
             else
             {
                 sdfTexture = sourceBlendTexture;
             }
-            this.PicPathSlot = _io_PicPath_106_;
+            this.__slot_UY8wxshGaVrN8JHel88axo = _io_PicPath_106_;
             VL.Lib.IO.Path path = _io_PicPath_106_;
-            VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.ImageParam1Value, _io_param1_12_);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_FIeCUSeXDeSMWILZvuSXdK, _io_param1_12_);
             Stride.Graphics.Texture imageTexture;
-            SourceSelectorClass_C.ImageBranch imageBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ImageBranch>(this.ImageState, c);
+            SourceSelectorClass_C.__PmsYYTro3zFMHibYpycdWF imageBranch = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.__PmsYYTro3zFMHibYpycdWF>(this.__if_EMbpt82u8NELfPnGundgUA, c);
             if (showImage)
             {
                 if ((imageBranch == null))
                 {
-                    imageBranch = new SourceSelectorClass_C.ImageBranch();
+                    imageBranch = new SourceSelectorClass_C.__PmsYYTro3zFMHibYpycdWF();
                 }
                 bool forceReload = this.ImageForceReload;
                 bool disposeOutputs = false;
-                VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>> cache = imageBranch.ImageCache;
+                VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>> cache = imageBranch.__cache_T9xbuQxuJCJOc0VdnVIQMU;
                 if ((cache == null))
                 {
                     cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>>(new System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>(default(Stride.Graphics.Texture), default(Stride.Core.Mathematics.Int2)));
@@ -1424,29 +1424,29 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     {
                         cache.DisposeOutputs();
                     }
-                    SourceSelectorClass_C.ImageNodeState nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.ImageNodeState>(cache.State, c);
+                    SourceSelectorClass_C.__NnDVIQehqZ7PhCsDZpqSDs nodeState = VL.AppServices.CompilationHelper.Restore<SourceSelectorClass_C.__NnDVIQehqZ7PhCsDZpqSDs>(cache.State, c);
                     if ((nodeState == null))
                     {
-                        nodeState = new SourceSelectorClass_C.ImageNodeState();
-                        nodeState.ImageParam2Value = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "RNwKxzSM6BWBy7HLvZLTlX"));
-                        nodeState.ImageParam3Value = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "NjdVgMhZpcwRhSkRk9cmIk"));
-                        nodeState.ImageParam4Value = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ANlSc4k03taGnh8R2bLPbM"));
-                        nodeState.ImageSourceNode = ImageSource_G52yaphSxn5MTIGyPL4jkj.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "T3W44I7hmtYLi7Wc02MEsK"));
+                        nodeState = new SourceSelectorClass_C.__NnDVIQehqZ7PhCsDZpqSDs();
+                        nodeState.__monadicValue_RNkLzwTI7RHPq9BJjICXiB = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "RNwKxzSM6BWBy7HLvZLTlX"));
+                        nodeState.__monadicValue_NjqXiTfZjctMhFpXx9rcCa = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "NjdVgMhZpcwRhSkRk9cmIk"));
+                        nodeState.__monadicValue_ANmQo0l92nbMec7J2dOZwP = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ANlSc4k03taGnh8R2bLPbM"));
+                        nodeState.__p_T3Z73R5thrKLv6Ik36DRzN = ImageSource_G52yaphSxn5MTIGyPL4jkj.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "T3W44I7hmtYLi7Wc02MEsK"));
                     }
                     float result70;
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_param2_9_, 0f, 1f, 0f, 2f, out result70);
-                    VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.ImageParam2Value, result70);
+                    VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.__monadicValue_RNkLzwTI7RHPq9BJjICXiB, result70);
                     float result71;
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_Param3_10_, 0f, 1f, 0f, 3f, out result71);
-                    VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam3 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.ImageParam3Value, result71);
+                    VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam3 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.__monadicValue_NjqXiTfZjctMhFpXx9rcCa, result71);
                     float result72;
                     _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(_io_param4_11_, 0f, 1f, 0f, 2f, out result72);
-                    VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.ImageParam4Value, result72);
-                    ImageSource_G52yaphSxn5MTIGyPL4jkj imageSource = nodeState.ImageSourceNode;
+                    VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(nodeState.__monadicValue_ANmQo0l92nbMec7J2dOZwP, result72);
+                    ImageSource_G52yaphSxn5MTIGyPL4jkj imageSource = nodeState.__p_T3Z73R5thrKLv6Ik36DRzN;
                     Stride.Graphics.Texture loadedTexture;
                     Stride.Core.Mathematics.Int2 loadedSize;
                     imageSource = imageSource.Update(forceReload, path, imageParam1, imageParam2, imageParam3, imageParam4, out loadedTexture, out loadedSize);
-                    nodeState.ImageSourceNode = imageSource;
+                    nodeState.__p_T3Z73R5thrKLv6Ik36DRzN = imageSource;
                     outputs = new System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>(loadedTexture, loadedSize);
                     cache = cache.Update(inputs, c.IsImmutable, disposeOutputs, nodeState, outputs);
                 }
@@ -1456,24 +1456,24 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2> vt_ = outputs;
                 imageTexture = vt_.Item1;
-                imageBranch.ImageCache = cache;
-                this.ImageState = imageBranch;
+                imageBranch.__cache_T9xbuQxuJCJOc0VdnVIQMU = cache;
+                this.__if_EMbpt82u8NELfPnGundgUA = imageBranch;
             }
             else
             {
                 imageTexture = sdfTexture;
             }
             this.MyTexture = imageTexture;
-            VL.Core.IVLNode samplerNode = this.SamplerNode;
+            VL.Core.IVLNode samplerNode = this.__p_NVJHgNiF2S8Nno9ed5iSaB;
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.TextureAddressMode>(samplerNode.Inputs[1], ref _io_AddressMode_107_);
-            this.SamplerNode = samplerNode;
+            this.__p_NVJHgNiF2S8Nno9ed5iSaB = samplerNode;
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.TextureAddressMode>(samplerNode.Inputs[2], ref _io_AddressMode_107_);
-            this.SamplerNode = samplerNode;
+            this.__p_NVJHgNiF2S8Nno9ed5iSaB = samplerNode;
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.TextureAddressMode>(samplerNode.Inputs[3], ref _io_AddressMode_107_);
-            this.SamplerNode = samplerNode;
+            this.__p_NVJHgNiF2S8Nno9ed5iSaB = samplerNode;
             Stride.Graphics.SamplerState samplerState;
             VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.SamplerState>(samplerNode.Outputs[0], out samplerState);
-            this.SamplerNode = samplerNode;
+            this.__p_NVJHgNiF2S8Nno9ed5iSaB = samplerNode;
             this.Samplerstate = samplerState;
             float textureWidth;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(_io_textureSize_112_, 512f, 0, out textureWidth);

@@ -10,7 +10,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using Adaptive = _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z;
     using TextureBlend = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q;
     using Electricity = _VL_Stride_TextureFX_.Stride.Textures.Source.Electricity_C;
-    using Lfo = _CoreLibBasics_.Animation.LowFrequencyOscillator;
+    using Lfo = _CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD;
     using TextureCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>;
     using ImageCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>>;
     using ColorVar = VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>;
@@ -18,6 +18,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     using Vector2Var = VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>;
     using SampleMode = VL.Stride.Shaders.ShaderFX.SampleMode;
     using BlendOperator = VL.Stride.Shaders.ShaderFX.BlendOperator;
+    using ImageSource = _LorroZa4M3DMPlayerM1_5_1_.Main.ImageSource_G52yaphSxn5MTIGyPL4jkj;
+    using SDF2DCreator = _LorroZa4M3DMPlayerM1_5_1_.Main.SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP;
+    using TCEmiter = _LorroZa4M3DMPlayerM1_5_1_.Main.TCEmiter_N5OGpo63sOFNDUF05bx7BZ;
 
     public sealed partial class SourceSelector_BavMYT1zXjbNnz0E7Hho2s
     {
@@ -79,8 +82,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Set on every call, outside the cached branch, so these shader variables hold the
             // stored colours even while the checkerboard is not evaluated. The colour and
             // parameter variables of the later sources follow the same pattern.
-            ColorVar checkerboardColorA = CompilationHelper.SetAndReturn(this.CheckerboardColorAValue, color1);
-            ColorVar checkerboardColorB = CompilationHelper.SetAndReturn(this.CheckerboardColorBValue, color2);
+            ColorVar checkerboardColorA = CompilationHelper.SetAndReturn(this.__monadicValue_QTy08J3lIpVMuvLPGF9dPi, color1);
+            ColorVar checkerboardColorB = CompilationHelper.SetAndReturn(this.__monadicValue_PqangWSwYKcM9FllX8qaFb, color2);
             Spread<bool> activeSources;
             // This uses the selector stored on the previous call, not newSelector from the Frac
             // above, which is one half of the delay seen at the outputs. Only that slot is forced
@@ -91,7 +94,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Checkerboard
             bool checkerboardActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 0, out checkerboardActive);
-            TextureCache checkerboardCache = this.CheckerboardCache;
+            TextureCache checkerboardCache = this.__cache_JC94313kpE2O0wG5ZXZ6RV;
             if (checkerboardCache is null)
             {
                 // The cache starts with a null texture, and that null is what this slot yields
@@ -111,15 +114,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // The state carries the nodes across calls. It is built once when the cache holds
                 // none and restored from the cache afterwards, so the same node instances are
                 // reused on every evaluation.
-                CheckerboardState state = CompilationHelper.Restore<CheckerboardState>(checkerboardCache.State, c);
+                __S36oHn0ymZSOXRoFChwxfX state = CompilationHelper.Restore<__S36oHn0ymZSOXRoFChwxfX>(checkerboardCache.State, c);
                 if (state == null)
                 {
-                    state = new CheckerboardState();
-                    state.CheckerboardNode = CompilationHelper.CreateNodeById(c, "Checkerboard", "Stride.Textures.Source");
-                    state.CheckerboardTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __S36oHn0ymZSOXRoFChwxfX();
+                    state.__p_CXlVzebrIBSOdbEQZIg7zH = CompilationHelper.CreateNodeById(c, "Checkerboard", "Stride.Textures.Source");
+                    state.__p_L0OggInnfGhOTPj0EvSXnp = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
-                IVLNode sourceNode = state.CheckerboardNode;
+                IVLNode sourceNode = state.__p_CXlVzebrIBSOdbEQZIg7zH;
                 // These indices are positions in the node's input list and must match that node's
                 // layout. Shifting one writes the value into a different input. The same holds for
                 // every pin index below.
@@ -131,7 +134,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(sourceNode.Inputs[7], ref checkerboardActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.CheckerboardTransformNode;
+                IVLNode transformNode = state.__p_L0OggInnfGhOTPj0EvSXnp;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -149,15 +152,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // In a mutable context the members are written in place.
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.CheckerboardNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.CheckerboardTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_CXlVzebrIBSOdbEQZIg7zH) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_L0OggInnfGhOTPj0EvSXnp)))
                     {
-                        state = new CheckerboardState(state) { CheckerboardNode = sourceNode, CheckerboardTransformNode = transformNode };
+                        state = new __S36oHn0ymZSOXRoFChwxfX(state) { __p_CXlVzebrIBSOdbEQZIg7zH = sourceNode, __p_L0OggInnfGhOTPj0EvSXnp = transformNode };
                     }
                 }
                 else
                 {
-                    state.CheckerboardNode = sourceNode;
-                    state.CheckerboardTransformNode = transformNode;
+                    state.__p_CXlVzebrIBSOdbEQZIg7zH = sourceNode;
+                    state.__p_L0OggInnfGhOTPj0EvSXnp = transformNode;
                 }
 
                 checkerboardOutputs = System.ValueTuple.Create(result);
@@ -176,7 +179,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Color palette
             bool colorPaletteActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 1, out colorPaletteActive);
-            TextureCache colorPaletteCache = this.ColorPaletteCache;
+            TextureCache colorPaletteCache = this.__cache_ByW8q78L3glMsLkDkCCFyr;
             if (colorPaletteCache is null)
             {
                 colorPaletteCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -186,12 +189,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> colorPaletteOutputs = colorPaletteCache.Outputs;
             if (colorPaletteActive || colorPaletteCache.InputsChanged(colorPaletteInputs))
             {
-                ColorPaletteState state = CompilationHelper.Restore<ColorPaletteState>(colorPaletteCache.State, c);
+                __DKxC7zMoJ2oNA4vx2EWZtw state = CompilationHelper.Restore<__DKxC7zMoJ2oNA4vx2EWZtw>(colorPaletteCache.State, c);
                 if (state == null)
                 {
-                    state = new ColorPaletteState();
-                    state.ColorPaletteNode = CompilationHelper.CreateNodeById(c, "ColorPalette", "Stride.Textures.Source");
-                    state.PaletteTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __DKxC7zMoJ2oNA4vx2EWZtw();
+                    state.__p_CnJVM7RLUhcO5plJtebItK = CompilationHelper.CreateNodeById(c, "ColorPalette", "Stride.Textures.Source");
+                    state.__p_HoLq3EhFpnQMmOiqrVLxqd = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 float paletteValue;
@@ -205,13 +208,13 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 VL.Stride.TextureFX.PaletteType paletteType;
                 // The whole number is taken as an ordinal of the palette enum.
                 _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.PaletteType>((object)paletteIndex, out paletteType);
-                IVLNode sourceNode = state.ColorPaletteNode;
+                IVLNode sourceNode = state.__p_CnJVM7RLUhcO5plJtebItK;
                 CompilationHelper.WritePin(sourceNode.Inputs[1], ref paletteType);
                 CompilationHelper.WritePin(sourceNode.Inputs[2], ref size);
                 CompilationHelper.WritePin(sourceNode.Inputs[6], ref colorPaletteActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.PaletteTransformNode;
+                IVLNode transformNode = state.__p_HoLq3EhFpnQMmOiqrVLxqd;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -223,15 +226,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.ColorPaletteNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.PaletteTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_CnJVM7RLUhcO5plJtebItK) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_HoLq3EhFpnQMmOiqrVLxqd)))
                     {
-                        state = new ColorPaletteState(state) { ColorPaletteNode = sourceNode, PaletteTransformNode = transformNode };
+                        state = new __DKxC7zMoJ2oNA4vx2EWZtw(state) { __p_CnJVM7RLUhcO5plJtebItK = sourceNode, __p_HoLq3EhFpnQMmOiqrVLxqd = transformNode };
                     }
                 }
                 else
                 {
-                    state.ColorPaletteNode = sourceNode;
-                    state.PaletteTransformNode = transformNode;
+                    state.__p_CnJVM7RLUhcO5plJtebItK = sourceNode;
+                    state.__p_HoLq3EhFpnQMmOiqrVLxqd = transformNode;
                 }
 
                 colorPaletteOutputs = System.ValueTuple.Create(result);
@@ -247,7 +250,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Color
             bool colorActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 2, out colorActive);
-            TextureCache colorCache = this.ColorCache;
+            TextureCache colorCache = this.__cache_I8M05cSslybNr4KOPmSC2k;
             if (colorCache is null)
             {
                 colorCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -257,21 +260,21 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> colorOutputs = colorCache.Outputs;
             if (colorActive || colorCache.InputsChanged(colorInputs))
             {
-                ColorState state = CompilationHelper.Restore<ColorState>(colorCache.State, c);
+                __DrTzivWKumyOXgCjrGN8I9 state = CompilationHelper.Restore<__DrTzivWKumyOXgCjrGN8I9>(colorCache.State, c);
                 if (state == null)
                 {
-                    state = new ColorState();
-                    state.ColorNode = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                    state.ColorTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __DrTzivWKumyOXgCjrGN8I9();
+                    state.__p_NtE4hxYQSL8QBzm1TWV1h8 = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.__p_L2WgTbUag1jPHhEM1D9vwR = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
-                IVLNode sourceNode = state.ColorNode;
+                IVLNode sourceNode = state.__p_NtE4hxYQSL8QBzm1TWV1h8;
                 CompilationHelper.WritePin(sourceNode.Inputs[0], ref color1);
                 CompilationHelper.WritePin(sourceNode.Inputs[1], ref size);
                 CompilationHelper.WritePin(sourceNode.Inputs[5], ref colorActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.ColorTransformNode;
+                IVLNode transformNode = state.__p_L2WgTbUag1jPHhEM1D9vwR;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -283,15 +286,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.ColorNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.ColorTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_NtE4hxYQSL8QBzm1TWV1h8) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_L2WgTbUag1jPHhEM1D9vwR)))
                     {
-                        state = new ColorState(state) { ColorNode = sourceNode, ColorTransformNode = transformNode };
+                        state = new __DrTzivWKumyOXgCjrGN8I9(state) { __p_NtE4hxYQSL8QBzm1TWV1h8 = sourceNode, __p_L2WgTbUag1jPHhEM1D9vwR = transformNode };
                     }
                 }
                 else
                 {
-                    state.ColorNode = sourceNode;
-                    state.ColorTransformNode = transformNode;
+                    state.__p_NtE4hxYQSL8QBzm1TWV1h8 = sourceNode;
+                    state.__p_L2WgTbUag1jPHhEM1D9vwR = transformNode;
                 }
 
                 colorOutputs = System.ValueTuple.Create(result);
@@ -305,12 +308,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Texture colorTexture = colorOutputs.Item1;
 
             // Gradient
-            ColorVar gradientColorA = CompilationHelper.SetAndReturn(this.GradientColorAValue, color1);
-            ColorVar gradientColorB = CompilationHelper.SetAndReturn(this.GradientColorBValue, color2);
-            FloatVar gradientParam = CompilationHelper.SetAndReturn(this.GradientParamValue, param2);
+            ColorVar gradientColorA = CompilationHelper.SetAndReturn(this.__monadicValue_MiQuqlrhjJFMLFMp0pkRTu, color1);
+            ColorVar gradientColorB = CompilationHelper.SetAndReturn(this.__monadicValue_ACYItQQnjjyLnIjWRboEG8, color2);
+            FloatVar gradientParam = CompilationHelper.SetAndReturn(this.__monadicValue_HQ6oY5H4Er2NNOZgNevz3d, param2);
             bool gradientActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 3, out gradientActive);
-            TextureCache gradientCache = this.GradientCache;
+            TextureCache gradientCache = this.__cache_SUJftSdO2fGMKNmbYX8NOI;
             if (gradientCache is null)
             {
                 gradientCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -320,18 +323,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> gradientOutputs = gradientCache.Outputs;
             if (gradientActive || gradientCache.InputsChanged(gradientInputs))
             {
-                GradientState state = CompilationHelper.Restore<GradientState>(gradientCache.State, c);
+                __IhFyqIPtXxELS0lej7MYxg state = CompilationHelper.Restore<__IhFyqIPtXxELS0lej7MYxg>(gradientCache.State, c);
                 if (state == null)
                 {
-                    state = new GradientState();
-                    state.GradientNode = CompilationHelper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
-                    state.GradientTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __IhFyqIPtXxELS0lej7MYxg();
+                    state.__p_SGa4KabQLLEMIqwwUB9d3p = CompilationHelper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
+                    state.__p_OhinFvLNQDtLnx0WrDrW4x = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 bool gradientFlag;
                 // Strictly greater than, so param1 of exactly 0.5 still gives false.
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(param1, 0.5f, out gradientFlag);
-                IVLNode sourceNode = state.GradientNode;
+                IVLNode sourceNode = state.__p_SGa4KabQLLEMIqwwUB9d3p;
                 CompilationHelper.WritePin(sourceNode.Inputs[0], ref gradientFlag);
                 CompilationHelper.WritePin(sourceNode.Inputs[1], ref gradientColorA);
                 CompilationHelper.WritePin(sourceNode.Inputs[2], ref gradientColorB);
@@ -342,7 +345,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(sourceNode.Inputs[8], ref gradientActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.GradientTransformNode;
+                IVLNode transformNode = state.__p_OhinFvLNQDtLnx0WrDrW4x;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -354,15 +357,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.GradientNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.GradientTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_SGa4KabQLLEMIqwwUB9d3p) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_OhinFvLNQDtLnx0WrDrW4x)))
                     {
-                        state = new GradientState(state) { GradientNode = sourceNode, GradientTransformNode = transformNode };
+                        state = new __IhFyqIPtXxELS0lej7MYxg(state) { __p_SGa4KabQLLEMIqwwUB9d3p = sourceNode, __p_OhinFvLNQDtLnx0WrDrW4x = transformNode };
                     }
                 }
                 else
                 {
-                    state.GradientNode = sourceNode;
-                    state.GradientTransformNode = transformNode;
+                    state.__p_SGa4KabQLLEMIqwwUB9d3p = sourceNode;
+                    state.__p_OhinFvLNQDtLnx0WrDrW4x = transformNode;
                 }
 
                 gradientOutputs = System.ValueTuple.Create(result);
@@ -376,11 +379,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Texture gradientTexture = gradientOutputs.Item1;
 
             // Halo
-            ColorVar haloColorA = CompilationHelper.SetAndReturn(this.HaloColorAValue, color1);
-            ColorVar haloColorB = CompilationHelper.SetAndReturn(this.HaloColorBValue, color2);
+            ColorVar haloColorA = CompilationHelper.SetAndReturn(this.__monadicValue_CiER8xq6z2yLwYaZvnlKjT, color1);
+            ColorVar haloColorB = CompilationHelper.SetAndReturn(this.__monadicValue_PFVTzFMm5l9MWc8dJa4lif, color2);
             bool haloActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 4, out haloActive);
-            TextureCache haloCache = this.HaloCache;
+            TextureCache haloCache = this.__cache_AjuXQa3nylSPt8djeLGJjl;
             if (haloCache is null)
             {
                 haloCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -390,12 +393,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> haloOutputs = haloCache.Outputs;
             if (haloActive || haloCache.InputsChanged(haloInputs))
             {
-                HaloState state = CompilationHelper.Restore<HaloState>(haloCache.State, c);
+                __MVNC3RhaEN5QDzavLwtCEt state = CompilationHelper.Restore<__MVNC3RhaEN5QDzavLwtCEt>(haloCache.State, c);
                 if (state == null)
                 {
-                    state = new HaloState();
-                    state.HaloNode = CompilationHelper.CreateNodeById(c, "Halo", "Stride.Textures.Source");
-                    state.HaloTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __MVNC3RhaEN5QDzavLwtCEt();
+                    state.__p_VFv3OOtjatCMOE6Vk7O16g = CompilationHelper.CreateNodeById(c, "Halo", "Stride.Textures.Source");
+                    state.__p_Ddc6DJ8POhoLB6CrJbgwzc = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 // The radius is param3 mapped to 0..2 minus up to 0.1 from the envelope. param3
@@ -407,7 +410,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(adsr, 0f, 1f, 0f, 0.1f, out adsrOffset);
                 float radius;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(radiusValue, adsrOffset, out radius);
-                IVLNode sourceNode = state.HaloNode;
+                IVLNode sourceNode = state.__p_VFv3OOtjatCMOE6Vk7O16g;
                 CompilationHelper.WritePin(sourceNode.Inputs[0], ref radius);
                 float param4Mapped;
                 // param4 is scaled the same way to 0..2, but without the envelope term.
@@ -430,7 +433,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(sourceNode.Inputs[10], ref haloActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.HaloTransformNode;
+                IVLNode transformNode = state.__p_Ddc6DJ8POhoLB6CrJbgwzc;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -442,15 +445,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.HaloNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.HaloTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_VFv3OOtjatCMOE6Vk7O16g) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_Ddc6DJ8POhoLB6CrJbgwzc)))
                     {
-                        state = new HaloState(state) { HaloNode = sourceNode, HaloTransformNode = transformNode };
+                        state = new __MVNC3RhaEN5QDzavLwtCEt(state) { __p_VFv3OOtjatCMOE6Vk7O16g = sourceNode, __p_Ddc6DJ8POhoLB6CrJbgwzc = transformNode };
                     }
                 }
                 else
                 {
-                    state.HaloNode = sourceNode;
-                    state.HaloTransformNode = transformNode;
+                    state.__p_VFv3OOtjatCMOE6Vk7O16g = sourceNode;
+                    state.__p_Ddc6DJ8POhoLB6CrJbgwzc = transformNode;
                 }
 
                 haloOutputs = System.ValueTuple.Create(result);
@@ -464,18 +467,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Texture haloTexture = haloOutputs.Item1;
 
             // Halo (Gradient)
-            ColorVar haloGradientColorA = CompilationHelper.SetAndReturn(this.HaloGradientColorAValue, color1);
-            ColorVar haloGradientColorB = CompilationHelper.SetAndReturn(this.HaloGradientColorBValue, color2);
-            FloatVar haloGradientParam = CompilationHelper.SetAndReturn(this.HaloGradientParamValue, param2);
+            ColorVar haloGradientColorA = CompilationHelper.SetAndReturn(this.__monadicValue_EoDyDXRnpkyQbso0AqzTqV, color1);
+            ColorVar haloGradientColorB = CompilationHelper.SetAndReturn(this.__monadicValue_Nt9VO894wpPPHz7hOeEXq8, color2);
+            FloatVar haloGradientParam = CompilationHelper.SetAndReturn(this.__monadicValue_Jy87RhdCHojNFg0wrZ2dPI, param2);
             bool haloGradientActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 5, out haloGradientActive);
             float haloGradientAdsr;
             // This is the same envelope term as the plain halo. It is computed outside the branch
             // and subtracted from both radii below.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(adsr, 0f, 1f, 0f, 0.1f, out haloGradientAdsr);
-            ColorVar haloGradientHaloColorA = CompilationHelper.SetAndReturn(this.HaloGradientHaloColorAValue, color1);
-            ColorVar haloGradientHaloColorB = CompilationHelper.SetAndReturn(this.HaloGradientHaloColorBValue, color2);
-            TextureCache haloGradientCache = this.HaloGradientCache;
+            ColorVar haloGradientHaloColorA = CompilationHelper.SetAndReturn(this.__monadicValue_QLMnpK1htPrMJIbBa6fg1o, color1);
+            ColorVar haloGradientHaloColorB = CompilationHelper.SetAndReturn(this.__monadicValue_DBmHcaHjcZsNoYaguLJ1ok, color2);
+            TextureCache haloGradientCache = this.__cache_JWA81ND5wavMzNpt3B1PYS;
             if (haloGradientCache is null)
             {
                 haloGradientCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -485,19 +488,19 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> haloGradientOutputs = haloGradientCache.Outputs;
             if (haloGradientActive || haloGradientCache.InputsChanged(haloGradientInputs))
             {
-                HaloGradientState state = CompilationHelper.Restore<HaloGradientState>(haloGradientCache.State, c);
+                __V0cCPMztBmHLYIloxd9bpG state = CompilationHelper.Restore<__V0cCPMztBmHLYIloxd9bpG>(haloGradientCache.State, c);
                 if (state == null)
                 {
-                    state = new HaloGradientState();
-                    state.HaloGradientNode = CompilationHelper.CreateNodeById(c, "Halo (Gradient)", "Stride.Textures.Source");
-                    state.HaloGradientSourceNode = CompilationHelper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
-                    state.HaloGradientTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __V0cCPMztBmHLYIloxd9bpG();
+                    state.__p_TrAwNgaBuj8OQAM6sPnz2h = CompilationHelper.CreateNodeById(c, "Halo (Gradient)", "Stride.Textures.Source");
+                    state.__p_AYe0tLJH9hWNGGtVSKREON = CompilationHelper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
+                    state.__p_SO07RiVgKmYMAjgOEFz4ro = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 bool gradientFlag;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(param1, 0.5f, out gradientFlag);
                 // The gradient is rendered first because its texture feeds the halo node.
-                IVLNode gradientNode = state.HaloGradientSourceNode;
+                IVLNode gradientNode = state.__p_AYe0tLJH9hWNGGtVSKREON;
                 CompilationHelper.WritePin(gradientNode.Inputs[0], ref gradientFlag);
                 CompilationHelper.WritePin(gradientNode.Inputs[1], ref haloGradientColorA);
                 CompilationHelper.WritePin(gradientNode.Inputs[2], ref haloGradientColorB);
@@ -506,7 +509,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(gradientNode.Inputs[8], ref haloGradientActive);
                 Texture gradientTexture2;
                 CompilationHelper.ReadPin(gradientNode.Outputs[0], out gradientTexture2);
-                IVLNode haloNode = state.HaloGradientNode;
+                IVLNode haloNode = state.__p_TrAwNgaBuj8OQAM6sPnz2h;
                 CompilationHelper.WritePin(haloNode.Inputs[1], ref gradientTexture2);
                 float innerRadius;
                 // Unlike the plain halo, param3 is not scaled here. param3 0.5 with adsr 1 gives
@@ -528,7 +531,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(haloNode.Inputs[12], ref haloGradientActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(haloNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.HaloGradientTransformNode;
+                IVLNode transformNode = state.__p_SO07RiVgKmYMAjgOEFz4ro;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -540,16 +543,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(gradientNode, state.HaloGradientSourceNode) && EqualityComparer<IVLNode>.Default.Equals(haloNode, state.HaloGradientNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.HaloGradientTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(gradientNode, state.__p_AYe0tLJH9hWNGGtVSKREON) && EqualityComparer<IVLNode>.Default.Equals(haloNode, state.__p_TrAwNgaBuj8OQAM6sPnz2h) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_SO07RiVgKmYMAjgOEFz4ro)))
                     {
-                        state = new HaloGradientState(state) { HaloGradientSourceNode = gradientNode, HaloGradientNode = haloNode, HaloGradientTransformNode = transformNode };
+                        state = new __V0cCPMztBmHLYIloxd9bpG(state) { __p_AYe0tLJH9hWNGGtVSKREON = gradientNode, __p_TrAwNgaBuj8OQAM6sPnz2h = haloNode, __p_SO07RiVgKmYMAjgOEFz4ro = transformNode };
                     }
                 }
                 else
                 {
-                    state.HaloGradientSourceNode = gradientNode;
-                    state.HaloGradientNode = haloNode;
-                    state.HaloGradientTransformNode = transformNode;
+                    state.__p_AYe0tLJH9hWNGGtVSKREON = gradientNode;
+                    state.__p_TrAwNgaBuj8OQAM6sPnz2h = haloNode;
+                    state.__p_SO07RiVgKmYMAjgOEFz4ro = transformNode;
                 }
 
                 haloGradientOutputs = System.ValueTuple.Create(result);
@@ -565,7 +568,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Noise
             bool noiseActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 6, out noiseActive);
-            TextureCache noiseCache = this.NoiseCache;
+            TextureCache noiseCache = this.__cache_OAbYU6c7JzbPlbpnJR34fO;
             if (noiseCache is null)
             {
                 noiseCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -575,24 +578,24 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> noiseOutputs = noiseCache.Outputs;
             if (noiseActive || noiseCache.InputsChanged(noiseInputs))
             {
-                NoiseState state = CompilationHelper.Restore<NoiseState>(noiseCache.State, c);
+                __CJAqwagNDDkK97biTZFGbr state = CompilationHelper.Restore<__CJAqwagNDDkK97biTZFGbr>(noiseCache.State, c);
                 if (state == null)
                 {
-                    state = new NoiseState
+                    state = new __CJAqwagNDDkK97biTZFGbr
                     {
-                        ScaleValue = CompilationHelper.CreateMonadicValue<Vector2Var, Vector2>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Ii1QekFjaPiJeDYoUQLmYo")),
-                        OffsetValue = CompilationHelper.CreateMonadicValue<Vector2Var, Vector2>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "JXfLJS3ExlKBOWw3FIZ4Qn")),
-                        TimeValue = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "OnLowLTyMX2XEZK6t1F7wB"))
+                        __monadicValue_Ii5DttUzpDbNpLUdOBJzMg = CompilationHelper.CreateMonadicValue<Vector2Var, Vector2>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Ii1QekFjaPiJeDYoUQLmYo")),
+                        __monadicValue_JXtBGQ1BlrFODCa2ENL4Wh = CompilationHelper.CreateMonadicValue<Vector2Var, Vector2>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "JXfLJS3ExlKBOWw3FIZ4Qn")),
+                        __monadicValue_OnRpoHPyMU9MPFG5y6D1hE = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "OnLowLTyMX2XEZK6t1F7wB"))
                     };
-                    state.NoiseNode = CompilationHelper.CreateNodeById(c, "Noise", "Stride.Textures.Source");
-                    state.NoiseOffsetXLfo = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "QVobx7OOsTOHVJekGi14lF"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-                    state.NoiseOffsetYLfo = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "IB1p4fq7264DsyIiebGhpT"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-                    state.NoiseTimeLfo = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "PVhBsFKAV9GE0Zkx8X8dMS"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-                    state.NoiseTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
-                    state.NoiseBlendA = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EHWNdD1JeC1Bs8oXOdxuCR"));
-                    state.NoiseColorNodeA = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                    state.NoiseBlendB = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "GMUC0upcqfvNMz03hnpLnb"));
-                    state.NoiseColorNodeB = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.__p_IYi53caHK1mLfq29rgNpW9 = CompilationHelper.CreateNodeById(c, "Noise", "Stride.Textures.Source");
+                    state.__p_QVbwl1PYxPSMTOhdZk78nV = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "QVobx7OOsTOHVJekGi14lF"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                    state.__p_IB7r9fl0647MhxCmjpWcxV = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "IB1p4fq7264DsyIiebGhpT"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                    state.__p_PVfApRONW3BM5Voz8E5wRT = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "PVhBsFKAV9GE0Zkx8X8dMS"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                    state.__p_RklWhmAZ1LULBLuvhs1jof = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.__p_EHJSyK8WsV3Oi5vDTblyLO = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EHWNdD1JeC1Bs8oXOdxuCR"));
+                    state.__p_DzLLpzIU7x6PVl2C4yp19S = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.__p_GMUC0upcqfvNMz03hnpLnb = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "GMUC0upcqfvNMz03hnpLnb"));
+                    state.__p_Ma8OmcY1ahFOmCzp3KKXaz = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
                 }
 
                 float noiseTypeValue;
@@ -604,7 +607,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(noiseTypeValue, out noiseTypeIndex, out noiseTypeFraction);
                 VL.Stride.TextureFX.NoiseType noiseType;
                 _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.NoiseType>((object)noiseTypeIndex, out noiseType);
-                IVLNode noiseNode = state.NoiseNode;
+                IVLNode noiseNode = state.__p_IYi53caHK1mLfq29rgNpW9;
                 CompilationHelper.WritePin(noiseNode.Inputs[0], ref noiseType);
                 float scaleX;
                 // param2 and param3 each map to 0..50, so 0.2 gives 10 on that axis.
@@ -613,7 +616,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param3, 0f, 1f, 0f, 50f, out scaleY);
                 Vector2 noiseScale;
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(scaleX, scaleY, out noiseScale);
-                Vector2Var scaleVar = CompilationHelper.SetAndReturn(state.ScaleValue, noiseScale);
+                Vector2Var scaleVar = CompilationHelper.SetAndReturn(state.__monadicValue_Ii5DttUzpDbNpLUdOBJzMg, noiseScale);
                 CompilationHelper.WritePin(noiseNode.Inputs[1], ref scaleVar);
 
                 // Each of the three LFOs gets its mapped speed minus one shared envelope term.
@@ -637,7 +640,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(noiseActive, out inactive);
                 bool resetX;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.OR(stoppedX, inactive, out resetX);
-                Lfo lfoX = state.NoiseOffsetXLfo;
+                Lfo lfoX = state.__p_QVbwl1PYxPSMTOhdZk78nV;
                 // The reset flag goes into Update and also triggers an explicit Reset before the
                 // values are read, so the values read on a reset call come from the reset LFO.
                 lfoX = lfoX.Update(rateX, resetX);
@@ -664,7 +667,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(param6, 0f, out stoppedY);
                 bool resetY;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.OR(stoppedY, inactive, out resetY);
-                Lfo lfoY = state.NoiseOffsetYLfo;
+                Lfo lfoY = state.__p_IB7r9fl0647MhxCmjpWcxV;
                 lfoY = lfoY.Update(rateY, resetY);
                 if (resetY)
                 {
@@ -679,7 +682,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(phaseY, cyclesY, out offsetY);
                 Vector2 noiseOffset;
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(offsetX, offsetY, out noiseOffset);
-                Vector2Var offsetVar = CompilationHelper.SetAndReturn(state.OffsetValue, noiseOffset);
+                Vector2Var offsetVar = CompilationHelper.SetAndReturn(state.__monadicValue_JXtBGQ1BlrFODCa2ENL4Wh, noiseOffset);
                 CompilationHelper.WritePin(noiseNode.Inputs[2], ref offsetVar);
 
                 float speedTime;
@@ -690,7 +693,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(param4, 0f, out stoppedTime);
                 bool resetTime;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.OR(stoppedTime, inactive, out resetTime);
-                Lfo lfoTime = state.NoiseTimeLfo;
+                Lfo lfoTime = state.__p_PVfApRONW3BM5Voz8E5wRT;
                 lfoTime = lfoTime.Update(rateTime, resetTime);
                 if (resetTime)
                 {
@@ -703,7 +706,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 lfoTime = lfoTime.GetValues(out phaseTime, out newCycleTime, out cyclesTime);
                 float time;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(phaseTime, cyclesTime, out time);
-                FloatVar timeVar = CompilationHelper.SetAndReturn(state.TimeValue, time);
+                FloatVar timeVar = CompilationHelper.SetAndReturn(state.__monadicValue_OnRpoHPyMU9MPFG5y6D1hE, time);
                 CompilationHelper.WritePin(noiseNode.Inputs[3], ref timeVar);
                 CompilationHelper.WritePin(noiseNode.Inputs[4], ref size);
                 CompilationHelper.WritePin(noiseNode.Inputs[8], ref noiseActive);
@@ -713,13 +716,13 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // Blend B runs first because blend A takes its output. Noise is mixed with colour
                 // 2, then colour 1 is mixed with that result. Swapping the two steps would give
                 // blend A an input that has not been produced yet.
-                IVLNode colorNodeB = state.NoiseColorNodeB;
+                IVLNode colorNodeB = state.__p_Ma8OmcY1ahFOmCzp3KKXaz;
                 CompilationHelper.WritePin(colorNodeB.Inputs[0], ref color2);
                 CompilationHelper.WritePin(colorNodeB.Inputs[1], ref size);
                 CompilationHelper.WritePin(colorNodeB.Inputs[5], ref noiseActive);
                 Texture colorTextureB;
                 CompilationHelper.ReadPin(colorNodeB.Outputs[0], out colorTextureB);
-                TextureBlend blendB = state.NoiseBlendB;
+                TextureBlend blendB = state.__p_GMUC0upcqfvNMz03hnpLnb;
                 // The samplers, operator and fader come from fixed fields; only the input textures
                 // change between calls.
                 blendB = blendB.SetInput(noiseTexture, this.NoiseBlendBSamplerA, colorTextureB, this.NoiseBlendBSamplerB, this.NoiseBlendBOperator);
@@ -727,19 +730,19 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 Texture blendedB;
                 blendB = blendB.GetOutput(out blendedB);
 
-                IVLNode colorNodeA = state.NoiseColorNodeA;
+                IVLNode colorNodeA = state.__p_DzLLpzIU7x6PVl2C4yp19S;
                 CompilationHelper.WritePin(colorNodeA.Inputs[0], ref color1);
                 CompilationHelper.WritePin(colorNodeA.Inputs[1], ref size);
                 CompilationHelper.WritePin(colorNodeA.Inputs[5], ref noiseActive);
                 Texture colorTextureA;
                 CompilationHelper.ReadPin(colorNodeA.Outputs[0], out colorTextureA);
-                TextureBlend blendA = state.NoiseBlendA;
+                TextureBlend blendA = state.__p_EHJSyK8WsV3Oi5vDTblyLO;
                 blendA = blendA.SetInput(colorTextureA, this.NoiseBlendASamplerA, blendedB, this.NoiseBlendASamplerB, this.NoiseBlendAOperator);
                 blendA = blendA.SetFader(this.NoiseBlendAFader);
                 Texture blendedA;
                 blendA = blendA.GetOutput(out blendedA);
 
-                IVLNode transformNode = state.NoiseTransformNode;
+                IVLNode transformNode = state.__p_RklWhmAZ1LULBLuvhs1jof;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref blendedA);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -751,22 +754,22 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(noiseNode, state.NoiseNode) && EqualityComparer<Lfo>.Default.Equals(lfoX, state.NoiseOffsetXLfo) && EqualityComparer<Lfo>.Default.Equals(lfoY, state.NoiseOffsetYLfo) && EqualityComparer<Lfo>.Default.Equals(lfoTime, state.NoiseTimeLfo) && EqualityComparer<IVLNode>.Default.Equals(colorNodeB, state.NoiseColorNodeB) && EqualityComparer<TextureBlend>.Default.Equals(blendB, state.NoiseBlendB) && EqualityComparer<IVLNode>.Default.Equals(colorNodeA, state.NoiseColorNodeA) && EqualityComparer<TextureBlend>.Default.Equals(blendA, state.NoiseBlendA) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.NoiseTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(noiseNode, state.__p_IYi53caHK1mLfq29rgNpW9) && EqualityComparer<Lfo>.Default.Equals(lfoX, state.__p_QVbwl1PYxPSMTOhdZk78nV) && EqualityComparer<Lfo>.Default.Equals(lfoY, state.__p_IB7r9fl0647MhxCmjpWcxV) && EqualityComparer<Lfo>.Default.Equals(lfoTime, state.__p_PVfApRONW3BM5Voz8E5wRT) && EqualityComparer<IVLNode>.Default.Equals(colorNodeB, state.__p_Ma8OmcY1ahFOmCzp3KKXaz) && EqualityComparer<TextureBlend>.Default.Equals(blendB, state.__p_GMUC0upcqfvNMz03hnpLnb) && EqualityComparer<IVLNode>.Default.Equals(colorNodeA, state.__p_DzLLpzIU7x6PVl2C4yp19S) && EqualityComparer<TextureBlend>.Default.Equals(blendA, state.__p_EHJSyK8WsV3Oi5vDTblyLO) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_RklWhmAZ1LULBLuvhs1jof)))
                     {
-                        state = new NoiseState(state) { NoiseNode = noiseNode, NoiseOffsetXLfo = lfoX, NoiseOffsetYLfo = lfoY, NoiseTimeLfo = lfoTime, NoiseColorNodeB = colorNodeB, NoiseBlendB = blendB, NoiseColorNodeA = colorNodeA, NoiseBlendA = blendA, NoiseTransformNode = transformNode };
+                        state = new __CJAqwagNDDkK97biTZFGbr(state) { __p_IYi53caHK1mLfq29rgNpW9 = noiseNode, __p_QVbwl1PYxPSMTOhdZk78nV = lfoX, __p_IB7r9fl0647MhxCmjpWcxV = lfoY, __p_PVfApRONW3BM5Voz8E5wRT = lfoTime, __p_Ma8OmcY1ahFOmCzp3KKXaz = colorNodeB, __p_GMUC0upcqfvNMz03hnpLnb = blendB, __p_DzLLpzIU7x6PVl2C4yp19S = colorNodeA, __p_EHJSyK8WsV3Oi5vDTblyLO = blendA, __p_RklWhmAZ1LULBLuvhs1jof = transformNode };
                     }
                 }
                 else
                 {
-                    state.NoiseNode = noiseNode;
-                    state.NoiseOffsetXLfo = lfoX;
-                    state.NoiseOffsetYLfo = lfoY;
-                    state.NoiseTimeLfo = lfoTime;
-                    state.NoiseColorNodeB = colorNodeB;
-                    state.NoiseBlendB = blendB;
-                    state.NoiseColorNodeA = colorNodeA;
-                    state.NoiseBlendA = blendA;
-                    state.NoiseTransformNode = transformNode;
+                    state.__p_IYi53caHK1mLfq29rgNpW9 = noiseNode;
+                    state.__p_QVbwl1PYxPSMTOhdZk78nV = lfoX;
+                    state.__p_IB7r9fl0647MhxCmjpWcxV = lfoY;
+                    state.__p_PVfApRONW3BM5Voz8E5wRT = lfoTime;
+                    state.__p_Ma8OmcY1ahFOmCzp3KKXaz = colorNodeB;
+                    state.__p_GMUC0upcqfvNMz03hnpLnb = blendB;
+                    state.__p_DzLLpzIU7x6PVl2C4yp19S = colorNodeA;
+                    state.__p_EHJSyK8WsV3Oi5vDTblyLO = blendA;
+                    state.__p_RklWhmAZ1LULBLuvhs1jof = transformNode;
                 }
 
                 noiseOutputs = System.ValueTuple.Create(result);
@@ -782,9 +785,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Bubble noise
             bool bubbleNoiseActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 7, out bubbleNoiseActive);
-            ColorVar bubbleNoiseColorA = CompilationHelper.SetAndReturn(this.BubbleNoiseColorAValue, color1);
-            ColorVar bubbleNoiseColorB = CompilationHelper.SetAndReturn(this.BubbleNoiseColorBValue, color2);
-            TextureCache bubbleNoiseCache = this.BubbleNoiseCache;
+            ColorVar bubbleNoiseColorA = CompilationHelper.SetAndReturn(this.__monadicValue_SPU3Pn636EeLt6JJq5g3cy, color1);
+            ColorVar bubbleNoiseColorB = CompilationHelper.SetAndReturn(this.__monadicValue_Coih8dkYkBePNuHZhfLAFa, color2);
+            TextureCache bubbleNoiseCache = this.__cache_A1qxALdSM0YO7ulPNqUtd7;
             if (bubbleNoiseCache is null)
             {
                 bubbleNoiseCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -794,18 +797,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> bubbleNoiseOutputs = bubbleNoiseCache.Outputs;
             if (bubbleNoiseActive || bubbleNoiseCache.InputsChanged(bubbleNoiseInputs))
             {
-                BubbleNoiseState state = CompilationHelper.Restore<BubbleNoiseState>(bubbleNoiseCache.State, c);
+                __F1DV5lviZ1NMhkfuKg7NO8 state = CompilationHelper.Restore<__F1DV5lviZ1NMhkfuKg7NO8>(bubbleNoiseCache.State, c);
                 if (state == null)
                 {
-                    state = new BubbleNoiseState
+                    state = new __F1DV5lviZ1NMhkfuKg7NO8
                     {
-                        TimeValue = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "C5ChUG2NuNpPjNjjYZbU9q")),
-                        ScaleValue = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Pr4AsXfDL3aY6vCTx91WWH")),
-                        ShapeValue = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SZOKDHLNz9AF9IfKDCVH4z"))
+                        __monadicValue_C5MvCK2VoZhOhAlgTJeI7x = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "C5ChUG2NuNpPjNjjYZbU9q")),
+                        __monadicValue_Pr1YuLrUV0qN5pFHh84XOJ = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Pr4AsXfDL3aY6vCTx91WWH")),
+                        __monadicValue_SZUBMOKFf8KN6JoNBZRH9r = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SZOKDHLNz9AF9IfKDCVH4z"))
                     };
-                    state.BubbleNoiseNode = CompilationHelper.CreateNodeById(c, "BubbleNoise", "Stride.Textures.Source");
-                    state.BubbleNoiseLfo = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "N9iaO6bNFLaIIxD7T8geK7"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-                    state.BubbleNoiseTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.__p_GiSByU5cn7zNbz1XUSOAYx = CompilationHelper.CreateNodeById(c, "BubbleNoise", "Stride.Textures.Source");
+                    state.__p_N9buQ3iXXJvLOpM3E3kpT7 = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "N9iaO6bNFLaIIxD7T8geK7"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                    state.__p_CEObDMXUR3mO2Y2rur9gdo = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 float speed;
@@ -822,7 +825,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(bubbleNoiseActive, out inactive);
                 bool reset;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.OR(stopped, inactive, out reset);
-                Lfo lfo = state.BubbleNoiseLfo;
+                Lfo lfo = state.__p_N9buQ3iXXJvLOpM3E3kpT7;
                 lfo = lfo.Update(rate, reset);
                 if (reset)
                 {
@@ -835,18 +838,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 lfo = lfo.GetValues(out phase, out newCycle, out cycles);
                 float time;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(phase, cycles, out time);
-                FloatVar timeVar = CompilationHelper.SetAndReturn(state.TimeValue, time);
-                IVLNode sourceNode = state.BubbleNoiseNode;
+                FloatVar timeVar = CompilationHelper.SetAndReturn(state.__monadicValue_C5MvCK2VoZhOhAlgTJeI7x, time);
+                IVLNode sourceNode = state.__p_GiSByU5cn7zNbz1XUSOAYx;
                 CompilationHelper.WritePin(sourceNode.Inputs[0], ref timeVar);
                 float scaleValue;
                 // param1 maps to a scale of 0..20.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param1, 0f, 1f, 0f, 20f, out scaleValue);
-                FloatVar scaleVar = CompilationHelper.SetAndReturn(state.ScaleValue, scaleValue);
+                FloatVar scaleVar = CompilationHelper.SetAndReturn(state.__monadicValue_Pr1YuLrUV0qN5pFHh84XOJ, scaleValue);
                 CompilationHelper.WritePin(sourceNode.Inputs[1], ref scaleVar);
                 float shapeValue;
                 // The shape spans −1..1, so param2 0.5 lands on 0.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param2, 0f, 1f, -1f, 1f, out shapeValue);
-                FloatVar shapeVar = CompilationHelper.SetAndReturn(state.ShapeValue, shapeValue);
+                FloatVar shapeVar = CompilationHelper.SetAndReturn(state.__monadicValue_SZUBMOKFf8KN6JoNBZRH9r, shapeValue);
                 CompilationHelper.WritePin(sourceNode.Inputs[2], ref shapeVar);
                 CompilationHelper.WritePin(sourceNode.Inputs[3], ref bubbleNoiseColorA);
                 CompilationHelper.WritePin(sourceNode.Inputs[4], ref bubbleNoiseColorB);
@@ -854,7 +857,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(sourceNode.Inputs[9], ref bubbleNoiseActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.BubbleNoiseTransformNode;
+                IVLNode transformNode = state.__p_CEObDMXUR3mO2Y2rur9gdo;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -866,16 +869,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<Lfo>.Default.Equals(lfo, state.BubbleNoiseLfo) && EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.BubbleNoiseNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.BubbleNoiseTransformNode)))
+                    if (!(EqualityComparer<Lfo>.Default.Equals(lfo, state.__p_N9buQ3iXXJvLOpM3E3kpT7) && EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_GiSByU5cn7zNbz1XUSOAYx) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_CEObDMXUR3mO2Y2rur9gdo)))
                     {
-                        state = new BubbleNoiseState(state) { BubbleNoiseLfo = lfo, BubbleNoiseNode = sourceNode, BubbleNoiseTransformNode = transformNode };
+                        state = new __F1DV5lviZ1NMhkfuKg7NO8(state) { __p_N9buQ3iXXJvLOpM3E3kpT7 = lfo, __p_GiSByU5cn7zNbz1XUSOAYx = sourceNode, __p_CEObDMXUR3mO2Y2rur9gdo = transformNode };
                     }
                 }
                 else
                 {
-                    state.BubbleNoiseLfo = lfo;
-                    state.BubbleNoiseNode = sourceNode;
-                    state.BubbleNoiseTransformNode = transformNode;
+                    state.__p_N9buQ3iXXJvLOpM3E3kpT7 = lfo;
+                    state.__p_GiSByU5cn7zNbz1XUSOAYx = sourceNode;
+                    state.__p_CEObDMXUR3mO2Y2rur9gdo = transformNode;
                 }
 
                 bubbleNoiseOutputs = System.ValueTuple.Create(result);
@@ -891,11 +894,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Liquish
             bool liquishActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 8, out liquishActive);
-            ColorVar liquishColorA = CompilationHelper.SetAndReturn(this.LiquishColorAValue, color1);
-            ColorVar liquishColorB = CompilationHelper.SetAndReturn(this.LiquishColorBValue, color2);
+            ColorVar liquishColorA = CompilationHelper.SetAndReturn(this.__monadicValue_VzyvT5vGFqqPGr8Uzlwkuz, color1);
+            ColorVar liquishColorB = CompilationHelper.SetAndReturn(this.__monadicValue_MtSfGc9l220NDrPP5EYMC1, color2);
             // Liquish is the only source here that takes the third colour.
-            ColorVar liquishColorC = CompilationHelper.SetAndReturn(this.LiquishColorCValue, color3);
-            TextureCache liquishCache = this.LiquishCache;
+            ColorVar liquishColorC = CompilationHelper.SetAndReturn(this.__monadicValue_AhzLDqbQijULi55exBiHRZ, color3);
+            TextureCache liquishCache = this.__cache_QqL5ui8A2UWNtJ0RaFEbDP;
             if (liquishCache is null)
             {
                 liquishCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -905,17 +908,17 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> liquishOutputs = liquishCache.Outputs;
             if (liquishActive || liquishCache.InputsChanged(liquishInputs))
             {
-                LiquishState state = CompilationHelper.Restore<LiquishState>(liquishCache.State, c);
+                __LyMDwMCC9JYPUELVVaTBl3 state = CompilationHelper.Restore<__LyMDwMCC9JYPUELVVaTBl3>(liquishCache.State, c);
                 if (state == null)
                 {
-                    state = new LiquishState
+                    state = new __LyMDwMCC9JYPUELVVaTBl3
                     {
-                        TimeValue = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Hp2g3QtMKCnOWlxEFQAE8b")),
-                        ScaleValue = CompilationHelper.CreateMonadicValue<Vector2Var, Vector2>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ExweYH6ASSPQPbFcoBiYhU"))
+                        __monadicValue_Hp3k4WxPGJoQAlnETFZY9j = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Hp2g3QtMKCnOWlxEFQAE8b")),
+                        __monadicValue_ExhhLC5CRGMMRgHssSxHsH = CompilationHelper.CreateMonadicValue<Vector2Var, Vector2>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ExweYH6ASSPQPbFcoBiYhU"))
                     };
-                    state.LiquishNode = CompilationHelper.CreateNodeById(c, "Liquish", "Stride.Textures.Source");
-                    state.LiquishLfo = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MGxURAK0nvbUGZ94KyBbC5"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-                    state.LiquishTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.__p_D79IB1s61s4MJjAr9GGfrs = CompilationHelper.CreateNodeById(c, "Liquish", "Stride.Textures.Source");
+                    state.__p_MGwVKIN2ffjOPK91CcAyH0 = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MGxURAK0nvbUGZ94KyBbC5"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                    state.__p_EebAeXIFDBFPwvcXMecUns = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 // Speed is param3 mapped to 0..10 minus up to 0.66 from the envelope. param3 0.3
@@ -932,7 +935,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(liquishActive, out inactive);
                 bool reset;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.OR(stopped, inactive, out reset);
-                Lfo lfo = state.LiquishLfo;
+                Lfo lfo = state.__p_MGwVKIN2ffjOPK91CcAyH0;
                 lfo = lfo.Update(rate, reset);
                 if (reset)
                 {
@@ -945,8 +948,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 lfo = lfo.GetValues(out phase, out newCycle, out cycles);
                 float time;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(phase, cycles, out time);
-                FloatVar timeVar = CompilationHelper.SetAndReturn(state.TimeValue, time);
-                IVLNode sourceNode = state.LiquishNode;
+                FloatVar timeVar = CompilationHelper.SetAndReturn(state.__monadicValue_Hp3k4WxPGJoQAlnETFZY9j, time);
+                IVLNode sourceNode = state.__p_D79IB1s61s4MJjAr9GGfrs;
                 CompilationHelper.WritePin(sourceNode.Inputs[0], ref timeVar);
                 float scaleX;
                 // The lower bounds of 0.01 and 0.1 keep both scale components above zero when
@@ -956,7 +959,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param2, 0f, 1f, 0.1f, 20f, out scaleY);
                 Vector2 liquishScale;
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(scaleX, scaleY, out liquishScale);
-                Vector2Var scaleVar = CompilationHelper.SetAndReturn(state.ScaleValue, liquishScale);
+                Vector2Var scaleVar = CompilationHelper.SetAndReturn(state.__monadicValue_ExhhLC5CRGMMRgHssSxHsH, liquishScale);
                 CompilationHelper.WritePin(sourceNode.Inputs[1], ref scaleVar);
                 CompilationHelper.WritePin(sourceNode.Inputs[2], ref liquishColorA);
                 CompilationHelper.WritePin(sourceNode.Inputs[3], ref liquishColorB);
@@ -965,7 +968,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(sourceNode.Inputs[9], ref liquishActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.LiquishTransformNode;
+                IVLNode transformNode = state.__p_EebAeXIFDBFPwvcXMecUns;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -977,16 +980,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<Lfo>.Default.Equals(lfo, state.LiquishLfo) && EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.LiquishNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.LiquishTransformNode)))
+                    if (!(EqualityComparer<Lfo>.Default.Equals(lfo, state.__p_MGwVKIN2ffjOPK91CcAyH0) && EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_D79IB1s61s4MJjAr9GGfrs) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_EebAeXIFDBFPwvcXMecUns)))
                     {
-                        state = new LiquishState(state) { LiquishLfo = lfo, LiquishNode = sourceNode, LiquishTransformNode = transformNode };
+                        state = new __LyMDwMCC9JYPUELVVaTBl3(state) { __p_MGwVKIN2ffjOPK91CcAyH0 = lfo, __p_D79IB1s61s4MJjAr9GGfrs = sourceNode, __p_EebAeXIFDBFPwvcXMecUns = transformNode };
                     }
                 }
                 else
                 {
-                    state.LiquishLfo = lfo;
-                    state.LiquishNode = sourceNode;
-                    state.LiquishTransformNode = transformNode;
+                    state.__p_MGwVKIN2ffjOPK91CcAyH0 = lfo;
+                    state.__p_D79IB1s61s4MJjAr9GGfrs = sourceNode;
+                    state.__p_EebAeXIFDBFPwvcXMecUns = transformNode;
                 }
 
                 liquishOutputs = System.ValueTuple.Create(result);
@@ -1000,11 +1003,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Texture liquishTexture = liquishOutputs.Item1;
 
             // Electricity
-            ColorVar electricityBackground = CompilationHelper.SetAndReturn(this.ElectricityBackgroundValue, color1);
-            ColorVar electricityColor = CompilationHelper.SetAndReturn(this.ElectricityColorValue, color2);
+            ColorVar electricityBackground = CompilationHelper.SetAndReturn(this.__monadicValue_PTtzzyY5HB7MFAuxO5SwIp, color1);
+            ColorVar electricityColor = CompilationHelper.SetAndReturn(this.__monadicValue_HkL1hkRFY40PMFK3F9vtJh, color2);
             bool electricityActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 9, out electricityActive);
-            TextureCache electricityCache = this.ElectricityCache;
+            TextureCache electricityCache = this.__cache_FPugsUuKK10MDTiP55UIiC;
             if (electricityCache is null)
             {
                 electricityCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -1014,12 +1017,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> electricityOutputs = electricityCache.Outputs;
             if (electricityActive || electricityCache.InputsChanged(electricityInputs))
             {
-                ElectricityState state = CompilationHelper.Restore<ElectricityState>(electricityCache.State, c);
+                __CJEmlYZQ1yNMWBSlgHOLtx state = CompilationHelper.Restore<__CJEmlYZQ1yNMWBSlgHOLtx>(electricityCache.State, c);
                 if (state == null)
                 {
-                    state = new ElectricityState();
-                    state.ElectricitySource = Electricity.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "UJpM78tDhBaI4iKpaS3mKh"));
-                    state.ElectricityTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __CJEmlYZQ1yNMWBSlgHOLtx();
+                    state.__p_UJoC96uMwQhN5kDshH0uMh = Electricity.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "UJpM78tDhBaI4iKpaS3mKh"));
+                    state.__p_AcrG68hc9ZOPIwh9LFslOM = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 float speedValue;
@@ -1030,7 +1033,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(adsr, 0f, 1f, 0f, 1.92f, out adsrSpeed);
                 float speed;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(speedValue, adsrSpeed, out speed);
-                Electricity electricity = state.ElectricitySource;
+                Electricity electricity = state.__p_UJoC96uMwQhN5kDshH0uMh;
                 // Each setter returns the instance to keep using. The chain must reassign
                 // electricity each time so that the final Update and the stored state see every
                 // setting.
@@ -1049,7 +1052,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 electricity = electricity.SetEnabled(electricityActive);
                 Texture sourceTexture;
                 electricity = electricity.Update(out sourceTexture);
-                IVLNode transformNode = state.ElectricityTransformNode;
+                IVLNode transformNode = state.__p_AcrG68hc9ZOPIwh9LFslOM;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -1061,15 +1064,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<Electricity>.Default.Equals(electricity, state.ElectricitySource) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.ElectricityTransformNode)))
+                    if (!(EqualityComparer<Electricity>.Default.Equals(electricity, state.__p_UJoC96uMwQhN5kDshH0uMh) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_AcrG68hc9ZOPIwh9LFslOM)))
                     {
-                        state = new ElectricityState(state) { ElectricitySource = electricity, ElectricityTransformNode = transformNode };
+                        state = new __CJEmlYZQ1yNMWBSlgHOLtx(state) { __p_UJoC96uMwQhN5kDshH0uMh = electricity, __p_AcrG68hc9ZOPIwh9LFslOM = transformNode };
                     }
                 }
                 else
                 {
-                    state.ElectricitySource = electricity;
-                    state.ElectricityTransformNode = transformNode;
+                    state.__p_UJoC96uMwQhN5kDshH0uMh = electricity;
+                    state.__p_AcrG68hc9ZOPIwh9LFslOM = transformNode;
                 }
 
                 electricityOutputs = System.ValueTuple.Create(result);
@@ -1083,11 +1086,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Texture electricityTexture = electricityOutputs.Item1;
 
             // Mandelbrot
-            ColorVar mandelbrotColorA = CompilationHelper.SetAndReturn(this.MandelbrotColorAValue, color1);
-            ColorVar mandelbrotColorB = CompilationHelper.SetAndReturn(this.MandelbrotColorBValue, color2);
+            ColorVar mandelbrotColorA = CompilationHelper.SetAndReturn(this.__monadicValue_LaFpWJdmROZNY8sZd0yr7e, color1);
+            ColorVar mandelbrotColorB = CompilationHelper.SetAndReturn(this.__monadicValue_JDvNUiyqIpuNUTy6zUvQor, color2);
             bool mandelbrotActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 10, out mandelbrotActive);
-            TextureCache mandelbrotCache = this.MandelbrotCache;
+            TextureCache mandelbrotCache = this.__cache_BbZtu9EcqooOy18AB95yD0;
             if (mandelbrotCache is null)
             {
                 mandelbrotCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -1097,12 +1100,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> mandelbrotOutputs = mandelbrotCache.Outputs;
             if (mandelbrotActive || mandelbrotCache.InputsChanged(mandelbrotInputs))
             {
-                MandelbrotState state = CompilationHelper.Restore<MandelbrotState>(mandelbrotCache.State, c);
+                __NkmNm1JVsJmMh1YuXrldHk state = CompilationHelper.Restore<__NkmNm1JVsJmMh1YuXrldHk>(mandelbrotCache.State, c);
                 if (state == null)
                 {
-                    state = new MandelbrotState();
-                    state.MandelbrotNode = CompilationHelper.CreateNodeById(c, "Mandelbrot", "Stride.Textures.Source");
-                    state.MandelbrotTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state = new __NkmNm1JVsJmMh1YuXrldHk();
+                    state.__p_OaPCwOccr3oPwz6dhHD5PI = CompilationHelper.CreateNodeById(c, "Mandelbrot", "Stride.Textures.Source");
+                    state.__p_PtANhCwtdoMPZdy0ay22N4 = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
 
                 float viewX;
@@ -1117,7 +1120,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // param8 is used unscaled as the rotation. The view scale comes from a fixed
                 // field.
                 _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(this.MandelbrotViewBase, this.MandelbrotViewScale, param8, viewPosition, out view);
-                IVLNode sourceNode = state.MandelbrotNode;
+                IVLNode sourceNode = state.__p_OaPCwOccr3oPwz6dhHD5PI;
                 CompilationHelper.WritePin(sourceNode.Inputs[0], ref view);
                 float iterationValue;
                 // param1 is spread over 0..100 and truncated. 0.255 gives 25 iterations, and
@@ -1157,7 +1160,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.WritePin(sourceNode.Inputs[12], ref mandelbrotActive);
                 Texture sourceTexture;
                 CompilationHelper.ReadPin(sourceNode.Outputs[0], out sourceTexture);
-                IVLNode transformNode = state.MandelbrotTransformNode;
+                IVLNode transformNode = state.__p_PtANhCwtdoMPZdy0ay22N4;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -1169,15 +1172,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.MandelbrotNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.MandelbrotTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(sourceNode, state.__p_OaPCwOccr3oPwz6dhHD5PI) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_PtANhCwtdoMPZdy0ay22N4)))
                     {
-                        state = new MandelbrotState(state) { MandelbrotNode = sourceNode, MandelbrotTransformNode = transformNode };
+                        state = new __NkmNm1JVsJmMh1YuXrldHk(state) { __p_OaPCwOccr3oPwz6dhHD5PI = sourceNode, __p_PtANhCwtdoMPZdy0ay22N4 = transformNode };
                     }
                 }
                 else
                 {
-                    state.MandelbrotNode = sourceNode;
-                    state.MandelbrotTransformNode = transformNode;
+                    state.__p_OaPCwOccr3oPwz6dhHD5PI = sourceNode;
+                    state.__p_PtANhCwtdoMPZdy0ay22N4 = transformNode;
                 }
 
                 mandelbrotOutputs = System.ValueTuple.Create(result);
@@ -1195,8 +1198,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 11, out neuronsActive);
             // Set outside the branch. param3 goes unscaled into the fader of the second neurons
             // blend.
-            FloatVar neuronsFader = CompilationHelper.SetAndReturn(this.NeuronsFaderValue, param3);
-            TextureCache neuronsCache = this.NeuronsCache;
+            FloatVar neuronsFader = CompilationHelper.SetAndReturn(this.__monadicValue_JuL5WTtkHT7PwG0pHpcEDn, param3);
+            TextureCache neuronsCache = this.__cache_RXyqAjTofFMNfGWp0SySl0;
             if (neuronsCache is null)
             {
                 neuronsCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -1206,20 +1209,20 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> neuronsOutputs = neuronsCache.Outputs;
             if (neuronsActive || neuronsCache.InputsChanged(neuronsInputs))
             {
-                NeuronsState state = CompilationHelper.Restore<NeuronsState>(neuronsCache.State, c);
+                __Fyte2J35gPjOEScNkh0YlA state = CompilationHelper.Restore<__Fyte2J35gPjOEScNkh0YlA>(neuronsCache.State, c);
                 if (state == null)
                 {
-                    state = new NeuronsState
+                    state = new __Fyte2J35gPjOEScNkh0YlA
                     {
-                        TimeValue = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "NkYMEVvxuKKVTobz5xHlvL"))
+                        __monadicValue_NkPZJFsgsLIMMmsg1xJbfJ = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "NkYMEVvxuKKVTobz5xHlvL"))
                     };
-                    state.NeuronsNode = CompilationHelper.CreateNodeById(c, "Neurons", "Stride.Textures.Source");
-                    state.NeuronsOffsetLfo = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Vn45VyZLX5PFQrH4yUBipY"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-                    state.NeuronsTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
-                    state.NeuronsBlendB = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "RZW9TJwcbniO8Gd4pgo2Fc"));
-                    state.NeuronsColorNodeB = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                    state.NeuronsBlendA = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Q1sJSbBBXBELmspraGFPjx"));
-                    state.NeuronsColorNodeA = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.__p_BMaqnX8hVaPPSuzxU8atpZ = CompilationHelper.CreateNodeById(c, "Neurons", "Stride.Textures.Source");
+                    state.__p_Vn81ZmNJV3WNKfQ2yVDgwG = Lfo.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Vn45VyZLX5PFQrH4yUBipY"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                    state.__p_IH0SRw1vawnMJeKuZnrPnj = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.__p_RZW9TJwcbniO8Gd4pgo2Fc = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "RZW9TJwcbniO8Gd4pgo2Fc"));
+                    state.__p_TmBeKyoXpbWPt4a02BYYTx = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.__p_Q1sJSbBBXBELmspraGFPjx = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Q1sJSbBBXBELmspraGFPjx"));
+                    state.__p_P0VnDlZH5vLONhPe9kkMIy = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
                 }
 
                 // Speed is param1 mapped to 0..10 minus up to 1.5 from the envelope. param1 0.2
@@ -1237,7 +1240,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(neuronsActive, out inactive);
                 bool reset;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.OR(stopped, inactive, out reset);
-                Lfo lfo = state.NeuronsOffsetLfo;
+                Lfo lfo = state.__p_Vn81ZmNJV3WNKfQ2yVDgwG;
                 lfo = lfo.Update(rate, reset);
                 if (reset)
                 {
@@ -1250,8 +1253,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 lfo = lfo.GetValues(out phase, out newCycle, out cycles);
                 float time;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(phase, cycles, out time);
-                FloatVar timeVar = CompilationHelper.SetAndReturn(state.TimeValue, time);
-                IVLNode neuronsNode = state.NeuronsNode;
+                FloatVar timeVar = CompilationHelper.SetAndReturn(state.__monadicValue_NkPZJFsgsLIMMmsg1xJbfJ, time);
+                IVLNode neuronsNode = state.__p_BMaqnX8hVaPPSuzxU8atpZ;
                 CompilationHelper.WritePin(neuronsNode.Inputs[0], ref timeVar);
                 CompilationHelper.WritePin(neuronsNode.Inputs[1], ref size);
                 CompilationHelper.WritePin(neuronsNode.Inputs[5], ref neuronsActive);
@@ -1261,19 +1264,19 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // Here blend A runs first. Neurons are mixed with colour 2, then colour 1 is mixed
                 // with that result through blend B. The A/B order is the reverse of the noise and
                 // SDF chains.
-                IVLNode colorNodeA = state.NeuronsColorNodeA;
+                IVLNode colorNodeA = state.__p_P0VnDlZH5vLONhPe9kkMIy;
                 CompilationHelper.WritePin(colorNodeA.Inputs[0], ref color2);
                 CompilationHelper.WritePin(colorNodeA.Inputs[1], ref size);
                 CompilationHelper.WritePin(colorNodeA.Inputs[5], ref neuronsActive);
                 Texture colorTextureA;
                 CompilationHelper.ReadPin(colorNodeA.Outputs[0], out colorTextureA);
-                TextureBlend blendA = state.NeuronsBlendA;
+                TextureBlend blendA = state.__p_Q1sJSbBBXBELmspraGFPjx;
                 blendA = blendA.SetInput(neuronsTexture, this.NeuronsBlendASamplerA, colorTextureA, this.NeuronsBlendASamplerB, this.NeuronsBlendAOperator);
                 blendA = blendA.SetFader(this.NeuronsBlendAFader);
                 Texture blendedA;
                 blendA = blendA.GetOutput(out blendedA);
 
-                IVLNode colorNodeB = state.NeuronsColorNodeB;
+                IVLNode colorNodeB = state.__p_TmBeKyoXpbWPt4a02BYYTx;
                 CompilationHelper.WritePin(colorNodeB.Inputs[0], ref color1);
                 CompilationHelper.WritePin(colorNodeB.Inputs[1], ref size);
                 CompilationHelper.WritePin(colorNodeB.Inputs[5], ref neuronsActive);
@@ -1289,7 +1292,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(blendValue, out blendIndex, out blendFraction);
                 BlendOperator blendOperator;
                 _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<BlendOperator>((object)blendIndex, out blendOperator);
-                TextureBlend blendB = state.NeuronsBlendB;
+                TextureBlend blendB = state.__p_RZW9TJwcbniO8Gd4pgo2Fc;
                 blendB = blendB.SetInput(colorTextureB, this.NeuronsBlendBSamplerA, blendedA, this.NeuronsBlendBSamplerB, blendOperator);
                 blendB = blendB.SetFader(neuronsFader);
                 // Unlike the other blends, this one also gets the output size and the active flag.
@@ -1298,7 +1301,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 Texture blendedB;
                 blendB = blendB.GetOutput(out blendedB);
 
-                IVLNode transformNode = state.NeuronsTransformNode;
+                IVLNode transformNode = state.__p_IH0SRw1vawnMJeKuZnrPnj;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref blendedB);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -1310,20 +1313,20 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<Lfo>.Default.Equals(lfo, state.NeuronsOffsetLfo) && EqualityComparer<IVLNode>.Default.Equals(neuronsNode, state.NeuronsNode) && EqualityComparer<IVLNode>.Default.Equals(colorNodeA, state.NeuronsColorNodeA) && EqualityComparer<TextureBlend>.Default.Equals(blendA, state.NeuronsBlendA) && EqualityComparer<IVLNode>.Default.Equals(colorNodeB, state.NeuronsColorNodeB) && EqualityComparer<TextureBlend>.Default.Equals(blendB, state.NeuronsBlendB) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.NeuronsTransformNode)))
+                    if (!(EqualityComparer<Lfo>.Default.Equals(lfo, state.__p_Vn81ZmNJV3WNKfQ2yVDgwG) && EqualityComparer<IVLNode>.Default.Equals(neuronsNode, state.__p_BMaqnX8hVaPPSuzxU8atpZ) && EqualityComparer<IVLNode>.Default.Equals(colorNodeA, state.__p_P0VnDlZH5vLONhPe9kkMIy) && EqualityComparer<TextureBlend>.Default.Equals(blendA, state.__p_Q1sJSbBBXBELmspraGFPjx) && EqualityComparer<IVLNode>.Default.Equals(colorNodeB, state.__p_TmBeKyoXpbWPt4a02BYYTx) && EqualityComparer<TextureBlend>.Default.Equals(blendB, state.__p_RZW9TJwcbniO8Gd4pgo2Fc) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_IH0SRw1vawnMJeKuZnrPnj)))
                     {
-                        state = new NeuronsState(state) { NeuronsOffsetLfo = lfo, NeuronsNode = neuronsNode, NeuronsColorNodeA = colorNodeA, NeuronsBlendA = blendA, NeuronsColorNodeB = colorNodeB, NeuronsBlendB = blendB, NeuronsTransformNode = transformNode };
+                        state = new __Fyte2J35gPjOEScNkh0YlA(state) { __p_Vn81ZmNJV3WNKfQ2yVDgwG = lfo, __p_BMaqnX8hVaPPSuzxU8atpZ = neuronsNode, __p_P0VnDlZH5vLONhPe9kkMIy = colorNodeA, __p_Q1sJSbBBXBELmspraGFPjx = blendA, __p_TmBeKyoXpbWPt4a02BYYTx = colorNodeB, __p_RZW9TJwcbniO8Gd4pgo2Fc = blendB, __p_IH0SRw1vawnMJeKuZnrPnj = transformNode };
                     }
                 }
                 else
                 {
-                    state.NeuronsOffsetLfo = lfo;
-                    state.NeuronsNode = neuronsNode;
-                    state.NeuronsColorNodeA = colorNodeA;
-                    state.NeuronsBlendA = blendA;
-                    state.NeuronsColorNodeB = colorNodeB;
-                    state.NeuronsBlendB = blendB;
-                    state.NeuronsTransformNode = transformNode;
+                    state.__p_Vn81ZmNJV3WNKfQ2yVDgwG = lfo;
+                    state.__p_BMaqnX8hVaPPSuzxU8atpZ = neuronsNode;
+                    state.__p_P0VnDlZH5vLONhPe9kkMIy = colorNodeA;
+                    state.__p_Q1sJSbBBXBELmspraGFPjx = blendA;
+                    state.__p_TmBeKyoXpbWPt4a02BYYTx = colorNodeB;
+                    state.__p_RZW9TJwcbniO8Gd4pgo2Fc = blendB;
+                    state.__p_IH0SRw1vawnMJeKuZnrPnj = transformNode;
                 }
 
                 neuronsOutputs = System.ValueTuple.Create(result);
@@ -1339,7 +1342,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Shader emitter
             bool shaderEmitterActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 12, out shaderEmitterActive);
-            TextureCache shaderEmitterCache = this.ShaderEmitterCache;
+            TextureCache shaderEmitterCache = this.__cache_ETvvsgmX4BBLW2k2z0YX0L;
             if (shaderEmitterCache is null)
             {
                 shaderEmitterCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -1349,15 +1352,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> shaderEmitterOutputs = shaderEmitterCache.Outputs;
             if (shaderEmitterActive || shaderEmitterCache.InputsChanged(shaderEmitterInputs))
             {
-                ShaderEmitterState state = CompilationHelper.Restore<ShaderEmitterState>(shaderEmitterCache.State, c);
+                __Nd1jS06q8WzLbjc7BwqrEm state = CompilationHelper.Restore<__Nd1jS06q8WzLbjc7BwqrEm>(shaderEmitterCache.State, c);
                 if (state == null)
                 {
-                    state = new ShaderEmitterState
+                    state = new __Nd1jS06q8WzLbjc7BwqrEm
                     {
-                        SpeedValue = CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "TxvtV5Z9NVtOjiT8CqHy0K"))
+                        __monadicValue_TxvnL5J5YMaNyaZ0SpRa5S = CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "TxvtV5Z9NVtOjiT8CqHy0K"))
                     };
-                    state.ShaderEmitterTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
-                    state.Emitter = TCEmiter.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "VXMMXSmyAVgJCzgR3AhuGh"));
+                    state.__p_OpivAh2qK8sPTfPWvdMntc = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.__p_VXLKHDsnBFgOZemT3LyvGe = TCEmiter.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "VXMMXSmyAVgJCzgR3AhuGh"));
                 }
 
                 float param5Mapped;
@@ -1379,7 +1382,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(adsr, 0f, 1f, 0f, 0.63f, out adsrSpeed);
                 float speed;
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(param3Mapped, adsrSpeed, out speed);
-                Fuse.ShaderNode<float> speedNode = CompilationHelper.SetAndReturn(state.SpeedValue, speed);
+                Fuse.ShaderNode<float> speedNode = CompilationHelper.SetAndReturn(state.__monadicValue_TxvnL5J5YMaNyaZ0SpRa5S, speed);
                 float param4Mapped;
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param4, 0f, 1f, 0.1f, 7.12f, out param4Mapped);
                 float param10MappedA;
@@ -1396,12 +1399,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param6, 0f, 1f, -1f, 1f, out param6Mapped);
                 float param7Mapped;
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param7, 0f, 1f, -1f, 1f, out param7Mapped);
-                TCEmiter emitter = state.Emitter;
+                TCEmiter emitter = state.__p_VXLKHDsnBFgOZemT3LyvGe;
                 Texture sourceTexture;
                 // The arguments are positional, so their order must match TCEmiter.Update. The
                 // literal 0 sits between the mapped param9 and the mapped param6.
                 emitter = emitter.Update(shaderEmitterActive, size, color1, color2, param5Mapped, param1Whole, param1Whole, param2Mapped, speedNode, param4Mapped, param10MappedA, param10MappedB, param8Mapped, param9Mapped, 0f, param6Mapped, param7Mapped, out sourceTexture);
-                IVLNode transformNode = state.ShaderEmitterTransformNode;
+                IVLNode transformNode = state.__p_OpivAh2qK8sPTfPWvdMntc;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -1413,15 +1416,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<TCEmiter>.Default.Equals(emitter, state.Emitter) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.ShaderEmitterTransformNode)))
+                    if (!(EqualityComparer<TCEmiter>.Default.Equals(emitter, state.__p_VXLKHDsnBFgOZemT3LyvGe) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_OpivAh2qK8sPTfPWvdMntc)))
                     {
-                        state = new ShaderEmitterState(state) { Emitter = emitter, ShaderEmitterTransformNode = transformNode };
+                        state = new __Nd1jS06q8WzLbjc7BwqrEm(state) { __p_VXLKHDsnBFgOZemT3LyvGe = emitter, __p_OpivAh2qK8sPTfPWvdMntc = transformNode };
                     }
                 }
                 else
                 {
-                    state.Emitter = emitter;
-                    state.ShaderEmitterTransformNode = transformNode;
+                    state.__p_VXLKHDsnBFgOZemT3LyvGe = emitter;
+                    state.__p_OpivAh2qK8sPTfPWvdMntc = transformNode;
                 }
 
                 shaderEmitterOutputs = System.ValueTuple.Create(result);
@@ -1435,7 +1438,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Texture shaderEmitterTexture = shaderEmitterOutputs.Item1;
 
             // SDF
-            var sdfParameterBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(this.SdfParameterGroup, 10);
+            var sdfParameterBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(this.__pin_group_Input_In_QoW3PU8n4heO42iA7ryNIe, 10);
             sdfParameterBuilder.Add(param1);
             sdfParameterBuilder.Add(param2);
             sdfParameterBuilder.Add(param3);
@@ -1451,7 +1454,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _VL_Collections_.Collections.Spread._Operations_.Cons<float>(sdfParameters, out sdfParameterList);
             bool sdfActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 13, out sdfActive);
-            TextureCache sdfCache = this.SdfCache;
+            TextureCache sdfCache = this.__cache_SyDamUVut4cNh30BaMq8Kj;
             if (sdfCache is null)
             {
                 sdfCache = new TextureCache(System.ValueTuple.Create<Texture>(null));
@@ -1461,44 +1464,44 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture> sdfOutputs = sdfCache.Outputs;
             if (sdfActive || sdfCache.InputsChanged(sdfInputs))
             {
-                SdfState state = CompilationHelper.Restore<SdfState>(sdfCache.State, c);
+                __PYkeBQxaKjqOKJ5ukIU5xj state = CompilationHelper.Restore<__PYkeBQxaKjqOKJ5ukIU5xj>(sdfCache.State, c);
                 if (state == null)
                 {
-                    state = new SdfState();
-                    state.SdfTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
-                    state.SdfBlendA = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "BUOTLPIfAunNcIf3sug1Ab"));
-                    state.SdfColorNodeA = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                    state.SdfBlendB = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Qpd4gghdJgCVOhLDFLWuQf"));
-                    state.SdfCreator = SDF2DCreator.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "A6rK2nrps0NHMOMakUhrIP"));
-                    state.SdfColorNodeB = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state = new __PYkeBQxaKjqOKJ5ukIU5xj();
+                    state.__p_NwWqGgtRxLSOPwDnWt1cad = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.__p_BURIFOPkKsrNjOs0qkc4Kf = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "BUOTLPIfAunNcIf3sug1Ab"));
+                    state.__p_VEEkLSH4WLWM3VJ2vJJOvp = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.__p_Qpx2inbzCbCQBcJEGUKkLf = TextureBlend.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Qpd4gghdJgCVOhLDFLWuQf"));
+                    state.__p_A6nC4znbe8WMJPWueUocGV = SDF2DCreator.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "A6rK2nrps0NHMOMakUhrIP"));
+                    state.__p_JugOup42DlRMzBkZjx9U7P = CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
                 }
 
-                IVLNode colorNodeA = state.SdfColorNodeA;
+                IVLNode colorNodeA = state.__p_VEEkLSH4WLWM3VJ2vJJOvp;
                 CompilationHelper.WritePin(colorNodeA.Inputs[0], ref color1);
                 Texture colorTextureA;
                 CompilationHelper.ReadPin(colorNodeA.Outputs[0], out colorTextureA);
-                SDF2DCreator creator = state.SdfCreator;
+                SDF2DCreator creator = state.__p_A6nC4znbe8WMJPWueUocGV;
                 Texture sdfTexture;
                 // The creator gets the raw envelope and the whole parameter list, with no scaling
                 // done here.
                 creator = creator.Update(sdfParameterList, size, adsr, out sdfTexture);
-                IVLNode colorNodeB = state.SdfColorNodeB;
+                IVLNode colorNodeB = state.__p_JugOup42DlRMzBkZjx9U7P;
                 CompilationHelper.WritePin(colorNodeB.Inputs[0], ref color2);
                 Texture colorTextureB;
                 CompilationHelper.ReadPin(colorNodeB.Outputs[0], out colorTextureB);
-                TextureBlend blendB = state.SdfBlendB;
+                TextureBlend blendB = state.__p_Qpx2inbzCbCQBcJEGUKkLf;
                 // Blend B runs first and blend A takes its output. The SDF is mixed with colour 2,
                 // then colour 1 with that result.
                 blendB = blendB.SetInput(sdfTexture, this.SdfBlendBSamplerA, colorTextureB, this.SdfBlendBSamplerB, this.SdfBlendBOperator);
                 blendB = blendB.SetFader(this.SdfBlendBFader);
                 Texture blendedB;
                 blendB = blendB.GetOutput(out blendedB);
-                TextureBlend blendA = state.SdfBlendA;
+                TextureBlend blendA = state.__p_BURIFOPkKsrNjOs0qkc4Kf;
                 blendA = blendA.SetInput(colorTextureA, this.SdfBlendASamplerA, blendedB, this.SdfBlendASamplerB, this.SdfBlendAOperator);
                 blendA = blendA.SetFader(this.SdfBlendAFader);
                 Texture blendedA;
                 blendA = blendA.GetOutput(out blendedA);
-                IVLNode transformNode = state.SdfTransformNode;
+                IVLNode transformNode = state.__p_NwWqGgtRxLSOPwDnWt1cad;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref blendedA);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -1510,19 +1513,19 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<IVLNode>.Default.Equals(colorNodeA, state.SdfColorNodeA) && EqualityComparer<SDF2DCreator>.Default.Equals(creator, state.SdfCreator) && EqualityComparer<IVLNode>.Default.Equals(colorNodeB, state.SdfColorNodeB) && EqualityComparer<TextureBlend>.Default.Equals(blendB, state.SdfBlendB) && EqualityComparer<TextureBlend>.Default.Equals(blendA, state.SdfBlendA) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.SdfTransformNode)))
+                    if (!(EqualityComparer<IVLNode>.Default.Equals(colorNodeA, state.__p_VEEkLSH4WLWM3VJ2vJJOvp) && EqualityComparer<SDF2DCreator>.Default.Equals(creator, state.__p_A6nC4znbe8WMJPWueUocGV) && EqualityComparer<IVLNode>.Default.Equals(colorNodeB, state.__p_JugOup42DlRMzBkZjx9U7P) && EqualityComparer<TextureBlend>.Default.Equals(blendB, state.__p_Qpx2inbzCbCQBcJEGUKkLf) && EqualityComparer<TextureBlend>.Default.Equals(blendA, state.__p_BURIFOPkKsrNjOs0qkc4Kf) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_NwWqGgtRxLSOPwDnWt1cad)))
                     {
-                        state = new SdfState(state) { SdfColorNodeA = colorNodeA, SdfCreator = creator, SdfColorNodeB = colorNodeB, SdfBlendB = blendB, SdfBlendA = blendA, SdfTransformNode = transformNode };
+                        state = new __PYkeBQxaKjqOKJ5ukIU5xj(state) { __p_VEEkLSH4WLWM3VJ2vJJOvp = colorNodeA, __p_A6nC4znbe8WMJPWueUocGV = creator, __p_JugOup42DlRMzBkZjx9U7P = colorNodeB, __p_Qpx2inbzCbCQBcJEGUKkLf = blendB, __p_BURIFOPkKsrNjOs0qkc4Kf = blendA, __p_NwWqGgtRxLSOPwDnWt1cad = transformNode };
                     }
                 }
                 else
                 {
-                    state.SdfColorNodeA = colorNodeA;
-                    state.SdfCreator = creator;
-                    state.SdfColorNodeB = colorNodeB;
-                    state.SdfBlendB = blendB;
-                    state.SdfBlendA = blendA;
-                    state.SdfTransformNode = transformNode;
+                    state.__p_VEEkLSH4WLWM3VJ2vJJOvp = colorNodeA;
+                    state.__p_A6nC4znbe8WMJPWueUocGV = creator;
+                    state.__p_JugOup42DlRMzBkZjx9U7P = colorNodeB;
+                    state.__p_Qpx2inbzCbCQBcJEGUKkLf = blendB;
+                    state.__p_BURIFOPkKsrNjOs0qkc4Kf = blendA;
+                    state.__p_NwWqGgtRxLSOPwDnWt1cad = transformNode;
                 }
 
                 sdfOutputs = System.ValueTuple.Create(result);
@@ -1539,8 +1542,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             bool imageActive;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(activeSources, false, 14, out imageActive);
             // Set on every call outside the branch. param1 goes unscaled into the image source.
-            FloatVar imageParam = CompilationHelper.SetAndReturn(this.ImageParam1Value, param1);
-            ImageCache imageCache = this.ImageSourceCache;
+            FloatVar imageParam = CompilationHelper.SetAndReturn(this.__monadicValue_Ppv7kqNhR5uQVNr2sXSgko, param1);
+            ImageCache imageCache = this.__cache_B4BpLXhmUHDLNLNYW5UJ4b;
             if (imageCache is null)
             {
                 // The cache starts with a null texture and a zero size until the first evaluation.
@@ -1554,34 +1557,34 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             System.ValueTuple<Texture, Int2> imageOutputs = imageCache.Outputs;
             if (imageActive || imageCache.InputsChanged(imageInputs))
             {
-                ImageSourceState state = CompilationHelper.Restore<ImageSourceState>(imageCache.State, c);
+                __DtmucL15CInMBHktZYG1rG state = CompilationHelper.Restore<__DtmucL15CInMBHktZYG1rG>(imageCache.State, c);
                 if (state == null)
                 {
-                    state = new ImageSourceState
+                    state = new __DtmucL15CInMBHktZYG1rG
                     {
-                        Param2Value = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SX4R00QZ25RMFfJFqNcNlZ")),
-                        Param3Value = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "CGQyHCcedJBJ42WhTv5zRT")),
-                        Param4Value = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "T5U4YR6GjZuLkuTqjYkeyx"))
+                        __monadicValue_SX5X52TY06BMUpMVgTiUaI = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SX4R00QZ25RMFfJFqNcNlZ")),
+                        __monadicValue_CGQtHMzdxGAP04NzTs2mXX = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "CGQyHCcedJBJ42WhTv5zRT")),
+                        __monadicValue_T5Z5AC2GgFaOcgYkbYxvsk = CompilationHelper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "T5U4YR6GjZuLkuTqjYkeyx"))
                     };
-                    state.ImageTransformNode = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
-                    state.ImageSourceNode = ImageSource.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "HDUCKNIxuwcLAEJqmyqNxm"));
+                    state.__p_FCzGMPLEeZMOCzp3pS21hd = CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.__p_HDUCKNIxuwcLAEJqmyqNxm = ImageSource.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "HDUCKNIxuwcLAEJqmyqNxm"));
                 }
 
                 // param2 maps to 0..2, param3 to 0..3 and param4 to 0..2.
                 float param2Mapped;
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param2, 0f, 1f, 0f, 2f, out param2Mapped);
-                FloatVar param2Var = CompilationHelper.SetAndReturn(state.Param2Value, param2Mapped);
+                FloatVar param2Var = CompilationHelper.SetAndReturn(state.__monadicValue_SX5X52TY06BMUpMVgTiUaI, param2Mapped);
                 float param3Mapped;
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param3, 0f, 1f, 0f, 3f, out param3Mapped);
-                FloatVar param3Var = CompilationHelper.SetAndReturn(state.Param3Value, param3Mapped);
+                FloatVar param3Var = CompilationHelper.SetAndReturn(state.__monadicValue_CGQtHMzdxGAP04NzTs2mXX, param3Mapped);
                 float param4Mapped;
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, Adaptive>(param4, 0f, 1f, 0f, 2f, out param4Mapped);
-                FloatVar param4Var = CompilationHelper.SetAndReturn(state.Param4Value, param4Mapped);
-                ImageSource imageSource = state.ImageSourceNode;
+                FloatVar param4Var = CompilationHelper.SetAndReturn(state.__monadicValue_T5Z5AC2GgFaOcgYkbYxvsk, param4Mapped);
+                ImageSource imageSource = state.__p_HDUCKNIxuwcLAEJqmyqNxm;
                 Texture sourceTexture;
                 Int2 imageSize;
                 imageSource = imageSource.Update(imageActive, picPath, imageParam, param2Var, param3Var, param4Var, out sourceTexture, out imageSize);
-                IVLNode transformNode = state.ImageTransformNode;
+                IVLNode transformNode = state.__p_FCzGMPLEeZMOCzp3pS21hd;
                 CompilationHelper.WritePin(transformNode.Inputs[0], ref sourceTexture);
                 CompilationHelper.WritePin(transformNode.Inputs[2], ref sampler);
                 Matrix transform;
@@ -1593,15 +1596,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ReadPin(transformNode.Outputs[0], out result);
                 if (c.IsImmutable)
                 {
-                    if (!(EqualityComparer<ImageSource>.Default.Equals(imageSource, state.ImageSourceNode) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.ImageTransformNode)))
+                    if (!(EqualityComparer<ImageSource>.Default.Equals(imageSource, state.__p_HDUCKNIxuwcLAEJqmyqNxm) && EqualityComparer<IVLNode>.Default.Equals(transformNode, state.__p_FCzGMPLEeZMOCzp3pS21hd)))
                     {
-                        state = new ImageSourceState(state) { ImageSourceNode = imageSource, ImageTransformNode = transformNode };
+                        state = new __DtmucL15CInMBHktZYG1rG(state) { __p_HDUCKNIxuwcLAEJqmyqNxm = imageSource, __p_FCzGMPLEeZMOCzp3pS21hd = transformNode };
                     }
                 }
                 else
                 {
-                    state.ImageSourceNode = imageSource;
-                    state.ImageTransformNode = transformNode;
+                    state.__p_HDUCKNIxuwcLAEJqmyqNxm = imageSource;
+                    state.__p_FCzGMPLEeZMOCzp3pS21hd = transformNode;
                 }
 
                 // The cache keeps the image size next to the texture, but only the texture is used
@@ -1617,7 +1620,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Texture imageTexture = imageOutputs.Item1;
 
             // Selection
-            var textureBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Texture>(this.TextureGroup, 17);
+            var textureBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Texture>(this.__pin_group_Input_In_Uw5DsxqdYkROXRoIiDJhZW, 17);
             textureBuilder.Add(checkerboardTexture);
             textureBuilder.Add(colorPaletteTexture);
             textureBuilder.Add(colorTexture);
@@ -1657,7 +1660,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Int2 newSize;
             _CoreLibBasics_.Primitive.Int2._Operations_.Int2_Create(widthPixels, heightPixels, out newSize);
 
-            IVLNode addressSamplerNode = this.AddressSamplerNode;
+            IVLNode addressSamplerNode = this.__p_Va4yd1px60fOAY2HNVdsXK;
             // The same stored AddressMode goes to both inputs. The resulting sampler is stored and
             // handed to every source's transform on the next call.
             CompilationHelper.WritePin(addressSamplerNode.Inputs[1], ref addressMode);
@@ -1735,7 +1738,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(sourceNames, "", selector, out newSourceName);
             // This list must follow the texture list order. The checkerboard slot reuses
             // ColorParameterNames, so slots 0 and 2 report the same labels.
-            var parameterNameBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<string>>(this.ParameterNameGroup, 17);
+            var parameterNameBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<string>>(this.__pin_group_Input_In_UU7UwPaBJOKMAyCkouYEG9, 17);
             parameterNameBuilder.Add(this.ColorParameterNames);
             parameterNameBuilder.Add(this.ColorPaletteParameterNames);
             parameterNameBuilder.Add(this.ColorParameterNames);
@@ -1778,29 +1781,29 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && Bang_In == this.Bang
                     && Adsr_In == this.Adsr
                     && EqualityComparer<VL.Lib.IO.Path>.Default.Equals(PicPath_In, this.PicPath)
-                    && EqualityComparer<VL.Lib.IO.Path>.Default.Equals(picPath, this.LastPicPath)
+                    && EqualityComparer<VL.Lib.IO.Path>.Default.Equals(picPath, this.__slot_VBn6T46JMdBNI8H2hD9Edf)
                     && newSelector == this.Selector
-                    && EqualityComparer<TextureCache>.Default.Equals(checkerboardCache, this.CheckerboardCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(colorPaletteCache, this.ColorPaletteCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(colorCache, this.ColorCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(gradientCache, this.GradientCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(haloCache, this.HaloCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(haloGradientCache, this.HaloGradientCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(noiseCache, this.NoiseCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(bubbleNoiseCache, this.BubbleNoiseCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(liquishCache, this.LiquishCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(electricityCache, this.ElectricityCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(mandelbrotCache, this.MandelbrotCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(neuronsCache, this.NeuronsCache)
-                    && EqualityComparer<TextureCache>.Default.Equals(shaderEmitterCache, this.ShaderEmitterCache)
-                    && EqualityComparer<Spread<float>>.Default.Equals(sdfParameters, this.SdfParameterGroup)
-                    && EqualityComparer<TextureCache>.Default.Equals(sdfCache, this.SdfCache)
-                    && imageActive == this.ImageSourceActive
-                    && EqualityComparer<ImageCache>.Default.Equals(imageCache, this.ImageSourceCache)
-                    && EqualityComparer<Spread<Texture>>.Default.Equals(textures, this.TextureGroup)
+                    && EqualityComparer<TextureCache>.Default.Equals(checkerboardCache, this.__cache_JC94313kpE2O0wG5ZXZ6RV)
+                    && EqualityComparer<TextureCache>.Default.Equals(colorPaletteCache, this.__cache_ByW8q78L3glMsLkDkCCFyr)
+                    && EqualityComparer<TextureCache>.Default.Equals(colorCache, this.__cache_I8M05cSslybNr4KOPmSC2k)
+                    && EqualityComparer<TextureCache>.Default.Equals(gradientCache, this.__cache_SUJftSdO2fGMKNmbYX8NOI)
+                    && EqualityComparer<TextureCache>.Default.Equals(haloCache, this.__cache_AjuXQa3nylSPt8djeLGJjl)
+                    && EqualityComparer<TextureCache>.Default.Equals(haloGradientCache, this.__cache_JWA81ND5wavMzNpt3B1PYS)
+                    && EqualityComparer<TextureCache>.Default.Equals(noiseCache, this.__cache_OAbYU6c7JzbPlbpnJR34fO)
+                    && EqualityComparer<TextureCache>.Default.Equals(bubbleNoiseCache, this.__cache_A1qxALdSM0YO7ulPNqUtd7)
+                    && EqualityComparer<TextureCache>.Default.Equals(liquishCache, this.__cache_QqL5ui8A2UWNtJ0RaFEbDP)
+                    && EqualityComparer<TextureCache>.Default.Equals(electricityCache, this.__cache_FPugsUuKK10MDTiP55UIiC)
+                    && EqualityComparer<TextureCache>.Default.Equals(mandelbrotCache, this.__cache_BbZtu9EcqooOy18AB95yD0)
+                    && EqualityComparer<TextureCache>.Default.Equals(neuronsCache, this.__cache_RXyqAjTofFMNfGWp0SySl0)
+                    && EqualityComparer<TextureCache>.Default.Equals(shaderEmitterCache, this.__cache_ETvvsgmX4BBLW2k2z0YX0L)
+                    && EqualityComparer<Spread<float>>.Default.Equals(sdfParameters, this.__pin_group_Input_In_QoW3PU8n4heO42iA7ryNIe)
+                    && EqualityComparer<TextureCache>.Default.Equals(sdfCache, this.__cache_SyDamUVut4cNh30BaMq8Kj)
+                    && imageActive == this.__slot_QI8Zf8Mg2pAMNE4HbYB0Wk
+                    && EqualityComparer<ImageCache>.Default.Equals(imageCache, this.__cache_B4BpLXhmUHDLNLNYW5UJ4b)
+                    && EqualityComparer<Spread<Texture>>.Default.Equals(textures, this.__pin_group_Input_In_Uw5DsxqdYkROXRoIiDJhZW)
                     && EqualityComparer<Texture>.Default.Equals(selectedTexture, this.TextureOutput)
                     && newSize == this.SizeTextIbnt
-                    && EqualityComparer<IVLNode>.Default.Equals(addressSamplerNode, this.AddressSamplerNode)
+                    && EqualityComparer<IVLNode>.Default.Equals(addressSamplerNode, this.__p_Va4yd1px60fOAY2HNVdsXK)
                     && EqualityComparer<SamplerState>.Default.Equals(newSampler, this.Samplerstate)
                     && newScale == this.TextureScale
                     && newPose == this.TexturePose
@@ -1819,7 +1822,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && newParam9 == this.param9
                     && newParam10 == this.param10
                     && newSourceName == this.SelectedSourceName
-                    && EqualityComparer<Spread<Spread<string>>>.Default.Equals(parameterNameTable, this.ParameterNameGroup)
+                    && EqualityComparer<Spread<Spread<string>>>.Default.Equals(parameterNameTable, this.__pin_group_Input_In_UU7UwPaBJOKMAyCkouYEG9)
                     && EqualityComparer<Spread<string>>.Default.Equals(newParameterNames, this.ParameterNames);
                 target = unchanged ? null : new SourceSelector_BavMYT1zXjbNnz0E7Hho2s(this);
             }
@@ -1831,29 +1834,29 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 target.Bang = Bang_In;
                 target.Adsr = Adsr_In;
                 target.PicPath = PicPath_In;
-                target.LastPicPath = picPath;
+                target.__slot_VBn6T46JMdBNI8H2hD9Edf = picPath;
                 target.Selector = newSelector;
-                target.CheckerboardCache = checkerboardCache;
-                target.ColorPaletteCache = colorPaletteCache;
-                target.ColorCache = colorCache;
-                target.GradientCache = gradientCache;
-                target.HaloCache = haloCache;
-                target.HaloGradientCache = haloGradientCache;
-                target.NoiseCache = noiseCache;
-                target.BubbleNoiseCache = bubbleNoiseCache;
-                target.LiquishCache = liquishCache;
-                target.ElectricityCache = electricityCache;
-                target.MandelbrotCache = mandelbrotCache;
-                target.NeuronsCache = neuronsCache;
-                target.ShaderEmitterCache = shaderEmitterCache;
-                target.SdfParameterGroup = sdfParameters;
-                target.SdfCache = sdfCache;
-                target.ImageSourceActive = imageActive;
-                target.ImageSourceCache = imageCache;
-                target.TextureGroup = textures;
+                target.__cache_JC94313kpE2O0wG5ZXZ6RV = checkerboardCache;
+                target.__cache_ByW8q78L3glMsLkDkCCFyr = colorPaletteCache;
+                target.__cache_I8M05cSslybNr4KOPmSC2k = colorCache;
+                target.__cache_SUJftSdO2fGMKNmbYX8NOI = gradientCache;
+                target.__cache_AjuXQa3nylSPt8djeLGJjl = haloCache;
+                target.__cache_JWA81ND5wavMzNpt3B1PYS = haloGradientCache;
+                target.__cache_OAbYU6c7JzbPlbpnJR34fO = noiseCache;
+                target.__cache_A1qxALdSM0YO7ulPNqUtd7 = bubbleNoiseCache;
+                target.__cache_QqL5ui8A2UWNtJ0RaFEbDP = liquishCache;
+                target.__cache_FPugsUuKK10MDTiP55UIiC = electricityCache;
+                target.__cache_BbZtu9EcqooOy18AB95yD0 = mandelbrotCache;
+                target.__cache_RXyqAjTofFMNfGWp0SySl0 = neuronsCache;
+                target.__cache_ETvvsgmX4BBLW2k2z0YX0L = shaderEmitterCache;
+                target.__pin_group_Input_In_QoW3PU8n4heO42iA7ryNIe = sdfParameters;
+                target.__cache_SyDamUVut4cNh30BaMq8Kj = sdfCache;
+                target.__slot_QI8Zf8Mg2pAMNE4HbYB0Wk = imageActive;
+                target.__cache_B4BpLXhmUHDLNLNYW5UJ4b = imageCache;
+                target.__pin_group_Input_In_Uw5DsxqdYkROXRoIiDJhZW = textures;
                 target.TextureOutput = selectedTexture;
                 target.SizeTextIbnt = newSize;
-                target.AddressSamplerNode = addressSamplerNode;
+                target.__p_Va4yd1px60fOAY2HNVdsXK = addressSamplerNode;
                 target.Samplerstate = newSampler;
                 target.TextureScale = newScale;
                 target.TexturePose = newPose;
@@ -1872,7 +1875,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 target.param9 = newParam9;
                 target.param10 = newParam10;
                 target.SelectedSourceName = newSourceName;
-                target.ParameterNameGroup = parameterNameTable;
+                target.__pin_group_Input_In_UU7UwPaBJOKMAyCkouYEG9 = parameterNameTable;
                 target.ParameterNames = newParameterNames;
             }
 

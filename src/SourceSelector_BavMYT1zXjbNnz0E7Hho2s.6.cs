@@ -311,22 +311,17 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 return __monadicValue_Ppv7kqNhR5uQVNr2sXSgko;
             }
-            // This key does not match the member it returns. The lookup string stays
-            // "__cache_B4BpLXhmUHDLNLNYW5UJ4b" while the value comes from ImageSourceCache, so
-            // renaming that property does not change the key callers must use.
             if (key == "__cache_B4BpLXhmUHDLNLNYW5UJ4b")
             {
-                return ImageSourceCache;
+                return __cache_B4BpLXhmUHDLNLNYW5UJ4b;
             }
             if (key == "__pin_group_Input_In_Uw5DsxqdYkROXRoIiDJhZW")
             {
                 return __pin_group_Input_In_Uw5DsxqdYkROXRoIiDJhZW;
             }
-            // This follows the same pattern: the key stays "__p_Va4yd1px60fOAY2HNVdsXK" while the
-            // value is AddressSamplerNode. Keep this string if the property is renamed.
             if (key == "__p_Va4yd1px60fOAY2HNVdsXK")
             {
-                return AddressSamplerNode;
+                return __p_Va4yd1px60fOAY2HNVdsXK;
             }
             if (key == "__pin_group_Input_In_UU7UwPaBJOKMAyCkouYEG9")
             {

@@ -23,12 +23,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var baseBooleans = this.basebooleans;
             var selector = this.Selector;
             var fxNames = this.__slot_GIotX281bqYPkmm8vedf1u;
-            var paramNames0 = this.__slot_LgsrV5fTfgXNphVncmH3gk;
-            var paramNames1 = this.__slot_DqSnOEW9MhpMMVCDJ9mwNb;
-            var paramNames2 = this.__slot_F24rSU0sxRFNG1hFV7qiqV;
-            var paramNames3 = this.__slot_PwGaecdarKrOMey7AqhJaQ;
-            var paramNames4 = this.__slot_GqlX5s6ZgwVNgjVEFxsd7n;
-            var paramNames5 = this.__slot_OLgjtI6qO92MSHJek3XQy5;
+            var paramNames0 = __slot_LgsrV5fTfgXNphVncmH3gk;
+            var paramNames1 = __slot_DqSnOEW9MhpMMVCDJ9mwNb;
+            var paramNames2 = __slot_F24rSU0sxRFNG1hFV7qiqV;
+            var paramNames3 = __slot_PwGaecdarKrOMey7AqhJaQ;
+            var paramNames4 = __slot_GqlX5s6ZgwVNgjVEFxsd7n;
+            var paramNames5 = __slot_OLgjtI6qO92MSHJek3XQy5;
 
             // Built from the stored name and labels before anything below replaces them, which
             // keeps the label output in step with the lagging name output.
@@ -79,7 +79,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // pass is wired.
                 VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(normalGlowNode.Outputs[0], out var normalMap);
                 VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(bumpNode.Inputs[2], ref normalMap);
-                var firstBumpType = this.__v_J7jRVlXISC2NrQG8IXCDso;
+                var firstBumpType = __v_J7jRVlXISC2NrQG8IXCDso;
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.BumpType>(bumpNode.Inputs[4], ref firstBumpType);
                 // p4, p5 and p6 each map 0..1 onto -2..2 and form a single vector. Example: (0.5,
                 // 1, 0) gives (0, 2, -2).
@@ -122,7 +122,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // 21.
                 VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(secondBumpNode.Inputs[0], ref firstBumpTexture);
                 VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(secondBumpNode.Inputs[2], ref normalMap);
-                var secondBumpType = this.__v_UNLUAe1vhfvOclxXp5WtOs;
+                var secondBumpType = __v_UNLUAe1vhfvOclxXp5WtOs;
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.BumpType>(secondBumpNode.Inputs[4], ref secondBumpType);
                 VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector3>(secondBumpNode.Inputs[5], ref bumpIn5);
                 VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(secondBumpNode.Inputs[6], ref bumpIn6);
@@ -389,7 +389,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.MorphologyType>(erodeNode.Inputs[3], ref erodeIn3);
                 var erodeIn4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(posterizeState.__monadicValue_C0Gl6C554DhQWhhBMj5E05, MapUnit(Param(p, 3), 0f, 10f));
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(erodeNode.Inputs[4], ref erodeIn4);
-                var erodeIn5 = this.__v_TZ9gCV5zUVINmviuR2qa9C;
+                var erodeIn5 = __v_TZ9gCV5zUVINmviuR2qa9C;
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(erodeNode.Inputs[5], ref erodeIn5);
                 // p4 maps to 0.1..1.
                 var erodeIn6 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(posterizeState.__monadicValue_L7F54oYSl7BOUo9ouEvIxm, MapUnit(Param(p, 4), 0.1f, 1f));
@@ -659,7 +659,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 var copyTexture = tunnelsState.__p_CG65HsXhhGvOBmoVjtd9ln;
                 // The magnified texture is copied and passed in as a second input, so the mixer
                 // reads two separate textures.
-                copyTexture = copyTexture.Update(magnifiedTexture, false, this.__v_DLzqcT9MEl3MYimbE2o7Ib, this.__v_O4BGYwjgHc3Lq6xolF4hGp, true, false, true, out _, out Stride.Graphics.Texture copiedTexture);
+                copyTexture = copyTexture.Update(magnifiedTexture, false, __v_DLzqcT9MEl3MYimbE2o7Ib, __v_O4BGYwjgHc3Lq6xolF4hGp, true, false, true, out _, out Stride.Graphics.Texture copiedTexture);
                 VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(rippleNode.Inputs[2], ref copiedTexture);
                 var rippleIn4 = MapUnit(Param(p, 17), 10f, 120f);
                 VL.AppServices.CompilationHelper.WritePin<float>(rippleNode.Inputs[4], ref rippleIn4);
@@ -714,11 +714,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // The name is looked up with the same stored selector as the flags, so the name and
             // the active stage always agree. The empty string is the fallback used by GetSlice.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(fxNames, "", selector, out var newFXname);
-            var paramNames6 = this.__v_FjL6eFvw9IPODSyCzR05RU;
-            var paramNames7 = this.__v_Kc3hauXUIhXOgoDvZq1Pp7;
-            var paramNames8 = this.__v_Kws8s9tsqkULnqEwqmXJaO;
-            var paramNames9 = this.__v_U0iu3GU0sUmNb7K0VXXN3k;
-            var paramNames10 = this.__v_Gc1RRImIkUHNtSraxjdLJ7;
+            var paramNames6 = __v_FjL6eFvw9IPODSyCzR05RU;
+            var paramNames7 = __v_Kc3hauXUIhXOgoDvZq1Pp7;
+            var paramNames8 = __v_Kws8s9tsqkULnqEwqmXJaO;
+            var paramNames9 = __v_U0iu3GU0sUmNb7K0VXXN3k;
+            var paramNames10 = __v_Gc1RRImIkUHNtSraxjdLJ7;
             // The order of the eleven label lists must match the selector values, because Switch
             // picks the list at the selector's position.
             var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(this.__pin_group_Input_In_GM53vXL3laSPMXek373XVA, 11);
@@ -740,9 +740,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             // Chroma
             var chromaNode = this.__p_QBgGK4CamxBOJl1AAteH83;
-            var chromaIn2 = this.__v_MZTmoAoc1DbLPX2AlHNBYD;
+            var chromaIn2 = __v_MZTmoAoc1DbLPX2AlHNBYD;
             VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(chromaNode.Inputs[2], ref chromaIn2);
-            var chromaIn4 = this.__v_PQcpnuYNiZbMGfFzhwdZpd;
+            var chromaIn4 = __v_PQcpnuYNiZbMGfFzhwdZpd;
             VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(chromaNode.Inputs[4], ref chromaIn4);
             var chromaIn13 = false;
             VL.AppServices.CompilationHelper.WritePin<bool>(chromaNode.Inputs[13], ref chromaIn13);

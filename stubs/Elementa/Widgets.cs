@@ -374,34 +374,73 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
 {
-    /// <summary>Type of the two-dimensional slider (kept in a field only).</summary>
-    public sealed class Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 : IDisposable
+    /// <summary>A point from (0, 0) to (1, 1) following the mouse inside the box (y up).</summary>
+    public sealed class Slider2DElementum : _VL_Elementa_Core_.Elementa.Core.ValueElementum<Vector2>
+    {
+        void Follow(Vector2 p) => Value = new Vector2(Math.Max(0f, Math.Min(1f, (p.X - Bounds.X) / Math.Max(1e-6f, Bounds.Width))),
+                                                      Math.Max(0f, Math.Min(1f, (Bounds.Bottom - p.Y) / Math.Max(1e-6f, Bounds.Height))));
+        internal override void OnMouseDown(Vector2 p, _VL_Elementa_Core_.Elementa.Core.Root root) => Follow(p);
+        internal override void OnDrag(Vector2 p, Vector2 delta, _VL_Elementa_Core_.Elementa.Core.Root root) => Follow(p);
+        internal override void Draw(SKCanvas canvas, _VL_Elementa_Core_.Elementa.Core.Root root)
+        {
+            root.DrawBox(canvas, this, Bounds);
+            root.DrawText(canvas, this, Bounds, Value.X.ToString("0.00", CultureInfo.InvariantCulture) + " " + Value.Y.ToString("0.00", CultureInfo.InvariantCulture));
+        }
+    }
+
+    /// <summary>The two-dimensional slider.</summary>
+    public sealed class Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 : _VL_Elementa_Core_.Elementa.Core.WidgetNode<Slider2D_DUyJCpQFPyzNDsSVAFZ2g3, Slider2DElementum>
     {
         public static Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 Create(NodeContext nodeContext) => new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3();
         public static Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 CreateDefault() => new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3();
-        public void Dispose() { }
+        public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 SetValue(Vector2 Value, bool Force, bool Silent) { Element.Input(Value, Force); return this; }
+        public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 GetWidget(out _VL_Elementa_Core_.Elementa.Core.IElementum_I Output) { Output = Element; return this; }
+        public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 GetValue(out Vector2 Value) { Value = Element.Value; return this; }
     }
 }
 
 namespace _VL_Elementa_Widget_Color_.Elementa.Widget
 {
-    /// <summary>Type of the colour picker (kept in a field only).</summary>
-    public sealed class ColorHSV_BYHocKIGtvbOlZaD4RYO18 : IDisposable
+    /// <summary>A colour: a click or drag sets the hue from x and the brightness from y (saturation and alpha kept).</summary>
+    public sealed class ColorHSVElementum : _VL_Elementa_Core_.Elementa.Core.ValueElementum<Color4>
+    {
+        void Follow(Vector2 p)
+        {
+            _CoreLibBasics_.Color.RGBA._Operations_.ToHSV(Value, out _, out var saturation, out _, out var alpha);
+            var hue = Math.Max(0f, Math.Min(1f, (p.X - Bounds.X) / Math.Max(1e-6f, Bounds.Width)));
+            var value = Math.Max(0f, Math.Min(1f, (Bounds.Bottom - p.Y) / Math.Max(1e-6f, Bounds.Height)));
+            _CoreLibBasics_.Color.RGBA._Operations_.FromHSV(hue, saturation, value, alpha, out Value);
+        }
+        internal override void OnMouseDown(Vector2 p, _VL_Elementa_Core_.Elementa.Core.Root root) => Follow(p);
+        internal override void OnDrag(Vector2 p, Vector2 delta, _VL_Elementa_Core_.Elementa.Core.Root root) => Follow(p);
+        internal override void Draw(SKCanvas canvas, _VL_Elementa_Core_.Elementa.Core.Root root)
+        {
+            root.DrawBox(canvas, this, Bounds);
+            root.DrawText(canvas, this, Bounds, "#" + Value.ToRgba().ToString("X8", CultureInfo.InvariantCulture));
+        }
+    }
+
+    /// <summary>The colour picker.</summary>
+    public sealed class ColorHSV_BYHocKIGtvbOlZaD4RYO18 : _VL_Elementa_Core_.Elementa.Core.WidgetNode<ColorHSV_BYHocKIGtvbOlZaD4RYO18, ColorHSVElementum>
     {
         public static ColorHSV_BYHocKIGtvbOlZaD4RYO18 Create(NodeContext nodeContext) => new ColorHSV_BYHocKIGtvbOlZaD4RYO18();
         public static ColorHSV_BYHocKIGtvbOlZaD4RYO18 CreateDefault() => new ColorHSV_BYHocKIGtvbOlZaD4RYO18();
-        public void Dispose() { }
+        public ColorHSV_BYHocKIGtvbOlZaD4RYO18 SetValue(Color4 Value, bool Force, bool Silent) { Element.Input(Value, Force); return this; }
+        public ColorHSV_BYHocKIGtvbOlZaD4RYO18 GetWidget(out _VL_Elementa_Core_.Elementa.Core.IElementum_I Output) { Output = Element; return this; }
+        public ColorHSV_BYHocKIGtvbOlZaD4RYO18 GetValue(out Color4 Value) { Value = Element.Value; return this; }
     }
 }
 
 namespace _VL_Elementa_Widget_Integer_.Elementa.Widget
 {
-    /// <summary>Type of the integer box (kept in a field only).</summary>
-    public sealed class Integer_EjIkE1xeryFNpPRLLpOA6T : IDisposable
+    /// <summary>The integer box: the up/down element of IntegerUpDown.</summary>
+    public sealed class Integer_EjIkE1xeryFNpPRLLpOA6T : _VL_Elementa_Core_.Elementa.Core.WidgetNode<Integer_EjIkE1xeryFNpPRLLpOA6T, _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_Spectral_C>
     {
         public static Integer_EjIkE1xeryFNpPRLLpOA6T Create(NodeContext nodeContext) => new Integer_EjIkE1xeryFNpPRLLpOA6T();
         public static Integer_EjIkE1xeryFNpPRLLpOA6T CreateDefault() => new Integer_EjIkE1xeryFNpPRLLpOA6T();
-        public void Dispose() { }
+        public Integer_EjIkE1xeryFNpPRLLpOA6T SetValue(int Value, bool Force, bool Silent) { Element.Input(Value, Force); return this; }
+        public Integer_EjIkE1xeryFNpPRLLpOA6T GetWidget(out _VL_Elementa_Core_.Elementa.Core.IElementum_I Output) { Output = Element; return this; }
+        public Integer_EjIkE1xeryFNpPRLLpOA6T GetValue(out int Value) { Value = Element.Value; return this; }
     }
 }
 
