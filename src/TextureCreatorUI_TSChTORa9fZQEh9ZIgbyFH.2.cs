@@ -149,7 +149,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             // Title of the parameter sliders.
             var paramTitleCache = __cache_Vq7KpHVDJvjLGZcYqC1h1Z ?? new CacheManager<(Spread<Vector2>, Vector2, Spread<StyleRule_Spectral_R>), System.ValueTuple<IElementum_I>>(System.ValueTuple.Create(ElementumOps.CreateDefault()));
-            var paramTitleKey = (cellPositions, tierSize, LocalStyleRules_In.ToArray());
+            var paramTitleKey = (cellPositions, tierSize, LocalStyleRules_In);
             var paramTitleOutputs = paramTitleCache.Outputs;
             if (wasOpenInside || paramTitleCache.InputsChanged(paramTitleKey))
             {
@@ -358,7 +358,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             // The ten source parameters (slots 14 to 23), __slot_P7mqRMeSlGyLjSTIYCgKa6 sliders from cell __slot_B5kLgNFgj38MwmBvyHUR0R on.
             var paramsCache = __cache_CFPnFr6wWOJQRhD5QKKXJS ?? new CacheManager<(Vector2, int, Spread<Vector2>, Spread<StyleRule_Spectral_R>), (IElementum_I, Spread<float>, Spread<Vector2>)>((ElementumOps.CreateDefault(), Spread<float>.Empty, Spread<Vector2>.Empty));
-            var paramsKey = (__slot_J7dL4gJp40COhEYyNkuysq, __slot_B5kLgNFgj38MwmBvyHUR0R, cellPositions, LocalStyleRules_In.ToArray());
+            var paramsKey = (__slot_J7dL4gJp40COhEYyNkuysq, __slot_B5kLgNFgj38MwmBvyHUR0R, cellPositions, LocalStyleRules_In);
             var paramsOutputs = paramsCache.Outputs;
             if (enabled || wasOpenInside || paramsCache.InputsChanged(paramsKey))
             {
@@ -440,7 +440,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             // The fifteen material sliders of the FX tab, starting at the values of __slot_G6EU06hZsv1O1xiOcuhEba.
             var materialCache = __cache_AjeXCfrJvtbNab3F1ZThzp ?? new CacheManager<(Vector2, int, Spread<Vector2>, Spread<StyleRule_Spectral_R>), (IElementum_I, Spread<float>, Spread<Vector2>)>((ElementumOps.CreateDefault(), Spread<float>.Empty, Spread<Vector2>.Empty));
-            var materialKey = (__slot_KJ6RCHrhBjDL3xtG8jC5oB, __slot_QMuhIsVlXHUO2TpG2jv4Xo, cellPositions, LocalStyleRules_In.ToArray());
+            var materialKey = (__slot_KJ6RCHrhBjDL3xtG8jC5oB, __slot_QMuhIsVlXHUO2TpG2jv4Xo, cellPositions, LocalStyleRules_In);
             var materialOutputs = materialCache.Outputs;
             if (enabled || wasOpenInside || materialCache.InputsChanged(materialKey))
             {
@@ -522,7 +522,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             // The parameters of the selected FX, __slot_GiNCYiRtjywQDWQ3kO7lnL sliders beside the material sliders.
             var fxCache = __cache_MneITaj2d9VMiiwlMQdzpE ?? new CacheManager<(Vector2, int, Spread<Vector2>, Spread<StyleRule_Spectral_R>), (IElementum_I, Spread<float>, Spread<Vector2>)>((ElementumOps.CreateDefault(), Spread<float>.Empty, Spread<Vector2>.Empty));
-            var fxKey = (__slot_AwTdH86fcBqO7VkLkuu1nX, __slot_IIJBA8Ku6RRQGQNrVdk3Ca + 8, cellPositions, LocalStyleRules_In.ToArray());
+            var fxKey = (__slot_AwTdH86fcBqO7VkLkuu1nX, __slot_IIJBA8Ku6RRQGQNrVdk3Ca + 8, cellPositions, LocalStyleRules_In);
             var fxOutputs = fxCache.Outputs;
             if (enabled || wasOpenInside || fxCache.InputsChanged(fxKey))
             {
@@ -866,15 +866,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var panelInputs = Build(__pin_group_Input_In_JoovQZSRbYWMhgIVRPchU3, tabsElement, sceneOutputs.Item1, sceneOutputs.Item2, saveOutputs.Item1, nameElement, previewOutputs.Item1, onModelElement);
             var panel = __p_DzzpzQzHoarQCfDj6bxGt0.SetInput(panelInputs).GetElementum(out var panelElement);
 
+            // The seven maps of the creator and the rendered preview as the eighth, in the slice order
+            // the TextureSaver writes (Albedo, Metallic, Roughness, Normal, Height, AO, Emissive, Preview).
+            var savedMaps = (creatorOutputs.Item5 ?? Spread<Texture>.Empty).Add(sceneOutputs.Item3);
             // The maps are written one frame after SAVE, under the name entered in the text field.
-            var saver = __p_Ntch0YcKZYrNovdSHZYz3g.Update(OnOpenInside_In, ProjectName_In, textureName, SytemPath_In, creatorOutputs.Item5, saveOutputs.Item2);
+            var saver = __p_Ntch0YcKZYrNovdSHZYz3g.Update(OnOpenInside_In, ProjectName_In, textureName, SytemPath_In, savedMaps, saveOutputs.Item2);
 
             Output_Out = panelElement;
             PBRout_Out = previousPBRout;
             PrevOnModel_Out = previousPrevOnModel;
             SceneTextureOut_Out = previousSceneTexture;
             // Every new value is handed to __WITH__: stored in place, or in a copy under an immutable context.
-            return __WITH__(__slot_HBjspZd1wRhPCDIGoIbSPd, __slot_JKaMfUZgapnN0hmcGxOTR3, textureName, LocalStyleRules_In, Viewport_Size_In, Enabled_In, cellPositions, tierSize, quarterSize, ParametersNames_In, SelectedTrack_In, StepCount_In, ReadedParameters_In, OnOpenInside_In, materialOutputs.Item2, creatorOutputs.Item4, saveOutputs.Item2, ProjectName_In, SytemPath_In, creatorOutputs.Item5, sceneOutputs.Item3, newTextureSizepx, previewOutputs.Item2, newSelectedFXname, newSelectedFxParamNames, fxOutputs.Item2, newTextFieldStyle, newTextFieldHovered, newImageActivate, creatorOutputs.Item8, onModel, sourceHover, sourceCache, alphaHover, alphaCache, scaleHover, scaleCache, positionHover, positionCache, rotationHover, rotationCache, colorAHover, colorACache, __p_Goo2t1ykX7CN3QydF48iuc, colorBCache, sourceData, paramsCache, sourceParts, geometryHover, geometryCache, sizeCells, pictureDialog, pictureStyle, pictureRules, pictureComponents, creatorCache, sourceToImage, sceneHover, sceneCache, titlesCache, paramTitleCache, onModelToggle, tabs, materialCache, paramLabelsTextSetters, paramLabelsLoopManager, paramLabelsLabels, paramLabelsGroup, materialLabelsTextSetters, materialLabelsLoopManager, materialLabelsLabels, materialLabelsGroup, baseInputs, baseGroup, fxCache, fxLabelsTextSetters, fxLabelsLoopManager, fxLabelsLabels, fxLabelsGroup, tabContents, fxTabGroup, fxTabInputs, saveHover, saveCache, nameField, widthHover, widthCache, heightHover, heightCache, previewHover, previewCache, panelInputs, panel, boundsAndSizes, saver, newTextureSizepx, nameStyle, nameRules, textFieldSetters, textFieldHoveredSetters);
+            return __WITH__(__slot_HBjspZd1wRhPCDIGoIbSPd, __slot_JKaMfUZgapnN0hmcGxOTR3, textureName, LocalStyleRules_In, Viewport_Size_In, Enabled_In, cellPositions, tierSize, quarterSize, ParametersNames_In, SelectedTrack_In, StepCount_In, ReadedParameters_In, OnOpenInside_In, materialOutputs.Item2, creatorOutputs.Item4, saveOutputs.Item2, ProjectName_In, SytemPath_In, savedMaps, sceneOutputs.Item3, newTextureSizepx, previewOutputs.Item2, newSelectedFXname, newSelectedFxParamNames, fxOutputs.Item2, newTextFieldStyle, newTextFieldHovered, newImageActivate, creatorOutputs.Item8, onModel, sourceHover, sourceCache, alphaHover, alphaCache, scaleHover, scaleCache, positionHover, positionCache, rotationHover, rotationCache, colorAHover, colorACache, __p_Goo2t1ykX7CN3QydF48iuc, colorBCache, sourceData, paramsCache, sourceParts, geometryHover, geometryCache, sizeCells, pictureDialog, pictureStyle, pictureRules, pictureComponents, creatorCache, sourceToImage, sceneHover, sceneCache, titlesCache, paramTitleCache, onModelToggle, tabs, materialCache, paramLabelsTextSetters, paramLabelsLoopManager, paramLabelsLabels, paramLabelsGroup, materialLabelsTextSetters, materialLabelsLoopManager, materialLabelsLabels, materialLabelsGroup, baseInputs, baseGroup, fxCache, fxLabelsTextSetters, fxLabelsLoopManager, fxLabelsLabels, fxLabelsGroup, tabContents, fxTabGroup, fxTabInputs, saveHover, saveCache, nameField, widthHover, widthCache, heightHover, heightCache, previewHover, previewCache, panelInputs, panel, boundsAndSizes, saver, newTextureSizepx, nameStyle, nameRules, textFieldSetters, textFieldHoveredSetters);
         }
     }
 }
