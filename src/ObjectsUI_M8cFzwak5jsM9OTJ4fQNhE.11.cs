@@ -49,6 +49,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
     {
         static bool Same<T>(T left, T right) => EqualityComparer<T>.Default.Equals(left, right);
 
+        /// <summary>
+        /// Where the parameter panels (ObjectParametersUI in the OBJECTS tab, LightsUI in the LIGHTS tab) are shown.
+        /// Both lay their widgets out over the whole window, from under the header down, like the object and light
+        /// controls of this window, which would cover them; no node of the patch moves them, so these two scrolling
+        /// panels (not in the patch) show them right of the step list and under the tools: a widget of a parameter
+        /// panel at (x, y) is seen at (x, y) + ParametersPanelOrigin.
+        /// </summary>
+        public static readonly Vector2 ParametersPanelOrigin = new Vector2(0.55f, 1.3f);
+        public static readonly Vector2 ParametersPanelSize = new Vector2(3.46f, 6.7f);
+        public PanelWidget __ParametersPanel;
+        public PanelWidget __LightsParametersPanel;
+
         static Spread<T> Build<T>(Spread<T> reuse, params T[] items)
         {
             var builder = Builders.GetBuilder<T>(reuse, items.Length);
@@ -1375,7 +1387,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var nameField = __p_NHVX0JnJB4uPoElrLnKeup.SetPositionSize(__slot_DnPPdbHLoZoODq7zxrciyJ, __slot_AUitO2HU4uzLes1Jdr7LNJ, __v_VlgIaUmv8SNPIDuBQX1rY3).SetValue(selectedObjectName, forceObjectValues, false).SetExternalComponents(nameFieldComponents).GetWidget(out IElementum_I nameFieldElement).GetValue(out string newModifiedName);
             var toolsInput = Build(__pin_group_Input_In_Vaxi7nclarDPs4yPVgRt2d, bangSpinnerOutputs.Item1 as IElementum_I, copySpinnerOutputs.Item1 as IElementum_I, copyBangOutputs.Item1, nameFieldElement);
             var toolsGroup = __p_AAgnwXggM7qMwHAf0dx1Lt.SetInput(toolsInput).GetElementum(out IElementum_I toolsElement);
-            var objectsTabInput = Build(__pin_group_Input_In_NyBHeUevVUyP3MmLhbIriE, objectBangGroupElement, objectPickerElement, patternPickerElement, objectLabelsOutputs.Item1, toolsElement, stepBangGroupElement, (IElementum_I)stepPickerOutputs.Item1, parametersElement);
+            // The parameter panel lays its widgets out from the top of the window, as the controls above do:
+            // it is shown through a scrolling panel right of the step list and under the tools, and comes
+            // first so that the tools stay on top where the panel's corner reaches under them.
+            var parametersPanel = (__ParametersPanel ?? PanelWidget.Create(context.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ParametersPanel"), "Panel")).SetInput(parametersElement).SetPositionSize(ParametersPanelOrigin, ParametersPanelSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetAxisConstraint(__v_HLMHD183nUxLNcry8qxq6a).Update();
+            var objectsTabInput = Build(__pin_group_Input_In_NyBHeUevVUyP3MmLhbIriE, (IElementum_I)parametersPanel, objectBangGroupElement, objectPickerElement, patternPickerElement, objectLabelsOutputs.Item1, toolsElement, stepBangGroupElement, (IElementum_I)stepPickerOutputs.Item1);
             var objectsTab = __p_J8qQ6zJ8zwFLY4PKGbUG5b.SetInput(objectsTabInput).GetElementum(out IElementum_I objectsTabElement);
             #endregion
 
@@ -1704,7 +1720,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var helpersStyle = __p_JHWNywXl8U0N2f6Z4Qp6Wf.SetStyleRules(helpersRules).GetComponent(out IComponent_I helpersStyleComponent);
             var helpersComponents = Build(__pin_group_Component_In_VvOFsrOzWSzPzwadjyaHDt, helpersStyleComponent);
             var helpersToggle = __p_VvOFsrOzWSzPzwadjyaHDt.SetPositionSize(new Vector2(2.9f, __v_CuYl5HXoR1fMIWfcyZDgaN.Y), new Vector2(1f, 0.3f), __v_AyueVPI7v70LbNkXWQNrJt).SetDisplayText("HELPERS").SetValue(showHelpers, onOpenInside, false).SetExternalComponents(helpersComponents).GetOutput(out IElementum_I helpersElement).GetValue(out bool newShowHelpers);
-            var lightsTabInput = Build(__pin_group_Input_In_JfPiEntYwFjMKomOqhRiMa, lightBangGroupElement, lightPickerElement, lightPatternPickerElement, lightLabelsOutputs.Item1, (IElementum_I)lightBangSpinnerElement, lightCopySpinnerOutputs.Item1 as IElementum_I, lightCopyBangOutputs.Item1, helpersElement, lightStepBangGroupElement, (IElementum_I)lightStepPickerOutputs.Item1, lightsPanelElement);
+            var lightsParametersPanel = (__LightsParametersPanel ?? PanelWidget.Create(context.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "LightsParametersPanel"), "Panel")).SetInput(lightsPanelElement).SetPositionSize(ParametersPanelOrigin, ParametersPanelSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetAxisConstraint(__v_R0WzKP6IPCWNjoUjTWr427).Update();
+            var lightsTabInput = Build(__pin_group_Input_In_JfPiEntYwFjMKomOqhRiMa, (IElementum_I)lightsParametersPanel, lightBangGroupElement, lightPickerElement, lightPatternPickerElement, lightLabelsOutputs.Item1, (IElementum_I)lightBangSpinnerElement, lightCopySpinnerOutputs.Item1 as IElementum_I, lightCopyBangOutputs.Item1, helpersElement, lightStepBangGroupElement, (IElementum_I)lightStepPickerOutputs.Item1);
             var lightsTab = __p_Pav08q9DyY9Mv7AuRKYV4T.SetInput(lightsTabInput).GetElementum(out IElementum_I lightsTabElement);
             #endregion
 
@@ -1916,6 +1933,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             result.GlobalParameters = GlobalParameters_In;
             result.FontNames = fontList;
             // Layout, styles and opening
+            result.__ParametersPanel = parametersPanel;
+            result.__LightsParametersPanel = lightsParametersPanel;
             result.OnOpenInside = newOnOpenInside;
             result.OnopenInside = newOnopenInside;
             result.QuarterSize = newQuarterSize;

@@ -503,6 +503,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // here keeps its default value in the copy: null for references, zero for numbers,
             // false for bools. When the class gains a field, add a matching line here.
             __cp_PPutUDGdcJSQPxNNja9GY5 = other.__cp_PPutUDGdcJSQPxNNja9GY5;
+            // The two scrolling panels that show the parameter panels (not in the patch, see ParametersPanelOrigin).
+            __ParametersPanel = other.__ParametersPanel;
+            __LightsParametersPanel = other.__LightsParametersPanel;
         }
     }
 }
