@@ -482,8 +482,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             SpreadOps.GetSlice<Spread<ObjectSpreads>>(readerResults, defaultPattern, selectedObject, out Spread<ObjectSpreads> readPattern);
             BoolOps.OR(writeEdit, patternArrived, out bool setObjectPattern);
             var slicePattern = patternArrived ? readPattern : editedPattern;
+            // The edit comes from last frame's panel: it goes to the object selected then (this frame's selection
+            // may already be another object, whose values reach the panel only in the next frames).
+            var sliceObject = patternArrived ? selectedObject : previousSelectedObject;
             var objectCreator = __p_StKXgr3FV8JL9uB5eMYGxs;
-            objectCreator = objectCreator.Update(defaultPattern, addUp, selectedObject, removeUp, clearFrame, readerResults, loadFrame, setObjectPattern, slicePattern, selectedObject, out Spread<Spread<ObjectSpreads>> objectPatternList);
+            objectCreator = objectCreator.Update(defaultPattern, addUp, selectedObject, removeUp, clearFrame, readerResults, loadFrame, setObjectPattern, slicePattern, sliceObject, out Spread<Spread<ObjectSpreads>> objectPatternList);
             SpreadOps.Count<Spread<ObjectSpreads>>(objectPatternList, out int newObjectCount);
             // After a load the creator holds only the default pattern until its items arrive; the count follows
             // the project then.
@@ -823,8 +826,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             SpreadOps.GetSlice<Spread<ObjectSpreads>>(lightReaderResults, LightBaseParams, selectedLight, out Spread<ObjectSpreads> readLightPattern);
             BoolOps.OR(writeLight, lightPatternArrived, out bool setLightList);
             var sliceLightPattern = lightPatternArrived ? readLightPattern : editedLightPattern;
+            // As for the objects: an edit goes to the light selected last frame.
+            var sliceLight = lightPatternArrived ? selectedLight : previousSelectedLight;
             var lightsCreator = __p_Mt1WgmZgyTTMXV2jyF2gQA;
-            lightsCreator = lightsCreator.Update(LightBaseParams, lightAddUp, selectedLight, lightRemoveUp, clearFrame, lightReaderResults, lightsLoadFrame, setLightList, sliceLightPattern, selectedLight, out Spread<Spread<ObjectSpreads>> lightPatternList);
+            lightsCreator = lightsCreator.Update(LightBaseParams, lightAddUp, selectedLight, lightRemoveUp, clearFrame, lightReaderResults, lightsLoadFrame, setLightList, sliceLightPattern, sliceLight, out Spread<Spread<ObjectSpreads>> lightPatternList);
             SpreadOps.Count<Spread<ObjectSpreads>>(lightPatternList, out int newLightCount);
             if (loading)
                 newLightCount = lightCount;

@@ -179,7 +179,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             var stringsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<string>>(null, 4);
             stringsBuilder.Add(this.DTexts);
             // Until the PROJECT tab has given its connection settings, the project's own record is written back.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<string>>(this.GlobalParameters?.Item2, Spread<string>.Empty, 1, out Spread<string> savedRecord);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<string>>(this.GlobalParameters?.Item2, __v_T6yQesgzJsXMBoSlbC1bvn, 1, out Spread<string> savedRecord);
             _VL_Collections_.Collections.Spread._Operations_.AvoidEmpty<string>(delayedStringValues, savedRecord, out Spread<string> connectionRecord, out _);
             stringsBuilder.Add(connectionRecord);
             stringsBuilder.Add(this.FontStringToSave);
@@ -245,7 +245,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             var isPortCases = isPorts.Commit();
             _CoreLibBasics_.Control._Operations_.Switch<int, Adaptive>(Convert.ToInt32(!hasISPort), isPortCases, out int isServerPort);
             var isServer = __p_Gf1OG9dHeR8LKJUQKbDxTZ;
-            isServer = isServer.Update(isServerIP, isServerPort, true, true, false, activateISP, out Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R> isPackages, out _, out _);
+            isServer = isServer.Update(isServerIP, isServerPort, true, true, __slot_IRZGQirgLK8PpJGdMm9o2r, activateISP, out Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R> isPackages, out _, out _);
             var camPoseReceiver = __p_Q4nbTS9sCofOJY1HIM3AuX;
             camPoseReceiver = camPoseReceiver.Update(isPackages, __slot_E2ziuToWV97OApVCeYC08R, out Spread<Stride.Core.Mathematics.Vector3> receivedCamPoses, out bool onCamPoses);
             var camNearReceiver = __p_RtwOGhm7MyOQQ4bwuxBGK6;
@@ -268,7 +268,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             _CoreLibBasics_.Control._Operations_.Switch<int, Adaptive>(Convert.ToInt32(!hasSTPort), stPortCases, out int stServerPort);
             var stActivator = activateSTP;
             var stServer = __p_BXdCmLIcR68Py5cZZPSefy;
-            stServer = stServer.Update(stServerIP, stServerPort, true, true, false, stActivator, out Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R> stPackages, out _, out _);
+            stServer = stServer.Update(stServerIP, stServerPort, true, true, __slot_IRZGQirgLK8PpJGdMm9o2r, stActivator, out Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R> stPackages, out _, out _);
             var objectPatternReceiver = __p_Cebkfp2jHZ8NbD9kOVAGPu;
             objectPatternReceiver = objectPatternReceiver.Update(stPackages, __slot_IocXl7RD1tzNwjdKEWTgFH, out Spread<int> receivedObjectPatterns, out bool onObjectPatterns);
             var lightPatternReceiver = __p_CtBZlIMWrkPMc8pkjejoeP;
@@ -880,7 +880,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                         state.__p_OlQGU0YC6KJLIb6HtqV5WJ = _VL_Stride_Graphics_.Stride.Textures.TextureReader_Async_C.Create(context.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "OlQGU0YC6KJLIb6HtqV5WJ"));
                     }
                     var textureReader = state.__p_OlQGU0YC6KJLIb6HtqV5WJ;
-                    textureReader = textureReader.Update(file, false, null, out Stride.Graphics.Texture skyTexture);
+                    textureReader = textureReader.Update(file, __slot_BkUVvLEsbAbMlroCqXCeAV, null, out Stride.Graphics.Texture skyTexture);
                     if (context.IsImmutable)
                     {
                         if (!EqualityComparer<_VL_Stride_Graphics_.Stride.Textures.TextureReader_Async_C>.Default.Equals(textureReader, state.__p_OlQGU0YC6KJLIb6HtqV5WJ))
