@@ -961,13 +961,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             else
                 previewPreviewCache.Update(previewPreviewKey, c.IsImmutable, false);
 
-            // Name of the texture set; "New Name" keeps the albedo file's own name.
+            // Name of the texture set; it starts as "New Name", which the texture importer takes as
+            // "keep the albedo file's own name".
             SpreadOps.GetSlice<Vector2>(cellPositions, __v_TBcZnxbDSV1NRnfggJoFPc, 244, out var textureNamePosition);
             var textureNameRules = Build(__pin_group_Style_Rule_In_DvLr9mkLJRaN4ohpEjZGR4, TXTstyle_In, textFieldStyle, textFieldHovered);
             var textureNameStyle = __p_DvLr9mkLJRaN4ohpEjZGR4.SetStyleRules(textureNameRules).GetComponent(out var textureNameStyleComponent);
             var textureNameComponents = Build(__pin_group_Component_In_HXYOPLL1551O7tzFiHV7PF, textureNameStyleComponent);
             var textureNameField = __p_HXYOPLL1551O7tzFiHV7PF
                 .SetPositionSize(textureNamePosition, pickerSize, __v_Kfvjh7MsqYPQLsVvIJk1G6)
+                .SetValue("New Name", false, false)
                 .SetExternalComponents(textureNameComponents)
                 .GetWidget(out var textureNameElement)
                 .GetValue(out string newTextureName);

@@ -28,7 +28,14 @@ namespace _VL_CoreLib_Windows_.System.Windows
             if (form.Text != title)
                 form.Text = title;
             if (form.FormBorderStyle != BorderStyle_In)
+            {
+                // Under Mono's X11 driver a shown form keeps its old client window when only the border changes:
+                // its size is set again so the window takes the new client area.
+                var size = form.Size;
                 form.FormBorderStyle = BorderStyle_In;
+                form.Size = new Size(size.Width, size.Height + 1);
+                form.Size = size;
+            }
             if (form.ShowInTaskbar != ShowInTaskbar_In)
                 form.ShowInTaskbar = ShowInTaskbar_In;
             if (form.WindowState != WindowState_In)

@@ -293,8 +293,8 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             #endregion
 
             #region Beats per object and light
-            // Each object listens to the beat channel its "Selected bangs" entry names: a rising bang triggers it,
-            // the channel's ADSR level and reaction time drive its motion.
+            // Each object listens to the beat channel its "Selected bangs" entry names (channel 0 without one): a
+            // rising bang triggers it, the channel's ADSR level and reaction time drive its motion.
             var objectBangsLoop = __loop_CHrb7AxSJSCPZhLuzJRFzH ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((Spread<object>)null);
             var objectBangsIterator = objectBangsLoop.GetIterator(context);
             var processedOBJBangsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(__cp_NT17KvYCcNiMR5K7gSJk2c, 16);
@@ -305,10 +305,9 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             Spread<float> processedOBJAdsr, processedObjFilterTime;
             try
             {
-                var channels = VL.Core.CompilerServices.CollectionExtensions.AsSpan(selected_bangs);
-                for (int index = 0; index < channels.Length; index++)
+                for (int index = 0; index < objectsCount; index++)
                 {
-                    var channel = channels[index];
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(selected_bangs, 0, index, out int channel);
                     if (!objectBangsIterator.MoveNext<__BxXjizLiLoxLdoSs0GIqlk>(out var state))
                     {
                         state = new __BxXjizLiLoxLdoSs0GIqlk();
@@ -354,10 +353,9 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             Spread<float> processedLightAdsr, processedLightFilterTime;
             try
             {
-                var channels = VL.Core.CompilerServices.CollectionExtensions.AsSpan(lightsSelected_bangs);
-                for (int index = 0; index < channels.Length; index++)
+                for (int index = 0; index < lightsCount; index++)
                 {
-                    var channel = channels[index];
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(lightsSelected_bangs, 0, index, out int channel);
                     if (!lightBangsIterator.MoveNext<__Uy0OYYDuVNRNzGoaInvrWx>(out var state))
                     {
                         state = new __Uy0OYYDuVNRNzGoaInvrWx();
