@@ -209,13 +209,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _LorroZa4M3DMPlayerM1_5_2_.Main.GuiObjectParameter._Operations_.GetTexturesOk(listsUpdate, projectsFolderText, ProjectName_In, "HDRI", out int hdriCount, out Spread<VL.Lib.IO.Path> hdriPreviews, out Spread<string> hdriNames);
             var getModels = __p_MKy0A0UJDPgMHtDn41JCmg.Update(listsUpdate, projectsFolderText, ProjectName_In, out int modelCount, out _, out Spread<string> modelNames);
 
-            // Shape of the object: CUBE, CYLINDER, SPHERE or MODEL.
+            // Shape of the object: CUBE, CYLINDER, SPHERE or MODEL, three quarters wide (the window's SAVE, at 3, 0.98, takes
+            // the last quarter of this row).
             SpreadOps.GetSlice<Vector2>(CellsPositions_In, __v_RZ6NNefxP0HPruZFHAqFYf, 352, out var shapePosition);
             var shapeRules = Build(__pin_group_Style_Rule_In_PL4uTEhCjWmNS7yStNrbkr, ButonStyle_In, TxtStyle_In);
             var shapeStyle = __p_PL4uTEhCjWmNS7yStNrbkr.SetStyleRules(shapeRules).GetComponent(out var shapeStyleComponent);
             var shapeComponents = Build(__pin_group_Component_In_M8z8XN1diNXL0FComNLWLN, shapeStyleComponent);
             var shapeRadio = __p_M8z8XN1diNXL0FComNLWLN
-                .SetPositionSize(shapePosition, new Vector2(quarterWidth * 4f, quarterHeight), __v_Od6yBTHlfPBLCXUkNCGsFL)
+                .SetPositionSize(shapePosition, new Vector2(quarterWidth * 3f, quarterHeight), __v_Od6yBTHlfPBLCXUkNCGsFL)
                 .SetElementCount(4)
                 .SetLabels(__slot_UBOfx5MKNEMPYum6DJdz5t)
                 .SetValue(selectedShape, setValues, false)

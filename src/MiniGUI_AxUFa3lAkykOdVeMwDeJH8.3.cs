@@ -69,8 +69,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			// KillProcess_Out therefore turns true one call after YES is pressed, not in the same
 			// call.
 			bool exitOut = Exit;
-			// The UI selector and save bang are only read from slots here and never reassigned in
-			// this method. Their outputs pass through whatever the slots already hold.
+			// The save bang is only read from its slot here and never reassigned in this method. Its
+			// output passes through whatever the slot already holds. The UI selector slot is the
+			// starting value of the editor selector below.
 			int uiSelector = __slot_SkoYTHVBiW9MRCgTdcVAOa;
 			bool activateISP = ActivateISP;
 			bool activateRSP = ActivateRSP;
@@ -230,6 +231,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			previewToggle = previewToggle.GetOutput(out _VL_Elementa_Core_.Elementa.Core.IElementum_I previewElement);
 			// The preview toggle state is reported directly as ShowPreview_Out.
 			previewToggle = previewToggle.GetValue(out bool showPreview);
+
+			// Editor selector
+			var editorSelector = __p_F7o97dul0islJRYDUC5Zn4;
+			editorSelector = editorSelector.SetPositionSize(__v_LxETKUA7Mw5T2jXqS7irlO, __v_DRNfOyad6fUfYq5q6Idhq6, __v_EETKv3PiDmP6qGQTyobAwS);
+			editorSelector = editorSelector.SetElementCount(4);
+			editorSelector = editorSelector.SetLabels(__v_LHroZzWxQ6BSeXEmUb0pKI);
+			editorSelector = editorSelector.SetOrientation(__v_VE44ywHYdWJ92wlCvgeKBs);
+			editorSelector = editorSelector.SetValue(uiSelector, false, false);
+			editorSelector = editorSelector.GetWidget(out _VL_Elementa_Core_.Elementa.Core.IElementum_I editorSelectorElement);
+			// The picked cell is reported as UIselector_Out: 0 no editor, 1 scenes, 2 objects and
+			// lights, 3 cameras.
+			editorSelector = editorSelector.GetValue(out int selectedEditor);
 
 			// Animated gradient background
 			var clientBounds = __p_TfpSfQ5jQgPPVlbW6sz2Iu;
@@ -630,7 +643,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			confirmDialog = confirmDialog.GetElementum(out _VL_Elementa_Core_.Elementa.Core.IElementum_I confirmDialogElement);
 
 			// Root layout
-			var rootInputBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_Bw4tquuvgpwP7nOXqSbcAP, 12);
+			var rootInputBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_Bw4tquuvgpwP7nOXqSbcAP, 13);
 			rootInputBuilder.Add(logoElement);
 			rootInputBuilder.Add(backgroundElement);
 			rootInputBuilder.Add(titleElement);
@@ -641,6 +654,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			rootInputBuilder.Add(previewElement);
 			rootInputBuilder.Add(lowerFrameElement);
 			rootInputBuilder.Add(camsElement);
+			rootInputBuilder.Add(editorSelectorElement);
 			rootInputBuilder.Add(exitElement);
 			rootInputBuilder.Add(confirmDialogElement);
 			var rootInput = rootInputBuilder.Commit();
@@ -816,7 +830,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			confirmBang = confirmBang.GetValue(out bool exitConfirmed);
 
 			// Outputs are assigned before state is stored. Most reflect the stored values read at
-			// the top, while refresh, the project path and preview are live values from this call.
+			// the top, while refresh, the project path, preview and the editor selector are live values
+			// from this call.
 			GradientColors_Out = gradientColorsOut;
 			refresh_Out = refreshClicked;
 			projectpath_Out = projectPath;
@@ -824,7 +839,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			GlobalUIBounds_Out = globalUIBoundsOut;
 			ShowPreview_Out = showPreview;
 			KillProcess_Out = exitOut;
-			UIselector_Out = uiSelector;
+			UIselector_Out = selectedEditor;
 			ActivateISP_Out = activateISP;
 			ActivateRSP_Out = activateRSP;
 
@@ -852,6 +867,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 				target.__pin_group_Style_Rule_In_LUuPdfCRfBPMzobKqeqK6j = previewRules;
 				target.__p_LUuPdfCRfBPMzobKqeqK6j = previewStyle;
 				target.__pin_group_Component_In_JZIu8mxQktEMR7ORXfKRWj = previewComponents;
+				target.__p_F7o97dul0islJRYDUC5Zn4 = editorSelector;
 				target.__p_TfpSfQ5jQgPPVlbW6sz2Iu = clientBounds;
 				target.__p_GtAEaXK8ZSiLE2eRJi94uL = refreshDamper;
 				target.__p_Km8ocra84pdMuijAjkMHyL = linearGradient;
@@ -965,6 +981,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					Same(previewRules, __pin_group_Style_Rule_In_LUuPdfCRfBPMzobKqeqK6j) &&
 					Same(previewStyle, __p_LUuPdfCRfBPMzobKqeqK6j) &&
 					Same(previewComponents, __pin_group_Component_In_JZIu8mxQktEMR7ORXfKRWj) &&
+					Same(editorSelector, __p_F7o97dul0islJRYDUC5Zn4) &&
 					Same(clientBounds, __p_TfpSfQ5jQgPPVlbW6sz2Iu) &&
 					Same(refreshDamper, __p_GtAEaXK8ZSiLE2eRJi94uL) &&
 					Same(linearGradient, __p_Km8ocra84pdMuijAjkMHyL) &&

@@ -233,6 +233,8 @@ public sealed partial class MiniGUI_AxUFa3lAkykOdVeMwDeJH8 : VL.Core.PatchedObje
         toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "JZGz4auBxtENC9OCYnPQGx"));
         var localStyle6 = this.__p_LUuPdfCRfBPMzobKqeqK6j;
         localStyle6 = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "LUlEvnWUoSFTgnxPxyjR7w"));
+        var radioGroup = this.__p_F7o97dul0islJRYDUC5Zn4;
+        radioGroup = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "KZGIHlXLCmQU7djdDlq19E"));
         var rectangleWidget4 = this.__p_G8KXQe3If1CLN9NaasIbcd;
         rectangleWidget4 = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "G8DTTu4Nk7BBF5GcloZyjv"));
         var localStyle7 = this.__p_EnlTBdvrUBHNqZBEM7NGPD;
@@ -393,6 +395,7 @@ public sealed partial class MiniGUI_AxUFa3lAkykOdVeMwDeJH8 : VL.Core.PatchedObje
         __p_Idf26I8J1ziO4aHJV0nTQD = localStyle5;
         __p_JZIu8mxQktEMR7ORXfKRWj = toggle;
         __p_LUuPdfCRfBPMzobKqeqK6j = localStyle6;
+        __p_F7o97dul0islJRYDUC5Zn4 = radioGroup;
         __p_G8KXQe3If1CLN9NaasIbcd = rectangleWidget4;
         __p_EnlTBdvrUBHNqZBEM7NGPD = localStyle7;
         __p_Vrzke7cHhhiLaMT9IPyjgS = layoutGroup3;

@@ -90,6 +90,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             __p_Idf26I8J1ziO4aHJV0nTQD = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
             __p_JZIu8mxQktEMR7ORXfKRWj = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
             __p_LUuPdfCRfBPMzobKqeqK6j = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
+            __p_F7o97dul0islJRYDUC5Zn4 = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs.CreateDefault();
             // Client bounds, a damper, a linear gradient shader, a fill and a rectangle layer
             // together make up the gradient background behind the panel.
             __p_TfpSfQ5jQgPPVlbW6sz2Iu = _VL_Skia_.Graphics.Skia.Layers.ClientBounds_C.CreateDefault();
@@ -224,6 +225,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Vrzke7cHhhiLaMT9IPyjgS);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EnlTBdvrUBHNqZBEM7NGPD);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_G8KXQe3If1CLN9NaasIbcd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F7o97dul0islJRYDUC5Zn4);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LUuPdfCRfBPMzobKqeqK6j);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JZIu8mxQktEMR7ORXfKRWj);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Idf26I8J1ziO4aHJV0nTQD);

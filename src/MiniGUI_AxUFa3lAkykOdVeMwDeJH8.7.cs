@@ -62,6 +62,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             this.__p_LUuPdfCRfBPMzobKqeqK6j = other.__p_LUuPdfCRfBPMzobKqeqK6j;
             this.__pin_group_Style_Rule_In_LUuPdfCRfBPMzobKqeqK6j = other.__pin_group_Style_Rule_In_LUuPdfCRfBPMzobKqeqK6j;
             this.__pin_group_Component_In_JZIu8mxQktEMR7ORXfKRWj = other.__pin_group_Component_In_JZIu8mxQktEMR7ORXfKRWj;
+            this.__p_F7o97dul0islJRYDUC5Zn4 = other.__p_F7o97dul0islJRYDUC5Zn4;
             this.__p_TfpSfQ5jQgPPVlbW6sz2Iu = other.__p_TfpSfQ5jQgPPVlbW6sz2Iu;
             this.__p_GtAEaXK8ZSiLE2eRJi94uL = other.__p_GtAEaXK8ZSiLE2eRJi94uL;
             this.__p_Km8ocra84pdMuijAjkMHyL = other.__p_Km8ocra84pdMuijAjkMHyL;

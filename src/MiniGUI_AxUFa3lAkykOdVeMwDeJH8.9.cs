@@ -155,6 +155,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 return __pin_group_Component_In_JZIu8mxQktEMR7ORXfKRWj;
             }
+            if (key == "__p_F7o97dul0islJRYDUC5Zn4")
+            {
+                return __p_F7o97dul0islJRYDUC5Zn4;
+            }
             if (key == "__p_TfpSfQ5jQgPPVlbW6sz2Iu")
             {
                 return __p_TfpSfQ5jQgPPVlbW6sz2Iu;

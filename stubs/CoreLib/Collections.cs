@@ -229,11 +229,14 @@ namespace _VL_Collections_.Collections.Spread
         public static GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Create(VL.Core.NodeContext nodeContext) => new GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1();
         public static GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 CreateDefault() => new GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1();
 
-        /// <summary>Count.X × Count.Y points over Size around Center, X varying fastest.</summary>
+        /// <summary>Count.X × Count.Y points over Size around Center, X varying fastest. The rows are laid out the way X is
+        /// but from the +Y side (mirrored about Center.Y): the grid reads like a y-up picture, so in a y-down space the first
+        /// row lies at the bottom. The editor windows count their cells so (row r of a 25-row window grid lies r rows above
+        /// the bottom edge: labels right above their editors, lists in reading order from under the tabs).</summary>
         public GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Update(V2 Center, V2 Size, Align Alignment, V2 Phase, I2 Count, out Spread<V2> Output)
         {
             var xs = Generators.Linear(Center.X, Size.X, Alignment, Phase.X, Count.X);
-            var ys = Generators.Linear(Center.Y, Size.Y, Alignment, Phase.Y, Count.Y);
+            var ys = Generators.Linear(Center.Y, Size.Y, Alignment, Phase.Y, Count.Y).Select(y => 2 * Center.Y - y).ToArray();
             var points = new List<V2>(xs.Length * ys.Length);
             foreach (var y in ys)
                 foreach (var x in xs)

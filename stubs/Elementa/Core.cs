@@ -92,6 +92,8 @@ namespace _VL_Elementa_Core_.Elementa.Core
 
         /// <summary>Elements that take clicks, drags, wheel or keys.</summary>
         internal virtual bool Interactive => false;
+        /// <summary>An element that acts on a click and hands it on to the topmost widget beneath it.</summary>
+        internal virtual bool PassesClicks => false;
         internal virtual bool DefaultBackground => Interactive;
 
         internal virtual void Draw(SKCanvas canvas, Root root) => root.DrawBox(canvas, this, Bounds);
@@ -190,10 +192,10 @@ namespace _VL_Elementa_Core_.Elementa.Core
             return false;
         }
 
-        ElementumBase TopInteractive(Vector2 p)
+        ElementumBase TopInteractive(Vector2 p, ElementumBase below = null)
         {
-            if (Overlay != null && Overlay.OverlayHitTest(p)) return Overlay;
-            for (int i = order.Count - 1; i >= 0; i--)
+            if (below == null && Overlay != null && Overlay.OverlayHitTest(p)) return Overlay;
+            for (int i = (below == null ? order.Count : order.IndexOf(below)) - 1; i >= 0; i--)
             {
                 var e = order[i];
                 if (e.Interactive && e.EnableInteraction && e.HitTest(p)) return e;
@@ -215,10 +217,17 @@ namespace _VL_Elementa_Core_.Elementa.Core
                     var target = TopInteractive(p);
                     if (Overlay != null && target != Overlay) { Overlay.OnFocusLost(this); Overlay = null; }
                     foreach (var e in order) if (e.Hovered && HasComponent<_VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C>(e)) e.Pressed = true;
+                    while (target != null && target.PassesClicks)
+                    {
+                        target.OnMouseDown(p, this);
+                        var beneath = TopInteractive(p, target);
+                        if (beneath == null) break;
+                        target = beneath;
+                    }
                     SetFocus(target);
                     if (target == null) { UpdateComponents(); return false; }
                     captured = target; target.Pressed = true;
-                    target.OnMouseDown(p, this);
+                    if (!target.PassesClicks) target.OnMouseDown(p, this);
                     UpdateComponents();
                     return true;
                 }

@@ -103,7 +103,9 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
 
 namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
 {
-    /// <summary>A scrolling window onto one element: the element is clipped to the panel and the wheel scrolls it.</summary>
+    /// <summary>A scrolling window onto one element: the element is laid out from the panel's top-left corner (the objects
+    /// window's step list, a radio group at 0, 0 in a panel at 0, 1.91, starts at the panel's top), clipped to the panel, and the
+    /// wheel scrolls it.</summary>
     public sealed class Panel_C : ElementumBase
     {
         ElementumBase content;

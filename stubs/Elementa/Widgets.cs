@@ -118,12 +118,14 @@ namespace _VL_Elementa_Core_.Elementa.Core
         }
     }
 
-    /// <summary>A vector: its cells lie side by side (or stacked) and each edits one component like a number.</summary>
+    /// <summary>A vector: its cells are stacked (or, set Horizontal, side by side) and each edits one component like a number.
+    /// Stacked is the default: the cameras window leaves its three-rows-tall vector editors unset and sets Horizontal on the
+    /// wide one beside them.</summary>
     public abstract class VectorElementumBase : ElementumBase
     {
         internal readonly float[] Values;
         float[] lastInput; int dragged = -1;
-        internal global::Elementa.Orientation Orientation = global::Elementa.Orientation.Horizontal;
+        internal global::Elementa.Orientation Orientation = global::Elementa.Orientation.Vertical;
 
         protected VectorElementumBase(int count) { Values = new float[count]; }
 
@@ -197,12 +199,14 @@ namespace _VL_Elementa_Core_.Elementa.Core
         }
     }
 
-    /// <summary>A row (or column) of cells, one of which is picked by clicking.</summary>
+    /// <summary>A row (or column) of cells, one of which is picked by clicking. Unset, the cells lie side by side (every
+    /// radio group the patches leave unoriented is wide and one row high) and there are four of them (the scene window's tab
+    /// selector, the one group given no count, lies over its four tabs).</summary>
     public sealed class RadioElementum : ValueElementum<int>
     {
-        internal int Count = 2;
+        internal int Count = 4;
         internal Spread<string> Labels = Spread<string>.Empty;
-        internal global::Elementa.Orientation Orientation = global::Elementa.Orientation.Vertical;
+        internal global::Elementa.Orientation Orientation = global::Elementa.Orientation.Horizontal;
 
         RectangleF Cell(int i)
         {
@@ -642,9 +646,12 @@ namespace _VL_Elementa_Widget_Tabs_.Elementa.Layout
     /// <summary>The type of a tabs element.</summary>
     public sealed class Tabs { }
 
-    /// <summary>The tabs element: its box is the row of tab labels; a click on a label shows that tab's content (placed like a sibling).</summary>
+    /// <summary>The tabs element: its box is the row of tab labels; a click on a label shows that tab's content (placed like a sibling).
+    /// Being a layout, it lets the click on to the widget under its labels too (the scene window reads its tab from a radio group
+    /// lying under them).</summary>
     public sealed class TabsElementum : ElementumBase
     {
+        internal override bool PassesClicks => true;
         internal ElementumBase[] Contents = Array.Empty<ElementumBase>();
         internal Spread<string> Labels = Spread<string>.Empty;
         internal int Index;
@@ -717,7 +724,8 @@ namespace _VL_Elementa_Widget_Label_.Elementa.Widget
         public static TextLabel_VtxbXcll7OMOUBDdZ0XF57 Create(NodeContext nodeContext) => new TextLabel_VtxbXcll7OMOUBDdZ0XF57();
         public static TextLabel_VtxbXcll7OMOUBDdZ0XF57 CreateDefault() => new TextLabel_VtxbXcll7OMOUBDdZ0XF57();
 
-        public TextLabel_VtxbXcll7OMOUBDdZ0XF57 SetPositionSize(Vector2 Position, Vector2 Size) { element.Place(Position, Size, RectangleAnchor.Center); return this; }
+        /// <summary>Placed by the default anchor, as the other widgets (the labels sit over the editors they name).</summary>
+        public TextLabel_VtxbXcll7OMOUBDdZ0XF57 SetPositionSize(Vector2 Position, Vector2 Size) { element.Place(Position, Size, _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault()); return this; }
         public TextLabel_VtxbXcll7OMOUBDdZ0XF57 SetText(string Text) { element.Text = Text ?? ""; return this; }
         public TextLabel_VtxbXcll7OMOUBDdZ0XF57 SetExternalComponents(Spread<IComponent_I> Components) { element.Components = Components ?? Spread<IComponent_I>.Empty; return this; }
         public TextLabel_VtxbXcll7OMOUBDdZ0XF57 Update() => this;

@@ -11,17 +11,18 @@ using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
 using App = _LorroZa4M3DMPlayerM1_5_2_.__auto.LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVfzTlqbC;
+using MiniGUI = _LorroZa4M3DMPlayerM1_5_1_.Main.MiniGUI_AxUFa3lAkykOdVeMwDeJH8;
 
 namespace Player.Tests
 {
     // The Application (issue 12) is the whole program: these tests create it as Program.cs does and update it frame by frame.
     // Its projects root is documents + \WelmeRix\3D, documents being $HOME on Linux: each test points HOME at a temporary
-    // folder holding the shipped default project (and the test's own project), and sets it back afterwards.
+    // folder holding the shipped default project (and the test's own project). HOME stays in the temporary folders
+    // afterwards, so no later test reaches the real home folder.
     public class ApplicationTests
     {
         sealed class Program : IDisposable
         {
-            readonly string oldHome = Environment.GetEnvironmentVariable("HOME");
             public readonly string Root;
             public App App;
 
@@ -55,8 +56,6 @@ namespace Player.Tests
             public void Dispose()
             {
                 ((IDisposable)App)?.Dispose();
-                Environment.SetEnvironmentVariable("HOME", oldHome);
-                _LorroZa4M3DMPlayerM1_5_2_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(true, out _);
             }
         }
 
@@ -244,31 +243,28 @@ namespace Player.Tests
         [Fact]
         public void TheOpenCamerasEditorDrivesThePlayersCameras()
         {
-            // The control bar hands out which editor to open (3: cameras) as its UI selector.
-            _LorroZa4M3DMPlayerM1_5_1_.Main.MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__slot_SkoYTHVBiW9MRCgTdcVAOa = 3;
-            try
+            using (var program = new Program("editor"))
             {
-                using (var program = new Program("editor"))
-                {
-                    program.Start();
-                    program.Frames(40);
-                    program.App.__p_RL3X1WCTZ0iO8aGNnfg1Qk.__p_IYzyWjo9xPqLc8naUIldO8.GetForm(out var cameras);
-                    Assert.True(cameras.Visible);
-                    Assert.Single(program.App.CamsTextures);
+                program.Start();
+                program.Frames(3);
+                // CAMERAS, the last of the four cells of the control bar's editor selector, opens the cameras editor.
+                program.App.__p_GDn9pnuzMgtOKBxmZdkPsm.__p_QZjZpHdCTzCNCzhxreWs4W.__p_UqXhs5mlfqGN1siX4zP37a.GetForm(out var bar);
+                var camerasCell = bar.SpaceToPixels(MiniGUI.__v_LxETKUA7Mw5T2jXqS7irlO + MiniGUI.__v_DRNfOyad6fUfYq5q6Idhq6 * new Vector2(3.5f / 4, 0.5f));
+                bar.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, camerasCell);
+                bar.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, camerasCell);
+                program.Frames(40);
+                program.App.__p_RL3X1WCTZ0iO8aGNnfg1Qk.__p_IYzyWjo9xPqLc8naUIldO8.GetForm(out var cameras);
+                Assert.True(cameras.Visible);
+                Assert.Single(program.App.CamsTextures);
 
-                    // ADD in the cameras window: the editor's new camera is rendered by the player.
-                    var add = new Vector2(249, 49);
-                    cameras.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, add);
-                    cameras.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, add);
-                    program.Frames(20);
-                    Assert.Equal(2, program.App.CamLiveParams.Item1.Count);
-                    Assert.Equal(2, program.App.CamsTextures.Count);
-                    Assert.Equal(2, program.App.__p_LlgY2jMnu5WPvWJKhbBSeo.Window.AdditionalRenderers.Count);
-                }
-            }
-            finally
-            {
-                _LorroZa4M3DMPlayerM1_5_1_.Main.MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__slot_SkoYTHVBiW9MRCgTdcVAOa = 0;
+                // ADD in the cameras window: the editor's new camera is rendered by the player.
+                var add = new Vector2(249, 49);
+                cameras.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, add);
+                cameras.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, add);
+                program.Frames(20);
+                Assert.Equal(2, program.App.CamLiveParams.Item1.Count);
+                Assert.Equal(2, program.App.CamsTextures.Count);
+                Assert.Equal(2, program.App.__p_LlgY2jMnu5WPvWJKhbBSeo.Window.AdditionalRenderers.Count);
             }
         }
 

@@ -145,8 +145,11 @@ namespace Player.Tests
         public void WheelParameter(int parameter, int steps) => Wheel(PointOf(Ui.__p_USEACVLZ4bXN71sTTNVgbq.__cp_OUEMvFuGUZeLtYVcle0dK1[parameter]), steps);
         // The camera's parameters sit on the cell grid (16 x 25 cells over the window): pose at cell 240, near 176, far 180.
         Vector2 Cell(int index) { var c = Ui.CellPositions[index]; return c; }
-        // The pose editor's top edge: the rendering panel below overlaps the rest of it (x, y, z side by side).
-        public void WheelPose(int component, int steps) { var c = Cell(240); Wheel(new Vector2(c.X + Quarter.X * (component + 0.5f) / 3, c.Y + 0.01f), steps); }
+        // The pose editor: three rows (x, y, z stacked), each a quarter high.
+        public void WheelPose(int component, int steps) { var c = Cell(240); Wheel(new Vector2(c.X + Quarter.X / 2, c.Y + Quarter.Y * (component + 0.5f)), steps); }
+        // The rendering panel shows a 3.16 high part of its content from y 4.82 down; the wheel over its top right corner
+        // (clear of widgets: the camera number sits left of it, the first toggles under it) scrolls the content.
+        public void ScrollRendering(int steps) => Wheel(new Vector2(3.5f, 4.9f), steps);
         public void WheelNear(int steps) { var c = Cell(176); Wheel(Mid(c.X, c.Y, Quarter.X, Quarter.Y), steps); }
         public void WheelFar(int steps) { var c = Cell(180); Wheel(Mid(c.X, c.Y, Quarter.X, Quarter.Y), steps); }
         public void WheelResolutionX(int steps) { var c = Cell(184); Wheel(Mid(c.X, c.Y, Quarter.X * 2, Quarter.Y) - new Vector2(Quarter.X / 2, 0), steps); }
@@ -214,7 +217,9 @@ namespace Player.Tests
             Assert.Equal(2, rig.LiveRendering.Count);
             Assert.Equal(presets[0].Select(l => l.ToArray()), rig.LiveRendering[0].Select(l => l.ToArray()));
 
-            // The FXAA toggle and its first parameter (Quality, the 50th of the 51) edit camera 1's settings.
+            // The FXAA toggle and its first parameter (Quality, the 50th of the 51), at the end of the rendering panel's
+            // content, edit camera 1's settings.
+            rig.ScrollRendering(-40);
             rig.ClickEffect(9);
             rig.WheelParameter(49, 3);
             Assert.Equal(new[] { 1 - presets[1][9][0], presets[1][9][1] + 0.3f, presets[1][9][2] }, rig.Rendering[9].ToArray());

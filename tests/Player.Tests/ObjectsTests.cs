@@ -216,11 +216,11 @@ namespace Player.Tests
         {
             var editor = new Editor { Project = NewProject(), Parameters = Parameters(1, 0) };
             editor.Load();
-            // The eighth FX cell of the step (the one shown at the top of the chain): its centre vector.
-            var cell = editor.UI.__p_J1yu02boiAVNbPknvjU680.__p_M3tJoR30FpcPBzQ6E4vzXj;
+            // The first FX cell of the step (the one shown at the top of the chain): its centre vector.
+            var cell = editor.UI.__p_J1yu02boiAVNbPknvjU680.__p_JfB6x5yrs0WQKGMfRpUH60;
             editor.WheelX(cell.__cache_Lcnfr04qJRQNfjI85chMSt.Outputs.Item1, 0.1f, 3);
-            Assert.Equal(0.3f, editor.Modifiers[0].Item1[7].X, 3);
-            Assert.Equal(0f, editor.Modifiers[0].Item1[0].X, 3);
+            Assert.Equal(0.3f, editor.Modifiers[0].Item1[0].X, 3);
+            Assert.Equal(0f, editor.Modifiers[0].Item1[7].X, 3);
         }
 
         [Fact]

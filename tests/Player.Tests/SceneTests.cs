@@ -198,7 +198,7 @@ namespace Player.Tests
             var rig = new Rig(TempFolder("remove"), project);
             rig.Bang(1);
             rig.Bang(1);
-            rig.Wheel(PointOf(rig.Editor.__cache_SAuaPjkyue0O9vnweh2qVJ.Outputs.Item1, 0.5f / 3), 5);
+            rig.Wheel(PointOf(rig.Editor.__cache_SAuaPjkyue0O9vnweh2qVJ.Outputs.Item1, 0.5f, 0.5f / 3), 5);
             // Edits reach the wall lists through the file: SAVE, then the window reads the walls back (the lists are cleared for
             // a frame before they are filled from it).
             rig.Bang(0);
@@ -219,6 +219,22 @@ namespace Player.Tests
             Assert.Equal(0, rig.Ui.SelectedObject);
             Assert.Single(rig.Walls.Item1);
             Assert.Equal(0.5f, rig.Walls.Item1[0].X, 3);
+        }
+
+        // The tab strip: the window reads the chosen tab from the selector under the labels; the TEXTURE CREATOR tab (2) turns the
+        // creator on, another tab turns it off.
+        [Fact]
+        public void TheCreatorTabTurnsTheTextureCreatorOn()
+        {
+            var project = "Tabs" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Directory.CreateDirectory(Path.Combine(Rig.Root, project));
+            var rig = new Rig(TempFolder("tabs"), project);
+            Assert.Equal(0, rig.Ui.__p_LkDjylccivcM54jMU6LAJo.Enabled);
+            rig.Tab(2);
+            Assert.Equal(2, rig.Ui.SelectedUINR);
+            Assert.Equal(1, rig.Ui.__p_LkDjylccivcM54jMU6LAJo.Enabled);
+            rig.Tab(3);
+            Assert.Equal(0, rig.Ui.__p_LkDjylccivcM54jMU6LAJo.Enabled);
         }
 
         // The TEXTURE CREATOR (tab 2 of the window) driven as the window drives it while that tab is chosen (Enabled 1), its
@@ -284,10 +300,10 @@ namespace Player.Tests
             rig.Bang(1);
             Assert.Equal(2, rig.Walls.Item1.Count);
 
-            // The pose of the selected wall (0): three cells side by side, the wheel moves the one under the pointer by 0.1 a step.
+            // The pose of the selected wall (0): three cells stacked, the wheel moves the one under the pointer by 0.1 a step.
             var pose = rig.Editor.__cache_SAuaPjkyue0O9vnweh2qVJ.Outputs.Item1;
-            rig.Wheel(PointOf(pose, 0.5f / 3), 5);
-            rig.Wheel(PointOf(pose, 2.5f / 3), -2);
+            rig.Wheel(PointOf(pose, 0.5f, 0.5f / 3), 5);
+            rig.Wheel(PointOf(pose, 0.5f, 2.5f / 3), -2);
             var edited = new Vector3(0.5f, 0, -0.2f);
             Assert.True((edited - rig.Walls.Item1[0]).Length() < 1e-4f, rig.Walls.Item1[0].ToString());
             Assert.Equal(Vector3.Zero, rig.Walls.Item1[1]);
