@@ -241,6 +241,23 @@ namespace Player.Tests
         }
 
         [Fact]
+        public void TheProjectLoadsWhenTheFirstFrameOutlastsTheLoadingDelay()
+        {
+            using (var program = new Program("slow"))
+            {
+                program.Start();
+                program.Frames(1);
+                // The first frame (compiling, opening the windows) takes a second, longer than the project's loading delay.
+                var host = AppHost.Current;
+                host.TimeDifference = 1; host.Time += 1; host.FrameCount++;
+                program.App = program.App.Update();
+                program.Frames(40);
+                // The cameras editor, still closed, holds the default project's camera (near plane 0.1).
+                Assert.Equal(0.1f, program.App.CamLiveParams.Item5.Single());
+            }
+        }
+
+        [Fact]
         public void TheOpenCamerasEditorDrivesThePlayersCameras()
         {
             using (var program = new Program("editor"))

@@ -21,11 +21,11 @@ namespace Player.Tests
     // $HOME, which the IO stand-in reads when asked: the tests point HOME at a temporary folder before the first use.
     public class ProjectsTests
     {
-        static readonly string Root;
+        static readonly string Root, Home;
 
         static ProjectsTests()
         {
-            var home = Path.Combine(Path.GetTempPath(), "projects-tests-" + Guid.NewGuid().ToString("N"));
+            var home = Home = Path.Combine(Path.GetTempPath(), "projects-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(home);
             Environment.SetEnvironmentVariable("HOME", home);
             _LorroZa4M3DMPlayerM1_5_2_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(true, out var projects);
@@ -33,6 +33,14 @@ namespace Player.Tests
             Assert.StartsWith(home, Root);
             // The shipped default project (data/Default) goes into the projects root.
             CopyFolder(Path.Combine(RepoFolder(), "data", "Default"), Root);
+        }
+
+        // The objects tests run this class's constructor early and the Application's tests move HOME and the process's projects
+        // root (which the project player reads walls, cameras and rendering under) in between: each test points both back here.
+        public ProjectsTests()
+        {
+            Environment.SetEnvironmentVariable("HOME", Home);
+            _LorroZa4M3DMPlayerM1_5_2_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(true, out _);
         }
 
         static string RepoFolder([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));

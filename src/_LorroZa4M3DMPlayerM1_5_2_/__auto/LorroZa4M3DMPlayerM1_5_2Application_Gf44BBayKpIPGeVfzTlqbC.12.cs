@@ -79,14 +79,17 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
 
             #region Project
             // A new project name (also on the first frame), the bar's REFRESH and a walls save all (re)load the
-            // project. The flip-flop keeps the project cache running until the delayed request resets it, long
-            // enough for the player's one-frame steps (parameters, then walls, cameras and rendering).
+            // project. The flip-flop keeps the project cache running until the player's read pulse, delayed, resets
+            // it: long enough for the player's one-frame steps (parameters, then walls, cameras and rendering) even
+            // when a frame (the first) outlasts the delay.
             var projectNameChange = __p_NRLF0h4T3IxNirOKycZhPh;
             projectNameChange = projectNameChange.Update(projectName, out bool projectNameChanged, out _);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(projectNameChanged, refresh, out bool reloadRequest);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(reloadRequest, this.SaveWalls, out reloadRequest);
+            var loadedDelay = __p_Eu1wSMAJet3PWWQ3kAAsPh;
+            loadedDelay = loadedDelay.GetValue(out bool projectLoaded);
             var loadingDelay = __p_UJYxcySXSiXPjlRB8MmJwx;
-            loadingDelay = loadingDelay.Update(reloadRequest, true, 0.5f, false, false, out bool loadingOver, out _);
+            loadingDelay = loadingDelay.Update(projectLoaded, true, 0.5f, false, false, out bool loadingOver, out _);
             var loadingFlipFlop = __p_HHkuE7XYYbIQW3IDvCy5Yw;
             loadingFlipFlop = loadingFlipFlop.Update(reloadRequest, loadingOver, out bool projectLoading);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(projectLoading, reloadRequest, out bool forceProjectCache);
@@ -134,8 +137,6 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             var hdriPath = projectCacheOutputs.Item7;
             // The editors and the pattern readers follow the player's read pulse one frame later, the camera
             // editor a little later still.
-            var loadedDelay = __p_Eu1wSMAJet3PWWQ3kAAsPh;
-            loadedDelay = loadedDelay.GetValue(out bool projectLoaded);
             loadedDelay = loadedDelay.SetValue(readed);
             var refreshDelay = __p_KwZVQdvzqFuN5p8WwRZ4sZ;
             refreshDelay = refreshDelay.Update(readed, true, 0.2f, false, false, out bool internalRefreshdelay, out _);

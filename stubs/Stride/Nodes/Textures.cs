@@ -1,7 +1,8 @@
 // Stand-in for the 3D library's texture and buffer nodes (file textures, texture reader, copy, change format, info,
 // texture to image, texture writer, dynamic buffers, fullscreen quad, Spout sender): textures are blank placeholders
-// with a size and format. A file texture takes the size of the image file (read with SkiaSharp); the texture writer
-// writes a blank image of the texture's size through SkiaSharp.
+// with a size and format. A file texture takes the size of the image file (read with SkiaSharp); texture to image gives
+// a blank (black) SkiaSharp image of that size; the texture writer writes a blank image of the texture's size through
+// SkiaSharp.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -61,16 +62,6 @@ namespace VL.Stride.Graphics
         public SamplerState Sampler { get; set; }
         public SampleMode SampleMode { get; set; }
         public Color4 Color { get; set; }
-    }
-
-    /// <summary>An image made from a texture: its size and format (the texture's pixels are blank).</summary>
-    public sealed class TextureImage : IImage
-    {
-        public TextureImage(int width, int height, PixelFormat format, Texture texture) { Width = width; Height = height; Format = format; Texture = texture; }
-        public int Width { get; }
-        public int Height { get; }
-        public PixelFormat Format { get; }
-        public Texture Texture { get; }
     }
 }
 
@@ -241,10 +232,11 @@ namespace _VL_Stride_Rendering_.Stride.Textures
         public void Dispose() { output?.Dispose(); output = null; }
     }
 
-    /// <summary>An image of the texture (its size, or the given size; the pixels are blank).</summary>
+    /// <summary>An image of the texture (its size, or the given size): a blank Skia image (black, as an empty render), which Skia and Elementa draw.</summary>
     public sealed class TextureToImage_V5rkdEbku2xLhp2yiawFb9 : IDisposable
     {
-        TextureImage image;
+        VL.Skia.SkiaImage image;
+        Texture source; PixelFormat imageFormat;
         public static TextureToImage_V5rkdEbku2xLhp2yiawFb9 Create(NodeContext context) => new TextureToImage_V5rkdEbku2xLhp2yiawFb9();
         public static TextureToImage_V5rkdEbku2xLhp2yiawFb9 CreateDefault() => new TextureToImage_V5rkdEbku2xLhp2yiawFb9();
         public TextureToImage_V5rkdEbku2xLhp2yiawFb9 Update(Texture texture, int maxFrameDelay, Int2 size, PixelFormat format, out IImage output, out bool isReady, out float latency, out bool changed)
@@ -253,11 +245,16 @@ namespace _VL_Stride_Rendering_.Stride.Textures
             if (texture == null) image = null;
             else
             {
-                var w = size.X > 0 ? size.X : texture.Width; var h = size.Y > 0 ? size.Y : texture.Height;
+                var w = Math.Max(1, size.X > 0 ? size.X : texture.Width); var h = Math.Max(1, size.Y > 0 ? size.Y : texture.Height);
                 var f = format == PixelFormat.None ? texture.Format : format;
-                if (image == null || image.Texture != texture || image.Width != w || image.Height != h || image.Format != f)
+                if (image == null || source != texture || image.Width != w || image.Height != h || imageFormat != f)
                 {
-                    image = new TextureImage(w, h, f, texture);
+                    using (var surface = SKSurface.Create(new SKImageInfo(w, h)))
+                    {
+                        surface.Canvas.Clear(SKColors.Black);
+                        image = new VL.Skia.SkiaImage(surface.Snapshot());
+                    }
+                    source = texture; imageFormat = f;
                     changed = true;
                 }
             }
