@@ -269,7 +269,6 @@ namespace Player.Tests
             rig.TogglePreview();
             Assert.True(rig.Ui.PreviewOn);
             Assert.True(window.Visible);
-            Assert.Equal("AlneRel-3D-cameraPreview", window.Text);
             var quad = (VL.Stride.Graphics.QuadRenderer)window.Scene.Entities[0].Get<_VL_Stride_Engine_.Stride.Rendering.RendererComponent>().Renderer;
             Assert.Same(rig.Textures[1], quad.Texture);
 

@@ -174,11 +174,10 @@ namespace Player.Tests
         public void ControlBarPicksProjectsRefreshesPreviewsAndExitsOnYes()
         {
             var root = TempFolder("bar");
-            Png(Path.Combine(root, "Img", "LogoBelnevo2023_3D.png"), 8, 8);
             var bar = new ControlBar(root);
             bar.Frame();
             bar.Frame();
-            Assert.Equal("AlneRel 3D Player", bar.Window.Text);
+            Assert.Equal(MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__slot_TmgkbOL0ffyPPGAIp24asA, bar.Window.Text);
             Assert.Equal(new System.Drawing.Size((int)bar.Bounds.Width, (int)bar.Bounds.Height), bar.Window.Size);
             // Until an .xml file is picked the project path is the default project of the root.
             Assert.Equal(Path.Combine(root, "Default.xml"), bar.ProjectPath);
