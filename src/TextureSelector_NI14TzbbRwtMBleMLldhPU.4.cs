@@ -48,7 +48,7 @@ public sealed partial class TextureSelector_NI14TzbbRwtMBleMLldhPU : VL.Core.Pat
 		}
 		finally
 		{
-			// Sample, texture and material nodes are released first, then the GpuResource nodes,
+			// Sample, texture and material nodes are released first, then the Transform filter nodes,
 			// the OnOpen state, the TexCoord node and the iterator, and the monadic values last.
 			// Changing this order changes which wrappers are still alive while their inner nodes
 			// go away.
@@ -269,7 +269,7 @@ public sealed partial class TextureSelector_NI14TzbbRwtMBleMLldhPU : VL.Core.Pat
 		__cp_Ftk7yMEH0QILsTwNBqeBFX = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
 		__cp_Sg0D4g5U3c4MymyMuGMCZF = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
 		__cp_HXCj1fHwbIeNcDByexUPGc = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
-		// GpuResource shader nodes start null and are only built once textures are available;
+		// The Transform filter nodes start null and are made by id when the patch is created;
 		// Dispose is called on them even when they are still null.
 		__p_GpJQirFAkV5L03PwUk2DSK = default;
 		__p_VpsA0qV2LoFQInN105hOn1 = default;

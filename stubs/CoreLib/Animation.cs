@@ -148,14 +148,13 @@ namespace _CoreLibBasics_.Animation
     {
         LowFrequencyOscillator(VL.Lib.Animation.IClock clock) : base(clock) { }
         public static LowFrequencyOscillator Create(NodeContext nodeContext, VL.Lib.Animation.IClock clock) => new LowFrequencyOscillator(clock);
-        public static LowFrequencyOscillator CreateDefault() => new LowFrequencyOscillator(HostFrameClock.Instance);
     }
 }
 
 namespace _CoreLibBasics_.Animation.FrameBased
 {
     /// <summary>
-    /// A counter that wraps: Up adds Increment, Down subtracts it; leaving [Minimum, Maximum] wraps around to the other
+    /// A counter that wraps: Up adds Increment; leaving [Minimum, Maximum] wraps around to the other
     /// end (Overflow / Underflow tell it happened since the last Update). The first Update starts it at Default.
     /// </summary>
     public sealed class CounterWrap_NQShHNCKkBNN1Rg1qdHOVT : global::System.IDisposable
@@ -185,19 +184,6 @@ namespace _CoreLibBasics_.Animation.FrameBased
         {
             value = Wrap((long)value + increment, out var over, out var under);
             overflow |= over; underflow |= under;
-            return this;
-        }
-
-        public CounterWrap_NQShHNCKkBNN1Rg1qdHOVT Down()
-        {
-            value = Wrap((long)value - increment, out var over, out var under);
-            overflow |= over; underflow |= under;
-            return this;
-        }
-
-        public CounterWrap_NQShHNCKkBNN1Rg1qdHOVT Reset(int Default)
-        {
-            value = Default;
             return this;
         }
 
@@ -270,26 +256,13 @@ namespace _CoreLibBasics_.Animation.FrameBased
 
 namespace _VL_Animation_.Animation.Functions
 {
-    /// <summary>The motion a damper is in: where it heads to and how it moves now.</summary>
-    public interface IOscillatorFunction_I<T>
-    {
-        T Goal { get; }
-        T Position { get; }
-        T Velocity { get; }
-    }
+    /// <summary>The motion function a damper hands out (nothing reads it: the dampers give null).</summary>
+    public interface IOscillatorFunction_I<T> { }
 }
 
 namespace _VL_Animation_.Animation
 {
     using _VL_Animation_.Animation.Functions;
-
-    internal sealed class DamperMotion<T> : IOscillatorFunction_I<T>
-    {
-        public DamperMotion(T goal, T position, T velocity) { Goal = goal; Position = position; Velocity = velocity; }
-        public T Goal { get; }
-        public T Position { get; }
-        public T Velocity { get; }
-    }
 
     /// <summary>
     /// Critically damped motion of one value towards a goal: the value gets within about 2% of the goal after the
@@ -368,7 +341,7 @@ namespace _VL_Animation_.Animation
             Position = core.Position(0);
             Velocity = core.Velocity(0);
             Acceleration = core.Acceleration(0);
-            Function = new DamperMotion<float>(GoalPosition, Position, Velocity);
+            Function = null;
             return this;
         }
 
@@ -390,7 +363,7 @@ namespace _VL_Animation_.Animation
             Position = new V2(core.Position(0), core.Position(1));
             Velocity = new V2(core.Velocity(0), core.Velocity(1));
             Acceleration = new V2(core.Acceleration(0), core.Acceleration(1));
-            Function = new DamperMotion<V2>(GoalPosition, Position, Velocity);
+            Function = null;
             return this;
         }
 
@@ -412,7 +385,7 @@ namespace _VL_Animation_.Animation
             Position = new V3(core.Position(0), core.Position(1), core.Position(2));
             Velocity = new V3(core.Velocity(0), core.Velocity(1), core.Velocity(2));
             Acceleration = new V3(core.Acceleration(0), core.Acceleration(1), core.Acceleration(2));
-            Function = new DamperMotion<V3>(GoalPosition, Position, Velocity);
+            Function = null;
             return this;
         }
 

@@ -40,10 +40,6 @@ namespace _VL_Collections_.Collections.Spread
         /// <summary>The slices of the inputs as one spread.</summary>
         public static void Cons<T>(IEnumerable<T> Input, out Spread<T> Output) => Output = S(Input);
 
-        /// <summary>Each slice of Input as often as its Select count says (slices wrap to the longer of the two).</summary>
-        public static void Select<T>(IReadOnlyList<T> Input, IReadOnlyList<int> Select, out Spread<T> Output)
-            => Output = SelectCore(Input, Select, s => s);
-
         /// <summary>The slices of Input whose Select flag is true (flags wrap to the longer of the two).</summary>
         public static void Select<T>(IReadOnlyList<T> Input, IReadOnlyList<bool> Select, out Spread<T> Output)
             => Output = SelectCore(Input, Select, s => s ? 1 : 0);
@@ -111,9 +107,6 @@ namespace _VL_Collections_.Collections.Spread
             IsEmpty = s.Count == 0;
             Output = IsEmpty ? S(Default) : s;
         }
-
-        /// <summary>A spread of the one value.</summary>
-        public static void FromValue<T>(T Input, out Spread<T> Output) => Output = new[] { Input }.ToSpread();
 
         /// <summary>A spread of the values of a sequence (a spread stays the same spread).</summary>
         public static void FromValue<T>(IEnumerable<T> Input, out Spread<T> Output) => Output = S(Input);
@@ -253,7 +246,6 @@ namespace _VL_Collections_.Collections.Spread
         Spread<V2> last = Spread<V2>.Empty;
 
         public static CircleSpread_VtJNkGC54V8Ncx7LSXj8yA Create(VL.Core.NodeContext nodeContext) => new CircleSpread_VtJNkGC54V8Ncx7LSXj8yA();
-        public static CircleSpread_VtJNkGC54V8Ncx7LSXj8yA CreateDefault() => new CircleSpread_VtJNkGC54V8Ncx7LSXj8yA();
 
         /// <summary>Count points on the ellipse with the given radii; Factor is the part of the full turn covered, Phase turns it (in cycles).</summary>
         public CircleSpread_VtJNkGC54V8Ncx7LSXj8yA Update(V2 Center, V2 Radius, float Factor, float Phase, int Count, out Spread<V2> Output)
@@ -270,7 +262,6 @@ namespace _VL_Collections_.Collections.Spread
         Spread<V2> last = Spread<V2>.Empty;
 
         public static HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp Create(VL.Core.NodeContext nodeContext) => new HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp();
-        public static HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp CreateDefault() => new HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp();
 
         /// <summary>
         /// Centers of Count.X × Count.Y hexagons of the given radius around Center. Pointy-top cells: columns sqrt(3)·r

@@ -129,7 +129,6 @@ namespace _CoreLibBasics_.Control
         SPH_RESwCzqU3iTMc4Ig82Av03(T initial) { value = initial; }
 
         public static SPH_RESwCzqU3iTMc4Ig82Av03<T> Create(NodeContext nodeContext, T Initial) => new SPH_RESwCzqU3iTMc4Ig82Av03<T>(Initial);
-        public static SPH_RESwCzqU3iTMc4Ig82Av03<T> CreateDefault() => new SPH_RESwCzqU3iTMc4Ig82Av03<T>(default);
 
         public SPH_RESwCzqU3iTMc4Ig82Av03<T> SetValue(T Input, bool Sample)
         {
@@ -150,7 +149,7 @@ namespace _CoreLibBasics_.Control
     /// <summary>The global channels: one value per name, shared by every Send and Receive (Global).</summary>
     public static class GlobalChannels
     {
-        sealed class Entry { public object Value; public long Frame; public double Time; public long Version; }
+        sealed class Entry { public object Value; public long Frame; public double Time; }
 
         static readonly Dictionary<string, Entry> s_channels = new Dictionary<string, Entry>();
 
@@ -164,7 +163,6 @@ namespace _CoreLibBasics_.Control
                 entry.Value = value;
                 entry.Frame = host.FrameCount;
                 entry.Time = host.Time;
-                entry.Version++;
             }
         }
 
@@ -185,9 +183,6 @@ namespace _CoreLibBasics_.Control
             sentThisFrame = false;
             return false;
         }
-
-        /// <summary>Forgets every channel (for tests).</summary>
-        public static void Clear() { lock (s_channels) s_channels.Clear(); }
     }
 
     /// <summary>Send (Global): puts the value on the named global channel.</summary>

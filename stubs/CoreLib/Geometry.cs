@@ -23,10 +23,8 @@ namespace _CoreLibBasics_._2D.Vector2
         public static void OperatorMinus(V2 Input, V2 Input_2, out V2 Output) => Output = Input - Input_2;
         /// <summary>Component-wise product.</summary>
         public static void OperatorMultiply(V2 Input, V2 Input_2, out V2 Output) => Output = new V2(Input.X * Input_2.X, Input.Y * Input_2.Y);
-        public static void OperatorMultiply(V2 Input, float Input_2, out V2 Output) => Output = new V2(Input.X * Input_2, Input.Y * Input_2);
         /// <summary>Component-wise quotient.</summary>
         public static void OperatorDivide(V2 Input, V2 Input_2, out V2 Output) => Output = new V2(Input.X / Input_2.X, Input.Y / Input_2.Y);
-        public static void OperatorDivide(V2 Input, float Input_2, out V2 Output) => Output = new V2(Input.X / Input_2, Input.Y / Input_2);
     }
 }
 

@@ -237,8 +237,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__5_Items
         public static global::System.Tuple<T1, T2, T3, T4, T5> CreateDefault<T1, T2, T3, T4, T5, TA>()
             where TA : struct, IAdaptiveCreateDefault<T1>, IAdaptiveCreateDefault<T2>, IAdaptiveCreateDefault<T3>, IAdaptiveCreateDefault<T4>, IAdaptiveCreateDefault<T5>
             => global::System.Tuple.Create(Adaptive.Default<T1, TA>(), Adaptive.Default<T2, TA>(), Adaptive.Default<T3, TA>(), Adaptive.Default<T4, TA>(), Adaptive.Default<T5, TA>());
-        public static void Tuple_Create<T1, T2, T3, T4, T5>(T1 Item1, T2 Item2, T3 Item3, T4 Item4, T5 Item5, out global::System.Tuple<T1, T2, T3, T4, T5> Output)
-            => Output = global::System.Tuple.Create(Item1, Item2, Item3, Item4, Item5);
         public static void Tuple_Split<T1, T2, T3, T4, T5>(global::System.Tuple<T1, T2, T3, T4, T5> Input, out T1 Item1, out T2 Item2, out T3 Item3, out T4 Item4, out T5 Item5)
         {
             var has = Input != null;

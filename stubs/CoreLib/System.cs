@@ -85,9 +85,6 @@ namespace _CoreLibBasics_.System
         public static ProcessPriority_Om29IyNNEW3QBPyy2uEaA4 Create(VL.Core.NodeContext nodeContext) => new ProcessPriority_Om29IyNNEW3QBPyy2uEaA4();
         public static ProcessPriority_Om29IyNNEW3QBPyy2uEaA4 CreateDefault() => new ProcessPriority_Om29IyNNEW3QBPyy2uEaA4();
 
-        /// <summary>The class last applied (null before the first Update).</summary>
-        public ProcessPriorityClass? Applied => applied;
-
         public ProcessPriority_Om29IyNNEW3QBPyy2uEaA4 Update(ProcessPriorityClass PriorityClass)
         {
             if (applied != PriorityClass)

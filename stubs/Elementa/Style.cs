@@ -187,8 +187,6 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Processor
         internal StyleSheet_R Sheet;
 
         public static StyleableProcessorSettings_C Create(NodeContext nodeContext) => new StyleableProcessorSettings_C();
-        public static StyleableProcessorSettings_C CreateDefault() => new StyleableProcessorSettings_C();
-
         public StyleableProcessorSettings_C Update(bool Debug_In, bool Animate_In, StyleSheet_R StyleSheet_In)
         {
             Sheet = StyleSheet_In;
@@ -211,15 +209,6 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleablePr
     {
         public static StyleableProcessorSettings_C CreateDefault() => new StyleableProcessorSettings_C();
     }
-}
-
-namespace _VL_Elementa_Component_Style_.Elementa.Layout
-{
-    /// <summary>Type of background properties of containers.</summary>
-    public sealed class IContainerBackgroundProperty_U7fNmr3B5wpSbkMbYCtL2E { }
-
-    /// <summary>Type of text properties of containers.</summary>
-    public sealed class IContainerTextProperty_U7fNmr3B5wpSbkMbYCtL2E { }
 }
 
 namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils

@@ -368,7 +368,6 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
     public sealed class Slider_J9XGTLavRGIMGgTqGDlmn9 : WidgetNode<Slider_J9XGTLavRGIMGgTqGDlmn9, SliderElementum>
     {
         public static Slider_J9XGTLavRGIMGgTqGDlmn9 Create(NodeContext nodeContext) => new Slider_J9XGTLavRGIMGgTqGDlmn9();
-        public static Slider_J9XGTLavRGIMGgTqGDlmn9 CreateDefault() => new Slider_J9XGTLavRGIMGgTqGDlmn9();
 
         public Slider_J9XGTLavRGIMGgTqGDlmn9 SetValue(float Value, bool Force, bool Silent) { Element.Input(Value, Force); return this; }
         public Slider_J9XGTLavRGIMGgTqGDlmn9 GetWidget(out IElementum_I Output) { Output = Element; return this; }
@@ -396,7 +395,6 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
     public sealed class Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 : _VL_Elementa_Core_.Elementa.Core.WidgetNode<Slider2D_DUyJCpQFPyzNDsSVAFZ2g3, Slider2DElementum>
     {
         public static Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 Create(NodeContext nodeContext) => new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3();
-        public static Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 CreateDefault() => new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3();
         public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 SetValue(Vector2 Value, bool Force, bool Silent) { Element.Input(Value, Force); return this; }
         public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 GetWidget(out _VL_Elementa_Core_.Elementa.Core.IElementum_I Output) { Output = Element; return this; }
         public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 GetValue(out Vector2 Value) { Value = Element.Value; return this; }
@@ -428,7 +426,6 @@ namespace _VL_Elementa_Widget_Color_.Elementa.Widget
     public sealed class ColorHSV_BYHocKIGtvbOlZaD4RYO18 : _VL_Elementa_Core_.Elementa.Core.WidgetNode<ColorHSV_BYHocKIGtvbOlZaD4RYO18, ColorHSVElementum>
     {
         public static ColorHSV_BYHocKIGtvbOlZaD4RYO18 Create(NodeContext nodeContext) => new ColorHSV_BYHocKIGtvbOlZaD4RYO18();
-        public static ColorHSV_BYHocKIGtvbOlZaD4RYO18 CreateDefault() => new ColorHSV_BYHocKIGtvbOlZaD4RYO18();
         public ColorHSV_BYHocKIGtvbOlZaD4RYO18 SetValue(Color4 Value, bool Force, bool Silent) { Element.Input(Value, Force); return this; }
         public ColorHSV_BYHocKIGtvbOlZaD4RYO18 GetWidget(out _VL_Elementa_Core_.Elementa.Core.IElementum_I Output) { Output = Element; return this; }
         public ColorHSV_BYHocKIGtvbOlZaD4RYO18 GetValue(out Color4 Value) { Value = Element.Value; return this; }
@@ -441,7 +438,6 @@ namespace _VL_Elementa_Widget_Integer_.Elementa.Widget
     public sealed class Integer_EjIkE1xeryFNpPRLLpOA6T : _VL_Elementa_Core_.Elementa.Core.WidgetNode<Integer_EjIkE1xeryFNpPRLLpOA6T, _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_Spectral_C>
     {
         public static Integer_EjIkE1xeryFNpPRLLpOA6T Create(NodeContext nodeContext) => new Integer_EjIkE1xeryFNpPRLLpOA6T();
-        public static Integer_EjIkE1xeryFNpPRLLpOA6T CreateDefault() => new Integer_EjIkE1xeryFNpPRLLpOA6T();
         public Integer_EjIkE1xeryFNpPRLLpOA6T SetValue(int Value, bool Force, bool Silent) { Element.Input(Value, Force); return this; }
         public Integer_EjIkE1xeryFNpPRLLpOA6T GetWidget(out _VL_Elementa_Core_.Elementa.Core.IElementum_I Output) { Output = Element; return this; }
         public Integer_EjIkE1xeryFNpPRLLpOA6T GetValue(out int Value) { Value = Element.Value; return this; }
@@ -543,9 +539,6 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
         internal float EntryHeight;
         bool open;
 
-        /// <summary>The type of a dropdown entry.</summary>
-        public sealed class DropDownEntry_A_S_Spectral { }
-
         public static Dropdown_Spectral_C<T> Create(NodeContext nodeContext, string Name) => new Dropdown_Spectral_C<T>();
         public static Dropdown_Spectral_C<T> CreateDefault() => new Dropdown_Spectral_C<T>();
 
@@ -623,9 +616,6 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 {
-    /// <summary>The type of a radio group element.</summary>
-    public sealed class RadioGroup { }
-
     /// <summary>A radio group: one of ElementCount cells is picked by a click.</summary>
     public sealed class RadioGroup_F4ctQCxH92sMOCxoqvqGJs : WidgetNode<RadioGroup_F4ctQCxH92sMOCxoqvqGJs, RadioElementum>
     {
@@ -643,9 +633,6 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Tabs_.Elementa.Layout
 {
-    /// <summary>The type of a tabs element.</summary>
-    public sealed class Tabs { }
-
     /// <summary>The tabs element: its box is the row of tab labels; a click on a label shows that tab's content (placed like a sibling).
     /// Being a layout, it lets the click on to the widget under its labels too (the scene window reads its tab from a radio group
     /// lying under them).</summary>

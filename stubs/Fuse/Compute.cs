@@ -29,7 +29,6 @@ namespace _Fuse_Compute_.Fuse.Compute
         public IComputeResourceProvider_I Resource { get; }
         public AbstractShaderNode Graph { get; }
         public System.Collections.Generic.IReadOnlyList<(string Name, object Value)> Settings { get; }
-        public object this[string name] => Settings.FirstOrDefault(s => s.Name == name).Value;
         public override string ToString() => Kind + "(" + Graph + ")";
     }
 

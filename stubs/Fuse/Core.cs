@@ -16,12 +16,11 @@ namespace _Fuse_Core_.Fuse.Buffer
 {
     using global::Fuse; using global::Fuse.compute; using global::Fuse.StandIn;
 
-    /// <summary>A GPU buffer read in a compute graph: a shader node of T that also gives the buffer.</summary>
+    /// <summary>A GPU buffer read in a compute graph: a shader node of T that keeps the buffer among its inputs.</summary>
     public sealed class BufferInput<T> : ShaderNode<T>, IBufferInput<T>
     {
         public BufferInput(object buffer, ShaderNode<T> defaultValue)
-            : base("BufferIn", null, new[] { ("Buffer", buffer), ("Default", (object)defaultValue) }) { Buffer = buffer; }
-        public object Buffer { get; }
+            : base("BufferIn", null, new[] { ("Buffer", buffer), ("Default", (object)defaultValue) }) { }
     }
 
     public sealed class BufferIn_NEUE8YxaDc2N6fFEXeeGN0<T> : FuseNode<BufferIn_NEUE8YxaDc2N6fFEXeeGN0<T>>
@@ -266,26 +265,7 @@ namespace _Fuse_Core_.Fuse.Util
     using global::Fuse; using global::Fuse.StandIn; using global::Stride.Core.Mathematics; using global::Stride.Graphics;
 
     /// <summary>Renders a colour graph into a texture: here a blank texture of the size and format asked for.</summary>
-    public sealed class RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK : FuseNode<RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK>
-    {
-        public Texture Texture { get; private set; }
-
-        public RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK Update(ShaderNode<Vector4> Input, Int2 Size, PixelFormat Format, bool Mipmaps, Color4 ClearColor, bool Enabled, out Texture Output, out string ShaderCode, out string Errors)
-        {
-            Keep(("Input", Input), ("Size", Size), ("Format", Format), ("Mipmaps", Mipmaps), ("ClearColor", ClearColor), ("Enabled", Enabled));
-            Texture = FuseTextures.Blank(Texture, Size, Format);
-            Output = Texture;
-            ShaderCode = "";
-            Errors = "";
-            return this;
-        }
-
-        public override void Dispose()
-        {
-            Texture?.Dispose();
-            base.Dispose();
-        }
-    }
+    public sealed class RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK : RenderTextureNode<RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK> { }
 }
 
 namespace _Fuse_Core_.Fuse.Value.Join

@@ -33,9 +33,6 @@ namespace Fuse.StandIn
             return changed;
         }
 
-        internal static Material_Fuse_C Of(Material material)
-            => material != null && material.Inputs.TryGetValue(FuseMaterialInput, out var m) ? m as Material_Fuse_C : null;
-
         // The shape of a graph: node kinds, input names and settings; the values of value nodes are left out (on a GPU
         // they are parameters, changing them does not build a new material).
         static string Signature(object value, Dictionary<object, string> seen)
@@ -128,6 +125,29 @@ namespace Fuse.StandIn
                 return texture;
             texture?.Dispose();
             return new Texture(size.X, size.Y, format, TextureFlags.ShaderResource | TextureFlags.RenderTarget);
+        }
+    }
+
+    /// <summary>Renders a colour graph into a texture: here a blank texture of the size and format asked for.
+    /// The library has this node twice (Util and Draw); both classes derive from this one.</summary>
+    public abstract class RenderTextureNode<TSelf> : FuseNode<TSelf> where TSelf : RenderTextureNode<TSelf>, new()
+    {
+        public Texture Texture { get; private set; }
+
+        public TSelf Update(ShaderNode<Vector4> Input, Int2 Size, PixelFormat Format, bool Mipmaps, Color4 ClearColor, bool Enabled, out Texture Output, out string ShaderCode, out string Errors)
+        {
+            Keep(("Input", Input), ("Size", Size), ("Format", Format), ("Mipmaps", Mipmaps), ("ClearColor", ClearColor), ("Enabled", Enabled));
+            Texture = FuseTextures.Blank(Texture, Size, Format);
+            Output = Texture;
+            ShaderCode = "";
+            Errors = "";
+            return (TSelf)this;
+        }
+
+        public override void Dispose()
+        {
+            Texture?.Dispose();
+            base.Dispose();
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the shader-graph library's materials and draw extensions (_Fuse_Material_, _Fuse_Draw_): material
 // nodes keep their attributes (colour, metalness, roughness, triplanar inputs, transparency...) and hand out a
-// Material_Fuse_C describing them plus a plain engine material linked to it (Material_Fuse_C.Of). No shader is built.
+// Material_Fuse_C describing them plus a plain engine material linked to it. No shader is built.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -27,12 +27,8 @@ namespace _Fuse_Material_.Fuse.Material
 
         public string Kind { get; }
         public IReadOnlyList<(string Name, object Value)> Attributes { get; internal set; }
-        public object this[string name] => Attributes.FirstOrDefault(a => a.Name == name).Value;
         public global::Stride.Rendering.Material Engine { get; internal set; }
         internal string Signature { get; set; }
-
-        /// <summary>The Fuse material an engine material was made for (null for other materials).</summary>
-        public static Material_Fuse_C Of(global::Stride.Rendering.Material material) => FuseMaterials.Of(material);
 
         public override string ToString() => Kind + "(" + string.Join(", ", Attributes.Select(a => a.Name + ": " + a.Value)) + ")";
     }
@@ -42,8 +38,6 @@ namespace _Fuse_Material_.Fuse.Material
     {
         readonly Dictionary<string, object> features = new Dictionary<string, object>();
         Material_Fuse_C material;
-
-        public IReadOnlyDictionary<string, object> Features => features;
 
         public PBRMaterial_Fuse_C SetCullMode(CullMode cullMode) { features["CullMode"] = cullMode; return this; }
         public PBRMaterial_Fuse_C SetDisplacement(Displacement_Fuse_C displacement) { features["Displacement"] = displacement; return this; }
@@ -67,8 +61,6 @@ namespace _Fuse_Material_.Fuse.Material
     {
         readonly Dictionary<string, object> features = new Dictionary<string, object>();
         Material_Fuse_C material;
-
-        public IReadOnlyDictionary<string, object> Features => features;
 
         public PBRMaterial_Fuse_Advanced_C SetDiffuse(Diffuse_Fuse_C diffuse) { features["Diffuse"] = diffuse; return this; }
         public PBRMaterial_Fuse_Advanced_C SetDiffuseModel(IMaterialDiffuseModelFeature diffuseModel) { features["DiffuseModel"] = diffuseModel; return this; }
@@ -277,24 +269,5 @@ namespace _Fuse_Draw_.Fuse.Draw
     }
 
     /// <summary>Renders a colour graph into a texture: here a blank texture of the size and format asked for.</summary>
-    public sealed class RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 : FuseNode<RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5>
-    {
-        public Texture Texture { get; private set; }
-
-        public RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 Update(ShaderNode<Vector4> Input, Int2 Size, PixelFormat Format, bool Mipmaps, Color4 ClearColor, bool Enabled, out Texture Output, out string ShaderCode, out string Errors)
-        {
-            Keep(("Input", Input), ("Size", Size), ("Format", Format), ("Mipmaps", Mipmaps), ("ClearColor", ClearColor), ("Enabled", Enabled));
-            Texture = FuseTextures.Blank(Texture, Size, Format);
-            Output = Texture;
-            ShaderCode = "";
-            Errors = "";
-            return this;
-        }
-
-        public override void Dispose()
-        {
-            Texture?.Dispose();
-            base.Dispose();
-        }
-    }
+    public sealed class RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 : RenderTextureNode<RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5> { }
 }

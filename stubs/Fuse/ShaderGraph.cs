@@ -29,9 +29,6 @@ namespace Fuse
         public string Output { get; }
         public IReadOnlyList<(string Name, object Value)> Inputs { get; }
 
-        /// <summary>The input named name (null when there is none).</summary>
-        public object this[string name] => Inputs.FirstOrDefault(i => i.Name == name).Value;
-
         /// <summary>The type of value the node stands for on the GPU.</summary>
         public abstract Type ValueType { get; }
 
@@ -96,10 +93,7 @@ namespace Fuse
         public Not(ShaderNode<bool> input) : base("Not", null, new[] { ("Input", (object)input) }) { }
     }
 
-    public interface ITextureInputProvider
-    {
-        Stride.Graphics.Texture Texture { get; }
-    }
+    public interface ITextureInputProvider { }
 
     /// <summary>A texture made usable in a shader graph (output of TextureIn).</summary>
     public sealed class TextureInput : ITextureInputProvider
@@ -120,10 +114,7 @@ namespace Fuse.compute
     public sealed class GpuVoid { }
 
     /// <summary>A GPU buffer made readable in a compute graph (output of BufferIn).</summary>
-    public interface IBufferInput<T>
-    {
-        object Buffer { get; }
-    }
+    public interface IBufferInput<T> { }
 }
 
 namespace Fuse.function
@@ -143,18 +134,8 @@ namespace Fuse.function
         public override Type ValueType => typeof(TOut);
     }
 
-    /// <summary>A shader function with two arguments.</summary>
-    public class Delegate2In1Out<TIn1, TIn2, TOut> : AbstractShaderNode
-    {
-        public Delegate2In1Out(ShaderNode<TIn1> argument1, ShaderNode<TIn2> argument2, ShaderNode<TOut> body)
-            : base("Function", null, new[] { ("Argument1", (object)argument1), ("Argument2", (object)argument2), ("Body", (object)body) })
-        {
-            Body = body;
-        }
-
-        public ShaderNode<TOut> Body { get; }
-        public override Type ValueType => typeof(TOut);
-    }
+    /// <summary>A shader function with two arguments (the patches only name it as the type of an unconnected pin).</summary>
+    public class Delegate2In1Out<TIn1, TIn2, TOut> { }
 }
 
 namespace Fuse.Noise
@@ -226,9 +207,6 @@ namespace Fuse.StandIn
         public NodeContext Context { get; internal set; }
         public string Kind { get; }
         public IReadOnlyList<(string Name, object Value)> Inputs { get; private set; } = NoInputs;
-        public object this[string name] => Inputs.FirstOrDefault(i => i.Name == name).Value;
-        public int UpdateCount { get; private set; }
-        public bool IsDisposed { get; private set; }
 
         readonly Dictionary<string, AbstractShaderNode> outputs = new Dictionary<string, AbstractShaderNode>();
 
@@ -238,7 +216,6 @@ namespace Fuse.StandIn
             if (inputs.Length != Inputs.Count || inputs.Where((x, i) => x.Name != Inputs[i].Name || !Equals(x.Value, Inputs[i].Value)).Any())
                 outputs.Clear();
             Inputs = inputs;
-            UpdateCount++;
         }
 
         /// <summary>Keeps the inputs and returns the node's (first) output built from them.</summary>
@@ -260,7 +237,7 @@ namespace Fuse.StandIn
             return node;
         }
 
-        public virtual void Dispose() => IsDisposed = true;
+        public virtual void Dispose() { }
 
         public override string ToString() => Kind + "(" + string.Join(", ", Inputs.Select(i => i.Name + ": " + AbstractShaderNode.Describe(i.Value, 2))) + ")";
     }

@@ -67,16 +67,6 @@ namespace _VL_CoreLib_IO_.IO
 
 namespace _VL_CoreLib_IO_.IO.Net
 {
-    /// <summary>An IP address of this machine.</summary>
-    public sealed class IpAddresses
-    {
-        public IpAddresses(string value) { Value = value ?? ""; }
-        public string Value { get; }
-        public override string ToString() => Value;
-        public override bool Equals(object obj) => obj is IpAddresses other && other.Value == Value;
-        public override int GetHashCode() => Value.GetHashCode();
-    }
-
     /// <summary>IPs: the IPv4 addresses of this machine's running network interfaces (loopback last), listed on the first update and on Refresh.</summary>
     public sealed class IPs_SU385Q2zoCqLj1U3xPCyTo : IDisposable
     {

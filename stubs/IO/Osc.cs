@@ -82,8 +82,6 @@ namespace _VL_IO_OSC_.IO.OSC
         public string TypeTags { get; }
         public Spread<byte> Data { get; }
 
-        public static SerializationContext_C CreateDefault() => Empty;
-
         internal SerializationContext_C Append(char tag, byte[] bytes) => new SerializationContext_C(TypeTags + tag, Data.Concat(bytes).ToSpread());
     }
 
@@ -181,9 +179,6 @@ namespace _VL_IO_OSC_.IO.OSC
 
         /// <summary>Why the port could not be opened, or null.</summary>
         public string Error { get; private set; }
-
-        /// <summary>The port the server listens on, or 0 when closed.</summary>
-        public int LocalPort => socket != null ? ((IPEndPoint)socket.Client.LocalEndPoint).Port : 0;
 
         public static OSCServer_IKIo4Vfhm7kNF6zaGENX9O Create(NodeContext nodeContext) => new OSCServer_IKIo4Vfhm7kNF6zaGENX9O();
         public static OSCServer_IKIo4Vfhm7kNF6zaGENX9O CreateDefault() => new OSCServer_IKIo4Vfhm7kNF6zaGENX9O();
@@ -547,14 +542,13 @@ namespace _VL_IO_OSC_.IO.OSC
         /// <summary>Converts decoded arguments to a number, bool, string, a struct of numbers (vectors) or a spread of those.</summary>
         public static object Convert(object[] args, Type type)
         {
-            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>))
+            if (global::VL.AppServices.CompilationHelper.IsSpread(type, out var itemType))
             {
-                var itemType = type.GetGenericArguments()[0];
-                var width = NumberFields(itemType)?.Length ?? 1;
-                var items = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+                var width = global::_System_Serialization_.System.Serialization.ValueXml.NumberFields(itemType)?.Length ?? 1;
+                var items = new List<object>();
                 for (int i = 0; i + width <= args.Length; i += width)
                     items.Add(Convert(args.Skip(i).Take(width).ToArray(), itemType));
-                return typeof(SpreadExtensions).GetMethod(nameof(SpreadExtensions.ToSpread)).MakeGenericMethod(itemType).Invoke(null, new object[] { items });
+                return global::VL.AppServices.CompilationHelper.MakeSpread(itemType, items);
             }
             var first = args.Length > 0 ? args[0] : null;
             if (type == typeof(string)) return first?.ToString() ?? "";
@@ -564,21 +558,13 @@ namespace _VL_IO_OSC_.IO.OSC
             if (type == typeof(int)) return ToInt(first);
             if (type == typeof(long)) return first is long l ? l : (long)Math.Round(ToDouble(first));
             if (type == typeof(object)) return first;
-            var fields = NumberFields(type);
+            var fields = global::_System_Serialization_.System.Serialization.ValueXml.NumberFields(type);
             if (fields == null)
                 throw new InvalidCastException("No OSC conversion to " + type);
             object boxed = Activator.CreateInstance(type);
             for (int i = 0; i < fields.Length && i < args.Length; i++)
                 fields[i].SetValue(boxed, System.Convert.ChangeType(fields[i].FieldType == typeof(float) || fields[i].FieldType == typeof(double) ? ToDouble(args[i]) : Math.Round(ToDouble(args[i])), fields[i].FieldType, CultureInfo.InvariantCulture));
             return boxed;
-        }
-
-        static FieldInfo[] NumberFields(Type type)
-        {
-            if (!type.IsValueType || type.IsPrimitive)
-                return null;
-            var fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance).OrderBy(f => f.MetadataToken).ToArray();
-            return fields.Length > 0 && fields.All(f => f.FieldType.IsPrimitive && f.FieldType != typeof(bool)) ? fields : null;
         }
     }
 }

@@ -57,15 +57,10 @@ namespace VL.Lib.IO
         /// <summary>The path with '/' separators.</summary>
         public string Value { get; }
 
-        public bool IsEmpty => Value.Length == 0;
-
         public bool Equals(Path other) => other is object && other.Value == Value;
         public override bool Equals(object obj) => obj is Path other && Equals(other);
         public override int GetHashCode() => Value.GetHashCode();
         public override string ToString() => Value;
-
-        public static bool operator ==(Path a, Path b) => a is null ? b is null : a.Equals(b);
-        public static bool operator !=(Path a, Path b) => !(a == b);
 
         /// <summary>The value of a path that may be null.</summary>
         internal static string Of(Path path) => path?.Value ?? "";

@@ -14,8 +14,8 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
+using VL.AppServices;
 using VL.Core;
-using VL.Lib.Collections;
 
 namespace _System_Serialization_.System.Serialization
 {
@@ -51,7 +51,7 @@ namespace _System_Serialization_.System.Serialization
                 e.SetAttributeValue("Null", "true");
                 return e;
             }
-            if (IsSpread(type, out var itemType))
+            if (CompilationHelper.IsSpread(type, out var itemType))
             {
                 foreach (var item in (IEnumerable)value)
                     e.Add(Write(itemType, item, "Item"));
@@ -71,13 +71,8 @@ namespace _System_Serialization_.System.Serialization
         {
             if (e == null || (string)e.Attribute("Null") == "true")
                 return DefaultOf(type);
-            if (IsSpread(type, out var itemType))
-            {
-                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
-                foreach (var child in e.Elements())
-                    list.Add(ReadOrDefault(itemType, child));
-                return ToSpread(itemType, list);
-            }
+            if (CompilationHelper.IsSpread(type, out var itemType))
+                return CompilationHelper.MakeSpread(itemType, e.Elements().Select(child => ReadOrDefault(itemType, child)).ToList());
             if (IsTuple(type))
             {
                 var args = type.GetGenericArguments();
@@ -99,8 +94,8 @@ namespace _System_Serialization_.System.Serialization
         /// <summary>The value a node gets when nothing could be read.</summary>
         public static object DefaultOf(Type type)
         {
-            if (IsSpread(type, out var itemType))
-                return ToSpread(itemType, (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType)));
+            if (CompilationHelper.IsSpread(type, out var itemType))
+                return CompilationHelper.MakeSpread(itemType, Array.Empty<object>());
             if (IsTuple(type))
                 return MakeTuple(type, type.GetGenericArguments().Select(DefaultOf).ToArray());
             if (type == typeof(string))
@@ -159,9 +154,12 @@ namespace _System_Serialization_.System.Serialization
             return Convert.ChangeType(Math.Round(double.Parse(text.Trim(), NumberStyles.Float, Inv)), type, Inv);
         }
 
-        // Public instance fields of a struct, all numbers, in declaration order (X, Y, Z, W / R, G, B, A / M11..M44).
-        static FieldInfo[] NumberFields(Type type)
+        // Public instance fields of a struct, all numbers, in declaration order (X, Y, Z, W / R, G, B, A / M11..M44);
+        // null for other types. Also used by the OSC argument coding.
+        internal static FieldInfo[] NumberFields(Type type)
         {
+            if (!type.IsValueType || type.IsPrimitive)
+                return null;
             var fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance).OrderBy(f => f.MetadataToken).ToArray();
             return fields.Length > 0 && fields.All(f => f.FieldType.IsPrimitive && f.FieldType != typeof(bool) && f.FieldType != typeof(char)) ? fields : null;
         }
@@ -180,21 +178,11 @@ namespace _System_Serialization_.System.Serialization
             return double.Parse(s, NumberStyles.Float, Inv).Equals(d) ? s : d.ToString("G17", Inv);
         }
 
-        static bool IsSpread(Type type, out Type itemType)
-        {
-            var ok = type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>);
-            itemType = ok ? type.GetGenericArguments()[0] : null;
-            return ok;
-        }
-
         static bool IsTuple(Type type) => type.IsGenericType && type.FullName.StartsWith("System.Tuple`") && type.GetGenericArguments().Length <= 7;
 
         static object TupleItem(object tuple, int index) => tuple.GetType().GetProperty("Item" + (index + 1)).GetValue(tuple);
 
         static object MakeTuple(Type type, object[] values) => Activator.CreateInstance(type, values);
-
-        static object ToSpread(Type itemType, IList list)
-            => typeof(SpreadExtensions).GetMethod(nameof(SpreadExtensions.ToSpread)).MakeGenericMethod(itemType).Invoke(null, new object[] { list });
     }
 }
 

@@ -89,8 +89,6 @@ namespace VL.Lib.IO.XML
     {
         readonly global::_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW reader = global::_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.CreateDefault();
 
-        public string Error => reader.Error;
-
         public static XMLReader Create(NodeContext nodeContext) => new XMLReader();
 
         public XMLReader Update(VLPath filePath, bool read, out XElement element)

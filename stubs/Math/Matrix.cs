@@ -28,13 +28,6 @@ namespace Stride.Core.Mathematics
             M11 = m11; M12 = m12; M13 = m13; M14 = m14; M21 = m21; M22 = m22; M23 = m23; M24 = m24;
             M31 = m31; M32 = m32; M33 = m33; M34 = m34; M41 = m41; M42 = m42; M43 = m43; M44 = m44;
         }
-        /// <summary>16 values, row by row (M11, M12, ... M44).</summary>
-        public Matrix(float[] values) : this()
-        {
-            if (values == null) throw new ArgumentNullException(nameof(values));
-            if (values.Length != 16) throw new ArgumentOutOfRangeException(nameof(values), "Sixteen values are needed.");
-            for (int i = 0; i < 16; i++) this[i] = values[i];
-        }
 
         /// <summary>Element by row-major index 0..15 (0 = M11, 1 = M12, 4 = M21, ...).</summary>
         public float this[int index]
@@ -77,44 +70,13 @@ namespace Stride.Core.Mathematics
             }
         }
 
-        public Vector4 Row1 { get => new Vector4(M11, M12, M13, M14); set { M11 = value.X; M12 = value.Y; M13 = value.Z; M14 = value.W; } }
-        public Vector4 Row2 { get => new Vector4(M21, M22, M23, M24); set { M21 = value.X; M22 = value.Y; M23 = value.Z; M24 = value.W; } }
-        public Vector4 Row3 { get => new Vector4(M31, M32, M33, M34); set { M31 = value.X; M32 = value.Y; M33 = value.Z; M34 = value.W; } }
-        public Vector4 Row4 { get => new Vector4(M41, M42, M43, M44); set { M41 = value.X; M42 = value.Y; M43 = value.Z; M44 = value.W; } }
-        public Vector4 Column1 { get => new Vector4(M11, M21, M31, M41); set { M11 = value.X; M21 = value.Y; M31 = value.Z; M41 = value.W; } }
-        public Vector4 Column2 { get => new Vector4(M12, M22, M32, M42); set { M12 = value.X; M22 = value.Y; M32 = value.Z; M42 = value.W; } }
-        public Vector4 Column3 { get => new Vector4(M13, M23, M33, M43); set { M13 = value.X; M23 = value.Y; M33 = value.Z; M43 = value.W; } }
-        public Vector4 Column4 { get => new Vector4(M14, M24, M34, M44); set { M14 = value.X; M24 = value.Y; M34 = value.Z; M44 = value.W; } }
-
         public Vector3 TranslationVector { get => new Vector3(M41, M42, M43); set { M41 = value.X; M42 = value.Y; M43 = value.Z; } }
-        /// <summary>The diagonal M11, M22, M33 (the scale of a matrix without rotation).</summary>
-        public Vector3 ScaleVector { get => new Vector3(M11, M22, M33); set { M11 = value.X; M22 = value.Y; M33 = value.Z; } }
         /// <summary>Image of +X (first row).</summary>
         public Vector3 Right { get => new Vector3(M11, M12, M13); set { M11 = value.X; M12 = value.Y; M13 = value.Z; } }
-        public Vector3 Left { get => -Right; set => Right = -value; }
         /// <summary>Image of +Y (second row).</summary>
         public Vector3 Up { get => new Vector3(M21, M22, M23); set { M21 = value.X; M22 = value.Y; M23 = value.Z; } }
-        public Vector3 Down { get => -Up; set => Up = -value; }
         /// <summary>Image of +Z (third row); right-handed forward is its negative.</summary>
         public Vector3 Backward { get => new Vector3(M31, M32, M33); set { M31 = value.X; M32 = value.Y; M33 = value.Z; } }
-        public Vector3 Forward { get => -Backward; set => Backward = -value; }
-
-        public bool IsIdentity => this == Identity;
-
-        public float[] ToArray() { var a = new float[16]; for (int i = 0; i < 16; i++) a[i] = this[i]; return a; }
-
-        public float Determinant()
-        {
-            // Laplace expansion over the 2x2 minors of the first two rows and the last two rows.
-            float s0 = M11 * M22 - M21 * M12, s1 = M11 * M23 - M21 * M13, s2 = M11 * M24 - M21 * M14;
-            float s3 = M12 * M23 - M22 * M13, s4 = M12 * M24 - M22 * M14, s5 = M13 * M24 - M23 * M14;
-            float c5 = M33 * M44 - M43 * M34, c4 = M32 * M44 - M42 * M34, c3 = M32 * M43 - M42 * M33;
-            float c2 = M31 * M44 - M41 * M34, c1 = M31 * M43 - M41 * M33, c0 = M31 * M42 - M41 * M32;
-            return s0 * c5 - s1 * c4 + s2 * c3 + s3 * c2 - s4 * c1 + s5 * c0;
-        }
-
-        public void Invert() => this = Invert(this);
-        public void Transpose() => this = Transpose(this);
 
         /// <summary>
         /// Splits into scale, rotation and translation (M = Scaling * RotationQuaternion * Translation).
@@ -133,18 +95,6 @@ namespace Stride.Core.Mathematics
             rotation = Quaternion.Normalize(Quaternion.RotationMatrix(m));
             return true;
         }
-
-        public static Matrix Add(Matrix a, Matrix b) => a + b;
-        public static Matrix Subtract(Matrix a, Matrix b) => a - b;
-        public static Matrix Multiply(Matrix a, Matrix b) => a * b;
-        public static Matrix Multiply(Matrix m, float s) => m * s;
-        public static Matrix Negate(Matrix m) => -m;
-        public static float Determinant(Matrix m) => m.Determinant();
-        public static Matrix Lerp(Matrix a, Matrix b, float amount) => a + (b - a) * amount;
-
-        public static Matrix Transpose(Matrix m) => new Matrix(
-            m.M11, m.M21, m.M31, m.M41, m.M12, m.M22, m.M32, m.M42,
-            m.M13, m.M23, m.M33, m.M43, m.M14, m.M24, m.M34, m.M44);
 
         /// <summary>The inverse (Gauss-Jordan with partial pivoting); Zero when the matrix is singular.</summary>
         public static Matrix Invert(Matrix m)
@@ -173,7 +123,6 @@ namespace Stride.Core.Mathematics
 
         public static Matrix Scaling(float x, float y, float z) { var m = Identity; m.M11 = x; m.M22 = y; m.M33 = z; return m; }
         public static Matrix Scaling(Vector3 scale) => Scaling(scale.X, scale.Y, scale.Z);
-        public static Matrix Scaling(float scale) => Scaling(scale, scale, scale);
         public static Matrix Translation(float x, float y, float z) { var m = Identity; m.M41 = x; m.M42 = y; m.M43 = z; return m; }
         public static Matrix Translation(Vector3 value) => Translation(value.X, value.Y, value.Z);
 
@@ -192,30 +141,8 @@ namespace Stride.Core.Mathematics
             float c = (float)Math.Cos(angle), s = (float)Math.Sin(angle);
             var m = Identity; m.M11 = c; m.M12 = s; m.M21 = -s; m.M22 = c; return m;
         }
-        public static Matrix RotationAxis(Vector3 axis, float angle) => RotationQuaternion(Quaternion.RotationAxis(axis, angle));
-        public static Matrix RotationQuaternion(Quaternion q)
-        {
-            float xx = q.X * q.X, yy = q.Y * q.Y, zz = q.Z * q.Z, xy = q.X * q.Y, xz = q.X * q.Z, yz = q.Y * q.Z;
-            float xw = q.X * q.W, yw = q.Y * q.W, zw = q.Z * q.W;
-            return new Matrix(
-                1f - 2f * (yy + zz), 2f * (xy + zw), 2f * (xz - yw), 0f,
-                2f * (xy - zw), 1f - 2f * (xx + zz), 2f * (yz + xw), 0f,
-                2f * (xz + yw), 2f * (yz - xw), 1f - 2f * (xx + yy), 0f,
-                0f, 0f, 0f, 1f);
-        }
         /// <summary>Roll about Z first, then pitch about X, then yaw about Y (radians).</summary>
         public static Matrix RotationYawPitchRoll(float yaw, float pitch, float roll) => RotationZ(roll) * RotationX(pitch) * RotationY(yaw);
-
-        /// <summary>Scaling * RotationQuaternion(rotation) * Translation.</summary>
-        public static Matrix Transformation(Vector3 scaling, Quaternion rotation, Vector3 translation)
-        {
-            var m = RotationQuaternion(rotation);
-            m.M11 *= scaling.X; m.M12 *= scaling.X; m.M13 *= scaling.X;
-            m.M21 *= scaling.Y; m.M22 *= scaling.Y; m.M23 *= scaling.Y;
-            m.M31 *= scaling.Z; m.M32 *= scaling.Z; m.M33 *= scaling.Z;
-            m.M41 = translation.X; m.M42 = translation.Y; m.M43 = translation.Z;
-            return m;
-        }
 
         static Matrix View(Vector3 eye, Vector3 x, Vector3 y, Vector3 z) => new Matrix(
             x.X, y.X, z.X, 0f,
@@ -229,56 +156,6 @@ namespace Stride.Core.Mathematics
             var x = Vector3.Normalize(Vector3.Cross(up, z));
             return View(eye, x, Vector3.Cross(z, x), z);
         }
-        /// <summary>Left-handed view matrix: the camera at eye looks toward target (down its +Z).</summary>
-        public static Matrix LookAtLH(Vector3 eye, Vector3 target, Vector3 up)
-        {
-            var z = Vector3.Normalize(target - eye);
-            var x = Vector3.Normalize(Vector3.Cross(up, z));
-            return View(eye, x, Vector3.Cross(z, x), z);
-        }
-
-        /// <summary>Right-handed perspective projection, depth 0 at znear to 1 at zfar; fov is the vertical angle.</summary>
-        public static Matrix PerspectiveFovRH(float fov, float aspect, float znear, float zfar)
-        {
-            var yScale = (float)(1.0 / Math.Tan(fov * 0.5));
-            return PerspectiveRH(2f * znear / yScale * aspect, 2f * znear / yScale, znear, zfar);
-        }
-        public static Matrix PerspectiveFovLH(float fov, float aspect, float znear, float zfar)
-        {
-            var yScale = (float)(1.0 / Math.Tan(fov * 0.5));
-            return PerspectiveLH(2f * znear / yScale * aspect, 2f * znear / yScale, znear, zfar);
-        }
-        /// <summary>Right-handed perspective projection from the view volume's width and height at znear.</summary>
-        public static Matrix PerspectiveRH(float width, float height, float znear, float zfar)
-        {
-            var m = new Matrix();
-            m.M11 = 2f * znear / width; m.M22 = 2f * znear / height;
-            m.M33 = zfar / (znear - zfar); m.M34 = -1f; m.M43 = znear * zfar / (znear - zfar);
-            return m;
-        }
-        public static Matrix PerspectiveLH(float width, float height, float znear, float zfar)
-        {
-            var m = new Matrix();
-            m.M11 = 2f * znear / width; m.M22 = 2f * znear / height;
-            m.M33 = zfar / (zfar - znear); m.M34 = 1f; m.M43 = -znear * zfar / (zfar - znear);
-            return m;
-        }
-        /// <summary>Right-handed orthographic projection, depth 0 at znear to 1 at zfar.</summary>
-        public static Matrix OrthoOffCenterRH(float left, float right, float bottom, float top, float znear, float zfar)
-        {
-            var m = Identity;
-            m.M11 = 2f / (right - left); m.M22 = 2f / (top - bottom); m.M33 = 1f / (znear - zfar);
-            m.M41 = (left + right) / (left - right); m.M42 = (top + bottom) / (bottom - top); m.M43 = znear / (znear - zfar);
-            return m;
-        }
-        public static Matrix OrthoOffCenterLH(float left, float right, float bottom, float top, float znear, float zfar)
-        {
-            var m = OrthoOffCenterRH(left, right, bottom, top, znear, zfar);
-            m.M33 = -m.M33;
-            return m;
-        }
-        public static Matrix OrthoRH(float width, float height, float znear, float zfar) => OrthoOffCenterRH(-width / 2, width / 2, -height / 2, height / 2, znear, zfar);
-        public static Matrix OrthoLH(float width, float height, float znear, float zfar) => OrthoOffCenterLH(-width / 2, width / 2, -height / 2, height / 2, znear, zfar);
 
         /// <summary>a first, then b (row vectors).</summary>
         public static Matrix operator *(Matrix a, Matrix b) => new Matrix(
@@ -298,15 +175,6 @@ namespace Stride.Core.Mathematics
             a.M41 * b.M12 + a.M42 * b.M22 + a.M43 * b.M32 + a.M44 * b.M42,
             a.M41 * b.M13 + a.M42 * b.M23 + a.M43 * b.M33 + a.M44 * b.M43,
             a.M41 * b.M14 + a.M42 * b.M24 + a.M43 * b.M34 + a.M44 * b.M44);
-        public static Matrix operator *(Matrix m, float s) { var r = new Matrix(); for (int i = 0; i < 16; i++) r[i] = m[i] * s; return r; }
-        public static Matrix operator *(float s, Matrix m) => m * s;
-        public static Matrix operator /(Matrix m, float s) => m * (1f / s);
-        public static Matrix operator +(Matrix a, Matrix b) { var r = new Matrix(); for (int i = 0; i < 16; i++) r[i] = a[i] + b[i]; return r; }
-        public static Matrix operator -(Matrix a, Matrix b) { var r = new Matrix(); for (int i = 0; i < 16; i++) r[i] = a[i] - b[i]; return r; }
-        public static Matrix operator -(Matrix m) => m * -1f;
-        public static Matrix operator +(Matrix m) => m;
-        public static bool operator ==(Matrix a, Matrix b) { for (int i = 0; i < 16; i++) if (a[i] != b[i]) return false; return true; }
-        public static bool operator !=(Matrix a, Matrix b) => !(a == b);
 
         public bool Equals(Matrix other) { for (int i = 0; i < 16; i++) if (!this[i].Equals(other[i])) return false; return true; }
         public override bool Equals(object obj) => obj is Matrix m && Equals(m);

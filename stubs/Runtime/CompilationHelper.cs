@@ -1,5 +1,6 @@
 // Stand-in for the library's compilation helper (VL.AppServices.CompilationHelper): what the generated code calls at run time.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -247,7 +248,8 @@ namespace VL.AppServices
             throw new FormatException("no parser for this type");
         }
 
-        static bool IsSpread(Type type, out Type itemType)
+        /// <summary>Whether the type is a Spread&lt;T&gt; (and of what T); also used by the serialization and OSC readers.</summary>
+        internal static bool IsSpread(Type type, out Type itemType)
         {
             var spread = type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>);
             itemType = spread ? type.GetGenericArguments()[0] : null;
@@ -316,7 +318,8 @@ namespace VL.AppServices
             return single.HasElements ? FromXml(type, single) : Parse(type, single.Value);
         }
 
-        static object MakeSpread(Type itemType, List<object> items)
+        /// <summary>A Spread&lt;itemType&gt; of the items (Empty when there are none).</summary>
+        internal static object MakeSpread(Type itemType, IList items)
         {
             var array = Array.CreateInstance(itemType, items.Count);
             for (int i = 0; i < items.Count; i++)

@@ -16,8 +16,8 @@ namespace VL.Core
     public sealed class PinAttribute : Attribute { }
 
     /// <summary>
-    /// Base of every class made from a patch: keeps its identity and the context it was made in, and hands out new
-    /// identities. Copies (the immutable update path) keep the identity and context of the original.
+    /// Base of every class made from a patch: keeps the context it was made in, and hands out new identities (nothing
+    /// reads them back, so they are not kept). Copies (the immutable update path) keep the context of the original.
     /// </summary>
     [Serializable]
     public abstract class PatchedObject : IVLObject, IDisposable
@@ -25,20 +25,17 @@ namespace VL.Core
         static int s_lastIdentity;
 
         [NonSerialized] private readonly NodeContext __context__;
-        private readonly uint __identity__;
 
         protected PatchedObject() : this(NodeContext.CurrentRoot, NewIdentity()) { }
 
         protected PatchedObject(NodeContext context, uint identity)
         {
             __context__ = context ?? NodeContext.CurrentRoot;
-            __identity__ = identity;
         }
 
         protected PatchedObject(PatchedObject other)
         {
             __context__ = other?.__context__ ?? NodeContext.CurrentRoot;
-            __identity__ = other != null ? other.__identity__ : NewIdentity();
         }
 
         public static uint NewIdentity() => unchecked((uint)Interlocked.Increment(ref s_lastIdentity));
@@ -48,9 +45,6 @@ namespace VL.Core
         public NodeContext __GetContext__() => __context__ ?? NodeContext.CurrentRoot;
 
         public AppHost __GetAppHost__() => __GetContext__().AppHost ?? AppHost.Current;
-
-        /// <summary>The identity given at creation; copies share it.</summary>
-        public uint __GetIdentity__() => __identity__;
 
         protected virtual object __ReadProperty__(string key) => null;
 
@@ -178,15 +172,9 @@ namespace VL.Core
         public static object CurrentModuleIdentity { get => s_currentModuleIdentity; set => s_currentModuleIdentity = value; }
     }
 
-    /// <summary>An optional value.</summary>
+    /// <summary>An optional value (the patches only hold the default, "no value").</summary>
     [Serializable]
-    public readonly struct Optional<T>
-    {
-        public Optional(T value) { Value = value; HasValue = true; }
-        public bool HasValue { get; }
-        public T Value { get; }
-        public T GetValueOrDefault(T defaultValue) => HasValue ? Value : defaultValue;
-    }
+    public readonly struct Optional<T> { }
 
     public enum SingleInstanceBehaviorOnStop { Keep, Dispose }
 
@@ -201,8 +189,6 @@ namespace VL.Core
         new T Value { get; set; }
     }
 
-    public interface IPinGroup { }
-
     /// <summary>A node made by id (see CompilationHelper.CreateNodeById).</summary>
     public interface IVLNode
     {
@@ -215,9 +201,6 @@ namespace VL.Core
     {
         T Value { get; set; }
     }
-
-    /// <summary>Loop state of a patch (named as a field type only).</summary>
-    public class Iterator<T> { }
 
     [Flags]
     public enum SymbolSmell : long
@@ -273,9 +256,6 @@ namespace VL.Core.PublicAPI
     /// </summary>
     public interface ICustomRegion
     {
-        IReadOnlyList<object> InputValues { get; }
-        IReadOnlyList<object> IncomingLinkValues { get; }
-        VL.Lib.Collections.Spread<object> OutputValues { get; }
         /// <summary>Creates the body's state if there is none (or the body changed), then runs the body once with the current inputs.</summary>
         void UpdatePatch();
         /// <summary>Disposes the body's state; the next UpdatePatch creates a new one.</summary>
@@ -301,14 +281,9 @@ namespace VL.Core.CompilerServices
 
     public abstract class PatchedAssemblyInitializer<T> : AssemblyInitializer<T> where T : PatchedAssemblyInitializer<T>, new() { }
 
+    /// <summary>Handed to CollectDependencies, which runtime never calls: nothing is kept.</summary>
     public sealed class DependencyCollector
     {
-        readonly List<AssemblyInitializer> dependencies = new List<AssemblyInitializer>();
-        public IReadOnlyList<AssemblyInitializer> Dependencies => dependencies;
-        public void AddDependency(AssemblyInitializer initializer)
-        {
-            if (initializer != null && !dependencies.Contains(initializer))
-                dependencies.Add(initializer);
-        }
+        public void AddDependency(AssemblyInitializer initializer) { }
     }
 }

@@ -88,9 +88,7 @@ namespace VL.AppServices.CompilerServices.Intrinsics
 
         public ImmutableLifetimeManager(Spread<object> states) { this.states = states ?? Spread<object>.Empty; }
 
-        public Spread<object> States => states;
-
-        public Iterator GetIterator(NodeContext context) => new Iterator(this, context);
+        public Iterator GetIterator(NodeContext context) => new Iterator(this);
 
         public void Dispose()
         {
@@ -104,9 +102,7 @@ namespace VL.AppServices.CompilerServices.Intrinsics
             readonly List<object> result = new List<object>();
             bool committed;
 
-            internal Iterator(ImmutableLifetimeManager manager, NodeContext context) { this.manager = manager; Context = context; }
-
-            public NodeContext Context { get; }
+            internal Iterator(ImmutableLifetimeManager manager) { this.manager = manager; }
 
             /// <summary>The state of the next slice from the last frame, if there is one of type T.</summary>
             public bool MoveNext<T>(out T element)

@@ -127,8 +127,6 @@ namespace VL.Core.Utils
                 items = new List<T>(System.Math.Max(0, capacity));
             }
 
-            public int Count => items.Count;
-
             public void Add(T item) => items.Add(item);
 
             /// <summary>The built spread: the previous spread if its items are equal, else a new one. The builder starts empty again.</summary>
@@ -159,19 +157,6 @@ namespace VL.Core.CompilerServices
             => list != null && index >= 0 && index < list.Count ? list[index] : default;
 
         public static ReadOnlySpan<T> AsSpan<T>(Spread<T> spread) => spread == null ? default : spread.AsSpan();
-
-        public static ReadOnlySpan<T> AsSpan<T>(T[] array) => new ReadOnlySpan<T>(array);
-
-        public static ReadOnlySpan<T> AsSpan<T>(IReadOnlyList<T> list)
-        {
-            switch (list)
-            {
-                case null: return default;
-                case Spread<T> spread: return spread.AsSpan();
-                case T[] array: return new ReadOnlySpan<T>(array);
-                default: return new ReadOnlySpan<T>(new List<T>(list).ToArray());
-            }
-        }
 
         public static Spread<object> CreateSpreadOfObjects(params object[] values)
             => values == null || values.Length == 0 ? Spread<object>.Empty : new Spread<object>((object[])values.Clone());

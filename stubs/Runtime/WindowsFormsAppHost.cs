@@ -30,8 +30,6 @@ namespace VL.App.WindowsForms
         /// <summary>About 60 frames a second when set, else about 30.</summary>
         public bool UseHighPrecisionTimer { get; set; }
 
-        public AppHost AppHost => appHost;
-
         public void Run()
         {
             AppHost.Current = appHost;

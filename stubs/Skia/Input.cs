@@ -54,7 +54,6 @@ namespace VL.Lib.IO
         Vector2 PositionInPixels { get; }
         /// <summary>Position on the screen, in pixels.</summary>
         Vector2 ScreenPosition { get; }
-        Vector2 ClientArea { get; }
         bool LeftPressed { get; }
         bool MiddlePressed { get; }
         bool RightPressed { get; }
@@ -64,12 +63,8 @@ namespace VL.Lib.IO
         INotification LastNotification { get; }
     }
 
-    /// <summary>The state of a keyboard as last seen through the notifications of a renderer.</summary>
-    public interface IKeyboard
-    {
-        IReadOnlyCollection<Keys> PressedKeys { get; }
-        INotification LastNotification { get; }
-    }
+    /// <summary>The keyboard of a renderer (nothing reads keys from it: widgets take key notifications through their layer).</summary>
+    public interface IKeyboard { }
 
     public interface ITouchDevice { }
 }
@@ -85,7 +80,6 @@ namespace VL.Skia
         public Vector2 Position { get; private set; }
         public Vector2 PositionInPixels { get; private set; }
         public Vector2 ScreenPosition { get; private set; }
-        public Vector2 ClientArea { get; private set; }
         public bool LeftPressed { get; private set; }
         public bool MiddlePressed { get; private set; }
         public bool RightPressed { get; private set; }
@@ -96,7 +90,7 @@ namespace VL.Skia
         public void Apply(MouseNotification n, Vector2 screenPosition)
         {
             LastNotification = n;
-            Position = n.Position; PositionInPixels = n.PositionInPixels; ClientArea = n.ClientArea; ScreenPosition = screenPosition;
+            Position = n.Position; PositionInPixels = n.PositionInPixels; ScreenPosition = screenPosition;
             bool down = n.Kind == MouseNotificationKind.MouseDown;
             if (down || n.Kind == MouseNotificationKind.MouseUp)
             {
@@ -109,20 +103,7 @@ namespace VL.Skia
         }
     }
 
-    internal sealed class KeyboardDevice : IKeyboard
-    {
-        public static readonly KeyboardDevice Idle = new KeyboardDevice();
-        readonly HashSet<Keys> pressed = new HashSet<Keys>();
-        public IReadOnlyCollection<Keys> PressedKeys => pressed;
-        public INotification LastNotification { get; private set; }
-
-        public void Apply(KeyNotification n)
-        {
-            LastNotification = n;
-            if (n.Kind == KeyNotificationKind.KeyDown) pressed.Add(n.KeyCode);
-            else if (n.Kind == KeyNotificationKind.KeyUp) pressed.Remove(n.KeyCode);
-        }
-    }
+    internal sealed class KeyboardDevice : IKeyboard { }
 
     internal sealed class TouchDevice : ITouchDevice { }
 }

@@ -37,7 +37,7 @@ namespace VL.Skia
         bool Notify(INotification notification, LayerContext context);
     }
 
-    /// <summary>The Console layer: draws nothing and keeps the mouse, keyboard and notifications it sees.</summary>
+    /// <summary>The Console layer: draws nothing and keeps the mouse and the notifications it sees.</summary>
     public sealed class Console : ILayer
     {
         internal readonly MouseDevice Mouse = new MouseDevice();
@@ -50,7 +50,6 @@ namespace VL.Skia
         public bool Notify(INotification notification, LayerContext context)
         {
             if (notification is MouseNotification m) Mouse.Apply(m, context.ScreenOrigin + m.PositionInPixels);
-            else if (notification is KeyNotification k) Keyboard.Apply(k);
             Notifications.OnNext(notification);
             return false;
         }

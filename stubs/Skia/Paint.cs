@@ -33,9 +33,6 @@ namespace _VL_Skia_.Graphics.Skia
 
 namespace _VL_Skia_.Graphics.Skia.Paint
 {
-    /// <summary>The type of a fill paint.</summary>
-    public sealed class FillPaint { }
-
     /// <summary>Derives a paint that fills with a colour and an optional shader.</summary>
     public sealed class Fill_UsNlhFP5Z8VOaaHSrZXiyC : IDisposable
     {

@@ -32,9 +32,6 @@ namespace VL.Skia
             KeyPreview = true;
         }
 
-        public ILayer Layer => layer;
-        public CommonSpace Space => space;
-
         /// <summary>Pixels per common-space unit.</summary>
         float Scale
         {
@@ -109,9 +106,6 @@ namespace VL.Skia
             finally { frame.UnlockBits(data); }
             Invalidate();
         }
-
-        /// <summary>A copy of the last drawn frame.</summary>
-        public Bitmap GetFrame() => frame == null ? null : (Bitmap)frame.Clone();
 
         /// <summary>Hands a mouse event at a client-pixel position to the layer. Returns true when a layer used it.</summary>
         public bool HandleMouse(MouseNotificationKind kind, Vector2 pixelPosition, MouseButtons buttons = MouseButtons.Left, int wheelDelta = 0)

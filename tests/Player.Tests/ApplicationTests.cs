@@ -1,15 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Runtime.CompilerServices;
-using System.Text;
 using System.Threading;
 using Stride.Core.Mathematics;
 using Stride.Engine;
 using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
+using static Player.Tests.TestKit;
 using App = _LorroZa4M3DMPlayerM1_5_2_.__auto.LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVfzTlqbC;
 using MiniGUI = _LorroZa4M3DMPlayerM1_5_1_.Main.MiniGUI_AxUFa3lAkykOdVeMwDeJH8;
 
@@ -40,10 +38,7 @@ namespace Player.Tests
             {
                 for (int i = 0; i < count && (until == null || !until()); i++)
                 {
-                    var host = AppHost.Current;
-                    host.TimeDifference = 1 / 60.0;
-                    host.Time += host.TimeDifference;
-                    host.FrameCount++;
+                    NextFrame();
                     App = App.Update();
                     System.Windows.Forms.Application.DoEvents();
                     if (until != null)
@@ -58,19 +53,6 @@ namespace Player.Tests
                 ((IDisposable)App)?.Dispose();
             }
         }
-
-        static string RepoFolder([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
-
-        static void CopyFolder(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (var file in Directory.GetFiles(from))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-            foreach (var dir in Directory.GetDirectories(from))
-                CopyFolder(dir, Path.Combine(to, Path.GetFileName(dir)));
-        }
-
-        static System.Collections.Generic.IEnumerable<Entity> Tree(Entity e) => e == null ? Enumerable.Empty<Entity>() : new[] { e }.Concat(e.Children.SelectMany(Tree));
 
         // Project files in the format the program reads (the VL serializer's XML: items by position).
         static string Items(params string[] items) => string.Concat(items.Select(i => "<Item>" + i + "</Item>"));
@@ -114,24 +96,7 @@ namespace Player.Tests
         {
             var bar = app.__p_GDn9pnuzMgtOKBxmZdkPsm.__p_QZjZpHdCTzCNCzhxreWs4W;
             bar.__p_Vkwaah8Lr9HN51fWpZ0hRn.GetWidget(out var dialog);
-            dialog.GetType().GetField("Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(dialog, file);
-        }
-
-        static int FreePort()
-        {
-            using (var udp = new UdpClient(0))
-                return ((System.Net.IPEndPoint)udp.Client.LocalEndPoint).Port;
-        }
-
-        static byte[] Padded(byte[] bytes) => bytes.Concat(new byte[4 - bytes.Length % 4]).ToArray();
-
-        // One OSC message to 127.0.0.1: address and int or float arguments.
-        static void SendOsc(int port, string address, params object[] args)
-        {
-            var data = Padded(Encoding.ASCII.GetBytes(address)).Concat(Padded(Encoding.ASCII.GetBytes("," + string.Concat(args.Select(a => a is int ? "i" : "f")))))
-                .Concat(args.SelectMany(a => Enumerable.Reverse(a is int i ? BitConverter.GetBytes(i) : BitConverter.GetBytes((float)a)))).ToArray();
-            using (var udp = new UdpClient())
-                udp.Send(data, data.Length, "127.0.0.1", port);
+            SetPickedPath(dialog, file);
         }
 
         [Fact]

@@ -11,6 +11,7 @@ using Xunit;
 using _LorroZa4M3DMPlayerM1_5_1_.Main;
 using Serialization = _System_Serialization_.System.Serialization._Operations_;
 using CamsTuple = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
+using static Player.Tests.TestKit;
 using Rendering = VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>;
 
 namespace Player.Tests
@@ -134,9 +135,7 @@ namespace Player.Tests
         /// <summary>A point of an element as the window lays it out (fx, fy: fractions of its width and height).</summary>
         public static Vector2 PointOf(_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float fx = 0.5f, float fy = 0.5f)
         {
-            var t = element.GetType();
-            while (t.GetField("Bounds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) == null) t = t.BaseType;
-            var b = (RectangleF)t.GetField("Bounds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(element);
+            var b = BoundsOf(element);
             return new Vector2(b.X + b.Width * fx, b.Y + b.Height * fy);
         }
         // The rendering panel: a toggle per effect and a value per parameter (GUIrendering keeps their elements). A toggle is

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Stride.Core.Mathematics;
@@ -10,6 +9,7 @@ using VL.Lib.Collections;
 using VL.Lib.IO.Notifications;
 using Xunit;
 using _LorroZa4M3DMPlayerM1_5_1_.Main;
+using static Player.Tests.TestKit;
 using SpreadOps = _VL_Collections_.Collections.Spread._Operations_;
 using ObjectsUI = _LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE;
 using Values = System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>;
@@ -43,23 +43,12 @@ namespace Player.Tests
             Assert.StartsWith(Path.GetFullPath(Path.GetTempPath()), Path.GetFullPath(Root));
         }
 
-        static string RepoFolder([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
-
         // A new project made from the shipped default project (it has the Paterns folder).
         static string NewProject()
         {
             var name = "Objects" + Guid.NewGuid().ToString("N").Substring(0, 8);
             CopyFolder(Path.Combine(RepoFolder(), "data", "Default", "Default"), Path.Combine(Root, name));
             return name;
-        }
-
-        static void CopyFolder(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (var file in Directory.GetFiles(from))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-            foreach (var dir in Directory.GetDirectories(from))
-                CopyFolder(dir, Path.Combine(to, Path.GetFileName(dir)));
         }
 
         static Spread<T> S<T>(params T[] items) => items.ToSpread();
@@ -83,10 +72,7 @@ namespace Player.Tests
 
             public void Frame(bool load = false)
             {
-                var host = AppHost.Current;
-                host.TimeDifference = 1 / 60.0;
-                host.Time += host.TimeDifference;
-                host.FrameCount++;
+                NextFrame();
                 UI = UI.Update(true, S(new Color4(0.1f, 0.1f, 0.1f, 1), new Color4(0.2f, 0.3f, 0.2f, 1), new Color4(0.3f, 0.5f, 0.3f, 1), new Color4(0.5f, 0.5f, 0.5f, 1)),
                     new RectangleF(0, 150, 1200, 800), Project, false, load, Parameters,
                     out Objects, out Modifiers, out Lights, out LightModifiers, out _, out ObjectCount, out LightCount, out _, out _, out Geometry, out Selected, out _, out _, out _, out _, out Names);
@@ -150,10 +136,7 @@ namespace Player.Tests
             // The first field (X) of a vector editor, found where the window laid it out, dx in from its left edge.
             public void WheelX(object element, float dx, int steps)
             {
-                var t = element.GetType();
-                while (t.GetField("Bounds", BindingFlags.Instance | BindingFlags.NonPublic) == null)
-                    t = t.BaseType;
-                var bounds = (RectangleF)t.GetField("Bounds", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(element);
+                var bounds = BoundsOf(element);
                 Wheel(bounds.X + dx, bounds.Y + bounds.Height / 6, steps);
             }
 

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using SkiaSharp;
 using Stride.Core.Mathematics;
@@ -11,6 +9,7 @@ using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
 using _LorroZa4M3DMPlayerM1_5_1_.Main;
+using static Player.Tests.TestKit;
 using ObjParams = System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>;
 using LightParameters = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
 using Modifiers = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
@@ -25,14 +24,6 @@ namespace Player.Tests
         static NodeContext Context(string id) => NodeContext.CurrentRoot.CreateSubContext("PlayerSceneTests", id + Guid.NewGuid().ToString("N"));
 
         static Spread<T> S<T>(params T[] items) => items.ToSpread();
-
-        static void NextFrame()
-        {
-            var host = AppHost.Current;
-            host.TimeDifference = 1 / 60.0;
-            host.Time += host.TimeDifference;
-            host.FrameCount++;
-        }
 
         static string TempFolder(string name)
         {
@@ -142,8 +133,7 @@ namespace Player.Tests
             // A click in the window on the middle of a widget, the way the window hands mouse events to its layers.
             public void Click(_VL_Elementa_Core_.Elementa.Core.IElementum_I element)
             {
-                var bounds = (RectangleF)element.GetType().GetField("Bounds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(element);
-                var at = Window.SpaceToPixels(bounds.Center);
+                var at = Window.SpaceToPixels(BoundsOf(element).Center);
                 Window.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, at);
                 Window.HandleMouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, at);
             }
@@ -166,7 +156,7 @@ namespace Player.Tests
             public void Pick(string file)
             {
                 node.__p_Vkwaah8Lr9HN51fWpZ0hRn.GetWidget(out var element);
-                element.GetType().GetField("Value", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(element, file);
+                SetPickedPath(element, file);
             }
         }
 
@@ -214,8 +204,6 @@ namespace Player.Tests
             bar.Frame();
             Assert.True(bar.Kill);
         }
-
-        static System.Collections.Generic.IEnumerable<Entity> Tree(Entity e) => e == null ? Enumerable.Empty<Entity>() : new[] { e }.Concat(e.Children.SelectMany(Tree));
 
         static Spread<VL.Lib.IO.Path> ModelWithSettings(string system, string project)
         {
@@ -387,22 +375,6 @@ namespace Player.Tests
             Assert.Equal("OperatorPlus(Input: [Value(X:1 Y:2 Z:3), xPyz_join(X: Map(Input: Value(0.5), SourceMinimum: Value(0), SourceMaximum: Value(1), "
                 + "DestinationMinimum: Value(0), DestinationMaximum: Value(4), Constrain: Off), YZ: Default(X:0 Y:0))])", Run(true).ToString());
             Assert.Same(pose, Run(false));
-        }
-
-        static void SendOsc(int port, string address, object value)
-        {
-            byte[] Pad(byte[] b) => b.Concat(new byte[4 - b.Length % 4]).ToArray();
-            var bytes = BitConverter.GetBytes(value is int i ? i : BitConverter.ToInt32(BitConverter.GetBytes((float)value), 0));
-            Array.Reverse(bytes);
-            var packet = Pad(Encoding.ASCII.GetBytes(address)).Concat(Pad(Encoding.ASCII.GetBytes(value is int ? ",i" : ",f"))).Concat(bytes).ToArray();
-            using (var udp = new UdpClient())
-                udp.Send(packet, packet.Length, "127.0.0.1", port);
-        }
-
-        static int FreePort()
-        {
-            using (var udp = new UdpClient(0))
-                return ((System.Net.IPEndPoint)udp.Client.LocalEndPoint).Port;
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Collections;
@@ -9,6 +8,7 @@ using System.Windows.Forms;
 using VL.Lib.IO.Notifications;
 using Xunit;
 using _LorroZa4M3DMPlayerM1_5_1_.Main;
+using static Player.Tests.TestKit;
 using Params = System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>;
 using Lists = _LorroZa4M3DMPlayerM1_5_1_.Main.ProjectLists_PV8zkDOi6nENeBKSz12mnh;
 using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R;
@@ -41,17 +41,6 @@ namespace Player.Tests
         {
             Environment.SetEnvironmentVariable("HOME", Home);
             _LorroZa4M3DMPlayerM1_5_2_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(true, out _);
-        }
-
-        static string RepoFolder([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
-
-        static void CopyFolder(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (var file in Directory.GetFiles(from))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-            foreach (var dir in Directory.GetDirectories(from))
-                CopyFolder(dir, Path.Combine(to, Path.GetFileName(dir)));
         }
 
         static NodeContext Context(string id) => NodeContext.CurrentRoot.CreateSubContext("ProjectsTests", id + Guid.NewGuid().ToString("N"));

@@ -8,6 +8,7 @@ using System.Xml.Linq;
 using Xunit;
 using Serialization = _System_Serialization_.System.Serialization._Operations_;
 using _LorroZa4M3DMPlayerM1_5_1_.Main;
+using static Player.Tests.TestKit;
 using WallTuple = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
 
 namespace Player.Tests
@@ -16,14 +17,6 @@ namespace Player.Tests
     {
         static NodeContext Context(string id) => NodeContext.CurrentRoot.CreateSubContext("SceneTests", id + Guid.NewGuid().ToString("N"));
         static Spread<T> S<T>(params T[] items) => items.ToSpread();
-
-        static void NextFrame()
-        {
-            var host = AppHost.Current;
-            host.TimeDifference = 1 / 60.0;
-            host.Time += host.TimeDifference;
-            host.FrameCount++;
-        }
 
         /// <summary>
         /// The SCENES window (SceneUI) driven frame by frame as the Application drives it, clicked and typed into through its
@@ -124,9 +117,7 @@ namespace Player.Tests
             /// dialog's OK sets it, and the pointer rests on the picker, which is rebuilt while hovered and hands the value out.</summary>
             public void Pick(_VL_Elementa_Core_.Elementa.Core.IElementum_I picker, string file)
             {
-                var t = picker.GetType();
-                while (t.GetField("Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic) == null) t = t.BaseType;
-                t.GetField("Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).SetValue(picker, file);
+                SetPickedPath(picker, file);
                 Mouse(VL.Lib.IO.Notifications.MouseNotificationKind.MouseMove, PointOf(picker));
                 Run(3);
             }
@@ -147,9 +138,7 @@ namespace Player.Tests
         /// <summary>A point of an element as the window lays it out (fx, fy: fractions of its width and height).</summary>
         static Vector2 PointOf(_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float fx = 0.5f, float fy = 0.5f)
         {
-            var t = element.GetType();
-            while (t.GetField("Bounds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) == null) t = t.BaseType;
-            var b = (RectangleF)t.GetField("Bounds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(element);
+            var b = BoundsOf(element);
             return new Vector2(b.X + b.Width * fx, b.Y + b.Height * fy);
         }
 
@@ -164,7 +153,7 @@ namespace Player.Tests
         static void Click(VL.Skia.ILayer layer, _VL_Elementa_Core_.Elementa.Core.IElementum_I element)
         {
             layer.Notify(new VL.Lib.IO.Notifications.MouseNotification(VL.Lib.IO.Notifications.MouseNotificationKind.MouseMove, new Vector2(-1000, -1000), Vector2.Zero, Vector2.One, System.Windows.Forms.MouseButtons.None, 0), null);
-            var bounds = (RectangleF)element.GetType().GetField("Bounds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(element);
+            var bounds = BoundsOf(element);
             foreach (var kind in new[] { VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp })
                 layer.Notify(new VL.Lib.IO.Notifications.MouseNotification(kind, bounds.Center, Vector2.Zero, Vector2.One, System.Windows.Forms.MouseButtons.Left, 0), null);
         }

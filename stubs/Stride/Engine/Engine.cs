@@ -137,12 +137,6 @@ namespace Stride.Engine
             if (newChildren == null) return;
             foreach (var s in newChildren) if (s != null && s != this && !children.Contains(s)) { children.Add(s); s.Parent = this; }
         }
-        /// <summary>Every entity of this scene and its child scenes, depth first, children included.</summary>
-        public IEnumerable<Entity> AllEntities()
-        {
-            IEnumerable<Entity> Walk(Entity e) => new[] { e }.Concat(e.Children.SelectMany(Walk));
-            return entities.SelectMany(Walk).Concat(children.SelectMany(s => s.AllEntities()));
-        }
     }
 }
 

@@ -89,7 +89,6 @@ namespace Stride.Graphics
         public TextureFlags Flags { get; }
         public int MipLevels { get; }
         public int ArraySize { get; }
-        public Int2 Size => new Int2(Width, Height);
         public override string ToString() => $"Texture {Name} {Width}x{Height} {Format}";
     }
 
@@ -112,8 +111,6 @@ namespace Stride.Graphics
         public TextureAddressMode AddressU { get; set; } = TextureAddressMode.Clamp;
         public TextureAddressMode AddressV { get; set; } = TextureAddressMode.Clamp;
         public TextureAddressMode AddressW { get; set; } = TextureAddressMode.Clamp;
-        public Color4 BorderColor { get; set; }
-        public int MaxAnisotropy { get; set; } = 16;
     }
 
     /// <summary>Blend settings of a pipeline (kept as given; nothing is drawn).</summary>
@@ -123,13 +120,9 @@ namespace Stride.Graphics
     /// <summary>Depth and stencil settings of a pipeline (kept as given; nothing is drawn).</summary>
     public struct DepthStencilStateDescription { }
 
-    /// <summary>A CPU-side image: size and format.</summary>
+    /// <summary>A CPU-side image (the patches only name the type).</summary>
     public class Image : IDisposable
     {
-        public Image(int width, int height, PixelFormat format) { Width = width; Height = height; Format = format; }
-        public int Width { get; }
-        public int Height { get; }
-        public PixelFormat Format { get; }
         public void Dispose() { }
     }
 }

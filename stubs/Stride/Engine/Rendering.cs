@@ -25,12 +25,11 @@ namespace Stride.Rendering
         public Dictionary<string, object> Parameters { get; } = new Dictionary<string, object>();
     }
 
-    /// <summary>A model: its meshes, materials, and the parameters it was made with (a primitive's size, a file path...).</summary>
+    /// <summary>A model: its meshes and the parameters it was made with (a primitive's size, a file path...).</summary>
     public class Model
     {
         public string Name { get; set; }
         public List<Mesh> Meshes { get; } = new List<Mesh>();
-        public List<Material> Materials { get; } = new List<Material>();
         public Dictionary<string, object> Parameters { get; } = new Dictionary<string, object>();
         public override string ToString() => $"Model {Name}";
     }
@@ -217,7 +216,6 @@ namespace Stride.Rendering.Compositing
         public Dictionary<string, object> Inputs { get; } = new Dictionary<string, object>();
         public enum FilterTypes { Box, Triangle, Gaussian, BlackmanHarris, Mitchell }
         public FilterTypes FilterType { get; set; } = FilterTypes.BlackmanHarris;
-        public float FilterRadius { get; set; } = 1f;
     }
 }
 

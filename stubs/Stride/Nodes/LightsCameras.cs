@@ -21,7 +21,6 @@ namespace VL.Stride.Rendering.Lights
     {
         protected readonly LightComponent lightComponent = new LightComponent { Type = new TLight() };
         protected LightNode(NodeContext context, string name) : base(context, name) { entity.Add(lightComponent); }
-        public LightComponent LightComponent => lightComponent;
         protected TLight Light => (TLight)lightComponent.Type;
         /// <summary>Whether the helper (a gizmo showing the light) is shown.</summary>
         public bool ShowHelper { get; private set; }
@@ -50,7 +49,6 @@ namespace _VL_Stride_Engine_.Stride.Lights
     {
         PointLight_C(NodeContext context) : base(context, "PointLight") { }
         public static PointLight_C Create(NodeContext context) => new PointLight_C(context);
-        public static PointLight_C CreateDefault() => new PointLight_C(null);
         public PointLight_C SetupLight(Vector3 position, Color4 color, float intensity, float range)
         {
             Place(position, color, intensity);
@@ -76,7 +74,6 @@ namespace _VL_Stride_Engine_.Stride.Lights
     {
         SpotLight_C(NodeContext context) : base(context, "SpotLight") { }
         public static SpotLight_C Create(NodeContext context) => new SpotLight_C(context);
-        public static SpotLight_C CreateDefault() => new SpotLight_C(null);
         public SpotLight_C SetupLight(Vector3 position, Vector3 direction, Color4 color, float intensity, float range, float angleInner, float angleOuter)
         {
             Place(position, color, intensity);
@@ -110,7 +107,6 @@ namespace _VL_Stride_Engine_.Stride.Cameras
     {
         protected readonly CameraComponent camera = new CameraComponent();
         protected CameraNode(NodeContext context, string name) : base(context, name) { entity.Add(camera); }
-        public CameraComponent CameraComponent => camera;
         /// <summary>Sets the view matrix; the entity's transform is its inverse (the camera's placement).</summary>
         protected void SetView(Matrix view)
         {
@@ -153,7 +149,6 @@ namespace _VL_Stride_Engine_.Stride.Cameras
     {
         LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA(NodeContext context) : base(context, "LookAtRectCamera") { }
         public static LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA Create(NodeContext context) => new LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA(context);
-        public static LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA CreateDefault() => new LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA(null);
 
         public Vector3 RectCenter { get; private set; }
         public Vector2 RectSize { get; private set; }
@@ -179,7 +174,6 @@ namespace _VL_Stride_Engine_.Stride.Cameras
     {
         OrbitCamera_CnYsuNZKEZKMgVWmakrlJR(NodeContext context) : base(context, "OrbitCamera") { }
         public static OrbitCamera_CnYsuNZKEZKMgVWmakrlJR Create(NodeContext context) => new OrbitCamera_CnYsuNZKEZKMgVWmakrlJR(context);
-        public static OrbitCamera_CnYsuNZKEZKMgVWmakrlJR CreateDefault() => new OrbitCamera_CnYsuNZKEZKMgVWmakrlJR(null);
 
         public Vector3 Interest { get; private set; }
 

@@ -31,7 +31,6 @@ namespace VL.Stride.Rendering.Models
             modelComponent.Model = model;
             entity.Add(modelComponent);
         }
-        public ModelComponent ModelComponent => modelComponent;
         public TSelf SetMaterial(Material material)
         {
             modelComponent.Materials.Clear();
@@ -60,7 +59,6 @@ namespace _VL_Stride_Engine_.Stride.Models
         Box_C(NodeContext context) : base(context, "Box") { Setup(("Size", new Vector3(1f, 1f, 1f))); }
         public static Box_C Create(NodeContext context) => new Box_C(context);
         public static Box_C CreateDefault() => new Box_C(null);
-        public Box_C SetupModel(Vector3 size, Int3 tessellation, AnchorMode anchor) => Setup(("Size", size), ("Tessellation", tessellation), ("Anchor", anchor));
     }
 
     public sealed class Cylinder_C : PrimitiveNode<Cylinder_C>
@@ -118,7 +116,6 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         Plane_C(NodeContext context) : base(context, "Plane") { }
         public static Plane_C Create(NodeContext context) => new Plane_C(context);
-        public static Plane_C CreateDefault() => new Plane_C(null);
         public Plane_C SetupModel(Vector2 size, Int2 tessellation) => Setup(("Size", size), ("Tessellation", tessellation));
     }
 
@@ -126,7 +123,6 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         Quad_M15GFwAGzzKLhF0kIiqNNQ(NodeContext context) : base(context, "Quad") { }
         public static Quad_M15GFwAGzzKLhF0kIiqNNQ Create(NodeContext context) => new Quad_M15GFwAGzzKLhF0kIiqNNQ(context);
-        public static Quad_M15GFwAGzzKLhF0kIiqNNQ CreateDefault() => new Quad_M15GFwAGzzKLhF0kIiqNNQ(null);
         public Quad_M15GFwAGzzKLhF0kIiqNNQ SetupModel(Vector2 size) => Setup(("Size", size));
     }
 
@@ -135,7 +131,6 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         BoxFrame_MdfNJXLlOjzMB5Tg5Xcmlc(NodeContext context) : base(context, "BoxFrame") { }
         public static BoxFrame_MdfNJXLlOjzMB5Tg5Xcmlc Create(NodeContext context) => new BoxFrame_MdfNJXLlOjzMB5Tg5Xcmlc(context);
-        public static BoxFrame_MdfNJXLlOjzMB5Tg5Xcmlc CreateDefault() => new BoxFrame_MdfNJXLlOjzMB5Tg5Xcmlc(null);
         public BoxFrame_MdfNJXLlOjzMB5Tg5Xcmlc Update(Matrix transformation, Color4 color, bool isShadowCaster, bool enabled, out Entity output)
         {
             SetTransformation(transformation); SetEnabled(enabled);
@@ -151,7 +146,6 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         AxisAndGrid_UVYBbYPB2FTPRFmVzqosNK(NodeContext context) : base(context, "AxisAndGrid") { }
         public static AxisAndGrid_UVYBbYPB2FTPRFmVzqosNK Create(NodeContext context) => new AxisAndGrid_UVYBbYPB2FTPRFmVzqosNK(context);
-        public static AxisAndGrid_UVYBbYPB2FTPRFmVzqosNK CreateDefault() => new AxisAndGrid_UVYBbYPB2FTPRFmVzqosNK(null);
         public AxisAndGrid_UVYBbYPB2FTPRFmVzqosNK Update(Color4 gridColor, bool showAxis, bool showGrid, bool enabled, out Entity output)
         {
             Setup(("GridColor", gridColor), ("ShowAxis", showAxis), ("ShowGrid", showGrid));
@@ -182,7 +176,6 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         ModelEntity_C(NodeContext context) : base(context, "ModelEntity", null) { }
         public static ModelEntity_C Create(NodeContext context) => new ModelEntity_C(context);
-        public static ModelEntity_C CreateDefault() => new ModelEntity_C(null);
         public ModelEntity_C SetModel(Model model) { modelComponent.Model = model; return this; }
     }
 

@@ -72,7 +72,6 @@ namespace _VL_Stride_Engine_.Stride.Rendering
     {
         readonly PostProcessingEffects effects = new PostProcessingEffects();
         public static PostFX_C Create(NodeContext context) => new PostFX_C();
-        public static PostFX_C CreateDefault() => new PostFX_C();
         public PostFX_C SetAmbientOcclusion(AmbientOcclusion ambientOcclusion) { effects.AmbientOcclusion = ambientOcclusion; return this; }
         public PostFX_C SetLocalReflections(LocalReflections localReflections) { effects.LocalReflections = localReflections; return this; }
         public PostFX_C SetDepthOfField(DepthOfField depthOfField) { effects.DepthOfField = depthOfField; return this; }
@@ -120,7 +119,6 @@ namespace _VL_Stride_Engine_.Stride.Rendering
         readonly NodeContext context;
         AdditionalSceneWindow_C(NodeContext context) { this.context = context; }
         public static AdditionalSceneWindow_C Create(NodeContext context) => new AdditionalSceneWindow_C(context);
-        public static AdditionalSceneWindow_C CreateDefault() => new AdditionalSceneWindow_C(null);
 
         public GameWindow Window { get; private set; }
         public Scene Scene { get => Window?.Scene; set { if (Window != null) Window.Scene = value; } }
@@ -144,7 +142,6 @@ namespace _VL_Stride_Engine_.Stride.Rendering
     {
         Texture texture, depth;
         public static AdditionalSceneTexture_C Create(NodeContext context) => new AdditionalSceneTexture_C();
-        public static AdditionalSceneTexture_C CreateDefault() => new AdditionalSceneTexture_C();
 
         public Scene Scene { get; set; }
         public Entity Camera { get; private set; }
@@ -219,8 +216,6 @@ namespace _VL_Stride_Engine_.Stride
         Entity_OfyExcqEe4CPH8Wq0L8jzv(NodeContext context, string name) : base(context, name) { }
         public static Entity_OfyExcqEe4CPH8Wq0L8jzv Create(NodeContext context, string name, IEnumerable<EntityComponent> components)
             => new Entity_OfyExcqEe4CPH8Wq0L8jzv(context, name).SetComponents(components);
-        public static Entity_OfyExcqEe4CPH8Wq0L8jzv CreateDefault() => new Entity_OfyExcqEe4CPH8Wq0L8jzv(null, "");
-        public Entity_OfyExcqEe4CPH8Wq0L8jzv Update(out Entity output) { output = entity; return this; }
     }
 
     /// <summary>A window showing a scene: a real form that draws nothing and keeps the scene, camera and settings.</summary>

@@ -18,7 +18,6 @@ namespace VL.Stride.Shaders.ShaderFX
     public class SetVar<T> : IMonadicValue<T>
     {
         public SetVar() { }
-        public SetVar(T value) { Value = value; }
         public SetVar(string operation, params object[] arguments) { Operation = operation; Arguments = arguments ?? new object[0]; }
 
         /// <summary>The constant value (for a constant).</summary>
@@ -30,11 +29,8 @@ namespace VL.Stride.Shaders.ShaderFX
         public override string ToString() => Operation == null ? $"{Value}" : $"{Operation}({string.Join(", ", Arguments)})";
     }
 
-    /// <summary>A sampler declared in a shader (null: the default sampler).</summary>
-    public class DeclSampler
-    {
-        public SamplerState Sampler { get; set; }
-    }
+    /// <summary>A sampler declared in a shader (the patches leave it null: the default sampler).</summary>
+    public class DeclSampler { }
 
     public enum SampleMode { Sample, Sampler, Load }
 

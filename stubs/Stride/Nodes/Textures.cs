@@ -96,7 +96,6 @@ namespace _VL_Stride_Assets_Windows_.Stride.Assets
     {
         FileTexture_VHk2U8mzzVePYWKVz5dr4z() : base(PixelFormat.R8G8B8A8_UNorm_SRgb) { }
         public static FileTexture_VHk2U8mzzVePYWKVz5dr4z Create(NodeContext context) => new FileTexture_VHk2U8mzzVePYWKVz5dr4z();
-        public static FileTexture_VHk2U8mzzVePYWKVz5dr4z CreateDefault() => new FileTexture_VHk2U8mzzVePYWKVz5dr4z();
         public FileTexture_VHk2U8mzzVePYWKVz5dr4z Update(IOPath path, bool generateMipmaps, bool isSRgb, bool premultiplyAlpha, bool compress, AlphaFormat alphaFormat, bool reload, out Texture texture, out bool isChanged, out bool importSucceeded)
         {
             Load(path, reload, out texture, out isChanged, out importSucceeded);
@@ -108,7 +107,6 @@ namespace _VL_Stride_Assets_Windows_.Stride.Assets
     {
         FileTextureGrayscale_Rvc213620VPN5DkPWF6ncI() : base(PixelFormat.R8_UNorm) { }
         public static FileTextureGrayscale_Rvc213620VPN5DkPWF6ncI Create(NodeContext context) => new FileTextureGrayscale_Rvc213620VPN5DkPWF6ncI();
-        public static FileTextureGrayscale_Rvc213620VPN5DkPWF6ncI CreateDefault() => new FileTextureGrayscale_Rvc213620VPN5DkPWF6ncI();
         public FileTextureGrayscale_Rvc213620VPN5DkPWF6ncI Update(IOPath path, bool generateMipmaps, bool compress, bool reload, out Texture texture, out bool isChanged, out bool importSucceeded)
         {
             Load(path, reload, out texture, out isChanged, out importSucceeded);
@@ -120,7 +118,6 @@ namespace _VL_Stride_Assets_Windows_.Stride.Assets
     {
         FileTextureNormalMap_Dtkq2d2dsNZLhMxWhzzUjh() : base(PixelFormat.R8G8B8A8_UNorm) { }
         public static FileTextureNormalMap_Dtkq2d2dsNZLhMxWhzzUjh Create(NodeContext context) => new FileTextureNormalMap_Dtkq2d2dsNZLhMxWhzzUjh();
-        public static FileTextureNormalMap_Dtkq2d2dsNZLhMxWhzzUjh CreateDefault() => new FileTextureNormalMap_Dtkq2d2dsNZLhMxWhzzUjh();
         public FileTextureNormalMap_Dtkq2d2dsNZLhMxWhzzUjh Update(IOPath path, bool generateMipmaps, bool invertY, bool compress, bool reload, out Texture texture, out bool isChanged, out bool importSucceeded)
         {
             Load(path, reload, out texture, out isChanged, out importSucceeded);
@@ -138,7 +135,6 @@ namespace _VL_Stride_Graphics_.Stride.Textures
         string loaded;
         bool loadedSRgb;
         public static TextureReader_Async_C Create(NodeContext context) => new TextureReader_Async_C();
-        public static TextureReader_Async_C CreateDefault() => new TextureReader_Async_C();
         public TextureReader_Async_C Update(IOPath path, bool keepSRgb, Texture defaultTexture, out Texture output)
         {
             var file = path?.ToString() ?? "";
@@ -213,7 +209,6 @@ namespace _VL_Stride_Rendering_.Stride.Textures
         Texture output;
         readonly _VL_Stride_Rendering_.Stride.Rendering.CopyTextureRenderer_C renderer = new _VL_Stride_Rendering_.Stride.Rendering.CopyTextureRenderer_C();
         public static CopyTexture_UGdw4Tvemx5QK60AS7AHcT Create(NodeContext context) => new CopyTexture_UGdw4Tvemx5QK60AS7AHcT();
-        public static CopyTexture_UGdw4Tvemx5QK60AS7AHcT CreateDefault() => new CopyTexture_UGdw4Tvemx5QK60AS7AHcT();
         public CopyTexture_UGdw4Tvemx5QK60AS7AHcT Update(Texture input, bool generateMipmaps, PixelFormat format, TextureFlags flags, bool copyOnce, bool shareResource, bool enabled,
             out _VL_Stride_Rendering_.Stride.Rendering.CopyTextureRenderer_C copyRenderer, out Texture copy)
         {
@@ -375,7 +370,6 @@ namespace _VL_Stride_Graphics_Windows_.Stride.Textures.Spout
     public sealed class SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ : IDisposable
     {
         public static SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ Create(NodeContext context) => new SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ();
-        public static SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ CreateDefault() => new SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ();
         public string SenderName { get; private set; }
         public Texture Texture { get; private set; }
         public bool Enabled { get; private set; }
