@@ -196,9 +196,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var cameraDropdown = __p_JKuSYaSSl3MOXjKFLVJ4fv;
             cameraDropdown = cameraDropdown.SetPositionSize(__v_CVk4w3LgfMXLzmbpHr94tQ, __v_MYWkbqAvYUKOdlOlEnbxyi, __v_B6X9azJQPmjO7dLwquVTBW);
             var cameraReloadDelay = __p_R5eBCEHxxZUOUfgcgNsYKe;
-            // This reload flag was stored one frame earlier (line 710). The cameras therefore
-            // react to a project reload one frame after the file is read, once the loaded data
-            // exists.
+            // This read flag was stored at the end of the last frame. The cameras therefore
+            // react to a project reload or a save one frame after the file is read, once the
+            // loaded data exists.
             cameraReloadDelay = cameraReloadDelay.GetValue(out var cameraReloadDelayed);
             var camLimitDelay = __p_GG0nBRVBHudNOHotXIJymK;
             camLimitDelay = camLimitDelay.GetValue(out var camLimitReached);
@@ -444,9 +444,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // not on every frame the file exists.
                 camsLoaded = fileChanged;
                 var camsHolder = loadState.__p_GKhKAUGRXz7LEI0GV4FOdM;
-                // The holder takes new data only when the delayed reload flag is set. Between
-                // reloads it keeps returning the last accepted cameras, even if the file cache
-                // produced something newer.
+                // The holder takes new data when the delayed read flag is set: after a reload or a
+                // save's read-back. Between reads it keeps returning the last accepted cameras.
                 camsHolder = camsHolder.SetValue(fileOutputs.Item1, cameraReloadDelayed);
                 camsHolder = camsHolder.GetValue(out loadedCams);
                 if (nodeContext.IsImmutable)
@@ -854,7 +853,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // back at the top of the next call, which breaks the loops between loading, creating
             // and saving.
             camsSavedDelay = camsSavedDelay.SetValue(camsSaved);
-            cameraReloadDelay = cameraReloadDelay.SetValue(reloadTrigger);
+            cameraReloadDelay = cameraReloadDelay.SetValue(readCams);
             // The second reload stage takes the first stage's old value, which makes it exactly
             // one frame later than the first.
             secondReloadDelay = secondReloadDelay.SetValue(cameraReloadDelayed);

@@ -256,6 +256,22 @@ namespace Player.Tests
         }
 
         [Fact]
+        public void ALaterSave_KeepsWhatAnEarlierSaveWrote()
+        {
+            CamerasRig.MakeProject("Resave", CamerasRig.Cameras(CamA, CamB), CamerasRig.Presets(2));
+            var rig = new CamerasRig("Resave");
+            rig.PickCamera(1);
+            rig.WheelNear(5);
+            rig.Save();
+            rig.PickCamera(0);
+            rig.WheelFar(-10);
+            rig.Save();
+            Serialization.Deserialize(XElement.Load(CamerasRig.File("Resave", "Cameras.xml")), NodeContext.CurrentRoot, out CamsTuple written);
+            Near(2.5f, written.Item5[1]);
+            Near(99f, written.Item6[0]);
+        }
+
+        [Fact]
         public void PreviewToggle_OpensThePreviewWindowWithTheSelectedCamerasTexture()
         {
             CamerasRig.MakeProject("Preview", CamerasRig.Cameras(CamA, CamB), CamerasRig.Presets(2));
