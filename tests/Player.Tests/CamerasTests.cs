@@ -13,6 +13,8 @@ using Serialization = _System_Serialization_.System.Serialization._Operations_;
 using CamsTuple = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
 using static Player.Tests.TestKit;
 using Rendering = VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>;
+using App = _LorroZa4M3DMPlayerM1_5_2_.__auto.LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVfzTlqbC;
+using MiniGUI = _LorroZa4M3DMPlayerM1_5_1_.Main.MiniGUI_AxUFa3lAkykOdVeMwDeJH8;
 
 namespace Player.Tests
 {
@@ -269,6 +271,38 @@ namespace Player.Tests
             Serialization.Deserialize(XElement.Load(CamerasRig.File("Resave", "Cameras.xml")), NodeContext.CurrentRoot, out CamsTuple written);
             Near(2.5f, written.Item5[1]);
             Near(99f, written.Item6[0]);
+        }
+
+        [Fact]
+        public void ACamerasSave_ReachesThePlayerWhenTheEditorCloses()
+        {
+            var home = Path.Combine(Path.GetTempPath(), "cameras-app-" + Guid.NewGuid().ToString("N"));
+            CopyFolder(Path.Combine(RepoFolder(), "data", "Default"), Path.Combine(home, "WelmeRix", "3D"));
+            Environment.SetEnvironmentVariable("HOME", home);
+            var app = App.Create(NodeContext.CurrentRoot.CreateSubContext("CamerasTests", Guid.NewGuid().ToString("N")));
+            void Frames(int n) { for (int i = 0; i < n; i++) { NextFrame(); app = app.Update(); System.Windows.Forms.Application.DoEvents(); } }
+            void Click(VL.Skia.SkiaRenderer form, Vector2 at)
+            {
+                form.HandleMouse(MouseNotificationKind.MouseDown, form.SpaceToPixels(at));
+                form.HandleMouse(MouseNotificationKind.MouseUp, form.SpaceToPixels(at));
+                Frames(20);
+            }
+            try
+            {
+                Frames(3);
+                app.__p_GDn9pnuzMgtOKBxmZdkPsm.__p_QZjZpHdCTzCNCzhxreWs4W.__p_UqXhs5mlfqGN1siX4zP37a.GetForm(out var bar);
+                // The bar's editor selector: OFF is its first cell, CAMERAS its last.
+                Vector2 Cell(int i) => MiniGUI.__v_LxETKUA7Mw5T2jXqS7irlO + MiniGUI.__v_DRNfOyad6fUfYq5q6Idhq6 * new Vector2((i + 0.5f) / 4, 0.5f);
+                Click(bar, Cell(3));
+                var ui = app.__p_RL3X1WCTZ0iO8aGNnfg1Qk;
+                ui.__p_IYzyWjo9xPqLc8naUIldO8.GetForm(out var cameras);
+                // ADD, SAVE, then OFF: the player takes its cameras from the project again, as saved.
+                Click(cameras, CamerasRig.Mid(2, 0.33f, ui.QuarterSize.X, ui.QuarterSize.Y, RectangleAnchor.TopLeft));
+                Click(cameras, CamerasRig.Mid(2, 0, ui.QuarterSize.X, ui.QuarterSize.Y, RectangleAnchor.TopLeft));
+                Click(bar, Cell(0));
+                Assert.Equal(2, app.CamsTextures.Count);
+            }
+            finally { ((IDisposable)app).Dispose(); }
         }
 
         [Fact]

@@ -78,7 +78,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             #endregion
 
             #region Project
-            // A new project name (also on the first frame), the bar's REFRESH and a walls save all (re)load the
+            // A new project name (also on the first frame), the bar's REFRESH and a walls or cameras save all (re)load the
             // project. The flip-flop keeps the project cache running until the player's read pulse, delayed, resets
             // it: long enough for the player's one-frame steps (parameters, then walls, cameras and rendering) even
             // when a frame (the first) outlasts the delay.
@@ -86,6 +86,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             projectNameChange = projectNameChange.Update(projectName, out bool projectNameChanged, out _);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(projectNameChanged, refresh, out bool reloadRequest);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(reloadRequest, this.SaveWalls, out reloadRequest);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(reloadRequest, __p_RL3X1WCTZ0iO8aGNnfg1Qk.SaveCamBang, out reloadRequest);
             var loadedDelay = __p_Eu1wSMAJet3PWWQ3kAAsPh;
             loadedDelay = loadedDelay.GetValue(out bool projectLoaded);
             var loadingDelay = __p_UJYxcySXSiXPjlRB8MmJwx;
