@@ -104,7 +104,8 @@ namespace _VL_Elementa_Core_.Elementa.Core
         internal virtual void OnMouseDown(Vector2 p, Root root) { }
         internal virtual void OnDrag(Vector2 p, Vector2 delta, Root root) { }
         internal virtual void OnMouseUp(Vector2 p, bool inside, Root root) { }
-        internal virtual void OnWheel(Vector2 p, int steps, Root root) { }
+        /// <summary>An element without a wheel action of its own hands the wheel on to the element around it (a panel scrolls).</summary>
+        internal virtual void OnWheel(Vector2 p, int steps, Root root) => root.WheelAround(this, p, steps);
         internal virtual void OnKey(KeyNotification key, Root root) { }
         internal virtual void OnFocusLost(Root root) { }
 
@@ -253,6 +254,14 @@ namespace _VL_Elementa_Core_.Elementa.Core
                 }
             }
             return false;
+        }
+
+        /// <summary>Hands the wheel to the innermost interactive element that holds e.</summary>
+        internal void WheelAround(ElementumBase e, Vector2 p, int steps)
+        {
+            var i = order.IndexOf(e);
+            for (int j = i - 1; j >= 0; j--)
+                if (order[j].Interactive && subtreeEnd[order[j]] > i) { order[j].OnWheel(p, steps, this); return; }
         }
 
         void SetFocus(ElementumBase e)

@@ -154,7 +154,8 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
         {
             if (content == null) return;
             var extent = content.Bounds;
-            var step = steps * 0.1f;
+            // A notch scrolls a tenth of what the panel shows.
+            var step = steps * 0.1f * (constraint == global::Elementa.AxisConstraint.Horizontal ? Bounds.Width : Bounds.Height);
             if (constraint == global::Elementa.AxisConstraint.Horizontal)
                 scroll.X = Math.Min(0, Math.Max(-(extent.Width - Bounds.Width), scroll.X + step));
             else

@@ -306,6 +306,19 @@ namespace Player.Tests
         }
 
         [Fact]
+        public void TheWheelOverTheRenderingPanelsButtonsScrollsItToTheLastEffect()
+        {
+            CamerasRig.MakeProject("Scroll", CamerasRig.Cameras(CamA), CamerasRig.Presets(1));
+            var rig = new CamerasRig("Scroll");
+            var gui = rig.Ui.__p_USEACVLZ4bXN71sTTNVgbq;
+            // Two dozen notches, one at a time, with the pointer resting where AO's toggle starts (toggles and labels pass by).
+            var at = CamerasRig.PointOf(gui.__cp_IDQGUbwf6f7Mwiqh5ttJaN[0], 0.2f);
+            for (int i = 0; i < 24; i++) rig.Wheel(at, -1);
+            var panel = BoundsOf(gui.__cache_M3cIx9nLESpLxsqae9HM93.Outputs.Item1);
+            Assert.True(gui.__cp_IDQGUbwf6f7Mwiqh5ttJaN.Concat(gui.__cp_OUEMvFuGUZeLtYVcle0dK1).All(e => BoundsOf(e).Bottom <= panel.Bottom + 1e-3f));
+        }
+
+        [Fact]
         public void PreviewToggle_OpensThePreviewWindowWithTheSelectedCamerasTexture()
         {
             CamerasRig.MakeProject("Preview", CamerasRig.Cameras(CamA, CamB), CamerasRig.Presets(2));
