@@ -287,6 +287,25 @@ namespace Player.Tests
             }
         }
 
+        [Fact]
+        public void AnObjectsModelSlotCountsTheModelsWithoutTheirSettingsFiles()
+        {
+            using (var program = new Program("models"))
+            {
+                // Object 0 is a model (geometry 6) playing model slot 1; Models holds a cube, its settings file and a tetrahedron.
+                WriteProject(program.Root, "Show", 1, 0, Osc(), Items("6"));
+                foreach (var file in new[] { "Cube.obj", "Cube.xml", "Tetra.obj" })
+                    File.WriteAllText(Path.Combine(program.Root, "Show", "Models", file), "");
+                File.WriteAllText(Path.Combine(program.Root, "Show", "Paterns", "Object00Patern00.xml"), "<Value><Item>" + Fields7("", "", "", "", "", "", "") + "</Item><Item>"
+                    + Fields7(Items("0, 0, 0"), Items("1, 1, 1"), Items("0, 0, 0"), Items("0, 0, 0"), Items("0.5"), Items("0"), Items("1, 1")) + "</Item></Value>");
+                program.Start();
+                program.Frames(3);
+                PickProject(program.App, Path.Combine(program.Root, "Show.xml"));
+                program.Frames(60);
+                Assert.Contains(Tree(program.App.__p_OC5cieeAqENQF2Q97gkHzj.Entity), e => e.Enabled && e.Get<ModelComponent>()?.Model?.Name == "Tetra");
+            }
+        }
+
         sealed class Vector3Comparer : System.Collections.Generic.IEqualityComparer<Vector3>
         {
             public bool Equals(Vector3 a, Vector3 b) => (a - b).Length() < 1e-3f;

@@ -704,6 +704,16 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             var fontFinder = __p_BqKsDGGLG2VMorN9Q9NBXI;
             fontFinder = fontFinder.Update(fontNames, out Spread<int> fontIndices, out Spread<string> globalFontList);
 
+            // The objects number the models as the objects editor lists them: without their settings files (.xml).
+            var isModelBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(null, 16);
+            foreach (var modelFile in modelFiles)
+            {
+                _CoreLibBasics_.IO.Path._Operations_.Filename_Split(modelFile, out _, out _, out string modelExtension);
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(modelExtension, "xml", out bool isSettingsFile);
+                isModelBuilder.Add(!isSettingsFile);
+            }
+            _VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.IO.Path>(modelFiles, isModelBuilder.Commit(), out Spread<VL.Lib.IO.Path> objectModelFiles);
+
             // One extended geometry selector per object, in a cache that runs while there are objects to update
             // (and once more when the last one is gone).
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(objectsCount, 0, out bool hasObjects);
@@ -755,7 +765,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                         var objectTexts = textCases.Commit();
                         _CoreLibBasics_.Control._Operations_.Switch<string, Adaptive>(Convert.ToInt32(noText), objectTexts, out string inputText);
                         var selector = state.__p_Jfb3XKTCZsWOa6fmlAzxWU;
-                        selector = selector.Update((object)index, sytemPath, objectGeomIndex, objectInput, objectFilterTime, projectName, sceneRefresh, objectTextureIndex, objectModifier, objectAdsr, objectBang, Convert.ToInt32(showPreviewMaterial), pbrOut, modelFiles, inputText, objectFontIndex, out Stride.Engine.Entity objectEntity, out Stride.Core.Mathematics.Matrix objectTransform, out bool alreadyLoaded, out Spread<string> objectFonts, out string objectFont, out Stride.Engine.Entity frameBox);
+                        selector = selector.Update((object)index, sytemPath, objectGeomIndex, objectInput, objectFilterTime, projectName, sceneRefresh, objectTextureIndex, objectModifier, objectAdsr, objectBang, Convert.ToInt32(showPreviewMaterial), pbrOut, objectModelFiles, inputText, objectFontIndex, out Stride.Engine.Entity objectEntity, out Stride.Core.Mathematics.Matrix objectTransform, out bool alreadyLoaded, out Spread<string> objectFonts, out string objectFont, out Stride.Engine.Entity frameBox);
                         if (context.IsImmutable)
                         {
                             if (!(EqualityComparer<_LorroZa4M3DMPlayerM1_5_1_.Main.ExtendedGeometrySelector_R4CpK5jbRTsMLV833knDZB>.Default.Equals(selector, state.__p_Jfb3XKTCZsWOa6fmlAzxWU) && EqualityComparer<Spread<string>>.Default.Equals(objectTexts, state.__pin_group_Input_In_GDKGalro2AhMeVFsnplMuv)))
