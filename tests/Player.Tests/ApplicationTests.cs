@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using Stride.Core.Mathematics;
 using Stride.Engine;
+using Stride.Rendering.Images;
 using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
@@ -303,6 +304,32 @@ namespace Player.Tests
                 PickProject(program.App, Path.Combine(program.Root, "Show.xml"));
                 program.Frames(60);
                 Assert.Contains(Tree(program.App.__p_OC5cieeAqENQF2Q97gkHzj.Entity), e => e.Enabled && e.Get<ModelComponent>()?.Model?.Name == "Tetra");
+            }
+        }
+
+        [Fact]
+        public void EachCamerasRenderingValuesSwitchAndSetItsPostEffects()
+        {
+            using (var program = new Program("rendering"))
+            {
+                // Camera 0 has every effect on, camera 1 every effect off; light streaks carry their count, FXAA its quality
+                // and noise removal.
+                WriteProject(program.Root, "Show", 1, 0, Osc(), Items("0"));
+                string Camera(string on, string streaks, string quality, string noise) => Items(Items(on), Items(on), Items(on), Items(on), Items(on), Items(on),
+                    Items(on), Items(on, streaks), Items(on), Items(on, quality, noise));
+                File.WriteAllText(Path.Combine(program.Root, "Show", "Rendering.xml"), "<Value>" + Items(Camera("1", "5", "3", "1"), Camera("0", "2", "4", "0")) + "</Value>");
+                program.Start();
+                program.Frames(3);
+                PickProject(program.App, Path.Combine(program.Root, "Show.xml"));
+                program.Frames(60);
+                var effects = program.App.__cp_L2Uqa9dy76xO75nLUQMtt1.Select(r => (PostProcessingEffects)((_VL_Stride_Engine_.Stride.Rendering.AdditionalSceneTexture_C)r).PostEffects).ToArray();
+                ImageEffect[] Switched(PostProcessingEffects fx) => new ImageEffect[] { fx.LocalReflections, fx.BrightFilter, fx.Bloom, fx.LightStreak, fx.LensFlare }.Concat(fx.ColorTransforms).ToArray();
+                Assert.All(Switched(effects[0]), e => Assert.True(e.Enabled));
+                Assert.All(Switched(effects[1]), e => Assert.False(e.Enabled));
+                Assert.Equal(new[] { typeof(Fog), typeof(Outline) }, effects[1].ColorTransforms.Select(t => t.GetType()));
+                Assert.Equal(new object[] { 5f, 2f }, effects.Select(fx => fx.LightStreak.Inputs["StreakCount"]));
+                var fxaa = (FXAAEffect)effects[0].Antialiasing;
+                Assert.Equal(new object[] { 3f, 1f }, new[] { fxaa.Inputs["Quality"], fxaa.Inputs["NoiseRemoval"] });
             }
         }
 

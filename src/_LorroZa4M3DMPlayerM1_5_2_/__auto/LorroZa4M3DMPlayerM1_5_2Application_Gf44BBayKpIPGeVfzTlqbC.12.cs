@@ -1154,7 +1154,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                     VL.AppServices.CompilationHelper.ReadPin(bloomNode.Outputs[0], out Stride.Rendering.Images.Bloom bloom);
                     postFX = postFX.SetBloom(bloom);
                     var lightStreakNode = state.__p_BJU8guxAvFNLSZfxyltg7r;
-                    WriteEffectValues(lightStreakNode, lightStreakValues, 7, 0, 2, 3, 4);
+                    WriteEffectValues(lightStreakNode, lightStreakValues, 7, 1, 2, 3, 4);
                     VL.AppServices.CompilationHelper.ReadPin(lightStreakNode.Outputs[0], out Stride.Rendering.Images.LightStreak lightStreak);
                     postFX = postFX.SetLightStreak(lightStreak);
                     var lensFlareNode = state.__p_I8Uczw6IpCAPcAV0rlcypA;
@@ -1165,7 +1165,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                     var fxaaNode = state.__p_La614yfTUJ4OQVKItGZlN6;
                     var dither = __v_PhpNZzFOeKcPCFg6py5fHv;
                     VL.AppServices.CompilationHelper.WritePin(fxaaNode.Inputs[0], ref dither);
-                    WriteEffectValues(fxaaNode, fxaaValues, 4, 2, 3);
+                    WriteEffectValues(fxaaNode, fxaaValues, 4, 1, 2);
                     VL.AppServices.CompilationHelper.ReadPin(fxaaNode.Outputs[0], out Stride.Rendering.Images.FXAAEffect fxaa);
                     _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(fxaaValues, 1f, 0, out float fxaaOn);
                     postFX = postFX.SetAntialiasing(fxaaOn > 0.5f ? fxaa : null);

@@ -153,8 +153,8 @@ namespace Stride.Rendering.Images
     public class Bloom : ImageEffect { }
     public class LightStreak : ImageEffect { }
     public class LensFlare : ImageEffect { }
-    public class Fog : ImageEffect { }
-    public class Outline : ImageEffect { }
+    public class Fog : ColorTransform { }
+    public class Outline : ColorTransform { }
     /// <summary>Light shafts drawn by the compositor for the lights that have a LightShaftComponent.</summary>
     public class LightShafts : ImageEffect { }
 

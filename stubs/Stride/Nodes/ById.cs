@@ -35,15 +35,15 @@ namespace VL.Stride
             // Post effects
             const string postFX = "Stride.Rendering.PostFX";
             Reg("AmbientOcclusion", postFX, Effect<AmbientOcclusion>(9), null, "Intensity", "Scale", "Granularity", null, null, null, null, null, "Enabled");
-            Reg("LocalReflections", postFX, Effect<LocalReflections>());
+            Reg("LocalReflections", postFX, Effect<LocalReflections>(0), "Enabled");
             Reg("DepthOfField", postFX, Effect<DepthOfField>(5), "MaxBokehSize", "DOFAreas", "AreaSize", null, "AutoFocus", "Enabled");
-            Reg("Fog", postFX, Effect<Fog>());
-            Reg("Outline", postFX, Effect<Outline>());
-            Reg("BrightFilter", postFX, Effect<BrightFilter>(), "Intensity", "Threshold", null, "Inverted");
-            Reg("Bloom", postFX, Effect<Bloom>(), null, null, null, null, null, "Anamorphic", "Wedge");
-            Reg("LightStreak", postFX, Effect<LightStreak>(), null, "StreakCount", "Distance", "Attenuation", null, "Anamorphic", "Wedge");
-            Reg("LensFlare", postFX, Effect<LensFlare>(), null, "Attenuation", "Intensity", "Rotate");
-            Reg("FXAAEffect", postFX, Effect<FXAAEffect>(), "Dither", "Quality", "NoiseRemoval", "SubpixelAliasing");
+            Reg("Fog", postFX, Effect<Fog>(0), "Enabled");
+            Reg("Outline", postFX, Effect<Outline>(0), "Enabled");
+            Reg("BrightFilter", postFX, Effect<BrightFilter>(2), "Intensity", "Threshold", "Enabled", "Inverted");
+            Reg("Bloom", postFX, Effect<Bloom>(7), null, null, null, null, null, "Anamorphic", "Wedge", "Enabled");
+            Reg("LightStreak", postFX, Effect<LightStreak>(7), null, "StreakCount", "Distance", "Attenuation", null, "Anamorphic", "Wedge", "Enabled");
+            Reg("LensFlare", postFX, Effect<LensFlare>(4), null, "Attenuation", "Intensity", "Rotate", "Enabled");
+            Reg("FXAAEffect", postFX, Effect<FXAAEffect>(4), "Dither", "Quality", "NoiseRemoval", "SubpixelAliasing", "Enabled");
             const string colorTransforms = "Stride.Rendering.PostFX.ColorTransforms";
             Reg("FilmGrain", colorTransforms, Effect<FilmGrain>(), "Intensity", "Viscosity", "Animated", null, "IgnoreExposure");
             Reg("Vignetting", colorTransforms, Effect<Vignetting>(), null, "Radius", "Color", "Invert");
