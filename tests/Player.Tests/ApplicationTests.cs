@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using Stride.Core.Mathematics;
 using Stride.Engine;
@@ -330,6 +333,30 @@ namespace Player.Tests
                 Assert.Equal(new object[] { 5f, 2f }, effects.Select(fx => fx.LightStreak.Inputs["StreakCount"]));
                 var fxaa = (FXAAEffect)effects[0].Antialiasing;
                 Assert.Equal(new object[] { 3f, 1f }, new[] { fxaa.Inputs["Quality"], fxaa.Inputs["NoiseRemoval"] });
+            }
+        }
+
+        [Fact]
+        public void TheSharedTextureNamesGoOutWhenTheOpenedProjectIsRead()
+        {
+            int texturesPort = FreePort(), port = App.__slot_F9ezMWQ31J5NwGMEzbbvPU;
+            using (var listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, texturesPort)))
+            using (var program = new Program("shared"))
+            {
+                // The project the program opens at start has the reactive source on; the names go to its address.
+                WriteProject(program.Root, "Default", 1, 0, Osc(rsPort: FreePort()), Items("0"));
+                App.__slot_F9ezMWQ31J5NwGMEzbbvPU = texturesPort;
+                try
+                {
+                    program.Start();
+                    program.Frames(60);
+                }
+                finally { App.__slot_F9ezMWQ31J5NwGMEzbbvPU = port; }
+                Assert.True(listener.Client.Poll(1000000, SelectMode.SelectRead));
+                var from = new IPEndPoint(IPAddress.Any, 0);
+                var message = Encoding.ASCII.GetString(listener.Receive(ref from));
+                Assert.StartsWith(App.__slot_Ft1ikYtMY3rOtZ59szzV4X, message);
+                Assert.Contains(App.__slot_B9Vje6bz9CHLbpvDH4fTe1 + "1", message);
             }
         }
 

@@ -1221,7 +1221,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             var ports = oscPorts.Commit();
             _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData<Spread<string>, Adaptive>(_VL_IO_OSC_.IO.OSC.SerializationContext_C.Empty, VL.Lib.Collections.SpreadExtensions.ToSpread(new[] { spoutNames }), out _VL_IO_OSC_.IO.OSC.SerializationContext_C sharedTexturesData);
             var sharedTexturesMessage = _VL_IO_OSC_.IO.OSC.OSCMessage_R.Create(__slot_Ft1ikYtMY3rOtZ59szzV4X, sharedTexturesData);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(isOpen, !EqualityComparer<Spread<string>>.Default.Equals(spoutNames, this.__cp_DvPwhicANV5QDSAtcHn9RM), out bool sendTextureNames);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(readed, !EqualityComparer<Spread<string>>.Default.Equals(spoutNames, this.__cp_DvPwhicANV5QDSAtcHn9RM), out bool sendTextureNames);
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(sendTextureNames, activateRSP, out sendTextureNames);
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(servers, "LocalHost", 0, out string oscServer);
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(ports, __slot_F9ezMWQ31J5NwGMEzbbvPU, 0, out int oscPort);
