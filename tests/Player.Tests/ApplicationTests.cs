@@ -1,9 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using Stride.Core.Mathematics;
 using Stride.Engine;
+using Stride.Rendering.Images;
 using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
@@ -284,6 +288,75 @@ namespace Player.Tests
                 Assert.Empty(program.App.CamsTextures);
                 Assert.Null(program.App.__p_LlgY2jMnu5WPvWJKhbBSeo.Window.Camera);
                 Assert.DoesNotContain(program.Scene.Entities.SelectMany(Tree), e => e.Get<ModelComponent>()?.Model?.Name == "Box");
+            }
+        }
+
+        [Fact]
+        public void AnObjectsModelSlotCountsTheModelsWithoutTheirSettingsFiles()
+        {
+            using (var program = new Program("models"))
+            {
+                // Object 0 is a model (geometry 6) playing model slot 1; Models holds a cube, its settings file and a tetrahedron.
+                WriteProject(program.Root, "Show", 1, 0, Osc(), Items("6"));
+                foreach (var file in new[] { "Cube.obj", "Cube.xml", "Tetra.obj" })
+                    File.WriteAllText(Path.Combine(program.Root, "Show", "Models", file), "");
+                File.WriteAllText(Path.Combine(program.Root, "Show", "Paterns", "Object00Patern00.xml"), "<Value><Item>" + Fields7("", "", "", "", "", "", "") + "</Item><Item>"
+                    + Fields7(Items("0, 0, 0"), Items("1, 1, 1"), Items("0, 0, 0"), Items("0, 0, 0"), Items("0.5"), Items("0"), Items("1, 1")) + "</Item></Value>");
+                program.Start();
+                program.Frames(3);
+                PickProject(program.App, Path.Combine(program.Root, "Show.xml"));
+                program.Frames(60);
+                Assert.Contains(Tree(program.App.__p_OC5cieeAqENQF2Q97gkHzj.Entity), e => e.Enabled && e.Get<ModelComponent>()?.Model?.Name == "Tetra");
+            }
+        }
+
+        [Fact]
+        public void EachCamerasRenderingValuesSwitchAndSetItsPostEffects()
+        {
+            using (var program = new Program("rendering"))
+            {
+                // Camera 0 has every effect on, camera 1 every effect off; light streaks carry their count, FXAA its quality
+                // and noise removal.
+                WriteProject(program.Root, "Show", 1, 0, Osc(), Items("0"));
+                string Camera(string on, string streaks, string quality, string noise) => Items(Items(on), Items(on), Items(on), Items(on), Items(on), Items(on),
+                    Items(on), Items(on, streaks), Items(on), Items(on, quality, noise));
+                File.WriteAllText(Path.Combine(program.Root, "Show", "Rendering.xml"), "<Value>" + Items(Camera("1", "5", "3", "1"), Camera("0", "2", "4", "0")) + "</Value>");
+                program.Start();
+                program.Frames(3);
+                PickProject(program.App, Path.Combine(program.Root, "Show.xml"));
+                program.Frames(60);
+                var effects = program.App.__cp_L2Uqa9dy76xO75nLUQMtt1.Select(r => (PostProcessingEffects)((_VL_Stride_Engine_.Stride.Rendering.AdditionalSceneTexture_C)r).PostEffects).ToArray();
+                ImageEffect[] Switched(PostProcessingEffects fx) => new ImageEffect[] { fx.LocalReflections, fx.BrightFilter, fx.Bloom, fx.LightStreak, fx.LensFlare }.Concat(fx.ColorTransforms).ToArray();
+                Assert.All(Switched(effects[0]), e => Assert.True(e.Enabled));
+                Assert.All(Switched(effects[1]), e => Assert.False(e.Enabled));
+                Assert.Equal(new[] { typeof(Fog), typeof(Outline) }, effects[1].ColorTransforms.Select(t => t.GetType()));
+                Assert.Equal(new object[] { 5f, 2f }, effects.Select(fx => fx.LightStreak.Inputs["StreakCount"]));
+                var fxaa = (FXAAEffect)effects[0].Antialiasing;
+                Assert.Equal(new object[] { 3f, 1f }, new[] { fxaa.Inputs["Quality"], fxaa.Inputs["NoiseRemoval"] });
+            }
+        }
+
+        [Fact]
+        public void TheSharedTextureNamesGoOutWhenTheOpenedProjectIsRead()
+        {
+            int texturesPort = FreePort(), port = App.__slot_F9ezMWQ31J5NwGMEzbbvPU;
+            using (var listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, texturesPort)))
+            using (var program = new Program("shared"))
+            {
+                // The project the program opens at start has the reactive source on; the names go to its address.
+                WriteProject(program.Root, "Default", 1, 0, Osc(rsPort: FreePort()), Items("0"));
+                App.__slot_F9ezMWQ31J5NwGMEzbbvPU = texturesPort;
+                try
+                {
+                    program.Start();
+                    program.Frames(60);
+                }
+                finally { App.__slot_F9ezMWQ31J5NwGMEzbbvPU = port; }
+                Assert.True(listener.Client.Poll(1000000, SelectMode.SelectRead));
+                var from = new IPEndPoint(IPAddress.Any, 0);
+                var message = Encoding.ASCII.GetString(listener.Receive(ref from));
+                Assert.StartsWith(App.__slot_Ft1ikYtMY3rOtZ59szzV4X, message);
+                Assert.Contains(App.__slot_B9Vje6bz9CHLbpvDH4fTe1 + "1", message);
             }
         }
 

@@ -705,6 +705,16 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             var fontFinder = __p_BqKsDGGLG2VMorN9Q9NBXI;
             fontFinder = fontFinder.Update(fontNames, out Spread<int> fontIndices, out Spread<string> globalFontList);
 
+            // The objects number the models as the objects editor lists them: without their settings files (.xml).
+            var isModelBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(null, 16);
+            foreach (var modelFile in modelFiles)
+            {
+                _CoreLibBasics_.IO.Path._Operations_.Filename_Split(modelFile, out _, out _, out string modelExtension);
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(modelExtension, "xml", out bool isSettingsFile);
+                isModelBuilder.Add(!isSettingsFile);
+            }
+            _VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.IO.Path>(modelFiles, isModelBuilder.Commit(), out Spread<VL.Lib.IO.Path> objectModelFiles);
+
             // One extended geometry selector per object, in a cache that runs while there are objects to update
             // (and once more when the last one is gone).
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(objectsCount, 0, out bool hasObjects);
@@ -756,7 +766,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                         var objectTexts = textCases.Commit();
                         _CoreLibBasics_.Control._Operations_.Switch<string, Adaptive>(Convert.ToInt32(noText), objectTexts, out string inputText);
                         var selector = state.__p_Jfb3XKTCZsWOa6fmlAzxWU;
-                        selector = selector.Update((object)index, sytemPath, objectGeomIndex, objectInput, objectFilterTime, projectName, sceneRefresh, objectTextureIndex, objectModifier, objectAdsr, objectBang, Convert.ToInt32(showPreviewMaterial), pbrOut, modelFiles, inputText, objectFontIndex, out Stride.Engine.Entity objectEntity, out Stride.Core.Mathematics.Matrix objectTransform, out bool alreadyLoaded, out Spread<string> objectFonts, out string objectFont, out Stride.Engine.Entity frameBox);
+                        selector = selector.Update((object)index, sytemPath, objectGeomIndex, objectInput, objectFilterTime, projectName, sceneRefresh, objectTextureIndex, objectModifier, objectAdsr, objectBang, Convert.ToInt32(showPreviewMaterial), pbrOut, objectModelFiles, inputText, objectFontIndex, out Stride.Engine.Entity objectEntity, out Stride.Core.Mathematics.Matrix objectTransform, out bool alreadyLoaded, out Spread<string> objectFonts, out string objectFont, out Stride.Engine.Entity frameBox);
                         if (context.IsImmutable)
                         {
                             if (!(EqualityComparer<_LorroZa4M3DMPlayerM1_5_1_.Main.ExtendedGeometrySelector_R4CpK5jbRTsMLV833knDZB>.Default.Equals(selector, state.__p_Jfb3XKTCZsWOa6fmlAzxWU) && EqualityComparer<Spread<string>>.Default.Equals(objectTexts, state.__pin_group_Input_In_GDKGalro2AhMeVFsnplMuv)))
@@ -1145,7 +1155,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                     VL.AppServices.CompilationHelper.ReadPin(bloomNode.Outputs[0], out Stride.Rendering.Images.Bloom bloom);
                     postFX = postFX.SetBloom(bloom);
                     var lightStreakNode = state.__p_BJU8guxAvFNLSZfxyltg7r;
-                    WriteEffectValues(lightStreakNode, lightStreakValues, 7, 0, 2, 3, 4);
+                    WriteEffectValues(lightStreakNode, lightStreakValues, 7, 1, 2, 3, 4);
                     VL.AppServices.CompilationHelper.ReadPin(lightStreakNode.Outputs[0], out Stride.Rendering.Images.LightStreak lightStreak);
                     postFX = postFX.SetLightStreak(lightStreak);
                     var lensFlareNode = state.__p_I8Uczw6IpCAPcAV0rlcypA;
@@ -1156,7 +1166,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                     var fxaaNode = state.__p_La614yfTUJ4OQVKItGZlN6;
                     var dither = __v_PhpNZzFOeKcPCFg6py5fHv;
                     VL.AppServices.CompilationHelper.WritePin(fxaaNode.Inputs[0], ref dither);
-                    WriteEffectValues(fxaaNode, fxaaValues, 4, 2, 3);
+                    WriteEffectValues(fxaaNode, fxaaValues, 4, 1, 2);
                     VL.AppServices.CompilationHelper.ReadPin(fxaaNode.Outputs[0], out Stride.Rendering.Images.FXAAEffect fxaa);
                     _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(fxaaValues, 1f, 0, out float fxaaOn);
                     postFX = postFX.SetAntialiasing(fxaaOn > 0.5f ? fxaa : null);
@@ -1212,7 +1222,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             var ports = oscPorts.Commit();
             _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData<Spread<string>, Adaptive>(_VL_IO_OSC_.IO.OSC.SerializationContext_C.Empty, VL.Lib.Collections.SpreadExtensions.ToSpread(new[] { spoutNames }), out _VL_IO_OSC_.IO.OSC.SerializationContext_C sharedTexturesData);
             var sharedTexturesMessage = _VL_IO_OSC_.IO.OSC.OSCMessage_R.Create(__slot_Ft1ikYtMY3rOtZ59szzV4X, sharedTexturesData);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(isOpen, !EqualityComparer<Spread<string>>.Default.Equals(spoutNames, this.__cp_DvPwhicANV5QDSAtcHn9RM), out bool sendTextureNames);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(readed, !EqualityComparer<Spread<string>>.Default.Equals(spoutNames, this.__cp_DvPwhicANV5QDSAtcHn9RM), out bool sendTextureNames);
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(sendTextureNames, activateRSP, out sendTextureNames);
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(servers, "LocalHost", 0, out string oscServer);
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(ports, __slot_F9ezMWQ31J5NwGMEzbbvPU, 0, out int oscPort);
