@@ -192,10 +192,13 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             projectReader = projectReader.Update(GlobalParameters_In, out Spread<string> projectObjectNames, out Spread<string> projectFonts, out Spread<string> projectTexts, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out int projectObjectCount, out int projectLightCount, out Spread<float> projectSelectedBangs, out _, out Spread<float> projectTextures, out Spread<float> projectGeometries, out Spread<float> projectLightBangs);
             // A project read (or a refresh) loads every list again: the lists are cleared on the rising edge,
             // the pattern readers read on the next frame, and the creators take their results one frame later.
+            // The read after a new project name has its own edge, so that it never hides a project read.
             BoolOps.OR(ProjectChanged_In, GlobalRefresh_In, out bool projectLoad);
-            BoolOps.OR(projectLoad, GlobalReadObjects, out projectLoad);
             var projectLoadEdge = __p_DeMpA7Ct8jJN259bOPeW9m;
             projectLoadEdge = projectLoadEdge.Update(projectLoad, out bool loadStart, out _);
+            var projectNameLoadEdge = __p_OfzQhGdAWr4OsAshEQrNlq;
+            projectNameLoadEdge = projectNameLoadEdge.Update(GlobalReadObjects, out bool projectNameLoadStart, out _);
+            BoolOps.OR(loadStart, projectNameLoadStart, out loadStart);
             var clearDelay = __p_BrdwuQDUzm9L9HSdnINEko;
             clearDelay = clearDelay.GetValue(out bool clearFrame);
             clearDelay = clearDelay.SetValue(loadStart);

@@ -12,6 +12,8 @@ using _LorroZa4M3DMPlayerM1_5_1_.Main;
 using static Player.Tests.TestKit;
 using SpreadOps = _VL_Collections_.Collections.Spread._Operations_;
 using ObjectsUI = _LorroZa4M3DMPlayerM1_5_1_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE;
+using MiniGUI = _LorroZa4M3DMPlayerM1_5_1_.Main.MiniGUI_AxUFa3lAkykOdVeMwDeJH8;
+using App = _LorroZa4M3DMPlayerM1_5_2_.__auto.LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVfzTlqbC;
 using Values = System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>;
 using Spreads = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
 using Params = System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>;
@@ -259,6 +261,82 @@ namespace Player.Tests
             var reopened = new Editor { Project = editor.Project, Parameters = Parameters(1, 1) };
             reopened.Load();
             Assert.Equal(0.5f, reopened.Objects[0].Item1.X, 3);
+        }
+
+        // The whole program (issue 18): SAVE in the objects editor also writes the project's parameters, so the added objects
+        // and lights come back after a restart, in the editor and in the player, though the restart's second frame outlasts
+        // the editor's own loading delay.
+        [Fact]
+        public void SavedObjectsAndLightsComeBackAfterARestart()
+        {
+            var home = Environment.GetEnvironmentVariable("HOME");
+            var programHome = Path.Combine(Path.GetTempPath(), "objects-restart-" + Guid.NewGuid().ToString("N"));
+            CopyFolder(Path.Combine(RepoFolder(), "data", "Default"), Path.Combine(programHome, "WelmeRix", "3D"));
+            Environment.SetEnvironmentVariable("HOME", programHome);
+            App app = null;
+            void Frames(int count, double frameTime = 1 / 60.0)
+            {
+                for (int i = 0; i < count; i++)
+                {
+                    NextFrame();
+                    AppHost.Current.Time += frameTime - 1 / 60.0;
+                    AppHost.Current.TimeDifference = frameTime;
+                    app = app.Update();
+                }
+            }
+            void Click(VL.Skia.SkiaRenderer window, Vector2 at)
+            {
+                var pixels = window.SpaceToPixels(at);
+                window.HandleMouse(MouseNotificationKind.MouseDown, pixels);
+                Frames(1);
+                window.HandleMouse(MouseNotificationKind.MouseUp, pixels);
+                Frames(6);
+            }
+            try
+            {
+                app = App.Create(NodeContext.CurrentRoot.CreateSubContext("ObjectsTests", Guid.NewGuid().ToString("N")));
+                Frames(40);
+                app.__p_GDn9pnuzMgtOKBxmZdkPsm.__p_QZjZpHdCTzCNCzhxreWs4W.__p_UqXhs5mlfqGN1siX4zP37a.GetForm(out var bar);
+                Click(bar, MiniGUI.__v_LxETKUA7Mw5T2jXqS7irlO + MiniGUI.__v_DRNfOyad6fUfYq5q6Idhq6 * new Vector2(2.5f / 4, 0.5f));
+                Frames(70);
+                app.__p_AqwQrS3RKKpOC1hRkFqJ81.__p_ERzrppHuIjTLyEwfhHPAv0.GetForm(out var objects);
+                Click(objects, new Vector2(1.1f, 0.46f));
+                Click(objects, new Vector2(1.1f, 0.46f));
+                // The added object's name ("OBJ1"), typed over in the name field.
+                Click(objects, new Vector2(3.4f, 0.46f));
+                for (int i = 0; i < 4; i++)
+                    objects.HandleKey(KeyNotificationKind.KeyDown, Keys.Back);
+                foreach (var c in "Alpha\r")
+                    objects.HandleKey(KeyNotificationKind.KeyPress, Keys.None, c);
+                Frames(6);
+                Click(objects, new Vector2(0.38f, 0.46f));
+                Click(objects, new Vector2(3.51f, 0.15f));
+                Click(objects, new Vector2(1.1f, 0.46f));
+                Click(objects, new Vector2(1.1f, 0.46f));
+                Click(objects, new Vector2(0.38f, 0.46f));
+                var saved = app.__p_AqwQrS3RKKpOC1hRkFqJ81;
+                Assert.Equal(new[] { 2, 2 }, new[] { saved.Count, saved.LightCount });
+                Assert.Equal("Alpha", saved.ObjNames[1]);
+                ((IDisposable)app).Dispose();
+
+                app = App.Create(NodeContext.CurrentRoot.CreateSubContext("ObjectsTests", Guid.NewGuid().ToString("N")));
+                Frames(1);
+                Frames(1, 1.0);
+                Frames(60);
+                var editor = app.__p_AqwQrS3RKKpOC1hRkFqJ81;
+                Assert.Equal(new[] { 2, 2, 2 }, new[] { app.ObjectsCount, editor.Count, editor.LightCount });
+                Assert.Equal(saved.ObjNames, editor.ObjNames);
+                Assert.Equal(saved.DTexts, editor.DTexts);
+                Assert.Equal(saved.FontSavedNames, editor.FontSavedNames);
+                Assert.Equal(saved.LiveGeomIndex, editor.LiveGeomIndex);
+                Assert.Equal(saved.LiveTextureIndex, editor.LiveTextureIndex);
+            }
+            finally
+            {
+                ((IDisposable)app)?.Dispose();
+                Environment.SetEnvironmentVariable("HOME", home);
+                _LorroZa4M3DMPlayerM1_5_2_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(true, out _);
+            }
         }
     }
 }

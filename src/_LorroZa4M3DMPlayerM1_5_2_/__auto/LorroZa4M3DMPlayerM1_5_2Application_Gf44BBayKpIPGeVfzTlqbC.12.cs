@@ -158,10 +158,12 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             // The objects and lights editor.
             var objectsUI = __p_AqwQrS3RKKpOC1hRkFqJ81;
             objectsUI = objectsUI.Update(objectsEditorOpen, gradientColors, globalUIBounds, projectName, refresh, projectLoaded, this.GlobalParameters, out Spread<ObjectParameters> objParamsLive, out Spread<ParameterSpreads> objModifierLive, out Spread<ObjectParameters> lightParameterLive, out Spread<ParameterSpreads> lightModifierLive, out bool lightShowHelpers, out int liveObjectsCount, out int liveLightsCount, out Spread<string> liveTexts, out Spread<int> liveTextureIndex, out Spread<int> liveGeomIndex, out int selectedObject, out Spread<int> liveSelected_bangs, out Spread<int> liveLightsSelected_bangs, out Spread<string> fontStringToSave, out string selectedFontName, out Spread<string> liveObjNames);
-            // Project manager: writes the global parameters on a save (bar, sky SAVE), then reads them back one
-            // frame later; it also reads them a moment after a new project name, and makes and fills new projects
-            // from the PROJECT tab of the scene editor.
+            // Project manager: writes the global parameters on a save (bar, sky SAVE, the objects editor's SAVE of
+            // an object or a light), then reads them back one frame later; it also reads them a moment after a new
+            // project name, and makes and fills new projects from the PROJECT tab of the scene editor.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(saveProhjectBang, skySaveBang, out bool saveGlobalBroject);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(saveGlobalBroject, objectsUI.SaveObjectPatern, out saveGlobalBroject);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(saveGlobalBroject, objectsUI.SaveLightPatern, out saveGlobalBroject);
             var reloadDelay = __p_TPcnfcOncadL0IoLLIcsKm;
             reloadDelay = reloadDelay.GetValue(out bool reloadGlobalProject);
             reloadDelay = reloadDelay.SetValue(saveGlobalBroject);
@@ -226,7 +228,8 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<Spread<int>>(objectsEditorOpen, savedLightsSelected_bangs, liveLightsSelected_bangs, out Spread<int> lightsSelected_bangs);
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<Spread<string>>(objectsEditorOpen, objNames, liveObjNames, out Spread<string> savedObjNames);
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<Spread<string>>(objectsEditorOpen, fontSavedNames, fontStringToSave, out fontStringToSave);
-            // Editors ask for a write of the global parameters with their SAVE (sky) and write their own files.
+            // Editors ask for a write of the global parameters with their SAVE (sky, objects, lights) and write their
+            // own files.
             stringValuesDelay = stringValuesDelay.SetValue(stringValues);
             #endregion
 
