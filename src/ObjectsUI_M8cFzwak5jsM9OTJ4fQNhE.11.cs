@@ -540,7 +540,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var stepsCreator = __p_GyyjhobSCJ4L6HsGFIubHv;
             stepsCreator = stepsCreator.Update(editorReload, stepPlusUp, previousStep, stepMinusUp, stepPose, stepSize, stepRotation, stepMaterial, stepValue1, stepValue2, stepMode, recordLoad, savedRecord, selectedStep, out int newStepCount, out ObjectSpreads stepRecords, out ObjectValues currentStepValues);
             stepIndexDelay = stepIndexDelay.SetValue(selectedStep);
-            stepValuesDelay = stepValuesDelay.SetValue(currentStepValues);
             SpreadOps.Count<ObjectSpreads>(editedFX ?? Spread<ObjectSpreads>.Empty, out int modifierCount);
             IntOps.OperatorGreater(modifierCount, newStepCount, out bool needsModifierNot);
             BoolOps.NOT(needsModifierNot, out bool needsModifier);
@@ -548,13 +547,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var stepFX = FxSpreadTuple;
             var modifiersCreator = __p_OcllMEPRheZPQFAplnIkhg;
             modifiersCreator = modifiersCreator.Update(stepFX, addModifier, selectedStep, stepMinusUp, editorReload, savedModifiers, recordLoad, out Spread<ObjectSpreads> stepModifiers);
-            // The step picker follows the steps: a new step is selected, a removed one selects the one before.
+            // The step picker follows the steps: a new step is selected, a removed one selects the one before
+            // (not while the steps are cleared to be loaded again).
             var newSelectedStep = selectedStep;
             if (stepPlusUp)
                 newSelectedStep = newStepCount - 1;
-            newSelectedStep = Math.Max(0, Math.Min(newSelectedStep, Math.Max(newStepCount - 1, 0)));
+            if (!editorReload)
+                newSelectedStep = Math.Max(0, Math.Min(newSelectedStep, Math.Max(newStepCount - 1, 0)));
             // The parameter panel shows the selected step of the selected object; what it gives is written
-            // into the step record and the step modifier.
+            // into the step record and the step modifier (on "+", into the step it showed, which the new step copies).
             var fontFinder = __p_Ix3anZAIYOhNB1A9QJZwqb;
             fontFinder = fontFinder.Update(newFonts, out Spread<int> fontIndices, out Spread<string> fontList);
             SpreadOps.GetSlice<int>(fontIndices, 0, newSelectedObject, out int savedFontNumber);
@@ -567,9 +568,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var parameters = __p_J1yu02boiAVNbPknvjU680;
             parameters = parameters.Update_(onOpenInside, localStyleRules, GlobalRefresh_In, cellPositions, quarterSize, vectorStyleRule, buttonStyle, txtStyle, dropDownStyleRule2, textFieldStyle, textFieldHovered, stepRecords, newSelectedStep, ProjectName_In, objectNumberText, patternNumberText, stepModifiers, fontList, newFonts, savedFontNumber, objectText, objectGeometry, objectTexture, recordLoad, out IElementum_I parametersElement, out ObjectValues liveValues, out ObjectSpreads liveModifier, out int liveGeometry2, out int liveTexture2, out string liveText, out string liveFont);
             var modifier = __p_C2CT4rYwKEFLMPsIx4nq0v;
-            modifier = modifier.Update(stepRecords, liveValues, newSelectedStep, out ObjectSpreads newEditedRecord);
-            SpreadOps.SetSlice<ObjectSpreads>(stepModifiers, liveModifier, newSelectedStep, out Spread<ObjectSpreads> newEditedFX);
+            var editedStep = stepPlusUp ? selectedStep : newSelectedStep;
+            modifier = modifier.Update(stepRecords, liveValues, editedStep, out ObjectSpreads newEditedRecord);
+            SpreadOps.SetSlice<ObjectSpreads>(stepModifiers, liveModifier, editedStep, out Spread<ObjectSpreads> newEditedFX);
             editedRecordDelay = editedRecordDelay.SetValue(newEditedRecord);
+            stepValuesDelay = stepValuesDelay.SetValue(liveValues);
             // The edit is written into the list on the next frame when the panel's values differ from the stored
             // step, or a step was added or removed, while the step records are loaded.
             IntOps.OperatorGreater(newStepCount, 0, out bool recordsLoaded);

@@ -263,6 +263,25 @@ namespace Player.Tests
             Assert.Equal(0.5f, reopened.Objects[0].Item1.X, 3);
         }
 
+        // "+" appends a copy of the current step and selects it: the step it copies stays as it was, and later edits land in
+        // the new step (issue 18).
+        [Fact]
+        public void StepPlusAppendsACopyOfTheCurrentStepAndSelectsIt()
+        {
+            var editor = new Editor { Project = NewProject(), Parameters = Parameters(1, 0) };
+            editor.Load();
+            editor.WheelPoseX(5);
+            editor.Click(0.23f, 1.8f);
+            Assert.Equal(1, editor.UI.SelectedTep);
+            editor.WheelPoseX(2);
+            editor.Save();
+            var reader = PaterntReader.Create(NodeContext.CurrentRoot.CreateSubContext("ObjectsTests", Guid.NewGuid().ToString("N")));
+            Spread<Spreads> steps = null;
+            for (int frame = 0; frame < 4; frame++)
+                reader = reader.Update(Root, editor.Project, "Object00Patern00", true, false, out _, out steps);
+            Assert.Equal(new[] { 0.5f, 0.7f }, steps.Last().Item1.Select(pose => (float)Math.Round(pose.X, 3)).ToArray());
+        }
+
         // The whole program (issue 18): SAVE in the objects editor also writes the project's parameters, so the added objects
         // and lights come back after a restart, in the editor and in the player, though the restart's second frame outlasts
         // the editor's own loading delay.
