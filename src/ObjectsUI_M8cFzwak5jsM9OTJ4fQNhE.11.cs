@@ -192,10 +192,13 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             projectReader = projectReader.Update(GlobalParameters_In, out Spread<string> projectObjectNames, out Spread<string> projectFonts, out Spread<string> projectTexts, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out int projectObjectCount, out int projectLightCount, out Spread<float> projectSelectedBangs, out _, out Spread<float> projectTextures, out Spread<float> projectGeometries, out Spread<float> projectLightBangs);
             // A project read (or a refresh) loads every list again: the lists are cleared on the rising edge,
             // the pattern readers read on the next frame, and the creators take their results one frame later.
+            // The read after a new project name has its own edge, so that it never hides a project read.
             BoolOps.OR(ProjectChanged_In, GlobalRefresh_In, out bool projectLoad);
-            BoolOps.OR(projectLoad, GlobalReadObjects, out projectLoad);
             var projectLoadEdge = __p_DeMpA7Ct8jJN259bOPeW9m;
             projectLoadEdge = projectLoadEdge.Update(projectLoad, out bool loadStart, out _);
+            var projectNameLoadEdge = __p_OfzQhGdAWr4OsAshEQrNlq;
+            projectNameLoadEdge = projectNameLoadEdge.Update(GlobalReadObjects, out bool projectNameLoadStart, out _);
+            BoolOps.OR(loadStart, projectNameLoadStart, out loadStart);
             var clearDelay = __p_BrdwuQDUzm9L9HSdnINEko;
             clearDelay = clearDelay.GetValue(out bool clearFrame);
             clearDelay = clearDelay.SetValue(loadStart);
@@ -537,7 +540,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var stepsCreator = __p_GyyjhobSCJ4L6HsGFIubHv;
             stepsCreator = stepsCreator.Update(editorReload, stepPlusUp, previousStep, stepMinusUp, stepPose, stepSize, stepRotation, stepMaterial, stepValue1, stepValue2, stepMode, recordLoad, savedRecord, selectedStep, out int newStepCount, out ObjectSpreads stepRecords, out ObjectValues currentStepValues);
             stepIndexDelay = stepIndexDelay.SetValue(selectedStep);
-            stepValuesDelay = stepValuesDelay.SetValue(currentStepValues);
             SpreadOps.Count<ObjectSpreads>(editedFX ?? Spread<ObjectSpreads>.Empty, out int modifierCount);
             IntOps.OperatorGreater(modifierCount, newStepCount, out bool needsModifierNot);
             BoolOps.NOT(needsModifierNot, out bool needsModifier);
@@ -545,13 +547,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var stepFX = FxSpreadTuple;
             var modifiersCreator = __p_OcllMEPRheZPQFAplnIkhg;
             modifiersCreator = modifiersCreator.Update(stepFX, addModifier, selectedStep, stepMinusUp, editorReload, savedModifiers, recordLoad, out Spread<ObjectSpreads> stepModifiers);
-            // The step picker follows the steps: a new step is selected, a removed one selects the one before.
+            // The step picker follows the steps: a new step is selected, a removed one selects the one before
+            // (not while the steps are cleared to be loaded again).
             var newSelectedStep = selectedStep;
             if (stepPlusUp)
                 newSelectedStep = newStepCount - 1;
-            newSelectedStep = Math.Max(0, Math.Min(newSelectedStep, Math.Max(newStepCount - 1, 0)));
+            if (!editorReload)
+                newSelectedStep = Math.Max(0, Math.Min(newSelectedStep, Math.Max(newStepCount - 1, 0)));
             // The parameter panel shows the selected step of the selected object; what it gives is written
-            // into the step record and the step modifier.
+            // into the step record and the step modifier (on "+", into the step it showed, which the new step copies).
             var fontFinder = __p_Ix3anZAIYOhNB1A9QJZwqb;
             fontFinder = fontFinder.Update(newFonts, out Spread<int> fontIndices, out Spread<string> fontList);
             SpreadOps.GetSlice<int>(fontIndices, 0, newSelectedObject, out int savedFontNumber);
@@ -564,9 +568,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var parameters = __p_J1yu02boiAVNbPknvjU680;
             parameters = parameters.Update_(onOpenInside, localStyleRules, GlobalRefresh_In, cellPositions, quarterSize, vectorStyleRule, buttonStyle, txtStyle, dropDownStyleRule2, textFieldStyle, textFieldHovered, stepRecords, newSelectedStep, ProjectName_In, objectNumberText, patternNumberText, stepModifiers, fontList, newFonts, savedFontNumber, objectText, objectGeometry, objectTexture, recordLoad, out IElementum_I parametersElement, out ObjectValues liveValues, out ObjectSpreads liveModifier, out int liveGeometry2, out int liveTexture2, out string liveText, out string liveFont);
             var modifier = __p_C2CT4rYwKEFLMPsIx4nq0v;
-            modifier = modifier.Update(stepRecords, liveValues, newSelectedStep, out ObjectSpreads newEditedRecord);
-            SpreadOps.SetSlice<ObjectSpreads>(stepModifiers, liveModifier, newSelectedStep, out Spread<ObjectSpreads> newEditedFX);
+            var editedStep = stepPlusUp ? selectedStep : newSelectedStep;
+            modifier = modifier.Update(stepRecords, liveValues, editedStep, out ObjectSpreads newEditedRecord);
+            SpreadOps.SetSlice<ObjectSpreads>(stepModifiers, liveModifier, editedStep, out Spread<ObjectSpreads> newEditedFX);
             editedRecordDelay = editedRecordDelay.SetValue(newEditedRecord);
+            stepValuesDelay = stepValuesDelay.SetValue(liveValues);
             // The edit is written into the list on the next frame when the panel's values differ from the stored
             // step, or a step was added or removed, while the step records are loaded.
             IntOps.OperatorGreater(newStepCount, 0, out bool recordsLoaded);
