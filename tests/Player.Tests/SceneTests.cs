@@ -210,6 +210,45 @@ namespace Player.Tests
             Assert.Equal(0.5f, rig.Walls.Item1[0].X, 3);
         }
 
+        // The program (the Application) with SCENES picked on the control bar: a walls SAVE reloads the project, and the fields
+        // keep the saved wall's values, so the next SAVE writes them again.
+        [Fact]
+        public void AWallsSaveInTheProgramKeepsTheSavedWallInTheFields()
+        {
+            var home = TempFolder("program");
+            var root = Path.Combine(home, "WelmeRix", "3D");
+            CopyFolder(Path.Combine(RepoFolder(), "data", "Default"), root);
+            Environment.SetEnvironmentVariable("HOME", home);
+            var app = _LorroZa4M3DMPlayerM1_5_2_.__auto.LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVfzTlqbC.Create(Context("program"));
+            void Frames(int count) { for (int i = 0; i < count; i++) { NextFrame(); app = app.Update(); } }
+            void Mouse(VL.Skia.SkiaRenderer form, VL.Lib.IO.Notifications.MouseNotificationKind kind, Vector2 at, int wheel = 0)
+                => form.HandleMouse(kind, form.SpaceToPixels(at), kind == VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown || kind == VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp ? System.Windows.Forms.MouseButtons.Left : System.Windows.Forms.MouseButtons.None, wheel);
+            Frames(3);
+            app.__p_GDn9pnuzMgtOKBxmZdkPsm.__p_QZjZpHdCTzCNCzhxreWs4W.__p_UqXhs5mlfqGN1siX4zP37a.GetForm(out var bar);
+            var scenesCell = MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__v_LxETKUA7Mw5T2jXqS7irlO + MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__v_DRNfOyad6fUfYq5q6Idhq6 * new Vector2(1.5f / 4, 0.5f);
+            Mouse(bar, VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, scenesCell);
+            Mouse(bar, VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, scenesCell);
+            Frames(80);
+            app.__p_SmPEjpTujGDMoXk2RYmXw2.__p_P3XEr7SK1FJNcfptqoBRgm.GetForm(out var scenes);
+            (_VL_Elementa_Core_.Elementa.Core.IElementum_I, Vector3) Size() => app.__p_SmPEjpTujGDMoXk2RYmXw2.__p_VmO7uu0VDmqQAV9C0fJySe.__cache_Pd5myoQoExZNt87X3CyCLo.Outputs;
+            Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseMove, PointOf(Size().Item1, 0.5f, 0.5f / 3));
+            Frames(1);
+            Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseWheel, PointOf(Size().Item1, 0.5f, 0.5f / 3), 3);
+            Frames(5);
+            for (int save = 0; save < 2; save++)
+            {
+                var saveBang = PointOf(app.__p_SmPEjpTujGDMoXk2RYmXw2.__cp_RA5faJcqGs3POzZVMKRxrz[0]);
+                Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseMove, saveBang);
+                Frames(1);
+                Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, saveBang);
+                Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, saveBang);
+                Frames(40);
+                Assert.True((Size().Item2 - new Vector3(1.3f, 1, 1)).Length() < 1e-4f, Size().Item2.ToString());
+                Serialization.Deserialize(XElement.Load(Path.Combine(root, "Default", "Walls.xml")), NodeContext.CurrentRoot, out WallTuple written);
+                Assert.True((written.Item2[0] - new Vector3(1.3f, 1, 1)).Length() < 1e-4f, written.Item2[0].ToString());
+            }
+        }
+
         // The tab strip: the window reads the chosen tab from the selector under the labels; the TEXTURE CREATOR tab (2) turns the
         // creator on, another tab turns it off.
         [Fact]
