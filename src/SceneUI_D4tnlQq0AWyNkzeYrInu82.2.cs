@@ -423,11 +423,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // The selected index is written to SelectedObject at the end of the call. The camera
             // creator sees it the next frame, and its delayed copy the frame after that.
             objectDropDown = objectDropDown.GetValue<AdaptiveImplementations>(out int selectedIndex);
+            // The project lists and the editor's pickers refresh when any importer bang fired on
+            // the previous frame, or when refresh is set. An empty bang list counts as no bang.
+            SequenceOps.OR_Spectral((IEnumerable<bool>)currentImportersBangs, out bool anyImporterBang);
+            BoolOps.OR(anyImporterBang, refreshing, out bool refreshLists);
             var objectParameters = __p_VmO7uu0VDmqQAV9C0fJySe;
             // The object parameter editor gets the object values and the sky values from earlier
             // frames. Its wall output becomes WallsParameters, which is the value saved to the
             // walls file.
-            objectParameters = objectParameters.Update(onOpenInside, isProjectLoaded, cellPositions, quarterSize, vectorStyleRule, buttonStyle, textButtonStyle, objValues, selectedIndex, projectName, refreshing, skyValues, out IElementum_I parametersElement, out _, out WallTuple newWallsParameters, out Spread<float> newSkyLiveValues, out bool newSkySaveBang);
+            objectParameters = objectParameters.Update(onOpenInside, isProjectLoaded, cellPositions, quarterSize, vectorStyleRule, buttonStyle, textButtonStyle, objValues, selectedIndex, projectName, refreshLists, skyValues, out IElementum_I parametersElement, out _, out WallTuple newWallsParameters, out Spread<float> newSkyLiveValues, out bool newSkySaveBang);
             // Scene tab content, in drawing order: bangs, helpers toggle, object dropdown,
             // parameter editor.
             var sceneInputsBuilder = Builders.GetBuilder<IElementum_I>(__pin_group_Input_In_FGtS1m2x7QmOOMVkHU8VAS, 4);
@@ -634,10 +638,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var textureCreatorMode = Convert.ToInt32(showTextureCreator);
             var textureCreator = __p_LkDjylccivcM54jMU6LAJo;
             textureCreator = textureCreator.Update(onOpenInside, textureCreatorMode, 0, localStyleRules, viewportSize, __v_Sbv0ArMZjlqQdpfkaKCg8o, 0, __v_F2iTCo5gzH1PYiblp7q8Oc, systemPath, projectName, out IElementum_I textureCreatorElement, out Stride.Rendering.Material newPbrOut, out bool newPrevOnModel, out _);
-            // The project lists refresh when any importer bang fired on the previous frame, or
-            // when refresh is set. An empty bang list counts as no bang.
-            SequenceOps.OR_Spectral((IEnumerable<bool>)currentImportersBangs, out bool anyImporterBang);
-            BoolOps.OR(anyImporterBang, refreshing, out bool refreshLists);
             var projectLists = __p_KxlrUuVokUUOqPmWcSSqoh;
             projectLists = projectLists.Update(projectPath, refreshLists, vectorStyleRule, buttonStyle, textButtonStyle, cellPositions, quarterSize, localStyleRules, onOpenInside, globalParameters, out IElementum_I projectListsElement, out Spread<bool> newProjectCopierParams, out string newProjectFilenameValue, out Spread<string> newStringValues, out Spread<int> newCopierControls);
             // The order of the tab content must match the order of the tab labels, and index 2
@@ -907,17 +907,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // into the project's Material folders by the texture importer. The picked model (path
             // 8, bang 1) is copied into the project's Models folder under its new name, and its
             // scale, pivot and name are written next to it as <name>.xml, the settings file the
-            // player reads with the model. Both take the values that leave this panel.
+            // player reads with the model. Both copy on this frame's bang, with the paths, name and
+            // settings that leave this panel, so the lists refresh (next frame) after the copy.
             VL.Lib.IO.Path ImporterPath(int index)
             {
                 SpreadOps.GetSlice<string>(currentImportersPaths, "", index, out string pathText);
                 IOOps.ToPath(pathText, out VL.Lib.IO.Path importerPath);
                 return importerPath;
             }
-            SpreadOps.GetSlice<bool>(currentImportersBangs, false, 0, out bool textureImportBang);
+            SpreadOps.GetSlice<bool>(newImportersBangs, false, 0, out bool textureImportBang);
             var textureImporter = __p_StEiC6mcKqtLKMnU9vboXm;
             textureImporter = textureImporter.Update(onOpenInside, projectName, ImporterPath(0), currentTextureName, systemPath, ImporterPath(1), ImporterPath(2), ImporterPath(3), ImporterPath(4), ImporterPath(5), ImporterPath(6), ImporterPath(7), textureImportBang, out _);
-            SpreadOps.GetSlice<bool>(currentImportersBangs, false, 1, out bool modelImportBang);
+            SpreadOps.GetSlice<bool>(newImportersBangs, false, 1, out bool modelImportBang);
             var modelFile = ImporterPath(8);
             _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split<float, Vector3, string>(currentModelImporterValues, out _, out _, out string modelName);
             PathOps.Filename_Split(modelFile, out _, out _, out string modelExtension);

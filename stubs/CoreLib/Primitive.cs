@@ -390,16 +390,27 @@ namespace _VL_CoreLib_Experimental_.Primitive
 {
     public static class _Operations_
     {
-        static readonly Dictionary<System.Reflection.MethodInfo, object> s_instances = new Dictionary<System.Reflection.MethodInfo, object>();
+        static readonly Dictionary<object[], object> s_instances = new Dictionary<object[], object>(new InputsComparer());
+
+        sealed class InputsComparer : IEqualityComparer<object[]>
+        {
+            public bool Equals(object[] a, object[] b) => System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(a, b);
+            public int GetHashCode(object[] a) => System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(a);
+        }
 
         /// <summary>
-        /// One shared value per call site (the factory's method): made by Factory on the first call and again whenever
-        /// Update is true; otherwise the value made before is handed out.
+        /// One shared value per call site (the factory's method) and per the inputs the factory was made with (the values it
+        /// captures; flags such as the update pin aside), so an operation called for two folders keeps one value for each:
+        /// made by Factory on the first call and again whenever Update is true; otherwise the value made before is handed out.
         /// </summary>
         public static void SingleInstance<T>(bool Update, Func<T> Factory, VL.Core.SingleInstanceBehaviorOnStop BehaviorOnStop, out T Output)
         {
             if (Factory == null) { Output = default; return; }
-            var key = Factory.Method;
+            var inputs = new List<object> { Factory.Method };
+            foreach (var field in Factory.Target?.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) ?? new System.Reflection.FieldInfo[0])
+                if (field.FieldType != typeof(bool))
+                    inputs.Add(field.GetValue(Factory.Target));
+            var key = inputs.ToArray();
             lock (s_instances)
             {
                 if (!Update && s_instances.TryGetValue(key, out var existing) && existing is T t) { Output = t; return; }

@@ -367,6 +367,36 @@ namespace Player.Tests
             Assert.Equal(written.Item3.ToArray(), again.Walls.Item3.ToArray());
         }
 
+        // The texture picker lists the sets of Material\Albedo, the sky picker the pictures of Material\HDRI (with its Prev
+        // folder): the wheel over a picker steps to its last entry.
+        [Fact]
+        public void EachPickerOfTheWallsTabListsItsOwnFolder()
+        {
+            var project = "Pickers" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var material = Path.Combine(Rig.Root, project, "Material");
+            Directory.CreateDirectory(Path.Combine(material, "Albedo"));
+            Directory.CreateDirectory(Path.Combine(material, "HDRI", "Prev"));
+            foreach (var set in new[] { "Default", "Rock", "Stone" })
+                WritePng(Path.Combine(material, "Albedo", set + ".png"), 1);
+            WritePng(Path.Combine(material, "HDRI", "Default.png"), 2);
+            WritePng(Path.Combine(material, "HDRI", "Prev", "Default.png"), 2);
+            var rig = new Rig(Directory.GetParent(Directory.GetParent(Rig.Root).FullName).FullName, project);
+            rig.Wheel(PointOf(rig.Editor.__p_Oc3ChYfm0zaLFBwY2hmePR), -5);
+            Assert.Equal(2f, rig.Walls.Item7[0].Y);
+            rig.Wheel(PointOf(rig.Editor.__p_MzNX3jHjU9BP8xDFYeoLjs), -5);
+            Assert.Equal(1f, rig.Sky[2]);
+
+            // A set imported in IMPORTERS joins the texture picker when the import refreshes the lists.
+            var albedo = Path.Combine(TempFolder("picker-set"), "wood.png");
+            WritePng(albedo, 3);
+            rig.Tab(1);
+            rig.Pick(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_RIRwnhlGelbLNwhWiVRl3Z.Outputs.Item1, albedo);
+            rig.Click(PointOf(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_QfZEZz3NQAmLGUqAjvmB5A.Outputs.Item1));
+            rig.Tab(0);
+            rig.Wheel(PointOf(rig.Editor.__p_Oc3ChYfm0zaLFBwY2hmePR), -5);
+            Assert.Equal(3f, rig.Walls.Item7[0].Y);
+        }
+
         [Fact]
         public void PbrTextureSetImportCopiesTheEightMapsIntoTheProjectMaterialFolders()
         {
