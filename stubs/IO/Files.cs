@@ -13,8 +13,9 @@ namespace _VL_CoreLib_IO_.IO
 {
     /// <summary>
     /// Copies the file to the target (overwriting it, making the target's folder if needed) when Copy turns true.
-    /// The copy is done within that update: Progress is 1 and Completed true from then on, until the next copy
-    /// starts; InProgress is true only while a copy runs. A failed copy leaves Completed false and sets <see cref="Error"/>.
+    /// The copy is done within that update: Progress is 1 from then on, until the next copy starts, and Completed
+    /// is true in that update only (it rises for every copy); InProgress is true only while a copy runs. A failed
+    /// copy leaves Completed false and sets <see cref="Error"/>.
     /// </summary>
     public sealed class FileCopier_M1IAv37BbqlMBsE7EEZOwv : IDisposable
     {
@@ -28,6 +29,7 @@ namespace _VL_CoreLib_IO_.IO
 
         public FileCopier_M1IAv37BbqlMBsE7EEZOwv Update(VLPath FilePath_In, VLPath TargetFilePath_In, bool Copy_In, out float Progress_Out, out bool InProgress_Out, out bool Completed_Out)
         {
+            completed = false;
             if (Copy_In && !lastCopy)
                 Copy(VLPath.Of(FilePath_In), VLPath.Of(TargetFilePath_In));
             lastCopy = Copy_In;

@@ -99,6 +99,19 @@ namespace Player.Tests
             Assert.Equal(File.ReadAllText(Path.Combine(Root, "Fresh.xml")), File.ReadAllText(Path.Combine(Root, "Second.xml")));
         }
 
+        // One manager, as in a session: every new project goes through all the copy stages, not only the first.
+        [Fact]
+        public void EveryNewProjectOfASessionGetsItsContent()
+        {
+            var manager = Manager.Create(Context("session"));
+            foreach (var name in new[] { "SessionOne", "SessionTwo" })
+            {
+                manager = Run(manager, 60, "Default", name, null, false, false, S(0, 1), out _, include: 1);
+                foreach (var file in new[] { "Paterns/Object00Patern00.xml", "Models/Cube.obj", "Material/Albedo/Default.png", "Walls.xml" })
+                    Assert.True(File.Exists(Path.Combine(Root, name, file)), name + "/" + file);
+            }
+        }
+
         [Fact]
         public void SettingsEditedInTheProjectTabLandInTheProjectParameters()
         {
