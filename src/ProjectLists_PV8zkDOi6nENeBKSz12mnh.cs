@@ -106,15 +106,20 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var projectChanged = __p_NaZR6guGInENZvm2PFS6MY;
             projectChanged = projectChanged.Update(projectpath_In, out bool pathChanged, out bool _);
             PrimitiveBool.OR(pathChanged, Refresh_In, out bool refreshLists);
-            PrimitiveString.OperatorPlus(projectpath_In, "\\Material\\Albedo\\", out string albedoFolder);
+            // The path is the project's file (<root>\<Project>.xml); its folders are in <root>\<Project>, next to it.
+            IOOps.ToPath(projectpath_In, out VPath projectFile);
+            _CoreLibBasics_.IO.Path._Operations_.Filename_Split(projectFile, out string projectDirectory, out string projectName, out string _);
+            PrimitiveString.OperatorPlus(projectDirectory, "\\", out string projectDirectoryPrefix);
+            PrimitiveString.OperatorPlus(projectDirectoryPrefix, projectName, out string projectFolder);
+            PrimitiveString.OperatorPlus(projectFolder, "\\Material\\Albedo\\", out string albedoFolder);
             IOOps.ToPath(albedoFolder, out VPath albedoPath);
             var albedoDir = __p_EmXsLrMhkwBPhnKK3zjYBS;
             albedoDir = albedoDir.Update(albedoPath, "*.*", false, false, refreshLists, out Spread<VPath> albedoFiles);
-            PrimitiveString.OperatorPlus(projectpath_In, "\\Models\\", out string modelsFolder);
+            PrimitiveString.OperatorPlus(projectFolder, "\\Models\\", out string modelsFolder);
             IOOps.ToPath(modelsFolder, out VPath modelsPath);
             var modelsDir = __p_CNBgNSBDA3ANv6Sto5j9ff;
             modelsDir = modelsDir.Update(modelsPath, "*.*", false, false, refreshLists, out Spread<VPath> modelFiles);
-            PrimitiveString.OperatorPlus(projectpath_In, "\\Material\\HDRI\\", out string hdriFolder);
+            PrimitiveString.OperatorPlus(projectFolder, "\\Material\\HDRI\\", out string hdriFolder);
             IOOps.ToPath(hdriFolder, out VPath hdriPath);
             var hdriDir = __p_NAHg0TeXYVIOzQ40X0mfL6;
             hdriDir = hdriDir.Update(hdriPath, "*.*", false, false, refreshLists, out Spread<VPath> hdriFiles);

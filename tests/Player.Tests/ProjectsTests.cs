@@ -120,11 +120,13 @@ namespace Player.Tests
             _VL_Elementa_Core_.Elementa.Core.IElementum_I tab = null;
             Spread<string> strings = null;
             Spread<bool> include = null;
-            Lists Frame(Lists l) => l.Update(Path.Combine(Root, "Default"), false, StyleRule.CreateDefault(), StyleRule.CreateDefault(), StyleRule.CreateDefault(),
+            // The scene editor hands the tab the control bar's project file; the lists show the files of that project's folders.
+            Lists Frame(Lists l) => l.Update(Path.Combine(Root, "Default.xml"), false, StyleRule.CreateDefault(), StyleRule.CreateDefault(), StyleRule.CreateDefault(),
                 Spread<Vector2>.Empty, new Vector2(0.3f, 0.25f), Spread<StyleRule>.Empty, false, saved, out tab, out include, out _, out strings, out _);
             lists = Frame(Frame(lists));
             Assert.Equal(saved.Item2[1], strings);
             Assert.Equal(new[] { "Cube.obj" }, lists.ModelsFilePath.Select(m => Path.GetFileName(m.ToString())));
+            Assert.Equal(new[] { "Default.png", "Default.png" }, lists.AlbedoFilesPath.Concat(lists.HDRIFilePath).Select(m => Path.GetFileName(m.ToString())));
 
             // Through the widgets' input path: retype the Reactive source IP and switch the Model include toggle on.
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context("ui")).SetInput(tab).GetLayer(out var layer);
