@@ -145,7 +145,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var buttonForegroundSetters = __p_HYawcT7COPpNWcRTQHmGwx;
             buttonForegroundSetters = buttonForegroundSetters.Update(defaultSelector, true, __v_A6wS4u65DQ9QX9jfEhVmLm, __v_DPYM8abQYcuM60siOQskY6, __v_Lr7ui7yRCSnPfWvEEOGWFz, __v_E9UqNWbp33rPM0MWJxjwkl, true, __v_GybXTh5cgEFL4ijmw4aXGF, __v_DWp73JUXg6ZPuaFnT0By3A, out StyleRule buttonForegroundRule);
             var buttonTextSetters = __p_M6kMEuW1CeDMQgScMfV34q;
-            buttonTextSetters = buttonTextSetters.Update(defaultSelector, true, __v_FX07yWK6PUfLtmxlmufnkF, __v_Rgok5YxQu41PHN51Mpe3LA, 0.1f, __v_Uj3inCOzpYGPJnfzaQyfdW, 1.5f, __v_CQC2aVFerinPxtJsJz1Sv6, __v_HfQvB2JZASeLj2sAliHXGx, __v_S9Z8BqN77ihQV8hXjNQvrQ, out StyleRule focusBlackTxt);
+            buttonTextSetters = buttonTextSetters.Update(closure.cj, true, __v_FX07yWK6PUfLtmxlmufnkF, __v_Rgok5YxQu41PHN51Mpe3LA, 0.1f, __v_Uj3inCOzpYGPJnfzaQyfdW, 1.5f, __v_CQC2aVFerinPxtJsJz1Sv6, __v_HfQvB2JZASeLj2sAliHXGx, __v_S9Z8BqN77ihQV8hXjNQvrQ, out StyleRule focusBlackTxt);
             var hoveredBackgroundSetters = __p_VYwKvIV83ZpMTXEjiCXxoT;
             hoveredBackgroundSetters = hoveredBackgroundSetters.Update(closure.cl, true, __v_E87UoStlEw1Pq1d5Bqr0ru, __v_DAWW0d9VB4tMayV1NEWfDt, __v_EOkLeIDfGQSOs1TZ54LeCG, true, __v_Qxwe6Sn4Np6LbqGfxzoVw7, __v_TrTCykRq80CPwqgMZLd2Lz, out StyleRule hoveredBackgroundRule);
             var hoveredForegroundSetters = __p_VPfNzsDGzToLSbU7gtDvmy;

@@ -130,6 +130,14 @@ namespace Player.Tests
 
             // Through the widgets' input path: retype the Reactive source IP and switch the Model include toggle on.
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context("ui")).SetInput(tab).GetLayer(out var layer);
+            // The typed values are readable on the fields' dark background: the Reactive source IP field holds light (text) pixels.
+            using (var bitmap = new SkiaSharp.SKBitmap(400, 800))
+            using (var canvas = new SkiaSharp.SKCanvas(bitmap))
+            {
+                canvas.Scale(100);
+                layer.Render(canvas, new VL.Skia.LayerContext(new RectangleF(0, 0, 4, 8), new Vector2(400, 800), Vector2.Zero));
+                Assert.Contains(Enumerable.Range(5, 110).SelectMany(x => Enumerable.Range(267, 17).Select(y => bitmap.GetPixel(x, y))), p => p.Red + p.Green + p.Blue > 300);
+            }
             // Clicks the middle of a widget placed at position/size (the patch's values) in the tab group (at 0,0, 4 x 8).
             void Click(Vector2 position, Vector2 size)
             {
