@@ -907,8 +907,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // into the project's Material folders by the texture importer. The picked model (path
             // 8, bang 1) is copied into the project's Models folder under its new name, and its
             // scale, pivot and name are written next to it as <name>.xml, the settings file the
-            // player reads with the model. Both copy on this frame's bang, with the paths, name and
-            // settings that leave this panel, so the lists refresh (next frame) after the copy.
+            // player reads with the model. The importers copy on this frame's bang, with the paths,
+            // name and settings that leave this panel, so the lists refresh (next frame) after it.
             VL.Lib.IO.Path ImporterPath(int index)
             {
                 SpreadOps.GetSlice<string>(currentImportersPaths, "", index, out string pathText);
@@ -934,6 +934,24 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             SerializationOps.Serialize<System.Tuple<float, Vector3, string>>(currentModelImporterValues, context.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "Nq4tHc2XwLb7RsVfKp9mE1"), true, out System.Xml.Linq.XElement modelSettings);
             var modelSettingsWriter = __p_Nq4tHc2XwLb7RsVfKp9mE1;
             modelSettingsWriter = modelSettingsWriter.Update(modelSettingsFile, modelSettings, modelImportBang);
+            // The picked sky picture (path 9, bang 2) is copied under its own name into the
+            // project's Material\HDRI folder, which the player's sky and the sky picker read, and
+            // as its preview into Material\HDRI\Prev.
+            SpreadOps.GetSlice<bool>(newImportersBangs, false, 2, out bool hdriImportBang);
+            var hdriFile = ImporterPath(9);
+            PathOps.Filename_Split(hdriFile, out _, out string hdriName, out string hdriExtension);
+            StringOps.OperatorPlus(hdriName, ".", out string hdriNameDot);
+            StringOps.OperatorPlus(hdriNameDot, hdriExtension, out string hdriFileName);
+            StringOps.OperatorPlus(projectFolder, "\\Material\\HDRI\\", out string hdriFolder);
+            StringOps.OperatorPlus(hdriFolder, hdriFileName, out string hdriTargetText);
+            IOOps.ToPath(hdriTargetText, out VL.Lib.IO.Path hdriTarget);
+            var hdriCopier = __p_Hd4RkPq8WnT2sVx6LcJm9B;
+            hdriCopier = hdriCopier.Update(hdriFile, hdriTarget, hdriImportBang, out _, out _, out _);
+            StringOps.OperatorPlus(hdriFolder, "Prev\\", out string hdriPreviewFolder);
+            StringOps.OperatorPlus(hdriPreviewFolder, hdriFileName, out string hdriPreviewText);
+            IOOps.ToPath(hdriPreviewText, out VL.Lib.IO.Path hdriPreviewTarget);
+            var hdriPreviewCopier = __p_Pv7YtK3eQz5NwG1hMb8XrA;
+            hdriPreviewCopier = hdriPreviewCopier.Update(hdriFile, hdriPreviewTarget, hdriImportBang, out _, out _, out _);
 
             // Title and text styles
             var sharedFloatSetter = __p_UT8UfeatqSFOY1gz8aA5S1;
@@ -1175,6 +1193,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && EqualityComparer<CameraCreator_KCcNJPdo99eMfDLNFkJkM3>.Default.Equals(cameraCreator, __p_LIsOdLTDXH9M60qE5vE04t)
                     && EqualityComparer<Textureimporter_StEiC6mcKqtLKMnU9vboXm>.Default.Equals(textureImporter, __p_StEiC6mcKqtLKMnU9vboXm)
                     && EqualityComparer<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>.Default.Equals(modelCopier, __p_G8mRwq1PzcYkT3LhdVnsa4)
+                    && EqualityComparer<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>.Default.Equals(hdriCopier, __p_Hd4RkPq8WnT2sVx6LcJm9B)
+                    && EqualityComparer<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>.Default.Equals(hdriPreviewCopier, __p_Pv7YtK3eQz5NwG1hMb8XrA)
                     && EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(modelSettingsWriter, __p_Nq4tHc2XwLb7RsVfKp9mE1)
                     && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(saveEdge, __p_OC7Oie7BkqnL5aVxurMAVv)
                     && EqualityComparer<CustomRegion>.Default.Equals(saveRegion, __customRegion_IS2qF89PCAlQcoNVGMMLFk)
@@ -1353,6 +1373,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             result.__p_LIsOdLTDXH9M60qE5vE04t = cameraCreator;
             result.__p_StEiC6mcKqtLKMnU9vboXm = textureImporter;
             result.__p_G8mRwq1PzcYkT3LhdVnsa4 = modelCopier;
+            result.__p_Hd4RkPq8WnT2sVx6LcJm9B = hdriCopier;
+            result.__p_Pv7YtK3eQz5NwG1hMb8XrA = hdriPreviewCopier;
             result.__p_Nq4tHc2XwLb7RsVfKp9mE1 = modelSettingsWriter;
             result.__p_OC7Oie7BkqnL5aVxurMAVv = saveEdge;
             result.__customRegion_IS2qF89PCAlQcoNVGMMLFk = saveRegion;

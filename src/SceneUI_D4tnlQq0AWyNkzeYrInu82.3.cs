@@ -87,6 +87,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Importers: the texture set importer, and the copier and settings writer of a model.
             __p_StEiC6mcKqtLKMnU9vboXm = Textureimporter_StEiC6mcKqtLKMnU9vboXm.Create(Sub("StEiC6mcKqtLKMnU9vboXm"));
             __p_G8mRwq1PzcYkT3LhdVnsa4 = _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.Create(Sub("G8mRwq1PzcYkT3LhdVnsa4"));
+            __p_Hd4RkPq8WnT2sVx6LcJm9B = _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.Create(Sub("Hd4RkPq8WnT2sVx6LcJm9B"));
+            __p_Pv7YtK3eQz5NwG1hMb8XrA = _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.Create(Sub("Pv7YtK3eQz5NwG1hMb8XrA"));
             __p_Nq4tHc2XwLb7RsVfKp9mE1 = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(Sub("Nq4tHc2XwLb7RsVfKp9mE1"));
 
             // Control flow

@@ -240,6 +240,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             @this.__p_LIsOdLTDXH9M60qE5vE04t = CameraCreator_KCcNJPdo99eMfDLNFkJkM3.CreateDefault();
             @this.__p_StEiC6mcKqtLKMnU9vboXm = Textureimporter_StEiC6mcKqtLKMnU9vboXm.CreateDefault();
             @this.__p_G8mRwq1PzcYkT3LhdVnsa4 = _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.CreateDefault();
+            @this.__p_Hd4RkPq8WnT2sVx6LcJm9B = _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.CreateDefault();
+            @this.__p_Pv7YtK3eQz5NwG1hMb8XrA = _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.CreateDefault();
             @this.__p_Nq4tHc2XwLb7RsVfKp9mE1 = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.CreateDefault();
             // TogEdge and Do start fresh, so edge detection treats the first frame as having no
             // earlier value. The Do region is left null until it is assigned.

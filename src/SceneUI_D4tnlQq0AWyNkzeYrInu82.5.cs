@@ -70,6 +70,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_LIsOdLTDXH9M60qE5vE04t);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_StEiC6mcKqtLKMnU9vboXm);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_G8mRwq1PzcYkT3LhdVnsa4);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Hd4RkPq8WnT2sVx6LcJm9B);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Pv7YtK3eQz5NwG1hMb8XrA);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_Nq4tHc2XwLb7RsVfKp9mE1);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_FOJ97Qfhoa0NCgqYPCALDv);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_P3XEr7SK1FJNcfptqoBRgm);
@@ -304,6 +306,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             __p_LIsOdLTDXH9M60qE5vE04t = other.__p_LIsOdLTDXH9M60qE5vE04t;
             __p_StEiC6mcKqtLKMnU9vboXm = other.__p_StEiC6mcKqtLKMnU9vboXm;
             __p_G8mRwq1PzcYkT3LhdVnsa4 = other.__p_G8mRwq1PzcYkT3LhdVnsa4;
+            __p_Hd4RkPq8WnT2sVx6LcJm9B = other.__p_Hd4RkPq8WnT2sVx6LcJm9B;
+            __p_Pv7YtK3eQz5NwG1hMb8XrA = other.__p_Pv7YtK3eQz5NwG1hMb8XrA;
             __p_Nq4tHc2XwLb7RsVfKp9mE1 = other.__p_Nq4tHc2XwLb7RsVfKp9mE1;
             __p_OC7Oie7BkqnL5aVxurMAVv = other.__p_OC7Oie7BkqnL5aVxurMAVv;
             __p_IS2qF89PCAlQcoNVGMMLFk = other.__p_IS2qF89PCAlQcoNVGMMLFk;

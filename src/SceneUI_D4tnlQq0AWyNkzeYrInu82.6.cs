@@ -158,6 +158,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting<CameraCreator_KCcNJPdo99eMfDLNFkJkM3>(values, "__p_LIsOdLTDXH9M60qE5vE04t", ref __p_LIsOdLTDXH9M60qE5vE04t),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Textureimporter_StEiC6mcKqtLKMnU9vboXm>(values, "__p_StEiC6mcKqtLKMnU9vboXm", ref __p_StEiC6mcKqtLKMnU9vboXm),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>(values, "__p_G8mRwq1PzcYkT3LhdVnsa4", ref __p_G8mRwq1PzcYkT3LhdVnsa4),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>(values, "__p_Hd4RkPq8WnT2sVx6LcJm9B", ref __p_Hd4RkPq8WnT2sVx6LcJm9B),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>(values, "__p_Pv7YtK3eQz5NwG1hMb8XrA", ref __p_Pv7YtK3eQz5NwG1hMb8XrA),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>(values, "__p_Nq4tHc2XwLb7RsVfKp9mE1", ref __p_Nq4tHc2XwLb7RsVfKp9mE1),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_OC7Oie7BkqnL5aVxurMAVv", ref __p_OC7Oie7BkqnL5aVxurMAVv),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>(values, "__p_IS2qF89PCAlQcoNVGMMLFk", ref __p_IS2qF89PCAlQcoNVGMMLFk),
@@ -329,6 +331,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             CameraCreator_KCcNJPdo99eMfDLNFkJkM3 __p_LIsOdLTDXH9M60qE5vE04t,
             Textureimporter_StEiC6mcKqtLKMnU9vboXm __p_StEiC6mcKqtLKMnU9vboXm,
             _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv __p_G8mRwq1PzcYkT3LhdVnsa4,
+            _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv __p_Hd4RkPq8WnT2sVx6LcJm9B,
+            _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv __p_Pv7YtK3eQz5NwG1hMb8XrA,
             _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R __p_Nq4tHc2XwLb7RsVfKp9mE1,
             _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_OC7Oie7BkqnL5aVxurMAVv,
             _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA __p_IS2qF89PCAlQcoNVGMMLFk,
@@ -500,6 +504,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     global::System.Collections.Generic.EqualityComparer<CameraCreator_KCcNJPdo99eMfDLNFkJkM3>.Default.Equals(__p_LIsOdLTDXH9M60qE5vE04t, this.__p_LIsOdLTDXH9M60qE5vE04t) &&
                     global::System.Collections.Generic.EqualityComparer<Textureimporter_StEiC6mcKqtLKMnU9vboXm>.Default.Equals(__p_StEiC6mcKqtLKMnU9vboXm, this.__p_StEiC6mcKqtLKMnU9vboXm) &&
                     global::System.Collections.Generic.EqualityComparer<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>.Default.Equals(__p_G8mRwq1PzcYkT3LhdVnsa4, this.__p_G8mRwq1PzcYkT3LhdVnsa4) &&
+                    global::System.Collections.Generic.EqualityComparer<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>.Default.Equals(__p_Hd4RkPq8WnT2sVx6LcJm9B, this.__p_Hd4RkPq8WnT2sVx6LcJm9B) &&
+                    global::System.Collections.Generic.EqualityComparer<_VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv>.Default.Equals(__p_Pv7YtK3eQz5NwG1hMb8XrA, this.__p_Pv7YtK3eQz5NwG1hMb8XrA) &&
                     global::System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(__p_Nq4tHc2XwLb7RsVfKp9mE1, this.__p_Nq4tHc2XwLb7RsVfKp9mE1) &&
                     global::System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(__p_OC7Oie7BkqnL5aVxurMAVv, this.__p_OC7Oie7BkqnL5aVxurMAVv) &&
                     global::System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(__p_IS2qF89PCAlQcoNVGMMLFk, this.__p_IS2qF89PCAlQcoNVGMMLFk) &&
@@ -669,6 +675,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 s.__p_LIsOdLTDXH9M60qE5vE04t = __p_LIsOdLTDXH9M60qE5vE04t;
                 s.__p_StEiC6mcKqtLKMnU9vboXm = __p_StEiC6mcKqtLKMnU9vboXm;
                 s.__p_G8mRwq1PzcYkT3LhdVnsa4 = __p_G8mRwq1PzcYkT3LhdVnsa4;
+                s.__p_Hd4RkPq8WnT2sVx6LcJm9B = __p_Hd4RkPq8WnT2sVx6LcJm9B;
+                s.__p_Pv7YtK3eQz5NwG1hMb8XrA = __p_Pv7YtK3eQz5NwG1hMb8XrA;
                 s.__p_Nq4tHc2XwLb7RsVfKp9mE1 = __p_Nq4tHc2XwLb7RsVfKp9mE1;
                 s.__p_OC7Oie7BkqnL5aVxurMAVv = __p_OC7Oie7BkqnL5aVxurMAVv;
                 s.__p_IS2qF89PCAlQcoNVGMMLFk = __p_IS2qF89PCAlQcoNVGMMLFk;
@@ -838,6 +846,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             this.__p_LIsOdLTDXH9M60qE5vE04t = __p_LIsOdLTDXH9M60qE5vE04t;
             this.__p_StEiC6mcKqtLKMnU9vboXm = __p_StEiC6mcKqtLKMnU9vboXm;
             this.__p_G8mRwq1PzcYkT3LhdVnsa4 = __p_G8mRwq1PzcYkT3LhdVnsa4;
+            this.__p_Hd4RkPq8WnT2sVx6LcJm9B = __p_Hd4RkPq8WnT2sVx6LcJm9B;
+            this.__p_Pv7YtK3eQz5NwG1hMb8XrA = __p_Pv7YtK3eQz5NwG1hMb8XrA;
             this.__p_Nq4tHc2XwLb7RsVfKp9mE1 = __p_Nq4tHc2XwLb7RsVfKp9mE1;
             this.__p_OC7Oie7BkqnL5aVxurMAVv = __p_OC7Oie7BkqnL5aVxurMAVv;
             this.__p_IS2qF89PCAlQcoNVGMMLFk = __p_IS2qF89PCAlQcoNVGMMLFk;

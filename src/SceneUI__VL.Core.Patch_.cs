@@ -197,6 +197,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (key == "__p_LIsOdLTDXH9M60qE5vE04t") return __p_LIsOdLTDXH9M60qE5vE04t;
             if (key == "__p_StEiC6mcKqtLKMnU9vboXm") return __p_StEiC6mcKqtLKMnU9vboXm;
             if (key == "__p_G8mRwq1PzcYkT3LhdVnsa4") return __p_G8mRwq1PzcYkT3LhdVnsa4;
+            if (key == "__p_Hd4RkPq8WnT2sVx6LcJm9B") return __p_Hd4RkPq8WnT2sVx6LcJm9B;
+            if (key == "__p_Pv7YtK3eQz5NwG1hMb8XrA") return __p_Pv7YtK3eQz5NwG1hMb8XrA;
             if (key == "__p_Nq4tHc2XwLb7RsVfKp9mE1") return __p_Nq4tHc2XwLb7RsVfKp9mE1;
             if (key == "__p_OC7Oie7BkqnL5aVxurMAVv") return __p_OC7Oie7BkqnL5aVxurMAVv;
             if (key == "__p_IS2qF89PCAlQcoNVGMMLFk") return __p_IS2qF89PCAlQcoNVGMMLFk;

@@ -386,15 +386,24 @@ namespace Player.Tests
             rig.Wheel(PointOf(rig.Editor.__p_MzNX3jHjU9BP8xDFYeoLjs), -5);
             Assert.Equal(1f, rig.Sky[2]);
 
-            // A set imported in IMPORTERS joins the texture picker when the import refreshes the lists.
+            // A set imported in IMPORTERS joins the texture picker (the import refreshes the lists).
             var albedo = Path.Combine(TempFolder("picker-set"), "wood.png");
             WritePng(albedo, 3);
             rig.Tab(1);
             rig.Pick(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_RIRwnhlGelbLNwhWiVRl3Z.Outputs.Item1, albedo);
             rig.Click(PointOf(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_QfZEZz3NQAmLGUqAjvmB5A.Outputs.Item1));
+            // A sky picture imported in IMPORTERS lands in Material\HDRI and its Prev folder, and joins the sky picker.
+            var sunset = Path.Combine(TempFolder("picker-sky"), "Sunset.png");
+            WritePng(sunset, 4);
+            rig.Pick(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_JJRzfolXbMWNqy3HuuWKY6.Outputs.Item1, sunset);
+            rig.Click(PointOf(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_R3XbiRDBJdONNOpVjyHRjL.Outputs.Item1));
+            foreach (var copy in new[] { Path.Combine(material, "HDRI", "Sunset.png"), Path.Combine(material, "HDRI", "Prev", "Sunset.png") })
+                Assert.Equal(File.ReadAllBytes(sunset), File.ReadAllBytes(copy));
             rig.Tab(0);
             rig.Wheel(PointOf(rig.Editor.__p_Oc3ChYfm0zaLFBwY2hmePR), -5);
             Assert.Equal(3f, rig.Walls.Item7[0].Y);
+            rig.Wheel(PointOf(rig.Editor.__p_MzNX3jHjU9BP8xDFYeoLjs), -5);
+            Assert.Equal(3f, rig.Sky[2]);
         }
 
         [Fact]
