@@ -297,7 +297,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 alphaState.__pin_group_Style_Rule_In_BhJBmieFeiiLp33vU5e5GB = Build(alphaState.__pin_group_Style_Rule_In_BhJBmieFeiiLp33vU5e5GB, LocalStyleRules_In.ToArray());
                 alphaState.__p_BhJBmieFeiiLp33vU5e5GB = alphaState.__p_BhJBmieFeiiLp33vU5e5GB.SetStyleRules(alphaState.__pin_group_Style_Rule_In_BhJBmieFeiiLp33vU5e5GB).GetComponent(out var alphaStyleComponent);
                 alphaState.__pin_group_Component_In_FRLuZ5pi9wONngXXgFLg5j = Build<IComponent_I>(alphaState.__pin_group_Component_In_FRLuZ5pi9wONngXXgFLg5j, alphaStyleComponent, alphaHover);
-                alphaState.__p_FRLuZ5pi9wONngXXgFLg5j = alphaState.__p_FRLuZ5pi9wONngXXgFLg5j.SetPositionSize(Cell(__v_QuGZXoxJTD6QHRbtzXz9Ut, 97), __slot_DZELjGe6MfEQFD1ZXm1I8e, __v_Ow7sO69HuoPNmA6Xvg8l6a).SetValue(1f, false, false).SetExternalComponents(alphaState.__pin_group_Component_In_FRLuZ5pi9wONngXXgFLg5j).GetWidget(out var alphaElement).GetValue(out float alphaValue);
+                alphaState.__p_FRLuZ5pi9wONngXXgFLg5j = alphaState.__p_FRLuZ5pi9wONngXXgFLg5j.SetPositionSize(Cell(__v_QuGZXoxJTD6QHRbtzXz9Ut, 105), __slot_DZELjGe6MfEQFD1ZXm1I8e, __v_Ow7sO69HuoPNmA6Xvg8l6a).SetValue(1f, false, false).SetExternalComponents(alphaState.__pin_group_Component_In_FRLuZ5pi9wONngXXgFLg5j).GetWidget(out var alphaElement).GetValue(out float alphaValue);
                 alphaOutputs = (alphaElement, alphaValue);
                 alphaCache = alphaCache.Update(alphaKey, c.IsImmutable, false, (object)alphaState, alphaOutputs);
             }
@@ -522,7 +522,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             // The parameters of the selected FX, __slot_GiNCYiRtjywQDWQ3kO7lnL sliders beside the material sliders.
             var fxCache = __cache_MneITaj2d9VMiiwlMQdzpE ?? new CacheManager<(Vector2, int, Spread<Vector2>, Spread<StyleRule_Spectral_R>), (IElementum_I, Spread<float>, Spread<Vector2>)>((ElementumOps.CreateDefault(), Spread<float>.Empty, Spread<Vector2>.Empty));
-            var fxKey = (__slot_AwTdH86fcBqO7VkLkuu1nX, __slot_IIJBA8Ku6RRQGQNrVdk3Ca + 8, cellPositions, LocalStyleRules_In);
+            var fxKey = (__slot_AwTdH86fcBqO7VkLkuu1nX, __slot_IIJBA8Ku6RRQGQNrVdk3Ca + 16, cellPositions, LocalStyleRules_In);
             var fxOutputs = fxCache.Outputs;
             if (enabled || wasOpenInside || fxCache.InputsChanged(fxKey))
             {
@@ -536,7 +536,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 if (c.IsImmutable)
                     fxState = new __TM7hjpXQXLyMbyB1btlRV9(fxState);
                 // One slider per cell from the start cell on; each starts at its default value.
-                fxState.__p_QWB2kxVOS63QCs13YuSjkS = fxState.__p_QWB2kxVOS63QCs13YuSjkS.Update(__slot_IIJBA8Ku6RRQGQNrVdk3Ca + 8, __slot_GiNCYiRtjywQDWQ3kO7lnL, out Spread<int> fxCells);
+                fxState.__p_QWB2kxVOS63QCs13YuSjkS = fxState.__p_QWB2kxVOS63QCs13YuSjkS.Update(__slot_IIJBA8Ku6RRQGQNrVdk3Ca + 16, __slot_GiNCYiRtjywQDWQ3kO7lnL, out Spread<int> fxCells);
                 var fxPositions = VL.Core.Utils.CollectionBuilders.GetBuilder<Vector2>(fxState.__cp_VpVQ7ijd9nfOSvnOuZNgfp, __slot_GiNCYiRtjywQDWQ3kO7lnL);
                 var fxElements = VL.Core.Utils.CollectionBuilders.GetBuilder<IElementum_I>(fxState.__cp_PrqUK0SOxHfNOKOIvFIeDQ, __slot_GiNCYiRtjywQDWQ3kO7lnL);
                 var fxValues = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(fxState.__cp_QdyIKVDduFwO8nwy9diC3c, __slot_GiNCYiRtjywQDWQ3kO7lnL);
@@ -675,7 +675,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 heightState.__pin_group_Style_Rule_In_RlMlXAjvmLHOhq36IZIJuA = Build(heightState.__pin_group_Style_Rule_In_RlMlXAjvmLHOhq36IZIJuA, LocalStyleRules_In.ToArray());
                 heightState.__p_RlMlXAjvmLHOhq36IZIJuA = heightState.__p_RlMlXAjvmLHOhq36IZIJuA.SetStyleRules(heightState.__pin_group_Style_Rule_In_RlMlXAjvmLHOhq36IZIJuA).GetComponent(out var heightStyleComponent);
                 heightState.__pin_group_Component_In_HXCWZzUQXqnPOlitbvZSF6 = Build<IComponent_I>(heightState.__pin_group_Component_In_HXCWZzUQXqnPOlitbvZSF6, heightStyleComponent, heightHover);
-                heightState.__p_HXCWZzUQXqnPOlitbvZSF6 = heightState.__p_HXCWZzUQXqnPOlitbvZSF6.SetPositionSize(Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 50), __slot_GhGOLGydvqgLapb9qaoyUn * 0.5f, __v_GPos9q8jsMMOcHwkHQziiK).SetValue(512, false, false).SetExternalComponents(heightState.__pin_group_Component_In_HXCWZzUQXqnPOlitbvZSF6).GetWidget(out var heightElement).GetValue(out int heightPixels);
+                heightState.__p_HXCWZzUQXqnPOlitbvZSF6 = heightState.__p_HXCWZzUQXqnPOlitbvZSF6.SetPositionSize(Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 51), __slot_GhGOLGydvqgLapb9qaoyUn * 0.5f, __v_GPos9q8jsMMOcHwkHQziiK).SetValue(512, false, false).SetExternalComponents(heightState.__pin_group_Component_In_HXCWZzUQXqnPOlitbvZSF6).GetWidget(out var heightElement).GetValue(out int heightPixels);
                 heightOutputs = (heightElement, (float)heightPixels);
                 heightCache = heightCache.Update(heightKey, c.IsImmutable, false, (object)heightState, heightOutputs);
             }
@@ -743,7 +743,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var pictureRules = Build(__pin_group_Style_Rule_In_TdP5qkfs3mvNGp97OVky3s, LocalStyleRules_In.ToArray());
             var pictureStyle = __p_TdP5qkfs3mvNGp97OVky3s.SetStyleRules(pictureRules).GetComponent(out var pictureStyleComponent);
             var pictureComponents = Build(__pin_group_Component_In_A7uSFxYkZq0LnjX9FImKGN, pictureStyleComponent);
-            var pictureDialog = __p_A7uSFxYkZq0LnjX9FImKGN.SetPositionSize(Cell(__v_HJOFpkzUt4wNN2KwO5fOB1, 51), __slot_GhGOLGydvqgLapb9qaoyUn, __v_FPBUKQYckXIPfIoc3Hw4cv).SetDialogAttributes(true, new VL.Lib.IO.Path(SytemPath_In ?? ""), "Images|*.png;*.jpg;*.jpeg;*.bmp;*.tif", false).SetExternalComponents(pictureComponents).GetWidget(out var pictureElement).GetValue(out string picturePath);
+            var pictureDialog = __p_A7uSFxYkZq0LnjX9FImKGN.SetPositionSize(Cell(__v_HJOFpkzUt4wNN2KwO5fOB1, 53), __slot_GhGOLGydvqgLapb9qaoyUn, __v_FPBUKQYckXIPfIoc3Hw4cv).SetDialogAttributes(true, new VL.Lib.IO.Path(SytemPath_In ?? ""), "Images|*.png;*.jpg;*.jpeg;*.bmp;*.tif", false).SetExternalComponents(pictureComponents).GetWidget(out var pictureElement).GetValue(out string picturePath);
             var picPath = new VL.Lib.IO.Path(picturePath ?? "");
             var newImageActivate = !string.IsNullOrEmpty(picturePath);
             var onModelToggle = __p_VxGVpdEy18YMu5Ns1TwnbO.SetPositionSize(__v_TptzGm4dpTsPMfxmmfLpvc + __v_OhQwSuS5tvSPWuf8pdza3C * 0.5f, __v_Ad0ikMKS9oPLmBR2hTaINw, __v_TY8ZC7jczGRNBF1o7JReaz).SetDisplayText("ON MODEL").SetValue(__slot_ExGdHP4xjvJM0nxkARiBKm, false, false).SetExternalComponents(Build<IComponent_I>(null, pictureStyleComponent)).GetOutput(out var onModelElement).GetValue(out bool onModel);
@@ -762,7 +762,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     sourceDataBuilder.Add(value);
             var sourceData = sourceDataBuilder.Commit();
             var newTextureSizepx = Build(__pin_group_Input_In_RO4Jveua19WLJ0uTbrbAH8, widthOutputs.Item2, heightOutputs.Item2);
-            var sizeCells = Build(__pin_group_Input_In_JgtBgW5vk1GOKB8xzmFJ3h, Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 49), Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 50));
+            var sizeCells = Build(__pin_group_Input_In_JgtBgW5vk1GOKB8xzmFJ3h, Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 49), Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 51));
 
             // The texture generator: the source selector, its FX and the material maps.
             var newSelectedFXname = SelectedFXname;
@@ -862,7 +862,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var fxTabInputs = Build(__pin_group_Input_In_IRujz4XbRNIOG519CGKtDR, materialOutputs.Item1, materialLabelsGroupElement, fxOutputs.Item1, fxLabelsGroupElement);
             var fxTabGroup = __p_V28I7omEKluNPSWjj6gdEs.SetInput(fxTabInputs).GetElementum(out var fxTabElement);
             var tabContents = Build(__pin_group_Input_In_DkG7E0EXM8ONVCPb0K8zG2, baseElement, fxTabElement);
-            var tabs = __p_AfNITdEiejNPj3n5MHMea9.SetPositionSize(Cell(__v_MXZvf9IbffHL98t9SwqwwD, 0), Viewport_Size_In, __v_VshtL6hKUZwNclKn8KzgCK).SetLabels(__slot_K0Zq6LKmycrLJzHzwy6xeZ).SetValue(tabContents).GetWidget(out var tabsElement);
+            var tabs = __p_AfNITdEiejNPj3n5MHMea9.SetPositionSize(Cell(__v_MXZvf9IbffHL98t9SwqwwD, 352), new Vector2(Viewport_Size_In.X, tierSize.Y), __v_VshtL6hKUZwNclKn8KzgCK).SetLabels(__slot_K0Zq6LKmycrLJzHzwy6xeZ).SetValue(tabContents).GetWidget(out var tabsElement);
             var panelInputs = Build(__pin_group_Input_In_JoovQZSRbYWMhgIVRPchU3, tabsElement, sceneOutputs.Item1, sceneOutputs.Item2, saveOutputs.Item1, nameElement, previewOutputs.Item1, onModelElement);
             var panel = __p_DzzpzQzHoarQCfDj6bxGt0.SetInput(panelInputs).GetElementum(out var panelElement);
 

@@ -265,6 +265,34 @@ namespace Player.Tests
             Assert.Equal(0, rig.Ui.__p_LkDjylccivcM54jMU6LAJo.Enabled);
         }
 
+        // In the window, the creator's FX tab label brings up the filter chain, whose first slider picks the filter; the texture
+        // size's "+" buttons are not covered by the picture's "..." (a click there would open the file dialog).
+        [Fact]
+        public void TheCreatorsFiltersAndTextureSizeAreReachedInTheWindow()
+        {
+            var project = "Filters" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Directory.CreateDirectory(Path.Combine(Rig.Root, project));
+            var rig = new Rig(TempFolder("filters"), project);
+            rig.Tab(2);
+            var creator = rig.Ui.__p_LkDjylccivcM54jMU6LAJo;
+            creator.__p_AfNITdEiejNPj3n5MHMea9.GetWidget(out var tabs);
+            var fxLabel = PointOf(tabs, 0.75f);
+            Assert.True(fxLabel.X < rig.Ui.Viewport_Size_In_World_Space.X && fxLabel.Y < rig.Ui.Viewport_Size_In_World_Space.Y, fxLabel.ToString());
+            rig.Click(fxLabel);
+            Assert.Equal("BUMP IT !", creator.SelectedFXname);
+            rig.Click(creator.__cache_MneITaj2d9VMiiwlMQdzpE.Outputs.Item3[0] + new Vector2(0.1f, 0.15f));
+            rig.Run(3);
+            Assert.Equal("POLAR", creator.SelectedFXname);
+
+            rig.Click(PointOf(tabs, 0.25f));
+            rig.Click(PointOf(creator.__cache_BjFFc8goucDMyExfR8R5ws.Outputs.Item1, 0.95f));
+            rig.Run(3);
+            Assert.Equal(new[] { 513f, 512f }, creator.TextureSizepx);
+            rig.Click(PointOf(creator.__cache_DMIaZUraFKrLYfKjqDkj7N.Outputs.Item1, 0.95f));
+            rig.Run(3);
+            Assert.Equal(new[] { 513f, 513f }, creator.TextureSizepx);
+        }
+
         // The TEXTURE CREATOR (tab 2 of the window) driven as the window drives it while that tab is chosen (Enabled 1), its
         // panel clicked and typed into through an Elementa layer of its own.
         [Fact]
