@@ -99,6 +99,19 @@ namespace Player.Tests
             Assert.Equal(File.ReadAllText(Path.Combine(Root, "Fresh.xml")), File.ReadAllText(Path.Combine(Root, "Second.xml")));
         }
 
+        // One manager, as in a session: every new project goes through all the copy stages, not only the first.
+        [Fact]
+        public void EveryNewProjectOfASessionGetsItsContent()
+        {
+            var manager = Manager.Create(Context("session"));
+            foreach (var name in new[] { "SessionOne", "SessionTwo" })
+            {
+                manager = Run(manager, 60, "Default", name, null, false, false, S(0, 1), out _, include: 1);
+                foreach (var file in new[] { "Paterns/Object00Patern00.xml", "Models/Cube.obj", "Material/Albedo/Default.png", "Walls.xml" })
+                    Assert.True(File.Exists(Path.Combine(Root, name, file)), name + "/" + file);
+            }
+        }
+
         [Fact]
         public void SettingsEditedInTheProjectTabLandInTheProjectParameters()
         {
@@ -107,14 +120,24 @@ namespace Player.Tests
             _VL_Elementa_Core_.Elementa.Core.IElementum_I tab = null;
             Spread<string> strings = null;
             Spread<bool> include = null;
-            Lists Frame(Lists l) => l.Update(Path.Combine(Root, "Default"), false, StyleRule.CreateDefault(), StyleRule.CreateDefault(), StyleRule.CreateDefault(),
+            // The scene editor hands the tab the control bar's project file; the lists show the files of that project's folders.
+            Lists Frame(Lists l) => l.Update(Path.Combine(Root, "Default.xml"), false, StyleRule.CreateDefault(), StyleRule.CreateDefault(), StyleRule.CreateDefault(),
                 Spread<Vector2>.Empty, new Vector2(0.3f, 0.25f), Spread<StyleRule>.Empty, false, saved, out tab, out include, out _, out strings, out _);
             lists = Frame(Frame(lists));
             Assert.Equal(saved.Item2[1], strings);
             Assert.Equal(new[] { "Cube.obj" }, lists.ModelsFilePath.Select(m => Path.GetFileName(m.ToString())));
+            Assert.Equal(new[] { "Default.png", "Default.png" }, lists.AlbedoFilesPath.Concat(lists.HDRIFilePath).Select(m => Path.GetFileName(m.ToString())));
 
             // Through the widgets' input path: retype the Reactive source IP and switch the Model include toggle on.
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context("ui")).SetInput(tab).GetLayer(out var layer);
+            // The typed values are readable on the fields' dark background: the Reactive source IP field holds light (text) pixels.
+            using (var bitmap = new SkiaSharp.SKBitmap(400, 800))
+            using (var canvas = new SkiaSharp.SKCanvas(bitmap))
+            {
+                canvas.Scale(100);
+                layer.Render(canvas, new VL.Skia.LayerContext(new RectangleF(0, 0, 4, 8), new Vector2(400, 800), Vector2.Zero));
+                Assert.Contains(Enumerable.Range(5, 110).SelectMany(x => Enumerable.Range(267, 17).Select(y => bitmap.GetPixel(x, y))), p => p.Red + p.Green + p.Blue > 300);
+            }
             // Clicks the middle of a widget placed at position/size (the patch's values) in the tab group (at 0,0, 4 x 8).
             void Click(Vector2 position, Vector2 size)
             {

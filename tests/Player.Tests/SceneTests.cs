@@ -210,6 +210,45 @@ namespace Player.Tests
             Assert.Equal(0.5f, rig.Walls.Item1[0].X, 3);
         }
 
+        // The program (the Application) with SCENES picked on the control bar: a walls SAVE reloads the project, and the fields
+        // keep the saved wall's values, so the next SAVE writes them again.
+        [Fact]
+        public void AWallsSaveInTheProgramKeepsTheSavedWallInTheFields()
+        {
+            var home = TempFolder("program");
+            var root = Path.Combine(home, "WelmeRix", "3D");
+            CopyFolder(Path.Combine(RepoFolder(), "data", "Default"), root);
+            Environment.SetEnvironmentVariable("HOME", home);
+            var app = _LorroZa4M3DMPlayerM1_5_2_.__auto.LorroZa4M3DMPlayerM1_5_2Application_Gf44BBayKpIPGeVfzTlqbC.Create(Context("program"));
+            void Frames(int count) { for (int i = 0; i < count; i++) { NextFrame(); app = app.Update(); } }
+            void Mouse(VL.Skia.SkiaRenderer form, VL.Lib.IO.Notifications.MouseNotificationKind kind, Vector2 at, int wheel = 0)
+                => form.HandleMouse(kind, form.SpaceToPixels(at), kind == VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown || kind == VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp ? System.Windows.Forms.MouseButtons.Left : System.Windows.Forms.MouseButtons.None, wheel);
+            Frames(3);
+            app.__p_GDn9pnuzMgtOKBxmZdkPsm.__p_QZjZpHdCTzCNCzhxreWs4W.__p_UqXhs5mlfqGN1siX4zP37a.GetForm(out var bar);
+            var scenesCell = MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__v_LxETKUA7Mw5T2jXqS7irlO + MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__v_DRNfOyad6fUfYq5q6Idhq6 * new Vector2(1.5f / 4, 0.5f);
+            Mouse(bar, VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, scenesCell);
+            Mouse(bar, VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, scenesCell);
+            Frames(80);
+            app.__p_SmPEjpTujGDMoXk2RYmXw2.__p_P3XEr7SK1FJNcfptqoBRgm.GetForm(out var scenes);
+            (_VL_Elementa_Core_.Elementa.Core.IElementum_I, Vector3) Size() => app.__p_SmPEjpTujGDMoXk2RYmXw2.__p_VmO7uu0VDmqQAV9C0fJySe.__cache_Pd5myoQoExZNt87X3CyCLo.Outputs;
+            Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseMove, PointOf(Size().Item1, 0.5f, 0.5f / 3));
+            Frames(1);
+            Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseWheel, PointOf(Size().Item1, 0.5f, 0.5f / 3), 3);
+            Frames(5);
+            for (int save = 0; save < 2; save++)
+            {
+                var saveBang = PointOf(app.__p_SmPEjpTujGDMoXk2RYmXw2.__cp_RA5faJcqGs3POzZVMKRxrz[0]);
+                Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseMove, saveBang);
+                Frames(1);
+                Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseDown, saveBang);
+                Mouse(scenes, VL.Lib.IO.Notifications.MouseNotificationKind.MouseUp, saveBang);
+                Frames(40);
+                Assert.True((Size().Item2 - new Vector3(1.3f, 1, 1)).Length() < 1e-4f, Size().Item2.ToString());
+                Serialization.Deserialize(XElement.Load(Path.Combine(root, "Default", "Walls.xml")), NodeContext.CurrentRoot, out WallTuple written);
+                Assert.True((written.Item2[0] - new Vector3(1.3f, 1, 1)).Length() < 1e-4f, written.Item2[0].ToString());
+            }
+        }
+
         // The tab strip: the window reads the chosen tab from the selector under the labels; the TEXTURE CREATOR tab (2) turns the
         // creator on, another tab turns it off.
         [Fact]
@@ -224,6 +263,34 @@ namespace Player.Tests
             Assert.Equal(1, rig.Ui.__p_LkDjylccivcM54jMU6LAJo.Enabled);
             rig.Tab(3);
             Assert.Equal(0, rig.Ui.__p_LkDjylccivcM54jMU6LAJo.Enabled);
+        }
+
+        // In the window, the creator's FX tab label brings up the filter chain, whose first slider picks the filter; the texture
+        // size's "+" buttons are not covered by the picture's "..." (a click there would open the file dialog).
+        [Fact]
+        public void TheCreatorsFiltersAndTextureSizeAreReachedInTheWindow()
+        {
+            var project = "Filters" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Directory.CreateDirectory(Path.Combine(Rig.Root, project));
+            var rig = new Rig(TempFolder("filters"), project);
+            rig.Tab(2);
+            var creator = rig.Ui.__p_LkDjylccivcM54jMU6LAJo;
+            creator.__p_AfNITdEiejNPj3n5MHMea9.GetWidget(out var tabs);
+            var fxLabel = PointOf(tabs, 0.75f);
+            Assert.True(fxLabel.X < rig.Ui.Viewport_Size_In_World_Space.X && fxLabel.Y < rig.Ui.Viewport_Size_In_World_Space.Y, fxLabel.ToString());
+            rig.Click(fxLabel);
+            Assert.Equal("BUMP IT !", creator.SelectedFXname);
+            rig.Click(creator.__cache_MneITaj2d9VMiiwlMQdzpE.Outputs.Item3[0] + new Vector2(0.1f, 0.15f));
+            rig.Run(3);
+            Assert.Equal("POLAR", creator.SelectedFXname);
+
+            rig.Click(PointOf(tabs, 0.25f));
+            rig.Click(PointOf(creator.__cache_BjFFc8goucDMyExfR8R5ws.Outputs.Item1, 0.95f));
+            rig.Run(3);
+            Assert.Equal(new[] { 513f, 512f }, creator.TextureSizepx);
+            rig.Click(PointOf(creator.__cache_DMIaZUraFKrLYfKjqDkj7N.Outputs.Item1, 0.95f));
+            rig.Run(3);
+            Assert.Equal(new[] { 513f, 513f }, creator.TextureSizepx);
         }
 
         // The TEXTURE CREATOR (tab 2 of the window) driven as the window drives it while that tab is chosen (Enabled 1), its
@@ -326,6 +393,45 @@ namespace Player.Tests
             Assert.Equal(written.Item7.ToArray(), again.Saved.Item7.ToArray());
             Assert.Equal(written.Item1.ToArray(), again.Walls.Item1.ToArray());
             Assert.Equal(written.Item3.ToArray(), again.Walls.Item3.ToArray());
+        }
+
+        // The texture picker lists the sets of Material\Albedo, the sky picker the pictures of Material\HDRI (with its Prev
+        // folder): the wheel over a picker steps to its last entry.
+        [Fact]
+        public void EachPickerOfTheWallsTabListsItsOwnFolder()
+        {
+            var project = "Pickers" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var material = Path.Combine(Rig.Root, project, "Material");
+            Directory.CreateDirectory(Path.Combine(material, "Albedo"));
+            Directory.CreateDirectory(Path.Combine(material, "HDRI", "Prev"));
+            foreach (var set in new[] { "Default", "Rock", "Stone" })
+                WritePng(Path.Combine(material, "Albedo", set + ".png"), 1);
+            WritePng(Path.Combine(material, "HDRI", "Default.png"), 2);
+            WritePng(Path.Combine(material, "HDRI", "Prev", "Default.png"), 2);
+            var rig = new Rig(Directory.GetParent(Directory.GetParent(Rig.Root).FullName).FullName, project);
+            rig.Wheel(PointOf(rig.Editor.__p_Oc3ChYfm0zaLFBwY2hmePR), -5);
+            Assert.Equal(2f, rig.Walls.Item7[0].Y);
+            rig.Wheel(PointOf(rig.Editor.__p_MzNX3jHjU9BP8xDFYeoLjs), -5);
+            Assert.Equal(1f, rig.Sky[2]);
+
+            // A set imported in IMPORTERS joins the texture picker (the import refreshes the lists).
+            var albedo = Path.Combine(TempFolder("picker-set"), "wood.png");
+            WritePng(albedo, 3);
+            rig.Tab(1);
+            rig.Pick(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_RIRwnhlGelbLNwhWiVRl3Z.Outputs.Item1, albedo);
+            rig.Click(PointOf(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_QfZEZz3NQAmLGUqAjvmB5A.Outputs.Item1));
+            // A sky picture imported in IMPORTERS lands in Material\HDRI and its Prev folder, and joins the sky picker.
+            var sunset = Path.Combine(TempFolder("picker-sky"), "Sunset.png");
+            WritePng(sunset, 4);
+            rig.Pick(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_JJRzfolXbMWNqy3HuuWKY6.Outputs.Item1, sunset);
+            rig.Click(PointOf(rig.Ui.__p_ECsup6SJc1lLVOe0pOcfQX.__cache_R3XbiRDBJdONNOpVjyHRjL.Outputs.Item1));
+            foreach (var copy in new[] { Path.Combine(material, "HDRI", "Sunset.png"), Path.Combine(material, "HDRI", "Prev", "Sunset.png") })
+                Assert.Equal(File.ReadAllBytes(sunset), File.ReadAllBytes(copy));
+            rig.Tab(0);
+            rig.Wheel(PointOf(rig.Editor.__p_Oc3ChYfm0zaLFBwY2hmePR), -5);
+            Assert.Equal(3f, rig.Walls.Item7[0].Y);
+            rig.Wheel(PointOf(rig.Editor.__p_MzNX3jHjU9BP8xDFYeoLjs), -5);
+            Assert.Equal(3f, rig.Sky[2]);
         }
 
         [Fact]
