@@ -571,6 +571,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var editedStep = stepPlusUp ? selectedStep : newSelectedStep;
             modifier = modifier.Update(stepRecords, liveValues, editedStep, out ObjectSpreads newEditedRecord);
             SpreadOps.SetSlice<ObjectSpreads>(stepModifiers, liveModifier, editedStep, out Spread<ObjectSpreads> newEditedFX);
+            // On "-" the panel still shows the removed step: the steps are written as the removal left them.
+            if (stepMinusUp)
+            {
+                newEditedRecord = stepRecords;
+                newEditedFX = stepModifiers;
+            }
             editedRecordDelay = editedRecordDelay.SetValue(newEditedRecord);
             stepValuesDelay = stepValuesDelay.SetValue(liveValues);
             // The edit is written into the list on the next frame when the panel's values differ from the stored
@@ -874,7 +880,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var lightStepsCreator = __p_F4QFpLBFN45OTMok7wiL80;
             lightStepsCreator = lightStepsCreator.Update(lightReload, lightStepPlusUp, previousLightStep, lightStepMinusUp, lightPose, lightTarget, lightColor, lightAmbient, lightIntensity, lightRange, lightMode, lightRecordLoad, savedLightRecord, selectedLightStep, out int newLightStepCount, out ObjectSpreads lightStepRecords, out ObjectValues currentLightStepValues);
             lightStepIndexDelay = lightStepIndexDelay.SetValue(selectedLightStep);
-            lightStepValuesDelay = lightStepValuesDelay.SetValue(currentLightStepValues);
             SpreadOps.Count<ObjectSpreads>(editedLightFX ?? Spread<ObjectSpreads>.Empty, out int lightModifierCount);
             IntOps.OperatorGreater(lightModifierCount, newLightStepCount, out bool needsLightModifierNot);
             BoolOps.NOT(needsLightModifierNot, out bool needsLightModifier);
@@ -885,7 +890,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var newSelectedLightStep = selectedLightStep;
             if (lightStepPlusUp)
                 newSelectedLightStep = newLightStepCount - 1;
-            newSelectedLightStep = Math.Max(0, Math.Min(newSelectedLightStep, Math.Max(newLightStepCount - 1, 0)));
+            if (!lightReload)
+                newSelectedLightStep = Math.Max(0, Math.Min(newSelectedLightStep, Math.Max(newLightStepCount - 1, 0)));
             // The lights panel edits the selected step of the selected light; a light can be linked to one of
             // the objects, whose names it lists.
             ObjectOps.ToString(newSelectedLight, out string lightNumberText);
@@ -894,9 +900,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var lightsPanel = __p_DOYDslhAZD0Nl41BhNS9xz;
             lightsPanel = lightsPanel.Update(onopenInsideLights, localStyleRules, GlobalRefresh_In, cellPositions, quarterSize, vectorStyleRule, buttonStyle, txtStyle, lightStepRecords, newSelectedLightStep, ProjectName_In, lightNumberText, lightPatternNumberText, lightStepModifiers, newNames, out IElementum_I lightsPanelElement, out ObjectValues liveLightValues, out ObjectSpreads liveLightModifier);
             var lightModifier = __p_Ojn4BuE7HuaNpilPjAUxX7;
-            lightModifier = lightModifier.Update(lightStepRecords, liveLightValues, newSelectedLightStep, out ObjectSpreads newEditedLightRecord);
-            SpreadOps.SetSlice<ObjectSpreads>(lightStepModifiers, liveLightModifier, newSelectedLightStep, out Spread<ObjectSpreads> newEditedLightFX);
+            var editedLightStep = lightStepPlusUp ? selectedLightStep : newSelectedLightStep;
+            lightModifier = lightModifier.Update(lightStepRecords, liveLightValues, editedLightStep, out ObjectSpreads newEditedLightRecord);
+            SpreadOps.SetSlice<ObjectSpreads>(lightStepModifiers, liveLightModifier, editedLightStep, out Spread<ObjectSpreads> newEditedLightFX);
+            if (lightStepMinusUp)
+            {
+                newEditedLightRecord = lightStepRecords;
+                newEditedLightFX = lightStepModifiers;
+            }
             editedLightRecordDelay = editedLightRecordDelay.SetValue(newEditedLightRecord);
+            lightStepValuesDelay = lightStepValuesDelay.SetValue(liveLightValues);
             IntOps.OperatorGreater(newLightStepCount, 0, out bool lightRecordsLoaded);
             BoolOps.NOT(lightReload, out bool noLightReload);
             BoolOps.NOT(lightRecordLoad, out bool noLightRecordLoad);

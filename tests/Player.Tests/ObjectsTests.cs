@@ -264,22 +264,33 @@ namespace Player.Tests
         }
 
         // "+" appends a copy of the current step and selects it: the step it copies stays as it was, and later edits land in
-        // the new step (issue 18).
+        // the new step; "-" removes the current step and leaves the others as they were (issue 18). For an object, then a light.
         [Fact]
         public void StepPlusAppendsACopyOfTheCurrentStepAndSelectsIt()
         {
             var editor = new Editor { Project = NewProject(), Parameters = Parameters(1, 0) };
             editor.Load();
-            editor.WheelPoseX(5);
-            editor.Click(0.23f, 1.8f);
-            Assert.Equal(1, editor.UI.SelectedTep);
-            editor.WheelPoseX(2);
-            editor.Save();
-            var reader = PaterntReader.Create(NodeContext.CurrentRoot.CreateSubContext("ObjectsTests", Guid.NewGuid().ToString("N")));
-            Spread<Spreads> steps = null;
-            for (int frame = 0; frame < 4; frame++)
-                reader = reader.Update(Root, editor.Project, "Object00Patern00", true, false, out _, out steps);
-            Assert.Equal(new[] { 0.5f, 0.7f }, steps.Last().Item1.Select(pose => (float)Math.Round(pose.X, 3)).ToArray());
+            float[] EditStepsAndSave(Action<int> wheelPoseX, Func<int> selectedStep, string pattern)
+            {
+                wheelPoseX(5);
+                editor.Click(0.23f, 1.8f);
+                Assert.Equal(1, selectedStep());
+                wheelPoseX(2);
+                editor.Click(0.23f, 1.8f);
+                wheelPoseX(2);
+                editor.Click(0.68f, 1.8f);
+                editor.Save();
+                var reader = PaterntReader.Create(NodeContext.CurrentRoot.CreateSubContext("ObjectsTests", Guid.NewGuid().ToString("N")));
+                Spread<Spreads> steps = null;
+                for (int frame = 0; frame < 4; frame++)
+                    reader = reader.Update(Root, editor.Project, pattern, true, false, out _, out steps);
+                return steps.Last().Item1.Select(pose => (float)Math.Round(pose.X, 3)).ToArray();
+            }
+            Assert.Equal(new[] { 0.5f, 0.7f }, EditStepsAndSave(editor.WheelPoseX, () => editor.UI.SelectedTep, "Object00Patern00"));
+            editor.LightsTab();
+            editor.Add();
+            var lightPose = editor.UI.__p_DOYDslhAZD0Nl41BhNS9xz.__cache_NCx1tW7HH8oLmeOVLA3JhR.Outputs.Item1;
+            Assert.Equal(new[] { 0.5f, 0.7f }, EditStepsAndSave(steps => editor.WheelX(lightPose, 0.03f, steps), () => editor.UI.SelectedLightsTep, "Light00Patern00"));
         }
 
         // The whole program (issue 18): SAVE in the objects editor also writes the project's parameters, so the added objects
