@@ -527,6 +527,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             IntOps.OperatorMinus(patternLength, 1, out int recordIndex);
             SpreadOps.GetSlice<ObjectSpreads>(selectedObjectPattern, __slot_O8TSZN4QFS1MlQNVoM2Y0w, recordIndex, out ObjectSpreads savedRecord);
             SpreadOps.RemoveSliceAt<ObjectSpreads>(selectedObjectPattern, recordIndex, out Spread<ObjectSpreads> savedModifiers);
+            // A pattern without step modifiers loads one empty modifier (the one the FX creator shows in their place), so "+"
+            // adds its copy after it and each step keeps its own (objects and lights).
+            SpreadOps.GetSpread<ObjectSpreads>(defaultSteps, 0, 1, out Spread<ObjectSpreads> emptyModifiers);
+            SpreadOps.AvoidEmpty<ObjectSpreads>(savedModifiers, emptyModifiers, out savedModifiers, out _);
             var stepIndexDelay = __p_RB3S2868QqhOHaBa8xcFLa;
             stepIndexDelay = stepIndexDelay.GetValue(out int previousStep);
             var stepValuesDelay = __p_ETOme42M11WMDCCJUsXjpQ;
@@ -868,6 +872,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             IntOps.OperatorMinus(lightPatternLength, 1, out int lightRecordIndex);
             SpreadOps.GetSlice<ObjectSpreads>(selectedLightPatternSpread, __slot_O8TSZN4QFS1MlQNVoM2Y0w, lightRecordIndex, out ObjectSpreads savedLightRecord);
             SpreadOps.RemoveSliceAt<ObjectSpreads>(selectedLightPatternSpread, lightRecordIndex, out Spread<ObjectSpreads> savedLightModifiers);
+            SpreadOps.GetSpread<ObjectSpreads>(LightBaseParams, 0, 1, out Spread<ObjectSpreads> emptyLightModifiers);
+            SpreadOps.AvoidEmpty<ObjectSpreads>(savedLightModifiers, emptyLightModifiers, out savedLightModifiers, out _);
             var lightStepIndexDelay = __p_MkJXFML5eGsPVxbapSoH25;
             lightStepIndexDelay = lightStepIndexDelay.GetValue(out int previousLightStep);
             var lightStepValuesDelay = __p_D3hCMtuPjlDL0woGHIHxbv;

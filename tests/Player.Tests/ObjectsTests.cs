@@ -264,7 +264,8 @@ namespace Player.Tests
         }
 
         // "+" appends a copy of the current step and selects it: the step it copies stays as it was, and later edits land in
-        // the new step; "-" removes the current step and leaves the others as they were (issue 18). For an object, then a light.
+        // the new step; "-" removes the current step and leaves the others as they were; each step has its own modifier, also
+        // from a pattern without any (issue 18). For an object, then a light.
         [Fact]
         public void StepPlusAppendsACopyOfTheCurrentStepAndSelectsIt()
         {
@@ -284,6 +285,7 @@ namespace Player.Tests
                 Spread<Spreads> steps = null;
                 for (int frame = 0; frame < 4; frame++)
                     reader = reader.Update(Root, editor.Project, pattern, true, false, out _, out steps);
+                Assert.Equal(steps.Last().Item1.Count, steps.Count - 1);
                 return steps.Last().Item1.Select(pose => (float)Math.Round(pose.X, 3)).ToArray();
             }
             Assert.Equal(new[] { 0.5f, 0.7f }, EditStepsAndSave(editor.WheelPoseX, () => editor.UI.SelectedTep, "Object00Patern00"));
