@@ -534,12 +534,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var cacheF = this.__cache_QOyvrdT0zNgNjNiB1X5MfM;
             if (object.ReferenceEquals(cacheF, null))
             {
-                // This cache has the hover component as its only input. A new saved value for F,
-                // such as after changing ReadIndex_In, reaches the widget only when a rebuild is
-                // forced by hover, the open flag or the slot flag.
-                cacheF = new Intrinsics.CacheManager<System.ValueTuple<HoverableC>, (ElementumI, float)>((_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
+                cacheF = new Intrinsics.CacheManager<(float, HoverableC), (ElementumI, float)>((_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
             }
-            var inputsF = System.ValueTuple.Create<HoverableC>(hoverF);
+            var inputsF = (currentF, hoverF);
             var outputsF = cacheF.Outputs;
             if (refreshF || cacheF.InputsChanged(inputsF))
             {
@@ -1013,7 +1010,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                  && EqualityComparer<HoverableC>.Default.Equals(hoverE, this.__p_A4lQdGhRuWvM6crAMzevdO)
                  && EqualityComparer<Intrinsics.CacheManager<(Vector2, float, HoverableC), (ElementumI, float)>>.Default.Equals(cacheE, this.__cache_JBGEQB6shv9NBcqgmDyU8N)
                  && EqualityComparer<HoverableC>.Default.Equals(hoverF, this.__p_DQ1gQ3kG0NjQYRWuwSuo6s)
-                 && EqualityComparer<Intrinsics.CacheManager<System.ValueTuple<HoverableC>, (ElementumI, float)>>.Default.Equals(cacheF, this.__cache_QOyvrdT0zNgNjNiB1X5MfM)
+                 && EqualityComparer<Intrinsics.CacheManager<(float, HoverableC), (ElementumI, float)>>.Default.Equals(cacheF, this.__cache_QOyvrdT0zNgNjNiB1X5MfM)
                  && EqualityComparer<HoverableC>.Default.Equals(hoverPosition, this.__p_FP2Z1wqdG4hLT66e2pkz2g)
                  && EqualityComparer<Intrinsics.CacheManager<(Vector2, HoverableC), (Vector2DElement, Vector2)>>.Default.Equals(cachePosition, this.__cache_SjdObyINrEQNm6ZTFMBvvx)
                  && EqualityComparer<Intrinsics.CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<ElementumI>>>.Default.Equals(labelsCache1, this.__cache_TgxNgZNQaAwQdrdw5AkPJC)

@@ -262,7 +262,9 @@ namespace Player.Tests
         {
             CamerasRig.MakeProject("Resave", CamerasRig.Cameras(CamA, CamB), CamerasRig.Presets(2));
             var rig = new CamerasRig("Resave");
+            // Each picked camera shows its own Far, so a save after picking writes every Far as it was.
             rig.PickCamera(1);
+            Near(50f, rig.Selected.Item6);
             rig.WheelNear(5);
             rig.Save();
             rig.PickCamera(0);
@@ -271,6 +273,7 @@ namespace Player.Tests
             Serialization.Deserialize(XElement.Load(CamerasRig.File("Resave", "Cameras.xml")), NodeContext.CurrentRoot, out CamsTuple written);
             Near(2.5f, written.Item5[1]);
             Near(99f, written.Item6[0]);
+            Near(50f, written.Item6[1]);
         }
 
         [Fact]
