@@ -160,7 +160,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Vector2Ops.Vector_Join(2f, 0f, out Vector2 skyTitlePosition);
             SpreadOps.GetSlice<StyleRule>(LocalStyleRules_In, __v_FIHyLcxcYORNqafPE7LZkk, 0, out StyleRule skyLocalRule);
             var skyTitle = TitleCache(__cache_SIIyhst6ZIvP8vfTLC3BGG, "SIIyhst6ZIvP8vfTLC3BGG", skyTitlePosition, QuarterSize_In, __v_N1q7ceLnNotPnGNA9rOBWk, titleStyle, skyLocalRule, __v_R9Ex7DCUIDVMdvb3g2Br3X, __slot_Qdy8KL6dnHhO5m0aAISOkh, OnOpenInside_In, out var skyTitleCache);
-            var skyList = ListCache(__cache_FmP3m9U1nTTQP55msiThPr, "FmP3m9U1nTTQP55msiThPr", hdriFiles, QuarterSize_In, __v_CSBtshd5RS5MySxxSpArh3, __v_IcKSdV6gZnvMwGVCuG28k9, 0f, __v_TbygQQCw8PRLY2RYUS03yI, __v_SRqHxLGNKsjNs4AJhGVn4s, __v_Vj5Oh0zgXYoNly6PilOz9w, blacktxt, listTextRule, out var skyListCache, out bool skyListChanged);
+            var skyList = ListCache(__cache_FmP3m9U1nTTQP55msiThPr, "FmP3m9U1nTTQP55msiThPr", hdriFiles, QuarterSize_In, __v_CSBtshd5RS5MySxxSpArh3, __v_IcKSdV6gZnvMwGVCuG28k9, 0f, __v_TbygQQCw8PRLY2RYUS03yI, __v_SRqHxLGNKsjNs4AJhGVn4s, __v_Vj5Oh0zgXYoNly6PilOz9w, blacktxt, listTextRule, OnOpenInside_In, out var skyListCache, out bool skyListChanged);
             var skyHoverable = __p_KROpp1LMw6HOyyYGPav0ct;
             skyHoverable = skyHoverable.GetHovered(out bool skyHovered);
             PrimitiveBool.OR(skyListChanged, OnOpenInside_In, out bool skyRefresh);
@@ -170,7 +170,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Vector2Ops.Vector_Join(2f, 2.6f, out Vector2 objTitlePosition);
             SpreadOps.GetSlice<StyleRule>(LocalStyleRules_In, __v_Aoqi5gsAOZHMm0h8fLajaR, 2, out StyleRule objLocalRule);
             var objTitle = TitleCache(__cache_Ctmgv1j29C0MxZr4NRCtVQ, "Ctmgv1j29C0MxZr4NRCtVQ", objTitlePosition, QuarterSize_In, __v_HgcINyP0VCjLK3OCwSUkJJ, titleStyle, objLocalRule, __v_UdLttk6RezbQJyiU41mX0B, __slot_JHUC3ZMiCUcO6Vrjxgvhpr, OnOpenInside_In, out var objTitleCache);
-            var objList = ListCache(__cache_BG0gRvdCIEMPRW1q1umEee, "BG0gRvdCIEMPRW1q1umEee", albedoFiles, QuarterSize_In, __v_EZSOlnv4PCHPtj1BQvCnc9, __v_IpwZJ7PrO6HNoITLnoSyzY, __slot_CsNJHYlqdv4L41i1zBQQAs, __v_VLH2H6dXiRFMJ4smgQ1CL9, __v_ELFdvc1HDSCPvL2lTUDuNa, __v_Qsae39vifHgMq1cXhC6i5E, blacktxt, listTextRule, out var objListCache, out bool objListChanged);
+            var objList = ListCache(__cache_BG0gRvdCIEMPRW1q1umEee, "BG0gRvdCIEMPRW1q1umEee", albedoFiles, QuarterSize_In, __v_EZSOlnv4PCHPtj1BQvCnc9, __v_IpwZJ7PrO6HNoITLnoSyzY, __slot_CsNJHYlqdv4L41i1zBQQAs, __v_VLH2H6dXiRFMJ4smgQ1CL9, __v_ELFdvc1HDSCPvL2lTUDuNa, __v_Qsae39vifHgMq1cXhC6i5E, blacktxt, listTextRule, OnOpenInside_In, out var objListCache, out bool objListChanged);
             var objHoverable = __p_JyO4PI37mNrQIwhsayocgV;
             objHoverable = objHoverable.GetHovered(out bool objHovered);
             PrimitiveBool.OR(objListChanged, OnOpenInside_In, out bool objRefresh);
@@ -180,7 +180,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Vector2Ops.Vector_Join(2f, 5.2f, out Vector2 modelsTitlePosition);
             SpreadOps.GetSlice<StyleRule>(LocalStyleRules_In, __v_JLHwBVrEa4kQaWyuFWcmKZ, 3, out StyleRule modelsLocalRule);
             var modelsTitle = TitleCache(__cache_LCL1XqzJNdhP2AXBK4AtQD, "LCL1XqzJNdhP2AXBK4AtQD", modelsTitlePosition, QuarterSize_In, __v_CIIdHdcQxXQLLi3mjmW8bq, titleStyle, modelsLocalRule, __v_DmudUz6lDbUNmGDzyHT2ry, __slot_U9tH1z8OmpLP7BhzxFLuGW, OnOpenInside_In, out var modelsTitleCache);
-            var modelsList = ListCache(__cache_E8eQoi9CZBhOHgVDzJU5Wo, "E8eQoi9CZBhOHgVDzJU5Wo", modelFiles, QuarterSize_In, __v_G4OWcz4s9bILJPxG5bzDXk, __v_DGdcggzeZbeMTyF6dzTk3r, __slot_HwSu3xwof7pPZL05PyTeJl, __v_Cfm94bHERXJP3wmALqWHIw, __v_LWhSQFAaEfiOQUtfIkwejg, __v_QT0oH2j9gnROe7EmRTDsx7, blacktxt, listTextRule, out var modelsListCache, out bool modelsListChanged);
+            var modelsList = ListCache(__cache_E8eQoi9CZBhOHgVDzJU5Wo, "E8eQoi9CZBhOHgVDzJU5Wo", modelFiles, QuarterSize_In, __v_G4OWcz4s9bILJPxG5bzDXk, __v_DGdcggzeZbeMTyF6dzTk3r, __slot_HwSu3xwof7pPZL05PyTeJl, __v_Cfm94bHERXJP3wmALqWHIw, __v_LWhSQFAaEfiOQUtfIkwejg, __v_QT0oH2j9gnROe7EmRTDsx7, blacktxt, listTextRule, OnOpenInside_In, out var modelsListCache, out bool modelsListChanged);
             var modelsHoverable = __p_ILjmHJJnbYTNdVGhA5gowy;
             modelsHoverable = modelsHoverable.GetHovered(out bool modelsHovered);
             PrimitiveBool.OR(modelsListChanged, OnOpenInside_In, out bool modelsRefresh);
@@ -522,7 +522,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             controllerDialog = controllerDialog.SetPositionSize(__slot_P5iImIGa87DMrfDconhuh4, __slot_GNgiPfGVNSgLmBUGRlqSzQ, __v_DGiwPCFBik9QYTZmiUqvJp);
             controllerDialog = controllerDialog.SetDialogAttributes(true, __v_UxUnNGX1aU6QMmrOww4rFc, "All files|*.*", false);
             controllerDialog = controllerDialog.SetValue(controllerValue, setValues, false);
-            var controllerRules = Rules(__pin_group_Style_Rule_In_USqKChyGyI9Mw3X9caQJJi, textFieldStyle, textFiedHoverd, blacktxt);
+            var controllerRules = Rules(__pin_group_Style_Rule_In_USqKChyGyI9Mw3X9caQJJi, textFieldStyle, textFiedHoverd, focusBlackTxt);
             var controllerStyle = __p_USqKChyGyI9Mw3X9caQJJi.SetStyleRules(controllerRules).GetComponent(out ComponentI controllerStyleComponent);
             var controllerComponents = Components(__pin_group_Component_In_NlceWrEe4pILvV33qobIdA, controllerStyleComponent);
             controllerDialog = controllerDialog.SetExternalComponents(controllerComponents).GetWidget(out ElementumI controllerElement).GetValue(out string controllerPath);
@@ -1124,14 +1124,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             return outputs.Item1;
         }
 
-        // The file names of a folder, one text per file (name and extension), in a tall group.
-        ElementumI ListCache(CacheManager<ValueTuple<Spread<VPath>>, ValueTuple<ElementumI>> cache, string id, Spread<VPath> files, Vector2 quarterSize, RectangleAnchor lineAnchor, Vector2 lineScale, float lineX, Vector2 groupPosition, Vector2 groupSize, RectangleAnchor groupAnchor, StyleRule textRule, StyleRule localTextRule, out CacheManager<ValueTuple<Spread<VPath>>, ValueTuple<ElementumI>> cacheOut, out bool changed)
+        // The file names of a folder, one text per file (name and extension), in a tall group: made again when the files change and while the window opens.
+        ElementumI ListCache(CacheManager<ValueTuple<Spread<VPath>>, ValueTuple<ElementumI>> cache, string id, Spread<VPath> files, Vector2 quarterSize, RectangleAnchor lineAnchor, Vector2 lineScale, float lineX, Vector2 groupPosition, Vector2 groupSize, RectangleAnchor groupAnchor, StyleRule textRule, StyleRule localTextRule, bool force, out CacheManager<ValueTuple<Spread<VPath>>, ValueTuple<ElementumI>> cacheOut, out bool changed)
         {
             var nodeContext = __GetContext__();
             cache = cache ?? new CacheManager<ValueTuple<Spread<VPath>>, ValueTuple<ElementumI>>(ValueTuple.Create(ElementumOps.CreateDefault()));
             var inputs = ValueTuple.Create(files);
             var outputs = cache.Outputs;
-            changed = cache.InputsChanged(inputs);
+            changed = force || cache.InputsChanged(inputs);
             if (changed)
             {
                 var listContext = nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", id);

@@ -157,6 +157,18 @@ namespace Player.Tests
             lists = Frame(lists);
             Assert.Equal("127.0.0.9", strings[0]);
             Assert.Equal(new[] { false, false, true, false }, include);
+            // A MIDI file picked in its field's dialog reads on the dark field without the pointer on it: light (text) pixels.
+            lists.__p_NlceWrEe4pILvV33qobIdA.GetWidget(out var midiField);
+            SetPickedPath(midiField, Path.Combine(Home, "Controller.mid"));
+            lists = Frame(lists);
+            using (var bitmap = new SkiaSharp.SKBitmap(400, 800))
+            using (var canvas = new SkiaSharp.SKCanvas(bitmap))
+            {
+                canvas.Scale(100);
+                layer.Render(canvas, new VL.Skia.LayerContext(new RectangleF(0, 0, 4, 8), new Vector2(400, 800), Vector2.Zero));
+                var b = BoundsOf(midiField);
+                Assert.Contains(Enumerable.Range((int)(b.X * 100) + 3, (int)(b.Width * 100) - 6).SelectMany(x => Enumerable.Range((int)(b.Y * 100) + 3, (int)(b.Height * 100) - 6).Select(y => bitmap.GetPixel(x, y))), p => p.Red + p.Green + p.Blue > 300);
+            }
 
             // The edited strings go into the parameters, are saved and read back.
             _VL_Collections_.Collections.Spread._Operations_.SetSlice(saved.Item2, strings, 1, out var editedStrings);
@@ -166,6 +178,41 @@ namespace Player.Tests
             AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.Create(Context("listreader")).Update(loaded, out _, out _, out _, out var ip, out _, out _,
                 out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
             Assert.Equal("127.0.0.9", ip);
+        }
+
+        // The PROJECT tab of the SCENES window opened on a project with three texture sets and two models: each list shows one
+        // light entry per row, not cut at its panel's left edge.
+        [Fact]
+        public void TheProjectTabListsOneReadableEntryPerRow()
+        {
+            var project = Path.Combine(Root, "Listed");
+            CopyFolder(Path.Combine(Root, "Default"), project);
+            foreach (var set in new[] { "Rock", "Stone" })
+                File.Copy(Path.Combine(project, "Material", "Albedo", "Default.png"), Path.Combine(project, "Material", "Albedo", set + ".png"));
+            File.Copy(Path.Combine(project, "Models", "Cube.obj"), Path.Combine(project, "Models", "Cone.obj"));
+            var rig = new SceneTests.Rig(project + ".xml", "Listed");
+            rig.Tab(3);
+            var lists = rig.Ui.__p_KxlrUuVokUUOqPmWcSSqoh;
+            rig.Ui.__p_P3XEr7SK1FJNcfptqoBRgm.GetForm(out var form);
+            using (var bitmap = new SkiaSharp.SKBitmap(form.ClientSize.Width, form.ClientSize.Height))
+            using (var canvas = new SkiaSharp.SKCanvas(bitmap))
+            {
+                canvas.Scale(100);
+                ((VL.Skia.ILayer)rig.Ui.__p_CKFBRDDvprmLKpbAimYuE0).Render(canvas, new VL.Skia.LayerContext(new RectangleF(0, 0, bitmap.Width / 100f, bitmap.Height / 100f), new Vector2(bitmap.Width, bitmap.Height), Vector2.Zero));
+                // The light pixels in the top 100 px of an element's inside (2 px in from its edges): their rows grouped into runs, and the leftmost.
+                (int rows, int left) Light(object element)
+                {
+                    var b = BoundsOf(element);
+                    int x0 = (int)(b.X * 100) + 2, x1 = Math.Min(bitmap.Width, (int)(b.Right * 100)) - 2, y0 = (int)(b.Y * 100) + 2, y1 = y0 + 100;
+                    var lit = Enumerable.Range(y0, y1 - y0).Select(y => Enumerable.Range(x0, x1 - x0).Where(x => { var p = bitmap.GetPixel(x, y); return Math.Min(p.Red, Math.Min(p.Green, p.Blue)) > 180; }).ToList()).ToList();
+                    return (lit.Where((xs, i) => xs.Count > 0 && (i == 0 || lit[i - 1].Count == 0)).Count(), lit.SelectMany(xs => xs).DefaultIfEmpty(x1).Min() - x0);
+                }
+                var objTextures = Light(lists.__cache_CCWRWU5nVpyLj6FQRUlYgf.Outputs.Item1);
+                var models = Light(lists.__cache_IYfxxDuWVmpMiu0xQwwntH.Outputs.Item1);
+                Assert.Equal(3, objTextures.rows);
+                Assert.Equal(2, models.rows);
+                Assert.True(objTextures.left > 2 && models.left > 2, objTextures.left + ", " + models.left);
+            }
         }
 
         [Fact]
