@@ -130,14 +130,19 @@ namespace Player.Tests
 
             // Through the widgets' input path: retype the Reactive source IP and switch the Model include toggle on.
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Context("ui")).SetInput(tab).GetLayer(out var layer);
-            // The typed values are readable on the fields' dark background: the Reactive source IP field holds light (text) pixels.
-            using (var bitmap = new SkiaSharp.SKBitmap(400, 800))
-            using (var canvas = new SkiaSharp.SKCanvas(bitmap))
+            // Whether the tab, drawn at 100 px a unit, holds light (text) pixels in a pixel rectangle.
+            bool LightPixels(int left, int top, int width, int height)
             {
-                canvas.Scale(100);
-                layer.Render(canvas, new VL.Skia.LayerContext(new RectangleF(0, 0, 4, 8), new Vector2(400, 800), Vector2.Zero));
-                Assert.Contains(Enumerable.Range(5, 110).SelectMany(x => Enumerable.Range(267, 17).Select(y => bitmap.GetPixel(x, y))), p => p.Red + p.Green + p.Blue > 300);
+                using (var bitmap = new SkiaSharp.SKBitmap(400, 800))
+                using (var canvas = new SkiaSharp.SKCanvas(bitmap))
+                {
+                    canvas.Scale(100);
+                    layer.Render(canvas, new VL.Skia.LayerContext(new RectangleF(0, 0, 4, 8), new Vector2(400, 800), Vector2.Zero));
+                    return Enumerable.Range(left, width).SelectMany(x => Enumerable.Range(top, height).Select(y => bitmap.GetPixel(x, y))).Any(p => p.Red + p.Green + p.Blue > 300);
+                }
             }
+            // The typed values are readable on the fields' dark background: the Reactive source IP field holds light (text) pixels.
+            Assert.True(LightPixels(5, 267, 110, 17));
             // Clicks the middle of a widget placed at position/size (the patch's values) in the tab group (at 0,0, 4 x 8).
             void Click(Vector2 position, Vector2 size)
             {
@@ -161,14 +166,8 @@ namespace Player.Tests
             lists.__p_NlceWrEe4pILvV33qobIdA.GetWidget(out var midiField);
             SetPickedPath(midiField, Path.Combine(Home, "Controller.mid"));
             lists = Frame(lists);
-            using (var bitmap = new SkiaSharp.SKBitmap(400, 800))
-            using (var canvas = new SkiaSharp.SKCanvas(bitmap))
-            {
-                canvas.Scale(100);
-                layer.Render(canvas, new VL.Skia.LayerContext(new RectangleF(0, 0, 4, 8), new Vector2(400, 800), Vector2.Zero));
-                var b = BoundsOf(midiField);
-                Assert.Contains(Enumerable.Range((int)(b.X * 100) + 3, (int)(b.Width * 100) - 6).SelectMany(x => Enumerable.Range((int)(b.Y * 100) + 3, (int)(b.Height * 100) - 6).Select(y => bitmap.GetPixel(x, y))), p => p.Red + p.Green + p.Blue > 300);
-            }
+            var b = BoundsOf(midiField);
+            Assert.True(LightPixels((int)(b.X * 100) + 3, (int)(b.Y * 100) + 3, (int)(b.Width * 100) - 6, (int)(b.Height * 100) - 6));
 
             // The edited strings go into the parameters, are saved and read back.
             _VL_Collections_.Collections.Spread._Operations_.SetSlice(saved.Item2, strings, 1, out var editedStrings);
