@@ -384,7 +384,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
                 // the same type still compiles and quietly feeds wrong values. The integer
                 // arguments taken from Frac (fv, fx, fz, gx, hd, ic, jh) carry whole parts only;
                 // the fractional parts are dropped.
-                jw = jw.Update(hd, hg, gh, Position_In, Rotation_In, fv, fx, fz, Radius_In, gk, gx, VectorSize_In, gn, gu, gr, gq, fb, hu, hj, hk, hl, fn, fo, fp, fk, hv, fg, hx, ho, ig, ic, jl, ii, ik, im, ip, @is, it, iu, je, jf, jg, iy, null, adsr_In, actived_In, jh, Texture_In, out jx, out jy);
+                jw = jw.Update(hd, hg, gh, Position_In, Rotation_In, fv, fx, fz, Radius_In, gk, gx, VectorSize_In, gn, gu, gr, gq, fb, hu, hj, hk, hl, fn, fo, fp, fk, hv, fg, hx, ho, ig, ic, jl, ii, ik, im, ip, @is, it, iu, je, jf, jg, iy, Material_In, adsr_In, actived_In, jh, Texture_In, out jx, out jy);
                 jn = jx;
                 jo = jy;
                 // When the context is immutable, the state holder is copied rather than mutated
