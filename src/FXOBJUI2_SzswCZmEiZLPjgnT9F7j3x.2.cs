@@ -22,7 +22,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 // The marker is set before __CreateDefault__ runs, so a nested request made during
                 // setup is caught by the check above.
-                return __instanceBeingConstructed__ = new FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x(NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z", "SzktEBkRmAZPharQ6Z9g1v"), PatchedObject.NewIdentity()).__CreateDefault__();
+                __instanceBeingConstructed__ = new FXOBJUI2_SzswCZmEiZLPjgnT9F7j3x(NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z", "SzktEBkRmAZPharQ6Z9g1v"), PatchedObject.NewIdentity());
+                return __instanceBeingConstructed__.__CreateDefault__();
             }
             finally
             {
