@@ -284,7 +284,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         public  GuiBounds_Nwo2VZgd62SMQSbjOb0ASY Update(global::Stride.Core.Mathematics.Vector2 ClientBounds_In, out global::Stride.Core.Mathematics.Vector2 TierSize_Out, out global::Stride.Core.Mathematics.Vector2 QuarterSize_Out, out float ColumnSize_Out, out global::Stride.Core.Mathematics.Vector2 Vector3Size_Out, out float TXTSize_Out, out float txtsize2_Out, out global::Stride.Core.Mathematics.Vector2 ValueSize_Out, out global::VL.Lib.Collections.Spread<float> RawPosition_Out, out global::VL.Lib.Collections.Spread<float> ColumnPosition_Out, out global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> CellPositions_Out)
         {
             var ctx = base.__GetContext__();
-            var clientBounds = ClientBounds;
+            var clientBounds = ClientBounds_In;
             var cacheId = 0;
             var isCreated = false;
             var cache = this.__cache_QGkmtRxxCbGMvJD9bSvPgv;
