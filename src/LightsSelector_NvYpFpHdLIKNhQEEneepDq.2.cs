@@ -484,15 +484,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     Float32Ops.OperatorEquals(flags0X, 1f, out var shaftEnabled);
                     CompilationHelper.WritePin<bool>(shaftNode.Inputs[3], ref shaftEnabled);
                     CompilationHelper.ReadPin<LightShaftComponent>(shaftNode.Outputs[0], out var shaft);
-                    // The shaft is passed only into the bounding volume. For directional lights it
-                    // is not added to any entity's component list.
+                    // The shaft is passed into the bounding volume and is also added to the
+                    // directional light entity's component list.
                     CompilationHelper.WritePin<LightShaftComponent>(boundingNode.Inputs[1], ref shaft);
                     CompilationHelper.WritePin<bool>(boundingNode.Inputs[2], ref shaftEnabled);
                     CompilationHelper.ReadPin<LightShaftBoundingVolumeComponent>(boundingNode.Outputs[0], out var boundingVolume);
                     var lightComponentBuilder = CollectionBuilders.GetBuilder<EntityComponent>(state.__pin_group_Input_In_A5idzmej1RHPbn67dgqOio, 1);
-                    // For directional lights, the bounding volume is added to the light entity and
-                    // also to the container entity below.
-                    lightComponentBuilder.Add(boundingVolume);
+                    // For directional lights, the shaft sits on the light entity and its bounding
+                    // volume sits on the container entity below.
+                    lightComponentBuilder.Add(shaft);
                     var lightComponents = lightComponentBuilder.Commit();
                     SpreadOps.FromValue<EntityComponent>(lightComponents, out var lightComponentSpread);
                     light = light.SetComponents(lightComponentSpread);
@@ -506,8 +506,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     var container = state.__p_V3GkOzMeThUNJG9YQVUdt5;
                     container = container.SetTransformation(transformation);
                     var containerComponentBuilder = CollectionBuilders.GetBuilder<EntityComponent>(state.__pin_group_Input_In_RRo4mu1qOaKLLUrhgtbQVL, 1);
-                    // This is the same bounding volume instance that was already attached to the
-                    // light entity.
+                    // The bounding volume is attached only to the container entity.
                     containerComponentBuilder.Add(boundingVolume);
                     var containerComponents = containerComponentBuilder.Commit();
                     SpreadOps.FromValue<EntityComponent>(containerComponents, out var containerComponentSpread);
