@@ -109,7 +109,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (SetSlice_In)
                 _VL_Collections_.Collections.Spread._Operations_.SetSlice<string>(removed, Value_In, Index_In, out result);
 
-            managerSpreadtxt_Out = spread;
+            managerSpreadtxt_Out = result;
 
             // An immutable context yields a copy only when the frame delay or list actually
             // changed. Otherwise it returns this.
