@@ -46,9 +46,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             string input = GlobalSaveDir_In + "\\" + Projectname_In + "\\" + "Paterns\\" + Parametername_In + ".xml";
             var path = input.ToPath();
 
-            // File existence is checked only when the path changes, so a file created later under
-            // the same path is not seen until the path changes.
-            if (_checkedInput is null || input != _checkedInput)
+            // File existence is checked when the path changes, on refresh, and while a load is
+            // requested, so a file created later under the same path is seen.
+            if (_checkedInput is null || input != _checkedInput || refresh_In || _previousLoad)
             {
                 _CoreLibBasics_.IO.Path._Operations_.FileExists(path, out _fileExists);
                 _checkedInput = input;
