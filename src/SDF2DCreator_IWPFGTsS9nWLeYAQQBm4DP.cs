@@ -531,7 +531,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Fuse.SDF.CombineSDF ms_18dae2f4769c4e1f5a8b0d2f4c6e7a98y0;
             // The truncated integer is turned into a CombineSDF value by ordinal. Which mode each
             // ordinal means comes from that enum's declaration order.
-            _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<Fuse.SDF.CombineSDF>(ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0, out ms_18dae2f4769c4e1f5a8b0d2f4c6e7a98y0);
+            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<Fuse.SDF.CombineSDF>(ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0, out ms_18dae2f4769c4e1f5a8b0d2f4c6e7a98y0);
             // Combine parameter 2 is a fixed 0.46 and does not follow the Parameters spread.
             Fuse.ShaderNode<System.Single> ms_024e6b68ad12464d9dca36de8f9298c3y0 = __v_EY4tIObvh9MOWtvogLBWKC; // Variable
             _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz ms_67c035a211464510ac959fddf5a74ded = __p_GPKxW6MheigLYZ1ViOWCrx; // Node: CombineSDF
