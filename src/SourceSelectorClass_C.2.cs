@@ -660,7 +660,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     bool value;
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(_io_param5_90_, 0f, out value);
                     bool result19;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(false, out result19);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(showNoise, out result19);
                     bool result20;
                     _CoreLibBasics_.Primitive.Boolean._Operations_.OR(value, result19, out result20);
                     _CoreLibBasics_.Animation.LowFrequencyOscillator redLfo = nodeState.RedLfo;
@@ -1157,7 +1157,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     bool value6;
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(_io_param1_42_, 0f, out value6);
                     bool result52;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(false, out result52);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(showNeurons, out result52);
                     bool result53;
                     _CoreLibBasics_.Primitive.Boolean._Operations_.OR(value6, result52, out result53);
                     _CoreLibBasics_.Animation.LowFrequencyOscillator neuronsLfo = nodeState.__p_B9pVkxztH5yLSNPLDhOEhV;
