@@ -1358,9 +1358,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			bool stopped;
         			_CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(neuronParam1, 0f, out stopped);
         			bool inactive;
-        			// NOT(false) is true, so reset is true on every frame this branch runs,
-        			// whatever param1 is.
-        			_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(false, out inactive);
+        			// This branch only runs while useNeurons is true, so inactive is false
+        			// here. The reset then depends only on param1 being exactly 0.
+        			_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(useNeurons, out inactive);
         			bool reset;
         			_CoreLibBasics_.Primitive.Boolean._Operations_.OR(stopped, inactive, out reset);
         			_CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD lfo = nodes.__p_IXzkISy9V1lPmByI52ugM9;
