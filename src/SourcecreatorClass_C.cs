@@ -316,7 +316,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (__instanceBeingConstructed__ is not null)
                 return CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             else
-                try { return __instanceBeingConstructed__ = new SourcecreatorClass_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z", "PRfbZEsnFKHNUEW6BVVYqZ").WithIsImmutable(false), PatchedObject.NewIdentity()).__CreateDefault__(); }
+                try { return (__instanceBeingConstructed__ = new SourcecreatorClass_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z", "PRfbZEsnFKHNUEW6BVVYqZ").WithIsImmutable(false), PatchedObject.NewIdentity())).__CreateDefault__(); }
                 finally { __instanceBeingConstructed__ = null; }
         }
 
