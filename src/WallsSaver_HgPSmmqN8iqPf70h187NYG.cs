@@ -96,6 +96,23 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(projectDirWithSeparator, Parametername_In, out var fileBaseName);
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(fileBaseName, ".xml", out var fileName);
             _CoreLibBasics_.IO._Operations_.ToPath(fileName, out var temp2);
+            // The project folder path is projectDir, which has no trailing separator and no file
+            // name. It is the parent folder of the XML file.
+            _CoreLibBasics_.IO._Operations_.ToPath(projectDir, out var projectPath);
+            
+            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(projectPath, out var projectDirExists);
+            
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(projectDirExists, out var projectDirMissing);
+            
+            // The folder is created before the write and read below run in this same frame, so
+            // the very first save to a new project finds the folder in place.
+            if (projectDirMissing)
+            {
+                // Passing true creates any missing parent folders along with the project folder.
+                bool createIntermediateDirs = true;
+                
+                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(projectPath, createIntermediateDirs, out var dir, out var created);
+            }
             bool forWrite;
             // A save happens when Write_In is true or when the static slot s is true. s is
             // initialised to false and is never assigned in this class, so saving depends on
@@ -168,24 +185,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             
             _System_Serialization_.System.Serialization._Operations_.Deserialize<System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<System.Single>, VL.Lib.Collections.Spread<System.Single>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>>(loadedElement, ctx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MGw5YPGnHmLZJoz2mupWn1"), out var loaded);
             
-            // The project folder path is projectDir, which has no trailing separator and no file
-            // name. It is the parent folder of the XML file.
-            _CoreLibBasics_.IO._Operations_.ToPath(projectDir, out var projectPath);
-            
-            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(projectPath, out var projectDirExists);
-            
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(projectDirExists, out var projectDirMissing);
-            
-            // The folder is created only after the write and read above have run in this same
-            // frame. On the very first save to a new project, the write therefore happens before
-            // the folder exists.
-            if (projectDirMissing)
-            {
-                // Passing true creates any missing parent folders along with the project folder.
-                bool createIntermediateDirs = true;
-                
-                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(projectPath, createIntermediateDirs, out var dir, out var created);
-            }
             // Output_Out carries the full file name string every frame, whether or not anything
             // was saved or loaded.
             Output_Out = fileName;
