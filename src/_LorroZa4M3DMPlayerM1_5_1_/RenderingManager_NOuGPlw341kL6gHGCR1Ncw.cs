@@ -106,10 +106,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_
                 _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(count, one, out lastIndex);
                 var defaultValue = __v_R7VzurLDAESM8iGHH9hv1p;
                 VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> lastSaved;
-                // The slice is read from Savedvalues_In, not from output, even though lastIndex is
-                // derived from the output count. With 5 entries in output, lastIndex is 4, so slot
-                // 4 of the saved input is taken.
-                _VL_Collections_.Collections.Spread._Operations_.GetSlice(Savedvalues_In, defaultValue, lastIndex, out lastSaved);
+                // The slice is read from output, the same spread lastIndex is derived from. With 5
+                // entries in output, lastIndex is 4, so slot 4 of output is taken.
+                _VL_Collections_.Collections.Spread._Operations_.GetSlice(output, defaultValue, lastIndex, out lastSaved);
                 // The value stored here is read back by GetValue at the start of the next Update,
                 // so the spread manager always sees the previous frame's entry, never the current
                 // one.
