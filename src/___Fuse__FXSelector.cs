@@ -601,9 +601,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     tunnelsState.__p_VCUgRniODNNO2WswalD1Gs = VL.AppServices.CompilationHelper.CreateNodeById(c, "Ripple", "Stride.Textures.Mixer");
                     tunnelsState.__p_CG65HsXhhGvOBmoVjtd9ln = _VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "CG39NjDkbHwOPocSido7bi"));
                 }
-                // The envelope is read from the stage state's Adsr field, not from the Adsr_In
-                // argument.
-                var envelope = tunnelsState.Adsr;
+                // The envelope is read from the Adsr_In argument.
+                var envelope = Adsr_In;
                 _VL_Collections_.Collections.Spread._Operations_.Decons<float>(kaleidoscopeParams, out var p);
                 var magnifyIn11 = AboveHalf(Param(p, 0));
                 var tunnelsNode = tunnelsState.__p_PJkzjlJKOJJPxDsdSeIwW2;
