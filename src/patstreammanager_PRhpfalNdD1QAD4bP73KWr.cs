@@ -115,7 +115,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             if (SetSlice_In)
                 _VL_Collections_.Collections.Spread._Operations_.SetSlice<int>(removed, Value_In, Index_In, out result);
 
-            PatSelecteSpread_Out = spread;
+            PatSelecteSpread_Out = result;
 
             // In an immutable context the instance is never modified. An unchanged state returns
             // this, so callers can detect no change by reference.
