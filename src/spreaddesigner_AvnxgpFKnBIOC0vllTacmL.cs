@@ -184,15 +184,14 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Element)]
         public spreaddesigner_AvnxgpFKnBIOC0vllTacmL Update(int Selector_In, int CountX_In, int CountY_In, float WidthX_In, float Widthy_In, out Spread<Stride.Core.Mathematics.Vector2> SpreadOut_Out) {
             var c = base.__GetContext__();
-            var previousSpreadOut = SpreadOut;
-            // These read the stored fields, not the *_In arguments, so every generator below works
-            // from the values saved by the previous call; the arguments are only written back at
-            // the end of Update.
-            var widthX = WidthX;
-            var widthY = Widthy;
-            var countX = CountX;
-            var countY = CountY;
-            var selector = Selector;
+            // These read the *_In arguments, so every generator below works from the values of
+            // this call; the arguments are written back to the stored fields at the end of
+            // Update.
+            var widthX = WidthX_In;
+            var widthY = Widthy_In;
+            var countX = CountX_In;
+            var countY = CountY_In;
+            var selector = Selector_In;
             // Widths are joined into one size vector shared by the circle and grid layouts; for
             // example 2 and 1 give (2, 1).
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(widthX, widthY, out Stride.Core.Mathematics.Vector2 size);
@@ -433,9 +432,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             // Selector picks one entry of the five-entry group by index; the other four spreads
             // are still passed in, holding whatever their caches last produced.
             _CoreLibBasics_.Control._Operations_.Switch<Spread<Stride.Core.Mathematics.Vector2>, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(selector, inputs, out var selected);
-            // The out value is the spread stored by the previous call, not the one selected just
-            // above; a change of Selector or counts shows up in SpreadOut_Out one call later.
-            SpreadOut_Out = previousSpreadOut;
+            // The out value is the spread selected just above.
+            SpreadOut_Out = selected;
             var result = this;
             if (c.IsImmutable) {
                 // The instance is reused only when every input and every cache, the input group
