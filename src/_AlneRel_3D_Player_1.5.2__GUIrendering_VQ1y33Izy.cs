@@ -324,7 +324,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
           // The new instance is stored in the thread-static field before __CreateDefault__ runs,
           // so any nested CreateDefault call made while its members are being set up hits the
           // guard above instead of recursing.
-          return __instanceBeingConstructed__ = new GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd(NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z","VQ2p50DzeUvCmNRGl0VNug"), PatchedObject.NewIdentity()).__CreateDefault__();
+          return (__instanceBeingConstructed__ = new GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd(NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z","VQ2p50DzeUvCmNRGl0VNug"), PatchedObject.NewIdentity())).__CreateDefault__();
         }
         finally
         {

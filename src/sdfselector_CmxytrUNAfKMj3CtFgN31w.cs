@@ -717,7 +717,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             try
             {
-                return __instanceBeingConstructed__ = new sdfselector_CmxytrUNAfKMj3CtFgN31w(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z", "CmucheCTZlWSj6WvYiY64c"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new sdfselector_CmxytrUNAfKMj3CtFgN31w(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EKaxnpfvtpUM8xh9SacZ1z", "CmucheCTZlWSj6WvYiY64c"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally { __instanceBeingConstructed__ = null; }
         }
