@@ -460,7 +460,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(Left_1, out var Ord, out var Inv_T);
             // The integer is turned into a truchet variant; values past the last variant depend on
             // that conversion.
-            _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<Fuse.SDF.TruchetSDF>(Ord, out var Ord_1);
+            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<Fuse.SDF.TruchetSDF>(Ord, out var Ord_1);
             var Operator_6 = Selector_S70 == 6;
             var DisposeCachedOutputs_6 = false;
             var Cache_6 = __cache_PtVKHNNu8kdOVpbY6ZZEe6 ?? CreateCache();
@@ -603,7 +603,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(Value_2, Min_Or_Default0_1, Max_Or_Default0_1, Ord_Min_Or_Default0_1, Ord_Max_Or_Default0_2, out var Result_2);
             var Left_2 = Result_2;
             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(Left_2, out var Ord_2, out var Inv_T_1);
-            _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<Fuse.SDF.GridSDF>(Ord_2, out var Ord_3);
+            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<Fuse.SDF.GridSDF>(Ord_2, out var Ord_3);
             var Operator_8 = Selector_S90 == 8;
             var DisposeCachedOutputs_8 = false;
             var Cache_8 = __cache_VfDmCxWptt1NRDJlyeygeC ?? CreateCache();

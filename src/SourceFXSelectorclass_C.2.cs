@@ -690,7 +690,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					// then converted to the enum by ordinal.
 					Ranges.Map<float, Adaptive>(p5, 0f, 1f, 0f, 3.5f, out float morphologyValue);
 					Float32.Frac(morphologyValue, out int morphologyIndex, out float _);
-					EnumOps.Enum2Ord<VL.Stride.TextureFX.MorphologyType>((object)morphologyIndex, out VL.Stride.TextureFX.MorphologyType morphology);
+					EnumOps.Ord2Enum<VL.Stride.TextureFX.MorphologyType>(morphologyIndex, out VL.Stride.TextureFX.MorphologyType morphology);
 					CompilationHelper.WritePin<VL.Stride.TextureFX.MorphologyType>(erode.Inputs[3], ref morphology);
 					Ranges.Map<float, Adaptive>(p3, 0f, 1f, 0f, 10f, out float erodeRadius);
 					FloatVar erodeRadiusVar = CompilationHelper.SetAndReturn<FloatVar, float>(state.__monadicValue_OHsddKVbF2gPDIxymSoHBH, erodeRadius);
@@ -1067,7 +1067,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					// 1 or 2. The index is converted to the enum by ordinal.
 					Ranges.Map<float, Adaptive>(p7, 0f, 1f, 0f, 2.5f, out float tunnelTypeValue);
 					Float32.Frac(tunnelTypeValue, out int tunnelTypeIndex, out float _);
-					EnumOps.Enum2Ord<VL.Stride.TextureFX.TunnelType>((object)tunnelTypeIndex, out VL.Stride.TextureFX.TunnelType tunnelType);
+					EnumOps.Ord2Enum<VL.Stride.TextureFX.TunnelType>(tunnelTypeIndex, out VL.Stride.TextureFX.TunnelType tunnelType);
 					CompilationHelper.WritePin<VL.Stride.TextureFX.TunnelType>(tunnels.Inputs[3], ref tunnelType);
 					// Tunnel speed is the base speed (0..10) minus the envelope mapped onto
 					// 0..0.9. For example, p8 = 0.5 with a full envelope gives 5 − 0.9 = 4.1. With
@@ -1356,7 +1356,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					// narrower range than the erode stage's 0..3.5.
 					Ranges.Map<float, Adaptive>(p8, 0f, 1f, 0f, 2.5f, out float morphologyValue);
 					Float32.Frac(morphologyValue, out int morphologyIndex, out float _);
-					EnumOps.Enum2Ord<VL.Stride.TextureFX.MorphologyType>((object)morphologyIndex, out VL.Stride.TextureFX.MorphologyType morphology);
+					EnumOps.Ord2Enum<VL.Stride.TextureFX.MorphologyType>(morphologyIndex, out VL.Stride.TextureFX.MorphologyType morphology);
 					Ranges.Map<float, Adaptive>(p10, 0f, 1f, 0.1f, 10f, out float dilateRadius);
 					FloatVar dilateRadiusVar = CompilationHelper.SetAndReturn<FloatVar, float>(state.__monadicValue_LDryAoly4fhObw6cMjqg5e, dilateRadius);
 					FloatVar dilateConstant = __v_IQ6tvLcre8FNGWG18YOWJi;

@@ -308,7 +308,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     float fractionalPart;
                     _CoreLibBasics_.Primitive.Float32._Operations_.Frac(result, out integerPart, out fractionalPart);
                     VL.Stride.TextureFX.PaletteType _io_Type_;
-                    _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.PaletteType>(integerPart, out _io_Type_);
+                    _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.PaletteType>(integerPart, out _io_Type_);
                     VL.Core.IVLNode _io_BasicColorPalette_ = nodeState.ColorPaletteNode;
                     VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.PaletteType>(_io_BasicColorPalette_.Inputs[1], ref _io_Type_);
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(_io_BasicColorPalette_.Inputs[2], ref _io_SizeTextIbnt_99_);
@@ -489,7 +489,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     float fractionalPart;
                     _CoreLibBasics_.Primitive.Float32._Operations_.Frac(result7, out integerPart2, out fractionalPart);
                     VL.Stride.TextureFX.HaloType _io_Type_;
-                    _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.HaloType>(integerPart2, out _io_Type_);
+                    _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.HaloType>(integerPart2, out _io_Type_);
                     VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.HaloType>(_io_Halo_.Inputs[2], ref _io_Type_);
                     VL.AppServices.CompilationHelper.WritePin<float>(_io_Halo_.Inputs[3], ref _io_param2_103_);
                     VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(_io_Halo_.Inputs[4], ref haloColorA);
@@ -640,7 +640,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     float fractionalPart3;
                     _CoreLibBasics_.Primitive.Float32._Operations_.Frac(result13, out integerPart3, out fractionalPart3);
                     VL.Stride.TextureFX.NoiseType _io_Type_;
-                    _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.NoiseType>(integerPart3, out _io_Type_);
+                    _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.NoiseType>(integerPart3, out _io_Type_);
                     VL.Core.IVLNode _io_Noise_ = nodeState.NoiseNode;
                     VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.NoiseType>(_io_Noise_.Inputs[0], ref _io_Type_);
                     float result14;
@@ -1200,7 +1200,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     float fractionalPart4;
                     _CoreLibBasics_.Primitive.Float32._Operations_.Frac(result55, out integerPart4, out fractionalPart4);
                     VL.Stride.Shaders.ShaderFX.BlendOperator blendOperator;
-                    _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.Shaders.ShaderFX.BlendOperator>(integerPart4, out blendOperator);
+                    _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.Shaders.ShaderFX.BlendOperator>(integerPart4, out blendOperator);
                     _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blendB = nodeState.__p_Kl0MJg2M5AcPDEN1WgrIYV;
                     blendB = blendB.SetInput(colorBOutput, this.SamplerStateA, blendAOutput, this.SamplerStateB, blendOperator);
                     blendB = blendB.SetFader(neuronsFader);

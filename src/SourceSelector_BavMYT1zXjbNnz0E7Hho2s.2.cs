@@ -207,7 +207,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(paletteValue, out paletteIndex, out paletteFraction);
                 VL.Stride.TextureFX.PaletteType paletteType;
                 // The whole number is taken as an ordinal of the palette enum.
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.PaletteType>((object)paletteIndex, out paletteType);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.PaletteType>(paletteIndex, out paletteType);
                 IVLNode sourceNode = state.__p_CnJVM7RLUhcO5plJtebItK;
                 CompilationHelper.WritePin(sourceNode.Inputs[1], ref paletteType);
                 CompilationHelper.WritePin(sourceNode.Inputs[2], ref size);
@@ -423,7 +423,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 float haloTypeFraction;
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(haloTypeValue, out haloTypeIndex, out haloTypeFraction);
                 VL.Stride.TextureFX.HaloType haloType;
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.HaloType>((object)haloTypeIndex, out haloType);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.HaloType>(haloTypeIndex, out haloType);
                 CompilationHelper.WritePin(sourceNode.Inputs[2], ref haloType);
                 // param2 is passed unscaled.
                 CompilationHelper.WritePin(sourceNode.Inputs[3], ref param2);
@@ -606,7 +606,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 float noiseTypeFraction;
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(noiseTypeValue, out noiseTypeIndex, out noiseTypeFraction);
                 VL.Stride.TextureFX.NoiseType noiseType;
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.NoiseType>((object)noiseTypeIndex, out noiseType);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.NoiseType>(noiseTypeIndex, out noiseType);
                 IVLNode noiseNode = state.__p_IYi53caHK1mLfq29rgNpW9;
                 CompilationHelper.WritePin(noiseNode.Inputs[0], ref noiseType);
                 float scaleX;
@@ -1291,7 +1291,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 float blendFraction;
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(blendValue, out blendIndex, out blendFraction);
                 BlendOperator blendOperator;
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<BlendOperator>((object)blendIndex, out blendOperator);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<BlendOperator>(blendIndex, out blendOperator);
                 TextureBlend blendB = state.__p_RZW9TJwcbniO8Gd4pgo2Fc;
                 blendB = blendB.SetInput(colorTextureB, this.NeuronsBlendBSamplerA, blendedA, this.NeuronsBlendBSamplerB, blendOperator);
                 blendB = blendB.SetFader(neuronsFader);

@@ -387,7 +387,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			PaletteType paletteType;
         			// The integer is turned into a PaletteType by ordinal. The 2.5 upper bound
         			// keeps the result within the first three ordinals for inputs in 0..1.
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<PaletteType>(paletteIndex, out paletteType);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<PaletteType>(paletteIndex, out paletteType);
         			IVLNode paletteNode = nodes.__p_ROwaV7JBaSXM6NfNublF7G;
         			CompilationHelper.WritePin(paletteNode.Inputs[1], ref paletteType);
         			CompilationHelper.WritePin(paletteNode.Inputs[2], ref baseSize);
@@ -585,7 +585,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			float haloTypeFraction;
         			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(haloTypeValue, out haloTypeIndex, out haloTypeFraction);
         			HaloType haloType;
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<HaloType>(haloTypeIndex, out haloType);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<HaloType>(haloTypeIndex, out haloType);
         			CompilationHelper.WritePin(haloNode.Inputs[2], ref haloType);
         			// param2 goes to the node's fourth input unmapped.
         			CompilationHelper.WritePin(haloNode.Inputs[3], ref baseParam2);
@@ -761,7 +761,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			float noiseTypeFraction;
         			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(noiseTypeValue, out noiseTypeIndex, out noiseTypeFraction);
         			NoiseType noiseType;
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<NoiseType>(noiseTypeIndex, out noiseType);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<NoiseType>(noiseTypeIndex, out noiseType);
         			IVLNode noiseNode = nodes.__p_UI2IJ9cesZaNtvWVsAFZAU;
         			CompilationHelper.WritePin(noiseNode.Inputs[0], ref noiseType);
         			float scaleX;
@@ -1412,7 +1412,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			float operatorFraction;
         			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(operatorValue, out operatorIndex, out operatorFraction);
         			ShaderFX.BlendOperator secondOperator;
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<ShaderFX.BlendOperator>(operatorIndex, out secondOperator);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<ShaderFX.BlendOperator>(operatorIndex, out secondOperator);
         			_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q secondBlend = nodes.__p_J1xZ7el0EYyOew7MnXBgAj;
         			SamplerState thirdSampler = __v_MzBbMwpD2WkNnQHaXQCMFh;
         			SamplerState fourthSampler = __v_EX7fh92wg47LTSRAkH27No;

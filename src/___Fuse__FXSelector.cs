@@ -385,7 +385,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // 0..3. Example: 0.9 gives 3.15, which gives 3. The enum is built from the
                 // ordinal.
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(MapUnit(Param(p, 5), 0f, 3.5f), out int morphologyIndex, out float _);
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.MorphologyType>((object)morphologyIndex, out VL.Stride.TextureFX.MorphologyType erodeIn3);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.MorphologyType>(morphologyIndex, out VL.Stride.TextureFX.MorphologyType erodeIn3);
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.MorphologyType>(erodeNode.Inputs[3], ref erodeIn3);
                 var erodeIn4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(posterizeState.__monadicValue_C0Gl6C554DhQWhhBMj5E05, MapUnit(Param(p, 3), 0f, 10f));
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(erodeNode.Inputs[4], ref erodeIn4);
@@ -611,7 +611,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // index is stored in the state, so a change of type also triggers a new state
                 // copy.
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(MapUnit(Param(p, 7), 0f, 2.5f), out int tunnelTypeIndex, out float _);
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.TunnelType>((object)tunnelTypeIndex, out VL.Stride.TextureFX.TunnelType tunnelsIn3);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.TunnelType>(tunnelTypeIndex, out VL.Stride.TextureFX.TunnelType tunnelsIn3);
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.TunnelType>(tunnelsNode.Inputs[3], ref tunnelsIn3);
                 // Period is p8 mapped to 0..10 minus the envelope mapped to 0..0.9. Example: p8 =
                 // 0.5 with the envelope at 1 gives 5 - 0.9 = 4.1.

@@ -1062,7 +1062,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
         private static TEnum EnumAt<TEnum>(int index) where TEnum : struct, System.Enum
         {
-            _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<TEnum>(index, out TEnum value);
+            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<TEnum>(index, out TEnum value);
             return value;
         }
 

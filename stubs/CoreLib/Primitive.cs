@@ -132,8 +132,7 @@ namespace _CoreLibBasics_.Primitive.Enum
 {
     public static class _Operations_
     {
-        /// <summary>The member of T with the given ordinal (an int, also when boxed).</summary>
-        public static void Enum2Ord<T>(object Input, out T Result) => Result = ToEnum<T>(Input);
+        /// <summary>The member of T with the given ordinal.</summary>
         public static void Ord2Enum<T>(int Ord, out T Result) => Result = ToEnum<T>(Ord);
 
         static T ToEnum<T>(object value)
