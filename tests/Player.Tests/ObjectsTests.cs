@@ -261,6 +261,14 @@ namespace Player.Tests
             var reopened = new Editor { Project = editor.Project, Parameters = Parameters(1, 1) };
             reopened.Load();
             Assert.Equal(0.5f, reopened.Objects[0].Item1.X, 3);
+            // A pattern that had no file when the project was loaded is read once saved: loading the project again reads it.
+            File.Delete(saved);
+            var unsaved = new Editor { Project = editor.Project, Parameters = Parameters(1, 1) };
+            unsaved.Load();
+            unsaved.WheelPoseX(2);
+            unsaved.Save();
+            unsaved.Load();
+            Assert.Equal(0.2f, unsaved.Objects[0].Item1.X, 3);
         }
 
         // "+" appends a copy of the current step and selects it: the step it copies stays as it was, and later edits land in
