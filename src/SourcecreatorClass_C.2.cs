@@ -387,7 +387,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			PaletteType paletteType;
         			// The integer is turned into a PaletteType by ordinal. The 2.5 upper bound
         			// keeps the result within the first three ordinals for inputs in 0..1.
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<PaletteType>(paletteIndex, out paletteType);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<PaletteType>(paletteIndex, out paletteType);
         			IVLNode paletteNode = nodes.__p_ROwaV7JBaSXM6NfNublF7G;
         			CompilationHelper.WritePin(paletteNode.Inputs[1], ref paletteType);
         			CompilationHelper.WritePin(paletteNode.Inputs[2], ref baseSize);
@@ -585,7 +585,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			float haloTypeFraction;
         			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(haloTypeValue, out haloTypeIndex, out haloTypeFraction);
         			HaloType haloType;
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<HaloType>(haloTypeIndex, out haloType);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<HaloType>(haloTypeIndex, out haloType);
         			CompilationHelper.WritePin(haloNode.Inputs[2], ref haloType);
         			// param2 goes to the node's fourth input unmapped.
         			CompilationHelper.WritePin(haloNode.Inputs[3], ref baseParam2);
@@ -761,7 +761,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			float noiseTypeFraction;
         			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(noiseTypeValue, out noiseTypeIndex, out noiseTypeFraction);
         			NoiseType noiseType;
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<NoiseType>(noiseTypeIndex, out noiseType);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<NoiseType>(noiseTypeIndex, out noiseType);
         			IVLNode noiseNode = nodes.__p_UI2IJ9cesZaNtvWVsAFZAU;
         			CompilationHelper.WritePin(noiseNode.Inputs[0], ref noiseType);
         			float scaleX;
@@ -1358,9 +1358,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			bool stopped;
         			_CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(neuronParam1, 0f, out stopped);
         			bool inactive;
-        			// NOT(false) is true, so reset is true on every frame this branch runs,
-        			// whatever param1 is.
-        			_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(false, out inactive);
+        			// This branch only runs while useNeurons is true, so inactive is false
+        			// here. The reset then depends only on param1 being exactly 0.
+        			_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(useNeurons, out inactive);
         			bool reset;
         			_CoreLibBasics_.Primitive.Boolean._Operations_.OR(stopped, inactive, out reset);
         			_CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD lfo = nodes.__p_IXzkISy9V1lPmByI52ugM9;
@@ -1412,7 +1412,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         			float operatorFraction;
         			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(operatorValue, out operatorIndex, out operatorFraction);
         			ShaderFX.BlendOperator secondOperator;
-        			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<ShaderFX.BlendOperator>(operatorIndex, out secondOperator);
+        			_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<ShaderFX.BlendOperator>(operatorIndex, out secondOperator);
         			_VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q secondBlend = nodes.__p_J1xZ7el0EYyOew7MnXBgAj;
         			SamplerState thirdSampler = __v_MzBbMwpD2WkNnQHaXQCMFh;
         			SamplerState fourthSampler = __v_EX7fh92wg47LTSRAkH27No;

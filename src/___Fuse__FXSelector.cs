@@ -385,7 +385,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // 0..3. Example: 0.9 gives 3.15, which gives 3. The enum is built from the
                 // ordinal.
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(MapUnit(Param(p, 5), 0f, 3.5f), out int morphologyIndex, out float _);
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.MorphologyType>((object)morphologyIndex, out VL.Stride.TextureFX.MorphologyType erodeIn3);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.MorphologyType>(morphologyIndex, out VL.Stride.TextureFX.MorphologyType erodeIn3);
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.MorphologyType>(erodeNode.Inputs[3], ref erodeIn3);
                 var erodeIn4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(posterizeState.__monadicValue_C0Gl6C554DhQWhhBMj5E05, MapUnit(Param(p, 3), 0f, 10f));
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(erodeNode.Inputs[4], ref erodeIn4);
@@ -601,9 +601,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     tunnelsState.__p_VCUgRniODNNO2WswalD1Gs = VL.AppServices.CompilationHelper.CreateNodeById(c, "Ripple", "Stride.Textures.Mixer");
                     tunnelsState.__p_CG65HsXhhGvOBmoVjtd9ln = _VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "CG39NjDkbHwOPocSido7bi"));
                 }
-                // The envelope is read from the stage state's Adsr field, not from the Adsr_In
-                // argument.
-                var envelope = tunnelsState.Adsr;
+                // The envelope is read from the Adsr_In argument.
+                var envelope = Adsr_In;
                 _VL_Collections_.Collections.Spread._Operations_.Decons<float>(kaleidoscopeParams, out var p);
                 var magnifyIn11 = AboveHalf(Param(p, 0));
                 var tunnelsNode = tunnelsState.__p_PJkzjlJKOJJPxDsdSeIwW2;
@@ -612,7 +611,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // index is stored in the state, so a change of type also triggers a new state
                 // copy.
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(MapUnit(Param(p, 7), 0f, 2.5f), out int tunnelTypeIndex, out float _);
-                _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.TunnelType>((object)tunnelTypeIndex, out VL.Stride.TextureFX.TunnelType tunnelsIn3);
+                _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<VL.Stride.TextureFX.TunnelType>(tunnelTypeIndex, out VL.Stride.TextureFX.TunnelType tunnelsIn3);
                 VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.TunnelType>(tunnelsNode.Inputs[3], ref tunnelsIn3);
                 // Period is p8 mapped to 0..10 minus the envelope mapped to 0..0.9. Example: p8 =
                 // 0.5 with the envelope at 1 gives 5 - 0.9 = 4.1.
