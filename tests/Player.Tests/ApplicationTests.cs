@@ -17,7 +17,7 @@ using MiniGUI = _LorroZa4M3DMPlayerM1_5_1_.Main.MiniGUI_AxUFa3lAkykOdVeMwDeJH8;
 
 namespace Player.Tests
 {
-    // The Application (issue 12) is the whole program: these tests create it as Program.cs does and update it frame by frame.
+    // The Application is the whole program: these tests create it as Program.cs does and update it frame by frame.
     // Its projects root is documents + \WelmeRix\3D, documents being $HOME on Linux: each test points HOME at a temporary
     // folder holding the shipped default project (and the test's own project). HOME stays in the temporary folders
     // afterwards, so no later test reaches the real home folder.

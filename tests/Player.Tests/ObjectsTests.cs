@@ -20,7 +20,7 @@ using Params = System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<
 
 namespace Player.Tests
 {
-    // The objects and lights editor (issue 9), driven frame by frame as the Application drives it, with clicks through
+    // The objects and lights editor, driven frame by frame as the Application drives it, with clicks through
     // the Skia renderer's input path. The projects root is documents + \WelmeRix\3D, documents being $HOME on Linux:
     // HOME points at a temporary folder (the one the projects tests set up, when they run in the same process).
     public class ObjectsTests
@@ -273,7 +273,7 @@ namespace Player.Tests
 
         // "+" appends a copy of the current step and selects it: the step it copies stays as it was, and later edits land in
         // the new step; "-" removes the current step and leaves the others as they were; each step has its own modifier, also
-        // from a pattern without any (issue 18). For an object, then a light.
+        // from a pattern without any. For an object, then a light.
         [Fact]
         public void StepPlusAppendsACopyOfTheCurrentStepAndSelectsIt()
         {
@@ -303,7 +303,7 @@ namespace Player.Tests
             Assert.Equal(new[] { 0.5f, 0.7f }, EditStepsAndSave(steps => editor.WheelX(lightPose, 0.03f, steps), () => editor.UI.SelectedLightsTep, "Light00Patern00"));
         }
 
-        // The whole program (issue 18): SAVE in the objects editor also writes the project's parameters, so the added objects
+        // The whole program: SAVE in the objects editor also writes the project's parameters, so the added objects
         // and lights come back after a restart, in the editor and in the player, though the restart's second frame outlasts
         // the editor's own loading delay.
         [Fact]

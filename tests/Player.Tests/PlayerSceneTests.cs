@@ -16,7 +16,7 @@ using Modifiers = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics
 
 namespace Player.Tests
 {
-    // The player's scene, control bar and live inputs (issue 11): the classes the Application creates every frame, driven
+    // The player's scene, control bar and live inputs: the classes the Application creates every frame, driven
     // frame by frame as it drives them, reading what the stand-ins keep (entities, textures, windows, OSC values).
     // Files go under a temporary folder handed to the classes as their system path; the process's HOME is not touched.
     public class PlayerSceneTests

@@ -17,7 +17,7 @@ using ProjectPlayer = _LorroZa4M3DMPlayerM1_5_1_.Main.ProjectPlayer_QEU5TugYTyhM
 
 namespace Player.Tests
 {
-    // Projects and their files (issue 7). The projects root is documents + \WelmeRix\3D; on Linux the documents folder is
+    // Projects and their files. The projects root is documents + \WelmeRix\3D; on Linux the documents folder is
     // $HOME, which the IO stand-in reads when asked: the tests point HOME at a temporary folder before the first use.
     public class ProjectsTests
     {
