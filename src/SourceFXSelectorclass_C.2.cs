@@ -1033,7 +1033,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 						state.__p_PVg5kdJK2NjNtB4LaY1oWE = CompilationHelper.CreateNodeById(context, "Ripple", "Stride.Textures.Mixer");
 						state.__p_ROOQxfWaRhTMot98BLaY5k = CopyTextureNode.Create(context.CreateSubContext(documentId, "ROOQxfWaRhTMot98BLaY5k"));
 					}
-					// The envelope here is the adsr value read from the node's fields on line 71.
+					// The envelope here is the adsr value read from the node's fields at the start of Update.
 					float envelope = adsr;
 					SpreadOps.Decons<float>(kaleidoData, out Spread<float> values);
 					float p0 = ValueAccess.ValueOrDefault<float>(values, 0);
