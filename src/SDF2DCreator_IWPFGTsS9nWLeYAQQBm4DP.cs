@@ -361,267 +361,267 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "HArCiZhSQJBMDBVyaYDKRf", Name = "Update")]
         public SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP Update(VL.Lib.Collections.Spread<float> Parameters_In, Stride.Core.Mathematics.Int2 TextureSize_In, float Adsrsource_In, out Stride.Graphics.Texture Output_Out)
         {
-            float ms_21c69db0c49b439e93caff2590440bc3 = this.Adsrsource; // Node input
-            VL.Lib.Collections.Spread<float> ms_6bc8636746e142dea088b148dfbeca4f = this.Parameters; // Node input
-            Stride.Core.Mathematics.Int2 ms_cbf54aa14d324ccc99491fd59227f0e4 = this.TextureSize; // Node input
-            VL.Lib.Collections.Spread<string> ms_9f94d7ace74d47cfa322f9b66465ef63y0 = __slot_P2z7zPOGoKwQOZrGwKqEGf; // Node literal value
-            VL.Lib.Collections.Spread<float> ms_593946540b754ab2b6a612a787528672;
+            float adsrsource = this.Adsrsource; // Node input
+            VL.Lib.Collections.Spread<float> parameters = this.Parameters; // Node input
+            Stride.Core.Mathematics.Int2 textureSize = this.TextureSize; // Node input
+            VL.Lib.Collections.Spread<string> parameterNames = __slot_P2z7zPOGoKwQOZrGwKqEGf; // Node literal value
+            VL.Lib.Collections.Spread<float> parameterItems;
             // Every value below is read with ValueOrDefault, so a short or empty spread never
             // throws: each missing index reads as 0, which selects shape type 0, position -1.5 and
             // size -3.
-            _VL_Collections_.Collections.Spread._Operations_.Decons<float>(ms_6bc8636746e142dea088b148dfbeca4f, out ms_593946540b754ab2b6a612a787528672);
-            System.Single ms_8e19bea6268b48b3bb0f7f264ec33405y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 0);
-            System.Single ms_731e7c79ca4946f689a354c42db372a9y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 1);
-            System.Single ms_71430a51016446378a4aea14538f460ey0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 2);
-            System.Single ms_e48a721cb8d540ffbca27b3eb2e7ccfcy0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 3);
-            System.Single ms_b6401e40ecd54eecab807af2336d5132y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 4);
-            System.Single ms_02dc6421a72d48a7988ee423ec1c9592y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 5);
-            System.Single ms_4a06d73a8bd948bfbf740fdfeda8596by0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 6);
-            System.Single ms_9c1e8ed065cf46ceb908a6area130b1y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 7);
-            System.Single ms_6e7035689e6040928f09022d3f7452c1y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 8);
-            System.Single ms_8197759b79724b3c87cc23d33654bf73y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(ms_593946540b754ab2b6a612a787528672, 9);
-            System.Single ms_6e286c7cfd234943b7f210a9e69d46efy0 = 0F; // Node literal value
-            System.Single ms_70342db2474f490d897f083cc3c5eb94y0 = 1F; // Node literal value
-            System.Single ms_b5c6cf85b1b4476896c4dcb6022ca364y0 = 0F; // Node literal value
-            System.Single ms_8c84ae7bb0dd4a9bbbb7c8ffe6278576y0 = 8.3F; // Node literal value
-            System.Single ms_e58d2c27bc97434f90eeecd466f72a4ay0;
+            _VL_Collections_.Collections.Spread._Operations_.Decons<float>(parameters, out parameterItems);
+            System.Single shape1TypeValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 0);
+            System.Single shape2TypeValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 1);
+            System.Single centerXValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 2);
+            System.Single centerYValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 3);
+            System.Single sizeCenterXValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 4);
+            System.Single sizeCenterYValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 5);
+            System.Single shapeParameterValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 6);
+            System.Single blendModeValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 7);
+            System.Single combineParam1Value = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 8);
+            System.Single positionGridWidthValue = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<System.Single>(parameterItems, 9);
+            System.Single shape1TypeInMin = 0F; // Node literal value
+            System.Single shape1TypeInMax = 1F; // Node literal value
+            System.Single shape1TypeOutMin = 0F; // Node literal value
+            System.Single shape1TypeOutMax = 8.3F; // Node literal value
+            System.Single shape1TypeMapped;
             // Index 0 is mapped from 0..1 onto 0..8.3 and only the whole part is kept as the first
             // shape's type. For example, 0.5 gives 4.15 and so type 4, and 1.0 gives 8.3 and so
             // type 8.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_8e19bea6268b48b3bb0f7f264ec33405y0, ms_6e286c7cfd234943b7f210a9e69d46efy0, ms_70342db2474f490d897f083cc3c5eb94y0, ms_b5c6cf85b1b4476896c4dcb6022ca364y0, ms_8c84ae7bb0dd4a9bbbb7c8ffe6278576y0, out ms_e58d2c27bc97434f90eeecd466f72a4ay0);
-            System.Int32 ms_9fb5961b1df0471bb01da29c71db3a67y0;
-            System.Single ms_f8ba4020a1dd43f685b1fe106ade907dy0;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(shape1TypeValue, shape1TypeInMin, shape1TypeInMax, shape1TypeOutMin, shape1TypeOutMax, out shape1TypeMapped);
+            System.Int32 shape1TypeWhole;
+            System.Single shape1TypeFraction;
             // Only the integer output of Frac is used. It feeds the selector and is also stored in
             // a slot so the immutable path can detect a changed type.
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(ms_e58d2c27bc97434f90eeecd466f72a4ay0, out ms_9fb5961b1df0471bb01da29c71db3a67y0, out ms_f8ba4020a1dd43f685b1fe106ade907dy0);
-            System.Int32 ms_170b9e56726f43c394cf27620b3d3251y0 = ms_9fb5961b1df0471bb01da29c71db3a67y0;
-            System.Single ms_1de96c63a2074f04a2bdfbf58df03c42y0 = 0F; // Node literal value
-            System.Single ms_2241a4ff2d784c7688d9af369febbf4cy0 = 1F; // Node literal value
-            System.Single ms_156e7b6358f14fd9bcac5cea2aecf0a5y0 = -1.5F; // Node literal value
-            System.Single ms_167e2486f3464fcc9e3d790b4242f77ay0 = 1.5F; // Node literal value
-            System.Single ms_a7d7862040eb454e8c49378b648755dby0;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(shape1TypeMapped, out shape1TypeWhole, out shape1TypeFraction);
+            System.Int32 shape1Type = shape1TypeWhole;
+            System.Single centerXInMin = 0F; // Node literal value
+            System.Single centerXInMax = 1F; // Node literal value
+            System.Single centerXOutMin = -1.5F; // Node literal value
+            System.Single centerXOutMax = 1.5F; // Node literal value
+            System.Single centerX;
             // Indices 2 and 3 are mapped from 0..1 onto -1.5..1.5 to give the shared centre. For
             // example, 0.5 maps to 0 and 1.0 maps to 1.5.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_71430a51016446378a4aea14538f460ey0, ms_1de96c63a2074f04a2bdfbf58df03c42y0, ms_2241a4ff2d784c7688d9af369febbf4cy0, ms_156e7b6358f14fd9bcac5cea2aecf0a5y0, ms_167e2486f3464fcc9e3d790b4242f77ay0, out ms_a7d7862040eb454e8c49378b648755dby0);
-            System.Single ms_52f4e97a1cba4244919c576e68dc8783y0 = 0F; // Node literal value
-            System.Single ms_2cd83382002c4d4cb5177d1c7aba702ay0 = 1F; // Node literal value
-            System.Single ms_951c37db36b14ada9e435183cf511044y0 = -1.5F; // Node literal value
-            System.Single ms_588b67937f3c40b09be16aeeaf53c776y0 = 1.5F; // Node literal value
-            System.Single ms_ea09853e1f21480c9160536bb5ca5c16y0;
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_e48a721cb8d540ffbca27b3eb2e7ccfcy0, ms_52f4e97a1cba4244919c576e68dc8783y0, ms_2cd83382002c4d4cb5177d1c7aba702ay0, ms_951c37db36b14ada9e435183cf511044y0, ms_588b67937f3c40b09be16aeeaf53c776y0, out ms_ea09853e1f21480c9160536bb5ca5c16y0);
-            Stride.Core.Mathematics.Vector2 ms_2b0191338f134629a6c36fb2cf502989;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(ms_a7d7862040eb454e8c49378b648755dby0, ms_ea09853e1f21480c9160536bb5ca5c16y0, out ms_2b0191338f134629a6c36fb2cf502989);
-            System.Single ms_f45c0c9ca0bd4e7cb73e87a37fcc1e12y0 = 0F; // Node literal value
-            System.Single ms_b22fc330a24944fb99fe2648266dc08by0 = 1F; // Node literal value
-            System.Single ms_2b2a826feb584c738f4f1f96650ebfd9y0 = -3F; // Node literal value
-            System.Single ms_46ad5b51999f4bf9a602925eac0b280cy0 = 3F; // Node literal value
-            System.Single ms_1edcfc7c39784a7d9a80cde58b705274y0;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(centerXValue, centerXInMin, centerXInMax, centerXOutMin, centerXOutMax, out centerX);
+            System.Single centerYInMin = 0F; // Node literal value
+            System.Single centerYInMax = 1F; // Node literal value
+            System.Single centerYOutMin = -1.5F; // Node literal value
+            System.Single centerYOutMax = 1.5F; // Node literal value
+            System.Single centerY;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(centerYValue, centerYInMin, centerYInMax, centerYOutMin, centerYOutMax, out centerY);
+            Stride.Core.Mathematics.Vector2 center;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(centerX, centerY, out center);
+            System.Single positionGridWidthInMin = 0F; // Node literal value
+            System.Single positionGridWidthInMax = 1F; // Node literal value
+            System.Single positionGridWidthOutMin = -3F; // Node literal value
+            System.Single positionGridWidthOutMax = 3F; // Node literal value
+            System.Single positionGridWidth;
             // Index 9 is mapped from 0..1 onto -3..3 and used as both the X and Y width of the
             // position grid, so the two shapes' offset from the centre grows with it. For example,
             // 0.5 gives a width of 0, so both shapes sit on the centre.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_8197759b79724b3c87cc23d33654bf73y0, ms_f45c0c9ca0bd4e7cb73e87a37fcc1e12y0, ms_b22fc330a24944fb99fe2648266dc08by0, ms_2b2a826feb584c738f4f1f96650ebfd9y0, ms_46ad5b51999f4bf9a602925eac0b280cy0, out ms_1edcfc7c39784a7d9a80cde58b705274y0);
-            Stride.Core.Mathematics.Vector2 ms_ecc8c8783add4538aef313acc3b20667;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(ms_1edcfc7c39784a7d9a80cde58b705274y0, ms_1edcfc7c39784a7d9a80cde58b705274y0, out ms_ecc8c8783add4538aef313acc3b20667);
-            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 ms_05a9a59b1d824c35bb14915c3fa5aa88 = __p_KwcCEA2snfuQGMK4Wtid0f; // Node: GridSpread (2D)
-            VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment ms_bbf02e1a0b424ba1bc2e5b4ad57054a9 = __v_FB3hkGI6Tz5NnYogNSapwY; // Variable
-            Stride.Core.Mathematics.Vector2 ms_0d015ec44f83408995f81b3f4c9321a6 = __v_MtwnWlAPMVSMJjh501NAFR; // Variable
-            Stride.Core.Mathematics.Int2 ms_6ab455217a454b829ab5391fe3daf3be = __v_PZmCcnsOGLTQGq1WHPTtRV; // Variable
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> ms_5c47d7ce20b34c899fab14311bb510c9;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(positionGridWidthValue, positionGridWidthInMin, positionGridWidthInMax, positionGridWidthOutMin, positionGridWidthOutMax, out positionGridWidth);
+            Stride.Core.Mathematics.Vector2 positionGridSize;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(positionGridWidth, positionGridWidth, out positionGridSize);
+            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 positionGrid = __p_KwcCEA2snfuQGMK4Wtid0f; // Node: GridSpread (2D)
+            VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment positionGridAlignment = __v_FB3hkGI6Tz5NnYogNSapwY; // Variable
+            Stride.Core.Mathematics.Vector2 positionGridPhase = __v_MtwnWlAPMVSMJjh501NAFR; // Variable
+            Stride.Core.Mathematics.Int2 positionGridCount = __v_PZmCcnsOGLTQGq1WHPTtRV; // Variable
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> positionGridOutput;
             // This is a 2x2 grid around the centre. Only item 0 (the first shape's position) and
             // item 3 (the second shape's position) are used, so the two shapes sit on opposite
             // corners of the grid.
-            ms_05a9a59b1d824c35bb14915c3fa5aa88 = ms_05a9a59b1d824c35bb14915c3fa5aa88.Update(ms_2b0191338f134629a6c36fb2cf502989, ms_ecc8c8783add4538aef313acc3b20667, ms_bbf02e1a0b424ba1bc2e5b4ad57054a9, ms_0d015ec44f83408995f81b3f4c9321a6, ms_6ab455217a454b829ab5391fe3daf3be, out ms_5c47d7ce20b34c899fab14311bb510c9);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> ms_f3a3874c05fa4abeb73de3e9c1f640ca;
-            _VL_Collections_.Collections.Spread._Operations_.Decons<Stride.Core.Mathematics.Vector2>(ms_5c47d7ce20b34c899fab14311bb510c9, out ms_f3a3874c05fa4abeb73de3e9c1f640ca);
-            Stride.Core.Mathematics.Vector2 ms_b2d2d47c7d924e30a50a27f438ee4505y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_f3a3874c05fa4abeb73de3e9c1f640ca, 0);
+            positionGrid = positionGrid.Update(center, positionGridSize, positionGridAlignment, positionGridPhase, positionGridCount, out positionGridOutput);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> positionGridItems;
+            _VL_Collections_.Collections.Spread._Operations_.Decons<Stride.Core.Mathematics.Vector2>(positionGridOutput, out positionGridItems);
+            Stride.Core.Mathematics.Vector2 positionItem0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(positionGridItems, 0);
             // Items 1 and 2 of the position grid are read and discarded. Only the diagonal corners
             // place shapes.
-            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_f3a3874c05fa4abeb73de3e9c1f640ca, 1);
-            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_f3a3874c05fa4abeb73de3e9c1f640ca, 2);
-            Stride.Core.Mathematics.Vector2 ms_3ca286bd5c8b41fbbd9ecad3fd984f94y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_f3a3874c05fa4abeb73de3e9c1f640ca, 3);
-            Stride.Core.Mathematics.Vector2 ms_7221e5d260994c038a45497eb1cd982fy0 = ms_b2d2d47c7d924e30a50a27f438ee4505y0; // Node literal value
-            System.Single ms_b21fcb6d03e1476c867f7f05fb16bb93y0 = 0F; // Node literal value
-            System.Single ms_e06c8c115c254c79ab0b97c3ea75ac7dy0 = 1F; // Node literal value
-            System.Single ms_155729a1db9149e098424e86e77b0258y0 = -3F; // Node literal value
-            System.Single ms_b07c7a92fa62468b9e21532bfa947ff0y0 = 3F; // Node literal value
-            System.Single ms_643321dd03bc432eba3b6d314fdf2489y0;
+            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(positionGridItems, 1);
+            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(positionGridItems, 2);
+            Stride.Core.Mathematics.Vector2 positionItem3 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(positionGridItems, 3);
+            Stride.Core.Mathematics.Vector2 shape1Position = positionItem0; // Node literal value
+            System.Single sizeCenterXInMin = 0F; // Node literal value
+            System.Single sizeCenterXInMax = 1F; // Node literal value
+            System.Single sizeCenterXOutMin = -3F; // Node literal value
+            System.Single sizeCenterXOutMax = 3F; // Node literal value
+            System.Single sizeCenterX;
             // Indices 4 and 5 are mapped from 0..1 onto -3..3 to give the centre of the size grid.
             // A value of 0.5 therefore gives a size of 0 on that axis.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_b6401e40ecd54eecab807af2336d5132y0, ms_b21fcb6d03e1476c867f7f05fb16bb93y0, ms_e06c8c115c254c79ab0b97c3ea75ac7dy0, ms_155729a1db9149e098424e86e77b0258y0, ms_b07c7a92fa62468b9e21532bfa947ff0y0, out ms_643321dd03bc432eba3b6d314fdf2489y0);
-            System.Single ms_95e4c5bdab2145e9947daf440c7ab1e1y0 = 0F; // Node literal value
-            System.Single ms_ad07c2fd4e5f40fc92ccf0d2e745209ay0 = 1F; // Node literal value
-            System.Single ms_462ea6224dc64222895cd654ccc03ffby0 = -3F; // Node literal value
-            System.Single ms_110980870a0c45cdb934265c26a64872y0 = 3F; // Node literal value
-            System.Single ms_60b78203ceed47e9a911cb2ac6dc3f48y0;
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_02dc6421a72d48a7988ee423ec1c9592y0, ms_95e4c5bdab2145e9947daf440c7ab1e1y0, ms_ad07c2fd4e5f40fc92ccf0d2e745209ay0, ms_462ea6224dc64222895cd654ccc03ffby0, ms_110980870a0c45cdb934265c26a64872y0, out ms_60b78203ceed47e9a911cb2ac6dc3f48y0);
-            Stride.Core.Mathematics.Vector2 ms_70a1ded3b74f4f35931d9126c40aecfay0;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(ms_643321dd03bc432eba3b6d314fdf2489y0, ms_60b78203ceed47e9a911cb2ac6dc3f48y0, out ms_70a1ded3b74f4f35931d9126c40aecfay0);
-            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 ms_10c168ca639242cc81910a92214c8a7a = __p_PW3ioayVJcgQGGiUNlYywt; // Node: GridSpread (2D)
-            Stride.Core.Mathematics.Vector2 ms_7cf95dc4958c45a3be559e48363af05a = __v_Si2YVv14oDCPyK2ET68fGu; // Variable
-            VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment ms_cf2ec24113eb46ac9276a6de7d7f040f = __v_JUxg38e48YqPME2cdvjMXV; // Variable
-            Stride.Core.Mathematics.Vector2 ms_23a162da4e68429e91597bb483d69ba3 = __v_BHwtH4ExWlILt95F6tsG56; // Variable
-            Stride.Core.Mathematics.Int2 ms_01dbce2fd9ae4ebf9a1c51d68a9ee35a = __v_EZzdG73nUdXNhnMVxWUI62; // Variable
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> ms_adac1a17254e4e0990c76456ebb5f1b9;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(sizeCenterXValue, sizeCenterXInMin, sizeCenterXInMax, sizeCenterXOutMin, sizeCenterXOutMax, out sizeCenterX);
+            System.Single sizeCenterYInMin = 0F; // Node literal value
+            System.Single sizeCenterYInMax = 1F; // Node literal value
+            System.Single sizeCenterYOutMin = -3F; // Node literal value
+            System.Single sizeCenterYOutMax = 3F; // Node literal value
+            System.Single sizeCenterY;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(sizeCenterYValue, sizeCenterYInMin, sizeCenterYInMax, sizeCenterYOutMin, sizeCenterYOutMax, out sizeCenterY);
+            Stride.Core.Mathematics.Vector2 sizeCenter;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(sizeCenterX, sizeCenterY, out sizeCenter);
+            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 sizeGrid = __p_PW3ioayVJcgQGGiUNlYywt; // Node: GridSpread (2D)
+            Stride.Core.Mathematics.Vector2 sizeGridWidth = __v_Si2YVv14oDCPyK2ET68fGu; // Variable
+            VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment sizeGridAlignment = __v_JUxg38e48YqPME2cdvjMXV; // Variable
+            Stride.Core.Mathematics.Vector2 sizeGridPhase = __v_BHwtH4ExWlILt95F6tsG56; // Variable
+            Stride.Core.Mathematics.Int2 sizeGridCount = __v_EZzdG73nUdXNhnMVxWUI62; // Variable
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> sizeGridOutput;
             // This is a 2x1 grid with a fixed width of (0.53, 0). The two sizes differ only in X,
             // by the 0.53 step, and share the same Y.
-            ms_10c168ca639242cc81910a92214c8a7a = ms_10c168ca639242cc81910a92214c8a7a.Update(ms_70a1ded3b74f4f35931d9126c40aecfay0, ms_7cf95dc4958c45a3be559e48363af05a, ms_cf2ec24113eb46ac9276a6de7d7f040f, ms_23a162da4e68429e91597bb483d69ba3, ms_01dbce2fd9ae4ebf9a1c51d68a9ee35a, out ms_adac1a17254e4e0990c76456ebb5f1b9);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> ms_8fc234f7ca2942279d7c16b4877f2339;
-            _VL_Collections_.Collections.Spread._Operations_.Decons<Stride.Core.Mathematics.Vector2>(ms_adac1a17254e4e0990c76456ebb5f1b9, out ms_8fc234f7ca2942279d7c16b4877f2339);
-            Stride.Core.Mathematics.Vector2 ms_cfde6490caae4071a09bc27dd77f6c12y0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_8fc234f7ca2942279d7c16b4877f2339, 0);
-            Stride.Core.Mathematics.Vector2 ms_d3b1c8e2a94f4b6c8e0f7a215c9d4e6by0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_8fc234f7ca2942279d7c16b4877f2339, 1);
+            sizeGrid = sizeGrid.Update(sizeCenter, sizeGridWidth, sizeGridAlignment, sizeGridPhase, sizeGridCount, out sizeGridOutput);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> sizeGridItems;
+            _VL_Collections_.Collections.Spread._Operations_.Decons<Stride.Core.Mathematics.Vector2>(sizeGridOutput, out sizeGridItems);
+            Stride.Core.Mathematics.Vector2 sizeItem0 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(sizeGridItems, 0);
+            Stride.Core.Mathematics.Vector2 sizeItem1 = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(sizeGridItems, 1);
             // Items 2 and 3 are read from a 2x1 grid and discarded. Only items 0 and 1 size the
             // two shapes.
-            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_8fc234f7ca2942279d7c16b4877f2339, 2);
-            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(ms_8fc234f7ca2942279d7c16b4877f2339, 3);
-            Stride.Core.Mathematics.Vector2 ms_c039ecbb7fb9470eb4c4a607fc23a655y0 = ms_cfde6490caae4071a09bc27dd77f6c12y0; // Node literal value
+            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(sizeGridItems, 2);
+            VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<Stride.Core.Mathematics.Vector2>(sizeGridItems, 3);
+            Stride.Core.Mathematics.Vector2 shape1Size = sizeItem0; // Node literal value
             // Index 6 is passed unmapped to both selectors, so the shape parameter is the same for
             // both shapes.
-            System.Single ms_6aac3fa5794c4e118d38551ca91385d8y0 = ms_4a06d73a8bd948bfbf740fdfeda8596by0; // Node input
-            _Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40 ms_50831607ecc1426a8713ad231e918f7f = __p_G3lrBT1LarZMK9ZaVAIzzI; // Node: UVSpace
-            System.Boolean ms_c6295bc717d54140b0cd293615f887cey0 = true; // Node literal value
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> ms_c46d0a7f9eab412bae7fbbd1c7fd2ae2;
+            System.Single shape1Parameter = shapeParameterValue; // Node input
+            _Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40 uvSpace = __p_G3lrBT1LarZMK9ZaVAIzzI; // Node: UVSpace
+            System.Boolean uvCentered = true; // Node literal value
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> uvDomain;
             // One UV domain is built here and shared by both selectors, so both shapes are
             // evaluated in the same coordinate space.
-            ms_50831607ecc1426a8713ad231e918f7f = ms_50831607ecc1426a8713ad231e918f7f.Update(ms_c6295bc717d54140b0cd293615f887cey0, out ms_c46d0a7f9eab412bae7fbbd1c7fd2ae2);
-            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB ms_fbb17c1dd1074b09ae2f3257f8e34763 = __p_Io67MKUocXIO1AuEf5P9RW; // Node: SDF2DSelector
-            Fuse.ShaderNode<System.Single> ms_23ffdf51ef664e489ff3bc157c7b656f;
+            uvSpace = uvSpace.Update(uvCentered, out uvDomain);
+            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB shape1Selector = __p_Io67MKUocXIO1AuEf5P9RW; // Node: SDF2DSelector
+            Fuse.ShaderNode<System.Single> shape1Sdf;
             // The first shape uses type index 0, position grid item 0 and size grid item 0.
-            ms_fbb17c1dd1074b09ae2f3257f8e34763 = ms_fbb17c1dd1074b09ae2f3257f8e34763.Update(ms_170b9e56726f43c394cf27620b3d3251y0, ms_7221e5d260994c038a45497eb1cd982fy0, ms_c039ecbb7fb9470eb4c4a607fc23a655y0, ms_6aac3fa5794c4e118d38551ca91385d8y0, ms_c46d0a7f9eab412bae7fbbd1c7fd2ae2, out ms_23ffdf51ef664e489ff3bc157c7b656f);
-            System.Single ms_69d1ebaab52848d5a7805f128e50f99ay0 = 0F; // Node literal value
-            System.Single ms_8031ab51eeb04964b3d8df960476076ay0 = 1F; // Node literal value
-            System.Single ms_40a37203a8354f8d94dd0939c04e0bf7y0 = 0F; // Node literal value
-            System.Single ms_98b198c0478a4ef29a97f776e50ad0b5y0 = 8.3F; // Node literal value
-            System.Single ms_31c19f1e8cc647baaa605c859933971cy0;
+            shape1Selector = shape1Selector.Update(shape1Type, shape1Position, shape1Size, shape1Parameter, uvDomain, out shape1Sdf);
+            System.Single shape2TypeInMin = 0F; // Node literal value
+            System.Single shape2TypeInMax = 1F; // Node literal value
+            System.Single shape2TypeOutMin = 0F; // Node literal value
+            System.Single shape2TypeOutMax = 8.3F; // Node literal value
+            System.Single shape2TypeMapped;
             // Index 1 gets the same 0..8.3 mapping and truncation as index 0, but it selects the
             // second shape's type.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_731e7c79ca4946f689a354c42db372a9y0, ms_69d1ebaab52848d5a7805f128e50f99ay0, ms_8031ab51eeb04964b3d8df960476076ay0, ms_40a37203a8354f8d94dd0939c04e0bf7y0, ms_98b198c0478a4ef29a97f776e50ad0b5y0, out ms_31c19f1e8cc647baaa605c859933971cy0);
-            System.Int32 ms_1e6cbf2c7f9d4f608df9358e53eb6a76y0;
-            System.Single ms_f74074eab05b4acb81289451e1240550y0;
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(ms_31c19f1e8cc647baaa605c859933971cy0, out ms_1e6cbf2c7f9d4f608df9358e53eb6a76y0, out ms_f74074eab05b4acb81289451e1240550y0);
-            System.Int32 ms_f609bfcf0a1d49a7b0f14e6852d1fa3ay0 = ms_1e6cbf2c7f9d4f608df9358e53eb6a76y0;
-            Stride.Core.Mathematics.Vector2 ms_22cf3b8130eb4a10af50d2804aff8352y0 = ms_3ca286bd5c8b41fbbd9ecad3fd984f94y0; // Node literal value
-            Stride.Core.Mathematics.Vector2 ms_40599aea84394cc496c3f36412afbdeay0 = ms_d3b1c8e2a94f4b6c8e0f7a215c9d4e6by0; // Node literal value
-            System.Single ms_199f61e05c8542d4b9c4ce94aba512d7y0 = ms_4a06d73a8bd948bfbf740fdfeda8596by0; // Node input
-            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB ms_80e2f92545ff42df8e9c30ea0f84f268 = __p_UHUCseVxIpzNXhtYFjbuFq; // Node: SDF2DSelector
-            Fuse.ShaderNode<System.Single> ms_a3cf3326cd5c40e887e5d48af8d22fe7;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(shape2TypeValue, shape2TypeInMin, shape2TypeInMax, shape2TypeOutMin, shape2TypeOutMax, out shape2TypeMapped);
+            System.Int32 shape2TypeWhole;
+            System.Single shape2TypeFraction;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(shape2TypeMapped, out shape2TypeWhole, out shape2TypeFraction);
+            System.Int32 shape2Type = shape2TypeWhole;
+            Stride.Core.Mathematics.Vector2 shape2Position = positionItem3; // Node literal value
+            Stride.Core.Mathematics.Vector2 shape2Size = sizeItem1; // Node literal value
+            System.Single shape2Parameter = shapeParameterValue; // Node input
+            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB shape2Selector = __p_UHUCseVxIpzNXhtYFjbuFq; // Node: SDF2DSelector
+            Fuse.ShaderNode<System.Single> shape2Sdf;
             // The second shape uses type index 1, position grid item 3 and size grid item 1.
-            ms_80e2f92545ff42df8e9c30ea0f84f268 = ms_80e2f92545ff42df8e9c30ea0f84f268.Update(ms_f609bfcf0a1d49a7b0f14e6852d1fa3ay0, ms_22cf3b8130eb4a10af50d2804aff8352y0, ms_40599aea84394cc496c3f36412afbdeay0, ms_199f61e05c8542d4b9c4ce94aba512d7y0, ms_c46d0a7f9eab412bae7fbbd1c7fd2ae2, out ms_a3cf3326cd5c40e887e5d48af8d22fe7);
-            System.Single ms_f43ddb27692941e588fe3f33c4bb085dy0 = 0F; // Node literal value
-            System.Single ms_709b5924df7e415aa877ca58d3a9c7a3y0 = 1F; // Node literal value
-            System.Single ms_4ce7dec8e26140128bee283758b6d5e7y0 = 0F; // Node literal value
-            System.Single ms_24e4595335d9411c868d31d9e71ea8edy0 = 1F; // Node literal value
-            System.Single ms_62d7c3bf8cdc4ccc9e528c5c058bb450y0;
+            shape2Selector = shape2Selector.Update(shape2Type, shape2Position, shape2Size, shape2Parameter, uvDomain, out shape2Sdf);
+            System.Single combineParam1InMin = 0F; // Node literal value
+            System.Single combineParam1InMax = 1F; // Node literal value
+            System.Single combineParam1OutMin = 0F; // Node literal value
+            System.Single combineParam1OutMax = 1F; // Node literal value
+            System.Single combineParam1Mapped;
             // Index 8 is mapped from 0..1 onto 0..1, so it passes through unchanged. It is then
             // pushed into the shader-side combine parameter 1.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_6e7035689e6040928f09022d3f7452c1y0, ms_f43ddb27692941e588fe3f33c4bb085dy0, ms_709b5924df7e415aa877ca58d3a9c7a3y0, ms_4ce7dec8e26140128bee283758b6d5e7y0, ms_24e4595335d9411c868d31d9e71ea8edy0, out ms_62d7c3bf8cdc4ccc9e528c5c058bb450y0);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(combineParam1Value, combineParam1InMin, combineParam1InMax, combineParam1OutMin, combineParam1OutMax, out combineParam1Mapped);
             // SetAndReturn writes into the existing shader value instead of creating a new node,
             // so the graph keeps the same node while its value changes each frame.
-            Fuse.ShaderNode<System.Single> ms_335e7f65802c4473a426103613467247y0 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<System.Single>, System.Single>(__monadicValue_SLGpzG6YCYINqHM3Q3kU9s, ms_62d7c3bf8cdc4ccc9e528c5c058bb450y0);
-            System.Single ms_a1c3e5f7092b4d6e8f1a3c5e7b9d0f21y0 = 0F; // Node literal value
-            System.Single ms_b2d4f6a8103c4e5f9a2b4d6f8c0e1a32y0 = 1F; // Node literal value
-            System.Single ms_c3e5a7b9214d4f6a0b3c5e7a9d1f2b43y0 = 0F; // Node literal value
-            System.Single ms_d4f6b8c0325e4a7b1c4d6f8b0e2a3c54y0 = 18.3F; // Node literal value
-            System.Single ms_e5a7c9d1436f4b8c2d5e7a9c1f3b4d65y0;
+            Fuse.ShaderNode<System.Single> combineParam1 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<System.Single>, System.Single>(__monadicValue_SLGpzG6YCYINqHM3Q3kU9s, combineParam1Mapped);
+            System.Single blendModeInMin = 0F; // Node literal value
+            System.Single blendModeInMax = 1F; // Node literal value
+            System.Single blendModeOutMin = 0F; // Node literal value
+            System.Single blendModeOutMax = 18.3F; // Node literal value
+            System.Single blendModeMapped;
             // Index 7 is mapped from 0..1 onto 0..18.3 and truncated to pick the blend mode. For
             // example, 0.5 gives 9.15, and ordinal 9 of CombineSDF is the mode used.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(ms_9c1e8ed065cf46ceb908a6area130b1y0, ms_a1c3e5f7092b4d6e8f1a3c5e7b9d0f21y0, ms_b2d4f6a8103c4e5f9a2b4d6f8c0e1a32y0, ms_c3e5a7b9214d4f6a0b3c5e7a9d1f2b43y0, ms_d4f6b8c0325e4a7b1c4d6f8b0e2a3c54y0, out ms_e5a7c9d1436f4b8c2d5e7a9c1f3b4d65y0);
-            System.Int32 ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0;
-            System.Single ms_07c9e1f3658b4d0e4f7a9c1e3b5d6f87y0;
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(ms_e5a7c9d1436f4b8c2d5e7a9c1f3b4d65y0, out ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0, out ms_07c9e1f3658b4d0e4f7a9c1e3b5d6f87y0);
-            Fuse.SDF.CombineSDF ms_18dae2f4769c4e1f5a8b0d2f4c6e7a98y0;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(blendModeValue, blendModeInMin, blendModeInMax, blendModeOutMin, blendModeOutMax, out blendModeMapped);
+            System.Int32 blendModeIndex;
+            System.Single blendModeFraction;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(blendModeMapped, out blendModeIndex, out blendModeFraction);
+            Fuse.SDF.CombineSDF blendMode;
             // The truncated integer is turned into a CombineSDF value by ordinal. Which mode each
             // ordinal means comes from that enum's declaration order.
-            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<Fuse.SDF.CombineSDF>(ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0, out ms_18dae2f4769c4e1f5a8b0d2f4c6e7a98y0);
+            _CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<Fuse.SDF.CombineSDF>(blendModeIndex, out blendMode);
             // Combine parameter 2 is a fixed 0.46 and does not follow the Parameters spread.
-            Fuse.ShaderNode<System.Single> ms_024e6b68ad12464d9dca36de8f9298c3y0 = __v_EY4tIObvh9MOWtvogLBWKC; // Variable
-            _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz ms_67c035a211464510ac959fddf5a74ded = __p_GPKxW6MheigLYZ1ViOWCrx; // Node: CombineSDF
-            Fuse.function.Delegate2In1Out<System.Single,System.Single,System.Single> ms_98b06988bc5b4dcdb10db0aceaa08ffay0 = null; // Input value assigned to pin
+            Fuse.ShaderNode<System.Single> combineParam2 = __v_EY4tIObvh9MOWtvogLBWKC; // Variable
+            _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz combineNode = __p_GPKxW6MheigLYZ1ViOWCrx; // Node: CombineSDF
+            Fuse.function.Delegate2In1Out<System.Single,System.Single,System.Single> combineCustomFunction = null; // Input value assigned to pin
             // The input spread is built with two entries in a fixed order: the first shape, then
             // the second. Swapping them changes the result of any blend mode that is not
             // symmetric.
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Fuse.ShaderNode<System.Single>> ms_df3e597466bd4674b7494588a6354edb = VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<System.Single>>(__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx, 2);
-            ms_df3e597466bd4674b7494588a6354edb.Add(ms_23ffdf51ef664e489ff3bc157c7b656f);
-            ms_df3e597466bd4674b7494588a6354edb.Add(ms_a3cf3326cd5c40e887e5d48af8d22fe7);
-            VL.Lib.Collections.Spread<Fuse.ShaderNode<System.Single>> ms_bb5716b7ea444e85a769ebff6a99e9e5y0 = ms_df3e597466bd4674b7494588a6354edb.Commit();
-            Fuse.ShaderNode<System.Single> ms_3eb2b6ae065948a6a7d652183cfb8c4ey0;
-            ms_67c035a211464510ac959fddf5a74ded = ms_67c035a211464510ac959fddf5a74ded.Update(ms_bb5716b7ea444e85a769ebff6a99e9e5y0, ms_335e7f65802c4473a426103613467247y0, ms_024e6b68ad12464d9dca36de8f9298c3y0, ms_18dae2f4769c4e1f5a8b0d2f4c6e7a98y0, ms_98b06988bc5b4dcdb10db0aceaa08ffay0, out ms_3eb2b6ae065948a6a7d652183cfb8c4ey0);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Fuse.ShaderNode<System.Single>> combineInputBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<System.Single>>(__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx, 2);
+            combineInputBuilder.Add(shape1Sdf);
+            combineInputBuilder.Add(shape2Sdf);
+            VL.Lib.Collections.Spread<Fuse.ShaderNode<System.Single>> combineInput = combineInputBuilder.Commit();
+            Fuse.ShaderNode<System.Single> combinedSdf;
+            combineNode = combineNode.Update(combineInput, combineParam1, combineParam2, blendMode, combineCustomFunction, out combinedSdf);
             // Adsrsource is pushed into a shader value so the fade can change every frame without
             // rebuilding the graph.
-            Fuse.ShaderNode<System.Single> ms_b6c3743c185f4c0597e9378f7f1252cey0 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<System.Single>, System.Single>(__monadicValue_Ij4AcACvguBQXgg68Gf1aX, ms_21c69db0c49b439e93caff2590440bc3);
-            _Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single> ms_5ad13c9af861422caa1fa2ecc503a25d = __p_VloeXo9RckeOJJfPPhI5V9; // Node: Lerp
-            Fuse.ShaderNode<System.Single> ms_ae94d87587a64a5185fbca736232a3a1;
+            Fuse.ShaderNode<System.Single> fadeFactor = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<System.Single>, System.Single>(__monadicValue_Ij4AcACvguBQXgg68Gf1aX, adsrsource);
+            _Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single> lerpNode = __p_VloeXo9RckeOJJfPPhI5V9; // Node: Lerp
+            Fuse.ShaderNode<System.Single> fadedSdf;
             // This lerps from the blended field to the first shape alone, using Adsrsource as the
             // factor. The envelope therefore fades the second shape's contribution in and out,
             // while the first shape stays present throughout.
-            ms_5ad13c9af861422caa1fa2ecc503a25d = ms_5ad13c9af861422caa1fa2ecc503a25d.Update(ms_3eb2b6ae065948a6a7d652183cfb8c4ey0, ms_23ffdf51ef664e489ff3bc157c7b656f, ms_b6c3743c185f4c0597e9378f7f1252cey0, out ms_ae94d87587a64a5185fbca736232a3a1);
-            _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh ms_1a8eaf6f02fa45ee98e60b8987eeb1a8 = __p_CbnxJ20Eu3kLYjteboONy0; // Node: WHITE
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> ms_8e3c778c615e4315be6bf349dd8e0187y0;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> ms_b84c98c1214041bbae765638a09f900fy0;
-            ms_1a8eaf6f02fa45ee98e60b8987eeb1a8 = ms_1a8eaf6f02fa45ee98e60b8987eeb1a8.Update(out ms_8e3c778c615e4315be6bf349dd8e0187y0, out ms_b84c98c1214041bbae765638a09f900fy0);
-            _Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 ms_e82fe94260ce49d2b106e35e162c27dc = __p_LxsuGDZpX32PbPUucM5v7r; // Node: FillSDF (2D)
-            Fuse.ShaderNode<System.Single> ms_50935786ec42406eb1b2f0a177ecf831y0 = __v_KXr2pLgW9hfQQEh9AYHmfT; // Variable
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> ms_af9e9b974629464ea644dbec563d616ay0;
+            lerpNode = lerpNode.Update(combinedSdf, shape1Sdf, fadeFactor, out fadedSdf);
+            _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh whiteNode = __p_CbnxJ20Eu3kLYjteboONy0; // Node: WHITE
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> whiteColor;
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> whiteRgb;
+            whiteNode = whiteNode.Update(out whiteColor, out whiteRgb);
+            _Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 fillNode = __p_LxsuGDZpX32PbPUucM5v7r; // Node: FillSDF (2D)
+            Fuse.ShaderNode<System.Single> fillSoftness = __v_KXr2pLgW9hfQQEh9AYHmfT; // Variable
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> mask;
             // The faded field is filled white with a fixed softness of 0.3 to give a soft-edged
             // mask.
-            ms_e82fe94260ce49d2b106e35e162c27dc = ms_e82fe94260ce49d2b106e35e162c27dc.Update(ms_ae94d87587a64a5185fbca736232a3a1, ms_8e3c778c615e4315be6bf349dd8e0187y0, ms_50935786ec42406eb1b2f0a177ecf831y0, out ms_af9e9b974629464ea644dbec563d616ay0);
-            _Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 ms_9a3e047aa8ba4faeaab451dccef3c0ee = __p_REys0fdh2StL9txhPM5cTo; // Node: RenderTexture (Fuse)
-            Stride.Graphics.PixelFormat ms_a45ecb6e1f904623aff8bc23fdef3da4y0 = __v_MrFOdDXN7vZN88cg4B9g3E; // Variable
-            System.Boolean ms_2f46e9cbaf354754ba5fe52da89f8071y0 = true; // Node literal value
-            Stride.Core.Mathematics.Color4 ms_1bc217e3acf846e28d6228f7af38f746y0 = __v_UDpZKp5qFAQL2NYDCx9Crt; // Variable
-            System.Boolean ms_408b540e4ee94f7ca799ef49ec0b916dy0 = false; // Node literal value
-            Stride.Graphics.Texture ms_39cabc74a0a34bc99e11bcf57d97c875y0;
-            System.String ms_6a1e21efdf2843a29d3b3f133c98bb99y0;
-            System.String ms_8e6699a801094b9fb0668c3d5cf0a790y0;
+            fillNode = fillNode.Update(fadedSdf, whiteColor, fillSoftness, out mask);
+            _Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 renderTextureNode = __p_REys0fdh2StL9txhPM5cTo; // Node: RenderTexture (Fuse)
+            Stride.Graphics.PixelFormat renderFormat = __v_MrFOdDXN7vZN88cg4B9g3E; // Variable
+            System.Boolean renderMipmaps = true; // Node literal value
+            Stride.Core.Mathematics.Color4 renderClearColor = __v_UDpZKp5qFAQL2NYDCx9Crt; // Variable
+            System.Boolean renderEnabled = false; // Node literal value
+            Stride.Graphics.Texture renderTexture;
+            System.String renderShaderCode;
+            System.String renderErrors;
             // The mask is rendered at TextureSize into a 16-bit float texture, cleared to
             // transparent black.
-            ms_9a3e047aa8ba4faeaab451dccef3c0ee = ms_9a3e047aa8ba4faeaab451dccef3c0ee.Update(ms_af9e9b974629464ea644dbec563d616ay0, ms_cbf54aa14d324ccc99491fd59227f0e4, ms_a45ecb6e1f904623aff8bc23fdef3da4y0, ms_2f46e9cbaf354754ba5fe52da89f8071y0, ms_1bc217e3acf846e28d6228f7af38f746y0, ms_408b540e4ee94f7ca799ef49ec0b916dy0, out ms_39cabc74a0a34bc99e11bcf57d97c875y0, out ms_6a1e21efdf2843a29d3b3f133c98bb99y0, out ms_8e6699a801094b9fb0668c3d5cf0a790y0);
-            VL.Core.IVLNode ms_89c91171ee2b4d5e9db63627a431aae8 = __p_LuQXm8i2gw6K9dzWZLE1E3; // Node: Resize (Stride.Textures.Utils)
+            renderTextureNode = renderTextureNode.Update(mask, textureSize, renderFormat, renderMipmaps, renderClearColor, renderEnabled, out renderTexture, out renderShaderCode, out renderErrors);
+            VL.Core.IVLNode resizeNode = __p_LuQXm8i2gw6K9dzWZLE1E3; // Node: Resize (Stride.Textures.Utils)
             // The Resize and HSCB nodes are driven through indexed pins. The indices 0, 3, 5 and
             // 0, 4, 6, 7 must match those nodes' pin order.
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(ms_89c91171ee2b4d5e9db63627a431aae8.Inputs[0], ref ms_39cabc74a0a34bc99e11bcf57d97c875y0);
-            VL.Stride.Effects.TextureFX.ResizeInterpolationType ms_768a6b781c444d13ba88597ec2832d51y0 = __v_BhTiPkW2D2xNiYkLCTPhO1; // Variable
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Effects.TextureFX.ResizeInterpolationType>(ms_89c91171ee2b4d5e9db63627a431aae8.Inputs[3], ref ms_768a6b781c444d13ba88597ec2832d51y0);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(resizeNode.Inputs[0], ref renderTexture);
+            VL.Stride.Effects.TextureFX.ResizeInterpolationType resizeMode = __v_BhTiPkW2D2xNiYkLCTPhO1; // Variable
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Effects.TextureFX.ResizeInterpolationType>(resizeNode.Inputs[3], ref resizeMode);
             // The target size is the same TextureSize used for the render, with cubic B-spline
             // interpolation.
-            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(ms_89c91171ee2b4d5e9db63627a431aae8.Inputs[5], ref ms_cbf54aa14d324ccc99491fd59227f0e4);
-            Stride.Graphics.Texture ms_28ba1b19b9604a66a82f78a420de4cc3y0;
-            VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(ms_89c91171ee2b4d5e9db63627a431aae8.Outputs[0], out ms_28ba1b19b9604a66a82f78a420de4cc3y0);
-            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV ms_b7809c1f46b1477a9d527e83ff105e76 = __p_OoRSym7USZkMbKbM3cwP9R; // Node: ChangeFormat
-            Stride.Graphics.PixelFormat ms_6c50ab88d1b646f0ae3aca5545a99f58y0 = __v_BNwtSulXAOSOZkFymO64Nc; // Variable
-            System.Boolean ms_864331fd21d641cdac37981a0c413ce2y0 = true; // Node literal value
-            System.Boolean ms_35265cc7310b48c0a6041424dee27b63y0 = true; // Node literal value
-            System.Boolean ms_5b3b2200c4c34491bba5fefbe604e116y0 = true; // Node literal value
-            Stride.Graphics.Texture ms_ed6915e38b5e47228b7e3e01cb3cad0ay0;
-            System.Boolean ms_9db3f625c3214f93b3897cdcd294c3fcy0;
+            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(resizeNode.Inputs[5], ref textureSize);
+            Stride.Graphics.Texture resizedTexture;
+            VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(resizeNode.Outputs[0], out resizedTexture);
+            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV changeFormatNode = __p_OoRSym7USZkMbKbM3cwP9R; // Node: ChangeFormat
+            Stride.Graphics.PixelFormat targetFormat = __v_BNwtSulXAOSOZkFymO64Nc; // Variable
+            System.Boolean keepSRgb = true; // Node literal value
+            System.Boolean generateMipmaps = true; // Node literal value
+            System.Boolean changeFormatEnabled = true; // Node literal value
+            Stride.Graphics.Texture convertedTexture;
+            System.Boolean formatChanged;
             // The image is converted to 8-bit sRGB before colour correction, so HSCB operates on
             // the 8-bit texture.
-            ms_b7809c1f46b1477a9d527e83ff105e76 = ms_b7809c1f46b1477a9d527e83ff105e76.Update(ms_28ba1b19b9604a66a82f78a420de4cc3y0, ms_6c50ab88d1b646f0ae3aca5545a99f58y0, ms_864331fd21d641cdac37981a0c413ce2y0, ms_35265cc7310b48c0a6041424dee27b63y0, ms_5b3b2200c4c34491bba5fefbe604e116y0, out ms_ed6915e38b5e47228b7e3e01cb3cad0ay0, out ms_9db3f625c3214f93b3897cdcd294c3fcy0);
-            VL.Core.IVLNode ms_d90f58936e334887a74b67a65d928eb4 = __p_GXqL4GzDwbqQNv1IUzft30; // Node: HSCB (Stride.Textures.Filter)
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(ms_d90f58936e334887a74b67a65d928eb4.Inputs[0], ref ms_ed6915e38b5e47228b7e3e01cb3cad0ay0);
-            VL.Stride.Shaders.ShaderFX.SetVar<float> ms_8c6ceb9aa60041c1a1a60126b517e967y0 = __v_KpqWGapj78fMnYWOqHWeag; // Variable
+            changeFormatNode = changeFormatNode.Update(resizedTexture, targetFormat, keepSRgb, generateMipmaps, changeFormatEnabled, out convertedTexture, out formatChanged);
+            VL.Core.IVLNode hscbNode = __p_GXqL4GzDwbqQNv1IUzft30; // Node: HSCB (Stride.Textures.Filter)
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(hscbNode.Inputs[0], ref convertedTexture);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> saturation = __v_KpqWGapj78fMnYWOqHWeag; // Variable
             // Saturation 0 gives a grey image. Contrast 2 and brightness 3.67 then push the soft
             // edges toward white.
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(ms_d90f58936e334887a74b67a65d928eb4.Inputs[4], ref ms_8c6ceb9aa60041c1a1a60126b517e967y0);
-            VL.Stride.Shaders.ShaderFX.SetVar<float> ms_49a541d4b2d341098f799b0c4b3f0480y0 = __v_SH6EGUZjdeYNbzhUoOcF0C; // Variable
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(ms_d90f58936e334887a74b67a65d928eb4.Inputs[6], ref ms_49a541d4b2d341098f799b0c4b3f0480y0);
-            VL.Stride.Shaders.ShaderFX.SetVar<float> ms_4f1b5907090d4e5e892a3c3cdfbcb85ey0 = __v_PYtmvwbHje5NilYFnzjRrV; // Variable
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(ms_d90f58936e334887a74b67a65d928eb4.Inputs[7], ref ms_4f1b5907090d4e5e892a3c3cdfbcb85ey0);
-            Stride.Graphics.Texture ms_32ee9b685a3c40a2aaf3f67e9131d666y0;
-            VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(ms_d90f58936e334887a74b67a65d928eb4.Outputs[0], out ms_32ee9b685a3c40a2aaf3f67e9131d666y0);
-            _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK ms_586b57e64c8d4c4c9e26bb53bde402d0 = __p_VPT7SYd0gKpOxLaWdpmrnY; // Node: RenderTexture (Fuse)
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> ms_4115452a30c7416bb03d5421953eb67dy0 = __v_PqzEK9GPxsXLcGSNkq1Dzk; // Variable
-            Stride.Graphics.PixelFormat ms_f17c97b2c7434c3d8fb067f85fe5f3aby0 = __v_JpihWMAbchtNOvaJEvCewR; // Variable
-            System.Boolean ms_df1801016d564898adaa2c34be11beacy0 = true; // Node literal value
-            Stride.Core.Mathematics.Color4 ms_e70012f036e04510bc34947ccae16ec3y0 = __v_DSL9i5l0x1hN3DIg40xfnu; // Variable
-            System.Boolean ms_1f2e5d91b98c4e6b81cea23f1586f3b9y0 = true; // Node literal value
-            Stride.Graphics.Texture ms_5d8e31e4135e444e9d35246fd9bfc277y0;
-            System.String ms_4e6c8895ea5644d6b9a358b5ce65243cy0;
-            System.String ms_ac7b30601b0f458a8a37a06c0c68e5b7y0;
-            ms_586b57e64c8d4c4c9e26bb53bde402d0 = ms_586b57e64c8d4c4c9e26bb53bde402d0.Update(ms_4115452a30c7416bb03d5421953eb67dy0, ms_cbf54aa14d324ccc99491fd59227f0e4, ms_f17c97b2c7434c3d8fb067f85fe5f3aby0, ms_df1801016d564898adaa2c34be11beacy0, ms_e70012f036e04510bc34947ccae16ec3y0, ms_1f2e5d91b98c4e6b81cea23f1586f3b9y0, out ms_5d8e31e4135e444e9d35246fd9bfc277y0, out ms_4e6c8895ea5644d6b9a358b5ce65243cy0, out ms_ac7b30601b0f458a8a37a06c0c68e5b7y0);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(hscbNode.Inputs[4], ref saturation);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> contrast = __v_SH6EGUZjdeYNbzhUoOcF0C; // Variable
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(hscbNode.Inputs[6], ref contrast);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> brightness = __v_PYtmvwbHje5NilYFnzjRrV; // Variable
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(hscbNode.Inputs[7], ref brightness);
+            Stride.Graphics.Texture correctedTexture;
+            VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(hscbNode.Outputs[0], out correctedTexture);
+            _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK utilRenderTextureNode = __p_VPT7SYd0gKpOxLaWdpmrnY; // Node: RenderTexture (Fuse)
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> utilRenderInput = __v_PqzEK9GPxsXLcGSNkq1Dzk; // Variable
+            Stride.Graphics.PixelFormat utilRenderFormat = __v_JpihWMAbchtNOvaJEvCewR; // Variable
+            System.Boolean utilRenderMipmaps = true; // Node literal value
+            Stride.Core.Mathematics.Color4 utilRenderClearColor = __v_DSL9i5l0x1hN3DIg40xfnu; // Variable
+            System.Boolean utilRenderEnabled = true; // Node literal value
+            Stride.Graphics.Texture utilRenderTexture;
+            System.String utilRenderShaderCode;
+            System.String utilRenderErrors;
+            utilRenderTextureNode = utilRenderTextureNode.Update(utilRenderInput, textureSize, utilRenderFormat, utilRenderMipmaps, utilRenderClearColor, utilRenderEnabled, out utilRenderTexture, out utilRenderShaderCode, out utilRenderErrors);
             // Output is the HSCB result, so the player receives the resized, converted and
             // colour-corrected texture.
-            Output_Out = ms_32ee9b685a3c40a2aaf3f67e9131d666y0;
-            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP ms_536b9d096a52489db534278284c394ady0 = this;
+            Output_Out = correctedTexture;
+            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP self = this;
             // In an immutable context a changed instance is returned instead of being mutated. The
             // long condition compares every new input, computed value and child node with the
             // stored one.
@@ -631,8 +631,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // If everything matches, the same instance is returned so callers can see that
                 // nothing changed. Any difference, including a new child node instance, falls
                 // through to a copy.
-                if(EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(Parameters_In, ms_6bc8636746e142dea088b148dfbeca4f) && !(TextureSize_In != this.TextureSize) && ms_21c69db0c49b439e93caff2590440bc3 == Adsrsource_In && ms_9fb5961b1df0471bb01da29c71db3a67y0 == __slot_BprDmfgGNdYLX7fRQYFML3 && ms_1edcfc7c39784a7d9a80cde58b705274y0 == __slot_DlD3grxrKZ9MBuPqTjUBhi && EqualityComparer<GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1>.Default.Equals(ms_05a9a59b1d824c35bb14915c3fa5aa88, __p_KwcCEA2snfuQGMK4Wtid0f) && !(ms_b2d2d47c7d924e30a50a27f438ee4505y0 != __slot_Pfdzh9mkWbDLSfNeBqKhu6) && EqualityComparer<GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1>.Default.Equals(ms_10c168ca639242cc81910a92214c8a7a, __p_PW3ioayVJcgQGGiUNlYywt) && !(ms_cfde6490caae4071a09bc27dd77f6c12y0 != __slot_T7zNWGUGX8bQK9B2QfY9a6) && ms_6aac3fa5794c4e118d38551ca91385d8y0 == __slot_JMSzq5wLjRRNDP9SfdNTkC && EqualityComparer<_Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40>.Default.Equals(ms_50831607ecc1426a8713ad231e918f7f, __p_G3lrBT1LarZMK9ZaVAIzzI) && EqualityComparer<SDF2DSelector_EtGccGfyL3xMihNhMDBbdB>.Default.Equals(ms_fbb17c1dd1074b09ae2f3257f8e34763, __p_Io67MKUocXIO1AuEf5P9RW) && ms_f609bfcf0a1d49a7b0f14e6852d1fa3ay0 == __slot_HtAq6iBkI1fMOYdcXxYTTC && !(ms_22cf3b8130eb4a10af50d2804aff8352y0 != __slot_NzSWJUsA75RPVeIVSJBQvR) && !(ms_40599aea84394cc496c3f36412afbdeay0 != __slot_UX51yowu5ssOeZijk1Zph8) && ms_6aac3fa5794c4e118d38551ca91385d8y0 == __slot_RYGTbPY8CNdLWhzqm2m6Iq && EqualityComparer<SDF2DSelector_EtGccGfyL3xMihNhMDBbdB>.Default.Equals(ms_80e2f92545ff42df8e9c30ea0f84f268, __p_UHUCseVxIpzNXhtYFjbuFq) && ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0 == __slot_VKyxMXfV1vvQKE2LehpV5D && EqualityComparer<VL.Lib.Collections.Spread<Fuse.ShaderNode<System.Single>>>.Default.Equals(ms_bb5716b7ea444e85a769ebff6a99e9e5y0, __pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx) && EqualityComparer<_Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz>.Default.Equals(ms_67c035a211464510ac959fddf5a74ded, __p_GPKxW6MheigLYZ1ViOWCrx) && EqualityComparer<_Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single>>.Default.Equals(ms_5ad13c9af861422caa1fa2ecc503a25d, __p_VloeXo9RckeOJJfPPhI5V9) && EqualityComparer<_Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh>.Default.Equals(ms_1a8eaf6f02fa45ee98e60b8987eeb1a8, __p_CbnxJ20Eu3kLYjteboONy0) && EqualityComparer<_Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8>.Default.Equals(ms_e82fe94260ce49d2b106e35e162c27dc, __p_LxsuGDZpX32PbPUucM5v7r) && EqualityComparer<_Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5>.Default.Equals(ms_9a3e047aa8ba4faeaab451dccef3c0ee, __p_REys0fdh2StL9txhPM5cTo) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ms_89c91171ee2b4d5e9db63627a431aae8, __p_LuQXm8i2gw6K9dzWZLE1E3) && EqualityComparer<_VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV>.Default.Equals(ms_b7809c1f46b1477a9d527e83ff105e76, __p_OoRSym7USZkMbKbM3cwP9R) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ms_d90f58936e334887a74b67a65d928eb4, __p_GXqL4GzDwbqQNv1IUzft30) && EqualityComparer<Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>.Default.Equals(ms_af9e9b974629464ea644dbec563d616ay0, __slot_MR1tbQDU4bNOBDsRILG4W5) && EqualityComparer<Stride.Graphics.Texture>.Default.Equals(ms_39cabc74a0a34bc99e11bcf57d97c875y0, __slot_PoSomk1iL5GPJtZIguxEUV) && EqualityComparer<_Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK>.Default.Equals(ms_586b57e64c8d4c4c9e26bb53bde402d0, __p_VPT7SYd0gKpOxLaWdpmrnY))
-                    _state_change_copy1_ = ms_536b9d096a52489db534278284c394ady0;
+                if(EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(Parameters_In, parameters) && !(TextureSize_In != this.TextureSize) && adsrsource == Adsrsource_In && shape1TypeWhole == __slot_BprDmfgGNdYLX7fRQYFML3 && positionGridWidth == __slot_DlD3grxrKZ9MBuPqTjUBhi && EqualityComparer<GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1>.Default.Equals(positionGrid, __p_KwcCEA2snfuQGMK4Wtid0f) && !(positionItem0 != __slot_Pfdzh9mkWbDLSfNeBqKhu6) && EqualityComparer<GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1>.Default.Equals(sizeGrid, __p_PW3ioayVJcgQGGiUNlYywt) && !(sizeItem0 != __slot_T7zNWGUGX8bQK9B2QfY9a6) && shape1Parameter == __slot_JMSzq5wLjRRNDP9SfdNTkC && EqualityComparer<_Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40>.Default.Equals(uvSpace, __p_G3lrBT1LarZMK9ZaVAIzzI) && EqualityComparer<SDF2DSelector_EtGccGfyL3xMihNhMDBbdB>.Default.Equals(shape1Selector, __p_Io67MKUocXIO1AuEf5P9RW) && shape2Type == __slot_HtAq6iBkI1fMOYdcXxYTTC && !(shape2Position != __slot_NzSWJUsA75RPVeIVSJBQvR) && !(shape2Size != __slot_UX51yowu5ssOeZijk1Zph8) && shape1Parameter == __slot_RYGTbPY8CNdLWhzqm2m6Iq && EqualityComparer<SDF2DSelector_EtGccGfyL3xMihNhMDBbdB>.Default.Equals(shape2Selector, __p_UHUCseVxIpzNXhtYFjbuFq) && blendModeIndex == __slot_VKyxMXfV1vvQKE2LehpV5D && EqualityComparer<VL.Lib.Collections.Spread<Fuse.ShaderNode<System.Single>>>.Default.Equals(combineInput, __pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx) && EqualityComparer<_Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz>.Default.Equals(combineNode, __p_GPKxW6MheigLYZ1ViOWCrx) && EqualityComparer<_Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single>>.Default.Equals(lerpNode, __p_VloeXo9RckeOJJfPPhI5V9) && EqualityComparer<_Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh>.Default.Equals(whiteNode, __p_CbnxJ20Eu3kLYjteboONy0) && EqualityComparer<_Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8>.Default.Equals(fillNode, __p_LxsuGDZpX32PbPUucM5v7r) && EqualityComparer<_Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5>.Default.Equals(renderTextureNode, __p_REys0fdh2StL9txhPM5cTo) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(resizeNode, __p_LuQXm8i2gw6K9dzWZLE1E3) && EqualityComparer<_VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV>.Default.Equals(changeFormatNode, __p_OoRSym7USZkMbKbM3cwP9R) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(hscbNode, __p_GXqL4GzDwbqQNv1IUzft30) && EqualityComparer<Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>.Default.Equals(mask, __slot_MR1tbQDU4bNOBDsRILG4W5) && EqualityComparer<Stride.Graphics.Texture>.Default.Equals(renderTexture, __slot_PoSomk1iL5GPJtZIguxEUV) && EqualityComparer<_Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK>.Default.Equals(utilRenderTextureNode, __p_VPT7SYd0gKpOxLaWdpmrnY))
+                    _state_change_copy1_ = self;
                 else
                 {
                     // The copy constructor copies references, so the copy shares its child nodes
@@ -641,33 +641,33 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     _state_change_copy1_.Parameters = Parameters_In;
                     _state_change_copy1_.TextureSize = TextureSize_In;
                     _state_change_copy1_.Adsrsource = Adsrsource_In;
-                    _state_change_copy1_.__slot_BprDmfgGNdYLX7fRQYFML3 = ms_9fb5961b1df0471bb01da29c71db3a67y0;
-                    _state_change_copy1_.__slot_DlD3grxrKZ9MBuPqTjUBhi = ms_1edcfc7c39784a7d9a80cde58b705274y0;
-                    _state_change_copy1_.__p_KwcCEA2snfuQGMK4Wtid0f = ms_05a9a59b1d824c35bb14915c3fa5aa88;
-                    _state_change_copy1_.__slot_Pfdzh9mkWbDLSfNeBqKhu6 = ms_b2d2d47c7d924e30a50a27f438ee4505y0;
-                    _state_change_copy1_.__p_PW3ioayVJcgQGGiUNlYywt = ms_10c168ca639242cc81910a92214c8a7a;
-                    _state_change_copy1_.__slot_T7zNWGUGX8bQK9B2QfY9a6 = ms_cfde6490caae4071a09bc27dd77f6c12y0;
-                    _state_change_copy1_.__slot_JMSzq5wLjRRNDP9SfdNTkC = ms_6aac3fa5794c4e118d38551ca91385d8y0;
-                    _state_change_copy1_.__p_G3lrBT1LarZMK9ZaVAIzzI = ms_50831607ecc1426a8713ad231e918f7f;
-                    _state_change_copy1_.__p_Io67MKUocXIO1AuEf5P9RW = ms_fbb17c1dd1074b09ae2f3257f8e34763;
-                    _state_change_copy1_.__slot_HtAq6iBkI1fMOYdcXxYTTC = ms_f609bfcf0a1d49a7b0f14e6852d1fa3ay0;
-                    _state_change_copy1_.__slot_NzSWJUsA75RPVeIVSJBQvR = ms_22cf3b8130eb4a10af50d2804aff8352y0;
-                    _state_change_copy1_.__slot_UX51yowu5ssOeZijk1Zph8 = ms_40599aea84394cc496c3f36412afbdeay0;
-                    _state_change_copy1_.__slot_RYGTbPY8CNdLWhzqm2m6Iq = ms_6aac3fa5794c4e118d38551ca91385d8y0;
-                    _state_change_copy1_.__p_UHUCseVxIpzNXhtYFjbuFq = ms_80e2f92545ff42df8e9c30ea0f84f268;
-                    _state_change_copy1_.__slot_VKyxMXfV1vvQKE2LehpV5D = ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0;
-                    _state_change_copy1_.__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx = ms_bb5716b7ea444e85a769ebff6a99e9e5y0;
-                    _state_change_copy1_.__p_GPKxW6MheigLYZ1ViOWCrx = ms_67c035a211464510ac959fddf5a74ded;
-                    _state_change_copy1_.__p_VloeXo9RckeOJJfPPhI5V9 = ms_5ad13c9af861422caa1fa2ecc503a25d;
-                    _state_change_copy1_.__p_CbnxJ20Eu3kLYjteboONy0 = ms_1a8eaf6f02fa45ee98e60b8987eeb1a8;
-                    _state_change_copy1_.__p_LxsuGDZpX32PbPUucM5v7r = ms_e82fe94260ce49d2b106e35e162c27dc;
-                    _state_change_copy1_.__p_REys0fdh2StL9txhPM5cTo = ms_9a3e047aa8ba4faeaab451dccef3c0ee;
-                    _state_change_copy1_.__p_LuQXm8i2gw6K9dzWZLE1E3 = ms_89c91171ee2b4d5e9db63627a431aae8;
-                    _state_change_copy1_.__p_OoRSym7USZkMbKbM3cwP9R = ms_b7809c1f46b1477a9d527e83ff105e76;
-                    _state_change_copy1_.__p_GXqL4GzDwbqQNv1IUzft30 = ms_d90f58936e334887a74b67a65d928eb4;
-                    _state_change_copy1_.__slot_MR1tbQDU4bNOBDsRILG4W5 = ms_af9e9b974629464ea644dbec563d616ay0;
-                    _state_change_copy1_.__slot_PoSomk1iL5GPJtZIguxEUV = ms_39cabc74a0a34bc99e11bcf57d97c875y0;
-                    _state_change_copy1_.__p_VPT7SYd0gKpOxLaWdpmrnY = ms_586b57e64c8d4c4c9e26bb53bde402d0;
+                    _state_change_copy1_.__slot_BprDmfgGNdYLX7fRQYFML3 = shape1TypeWhole;
+                    _state_change_copy1_.__slot_DlD3grxrKZ9MBuPqTjUBhi = positionGridWidth;
+                    _state_change_copy1_.__p_KwcCEA2snfuQGMK4Wtid0f = positionGrid;
+                    _state_change_copy1_.__slot_Pfdzh9mkWbDLSfNeBqKhu6 = positionItem0;
+                    _state_change_copy1_.__p_PW3ioayVJcgQGGiUNlYywt = sizeGrid;
+                    _state_change_copy1_.__slot_T7zNWGUGX8bQK9B2QfY9a6 = sizeItem0;
+                    _state_change_copy1_.__slot_JMSzq5wLjRRNDP9SfdNTkC = shape1Parameter;
+                    _state_change_copy1_.__p_G3lrBT1LarZMK9ZaVAIzzI = uvSpace;
+                    _state_change_copy1_.__p_Io67MKUocXIO1AuEf5P9RW = shape1Selector;
+                    _state_change_copy1_.__slot_HtAq6iBkI1fMOYdcXxYTTC = shape2Type;
+                    _state_change_copy1_.__slot_NzSWJUsA75RPVeIVSJBQvR = shape2Position;
+                    _state_change_copy1_.__slot_UX51yowu5ssOeZijk1Zph8 = shape2Size;
+                    _state_change_copy1_.__slot_RYGTbPY8CNdLWhzqm2m6Iq = shape1Parameter;
+                    _state_change_copy1_.__p_UHUCseVxIpzNXhtYFjbuFq = shape2Selector;
+                    _state_change_copy1_.__slot_VKyxMXfV1vvQKE2LehpV5D = blendModeIndex;
+                    _state_change_copy1_.__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx = combineInput;
+                    _state_change_copy1_.__p_GPKxW6MheigLYZ1ViOWCrx = combineNode;
+                    _state_change_copy1_.__p_VloeXo9RckeOJJfPPhI5V9 = lerpNode;
+                    _state_change_copy1_.__p_CbnxJ20Eu3kLYjteboONy0 = whiteNode;
+                    _state_change_copy1_.__p_LxsuGDZpX32PbPUucM5v7r = fillNode;
+                    _state_change_copy1_.__p_REys0fdh2StL9txhPM5cTo = renderTextureNode;
+                    _state_change_copy1_.__p_LuQXm8i2gw6K9dzWZLE1E3 = resizeNode;
+                    _state_change_copy1_.__p_OoRSym7USZkMbKbM3cwP9R = changeFormatNode;
+                    _state_change_copy1_.__p_GXqL4GzDwbqQNv1IUzft30 = hscbNode;
+                    _state_change_copy1_.__slot_MR1tbQDU4bNOBDsRILG4W5 = mask;
+                    _state_change_copy1_.__slot_PoSomk1iL5GPJtZIguxEUV = renderTexture;
+                    _state_change_copy1_.__p_VPT7SYd0gKpOxLaWdpmrnY = utilRenderTextureNode;
                 }
                 return _state_change_copy1_;
             }
@@ -676,34 +676,34 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             this.Parameters = Parameters_In;
             this.TextureSize = TextureSize_In;
             this.Adsrsource = Adsrsource_In;
-            this.__slot_BprDmfgGNdYLX7fRQYFML3 = ms_9fb5961b1df0471bb01da29c71db3a67y0;
-            this.__slot_DlD3grxrKZ9MBuPqTjUBhi = ms_1edcfc7c39784a7d9a80cde58b705274y0;
-            this.__p_KwcCEA2snfuQGMK4Wtid0f = ms_05a9a59b1d824c35bb14915c3fa5aa88;
-            this.__slot_Pfdzh9mkWbDLSfNeBqKhu6 = ms_b2d2d47c7d924e30a50a27f438ee4505y0;
-            this.__p_PW3ioayVJcgQGGiUNlYywt = ms_10c168ca639242cc81910a92214c8a7a;
-            this.__slot_T7zNWGUGX8bQK9B2QfY9a6 = ms_cfde6490caae4071a09bc27dd77f6c12y0;
-            this.__slot_JMSzq5wLjRRNDP9SfdNTkC = ms_6aac3fa5794c4e118d38551ca91385d8y0;
-            this.__p_G3lrBT1LarZMK9ZaVAIzzI = ms_50831607ecc1426a8713ad231e918f7f;
-            this.__p_Io67MKUocXIO1AuEf5P9RW = ms_fbb17c1dd1074b09ae2f3257f8e34763;
-            this.__slot_HtAq6iBkI1fMOYdcXxYTTC = ms_f609bfcf0a1d49a7b0f14e6852d1fa3ay0;
-            this.__slot_NzSWJUsA75RPVeIVSJBQvR = ms_22cf3b8130eb4a10af50d2804aff8352y0;
-            this.__slot_UX51yowu5ssOeZijk1Zph8 = ms_40599aea84394cc496c3f36412afbdeay0;
-            this.__slot_RYGTbPY8CNdLWhzqm2m6Iq = ms_6aac3fa5794c4e118d38551ca91385d8y0;
-            this.__p_UHUCseVxIpzNXhtYFjbuFq = ms_80e2f92545ff42df8e9c30ea0f84f268;
-            this.__slot_VKyxMXfV1vvQKE2LehpV5D = ms_f6b8d0e2547a4c9d3e6f8b0d2a4c5e76y0;
-            this.__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx = ms_bb5716b7ea444e85a769ebff6a99e9e5y0;
-            this.__p_GPKxW6MheigLYZ1ViOWCrx = ms_67c035a211464510ac959fddf5a74ded;
-            this.__p_VloeXo9RckeOJJfPPhI5V9 = ms_5ad13c9af861422caa1fa2ecc503a25d;
-            this.__p_CbnxJ20Eu3kLYjteboONy0 = ms_1a8eaf6f02fa45ee98e60b8987eeb1a8;
-            this.__p_LxsuGDZpX32PbPUucM5v7r = ms_e82fe94260ce49d2b106e35e162c27dc;
-            this.__p_REys0fdh2StL9txhPM5cTo = ms_9a3e047aa8ba4faeaab451dccef3c0ee;
-            this.__p_LuQXm8i2gw6K9dzWZLE1E3 = ms_89c91171ee2b4d5e9db63627a431aae8;
-            this.__p_OoRSym7USZkMbKbM3cwP9R = ms_b7809c1f46b1477a9d527e83ff105e76;
-            this.__p_GXqL4GzDwbqQNv1IUzft30 = ms_d90f58936e334887a74b67a65d928eb4;
-            this.__slot_MR1tbQDU4bNOBDsRILG4W5 = ms_af9e9b974629464ea644dbec563d616ay0;
-            this.__slot_PoSomk1iL5GPJtZIguxEUV = ms_39cabc74a0a34bc99e11bcf57d97c875y0;
-            this.__p_VPT7SYd0gKpOxLaWdpmrnY = ms_586b57e64c8d4c4c9e26bb53bde402d0;
-            return ms_536b9d096a52489db534278284c394ady0;
+            this.__slot_BprDmfgGNdYLX7fRQYFML3 = shape1TypeWhole;
+            this.__slot_DlD3grxrKZ9MBuPqTjUBhi = positionGridWidth;
+            this.__p_KwcCEA2snfuQGMK4Wtid0f = positionGrid;
+            this.__slot_Pfdzh9mkWbDLSfNeBqKhu6 = positionItem0;
+            this.__p_PW3ioayVJcgQGGiUNlYywt = sizeGrid;
+            this.__slot_T7zNWGUGX8bQK9B2QfY9a6 = sizeItem0;
+            this.__slot_JMSzq5wLjRRNDP9SfdNTkC = shape1Parameter;
+            this.__p_G3lrBT1LarZMK9ZaVAIzzI = uvSpace;
+            this.__p_Io67MKUocXIO1AuEf5P9RW = shape1Selector;
+            this.__slot_HtAq6iBkI1fMOYdcXxYTTC = shape2Type;
+            this.__slot_NzSWJUsA75RPVeIVSJBQvR = shape2Position;
+            this.__slot_UX51yowu5ssOeZijk1Zph8 = shape2Size;
+            this.__slot_RYGTbPY8CNdLWhzqm2m6Iq = shape1Parameter;
+            this.__p_UHUCseVxIpzNXhtYFjbuFq = shape2Selector;
+            this.__slot_VKyxMXfV1vvQKE2LehpV5D = blendModeIndex;
+            this.__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx = combineInput;
+            this.__p_GPKxW6MheigLYZ1ViOWCrx = combineNode;
+            this.__p_VloeXo9RckeOJJfPPhI5V9 = lerpNode;
+            this.__p_CbnxJ20Eu3kLYjteboONy0 = whiteNode;
+            this.__p_LxsuGDZpX32PbPUucM5v7r = fillNode;
+            this.__p_REys0fdh2StL9txhPM5cTo = renderTextureNode;
+            this.__p_LuQXm8i2gw6K9dzWZLE1E3 = resizeNode;
+            this.__p_OoRSym7USZkMbKbM3cwP9R = changeFormatNode;
+            this.__p_GXqL4GzDwbqQNv1IUzft30 = hscbNode;
+            this.__slot_MR1tbQDU4bNOBDsRILG4W5 = mask;
+            this.__slot_PoSomk1iL5GPJtZIguxEUV = renderTexture;
+            this.__p_VPT7SYd0gKpOxLaWdpmrnY = utilRenderTextureNode;
+            return self;
         }
         
         /// <summary>
@@ -713,57 +713,57 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP __Create__(VL.Core.NodeContext Node_Context)
         {
-            VL.Core.NodeContext ms_a9708d16f0ab422193800dc7bce176ddy0 = Node_Context; // Element parameter
+            VL.Core.NodeContext nodeContext = Node_Context; // Element parameter
             // This guards against deep or recursive patch nesting by throwing before the stack
             // overflows.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB ms_8fe5618e29ba4ced88d5e08c7caafb96 = __p_Io67MKUocXIO1AuEf5P9RW;
-            ms_8fe5618e29ba4ced88d5e08c7caafb96 = SDF2DSelector_EtGccGfyL3xMihNhMDBbdB.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"Io67MKUocXIO1AuEf5P9RW"));
-            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 ms_663f93cdf817440d8fda0c18495e0dc9 = __p_KwcCEA2snfuQGMK4Wtid0f;
-            ms_663f93cdf817440d8fda0c18495e0dc9 = GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"KwcCEA2snfuQGMK4Wtid0f"));
-            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 ms_9d09c4f4ecac4d3f8f136ffc7972caeb = __p_PW3ioayVJcgQGGiUNlYywt;
-            ms_9d09c4f4ecac4d3f8f136ffc7972caeb = GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"PW3ioayVJcgQGGiUNlYywt"));
-            _Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40 ms_c21c65af82b74310bac4521ce3097c6e = __p_G3lrBT1LarZMK9ZaVAIzzI;
-            ms_c21c65af82b74310bac4521ce3097c6e = _Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"G3lrBT1LarZMK9ZaVAIzzI"));
-            VL.Core.IVLNode ms_1df2135136b546ad828c08026ac48ffc = __p_GXqL4GzDwbqQNv1IUzft30;
-            ms_1df2135136b546ad828c08026ac48ffc = VL.AppServices.CompilationHelper.CreateNodeById(ms_a9708d16f0ab422193800dc7bce176ddy0, "HSCB", "Stride.Textures.Filter");
-            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV ms_b40acb4ca4a54580aef5c37234fa22f6 = __p_OoRSym7USZkMbKbM3cwP9R;
-            ms_b40acb4ca4a54580aef5c37234fa22f6 = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"OoRSym7USZkMbKbM3cwP9R"));
-            VL.Core.IVLNode ms_f9a258f3bc5b4214aff382170b558419 = __p_LuQXm8i2gw6K9dzWZLE1E3;
-            ms_f9a258f3bc5b4214aff382170b558419 = VL.AppServices.CompilationHelper.CreateNodeById(ms_a9708d16f0ab422193800dc7bce176ddy0, "Resize", "Stride.Textures.Utils");
-            _Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 ms_db4e78f82b9c41f9bbc9ff7da8db15bf = __p_REys0fdh2StL9txhPM5cTo;
-            ms_db4e78f82b9c41f9bbc9ff7da8db15bf = _Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"REys0fdh2StL9txhPM5cTo"));
-            _Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 ms_3a89e4077f2c4f21bb5e39b3a1cc9cf3 = __p_LxsuGDZpX32PbPUucM5v7r;
-            ms_3a89e4077f2c4f21bb5e39b3a1cc9cf3 = _Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"LxsuGDZpX32PbPUucM5v7r"));
-            _Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single> ms_dc57962690d94ad3a286f4d743b38d96 = __p_VloeXo9RckeOJJfPPhI5V9;
-            ms_dc57962690d94ad3a286f4d743b38d96 = _Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single>.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"VloeXo9RckeOJJfPPhI5V9"));
-            _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz ms_855eb15dbb8f4e75aab34b81baa7b510 = __p_GPKxW6MheigLYZ1ViOWCrx;
-            ms_855eb15dbb8f4e75aab34b81baa7b510 = _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"GPKxW6MheigLYZ1ViOWCrx"));
-            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB ms_e6daa901487f4370b7e5ff3cdb659c5b = __p_UHUCseVxIpzNXhtYFjbuFq;
-            ms_e6daa901487f4370b7e5ff3cdb659c5b = SDF2DSelector_EtGccGfyL3xMihNhMDBbdB.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"UHUCseVxIpzNXhtYFjbuFq"));
-            _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh ms_0ad6c3634fb14fa3ab8f61fc4f2aecfa = __p_CbnxJ20Eu3kLYjteboONy0;
-            ms_0ad6c3634fb14fa3ab8f61fc4f2aecfa = _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"CbnxJ20Eu3kLYjteboONy0"));
-            _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK ms_ca7b013a22ca41a2b5d1775b7c341591 = __p_VPT7SYd0gKpOxLaWdpmrnY;
-            ms_ca7b013a22ca41a2b5d1775b7c341591 = _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK.Create(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"VPT7SYd0gKpOxLaWdpmrnY"));
-            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP ms_bbf4b7167be24885b0f9dba4eb163a96 = this;
-            this.__monadicValue_SLGpzG6YCYINqHM3Q3kU9s = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"SLGpzG6YCYINqHM3Q3kU9s"));
+            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB shape1Selector = __p_Io67MKUocXIO1AuEf5P9RW;
+            shape1Selector = SDF2DSelector_EtGccGfyL3xMihNhMDBbdB.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"Io67MKUocXIO1AuEf5P9RW"));
+            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 positionGrid = __p_KwcCEA2snfuQGMK4Wtid0f;
+            positionGrid = GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"KwcCEA2snfuQGMK4Wtid0f"));
+            GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 sizeGrid = __p_PW3ioayVJcgQGGiUNlYywt;
+            sizeGrid = GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"PW3ioayVJcgQGGiUNlYywt"));
+            _Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40 uvSpace = __p_G3lrBT1LarZMK9ZaVAIzzI;
+            uvSpace = _Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"G3lrBT1LarZMK9ZaVAIzzI"));
+            VL.Core.IVLNode hscbNode = __p_GXqL4GzDwbqQNv1IUzft30;
+            hscbNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "HSCB", "Stride.Textures.Filter");
+            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV changeFormatNode = __p_OoRSym7USZkMbKbM3cwP9R;
+            changeFormatNode = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"OoRSym7USZkMbKbM3cwP9R"));
+            VL.Core.IVLNode resizeNode = __p_LuQXm8i2gw6K9dzWZLE1E3;
+            resizeNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "Resize", "Stride.Textures.Utils");
+            _Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 renderTextureNode = __p_REys0fdh2StL9txhPM5cTo;
+            renderTextureNode = _Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"REys0fdh2StL9txhPM5cTo"));
+            _Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 fillNode = __p_LxsuGDZpX32PbPUucM5v7r;
+            fillNode = _Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"LxsuGDZpX32PbPUucM5v7r"));
+            _Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single> lerpNode = __p_VloeXo9RckeOJJfPPhI5V9;
+            lerpNode = _Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single>.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"VloeXo9RckeOJJfPPhI5V9"));
+            _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz combineNode = __p_GPKxW6MheigLYZ1ViOWCrx;
+            combineNode = _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"GPKxW6MheigLYZ1ViOWCrx"));
+            SDF2DSelector_EtGccGfyL3xMihNhMDBbdB shape2Selector = __p_UHUCseVxIpzNXhtYFjbuFq;
+            shape2Selector = SDF2DSelector_EtGccGfyL3xMihNhMDBbdB.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"UHUCseVxIpzNXhtYFjbuFq"));
+            _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh whiteNode = __p_CbnxJ20Eu3kLYjteboONy0;
+            whiteNode = _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"CbnxJ20Eu3kLYjteboONy0"));
+            _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK utilRenderTextureNode = __p_VPT7SYd0gKpOxLaWdpmrnY;
+            utilRenderTextureNode = _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK.Create(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"VPT7SYd0gKpOxLaWdpmrnY"));
+            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP self = this;
+            this.__monadicValue_SLGpzG6YCYINqHM3Q3kU9s = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"SLGpzG6YCYINqHM3Q3kU9s"));
             // The pin-group spread starts as null and is first filled by Update's spread builder.
             this.__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx = null;
-            this.__monadicValue_Ij4AcACvguBQXgg68Gf1aX = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(ms_a9708d16f0ab422193800dc7bce176ddy0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"Ij4AcACvguBQXgg68Gf1aX"));
-            this.__p_Io67MKUocXIO1AuEf5P9RW = ms_8fe5618e29ba4ced88d5e08c7caafb96;
-            this.__p_KwcCEA2snfuQGMK4Wtid0f = ms_663f93cdf817440d8fda0c18495e0dc9;
-            this.__p_PW3ioayVJcgQGGiUNlYywt = ms_9d09c4f4ecac4d3f8f136ffc7972caeb;
-            this.__p_G3lrBT1LarZMK9ZaVAIzzI = ms_c21c65af82b74310bac4521ce3097c6e;
-            this.__p_GXqL4GzDwbqQNv1IUzft30 = ms_1df2135136b546ad828c08026ac48ffc;
-            this.__p_OoRSym7USZkMbKbM3cwP9R = ms_b40acb4ca4a54580aef5c37234fa22f6;
-            this.__p_LuQXm8i2gw6K9dzWZLE1E3 = ms_f9a258f3bc5b4214aff382170b558419;
-            this.__p_REys0fdh2StL9txhPM5cTo = ms_db4e78f82b9c41f9bbc9ff7da8db15bf;
-            this.__p_LxsuGDZpX32PbPUucM5v7r = ms_3a89e4077f2c4f21bb5e39b3a1cc9cf3;
-            this.__p_VloeXo9RckeOJJfPPhI5V9 = ms_dc57962690d94ad3a286f4d743b38d96;
-            this.__p_GPKxW6MheigLYZ1ViOWCrx = ms_855eb15dbb8f4e75aab34b81baa7b510;
-            this.__p_UHUCseVxIpzNXhtYFjbuFq = ms_e6daa901487f4370b7e5ff3cdb659c5b;
-            this.__p_CbnxJ20Eu3kLYjteboONy0 = ms_0ad6c3634fb14fa3ab8f61fc4f2aecfa;
-            this.__p_VPT7SYd0gKpOxLaWdpmrnY = ms_ca7b013a22ca41a2b5d1775b7c341591;
+            this.__monadicValue_Ij4AcACvguBQXgg68Gf1aX = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(nodeContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"Ij4AcACvguBQXgg68Gf1aX"));
+            this.__p_Io67MKUocXIO1AuEf5P9RW = shape1Selector;
+            this.__p_KwcCEA2snfuQGMK4Wtid0f = positionGrid;
+            this.__p_PW3ioayVJcgQGGiUNlYywt = sizeGrid;
+            this.__p_G3lrBT1LarZMK9ZaVAIzzI = uvSpace;
+            this.__p_GXqL4GzDwbqQNv1IUzft30 = hscbNode;
+            this.__p_OoRSym7USZkMbKbM3cwP9R = changeFormatNode;
+            this.__p_LuQXm8i2gw6K9dzWZLE1E3 = resizeNode;
+            this.__p_REys0fdh2StL9txhPM5cTo = renderTextureNode;
+            this.__p_LxsuGDZpX32PbPUucM5v7r = fillNode;
+            this.__p_VloeXo9RckeOJJfPPhI5V9 = lerpNode;
+            this.__p_GPKxW6MheigLYZ1ViOWCrx = combineNode;
+            this.__p_UHUCseVxIpzNXhtYFjbuFq = shape2Selector;
+            this.__p_CbnxJ20Eu3kLYjteboONy0 = whiteNode;
+            this.__p_VPT7SYd0gKpOxLaWdpmrnY = utilRenderTextureNode;
             // The slots start at zero or default values, so the first immutable Update after
             // creation always differs and produces a copy unless the inputs happen to match those
             // defaults.
@@ -782,7 +782,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             this.Adsrsource = 0F;
             this.Parameters = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Single>();
             this.TextureSize = default(Stride.Core.Mathematics.Int2);
-            return ms_bbf4b7167be24885b0f9dba4eb163a96;
+            return self;
         }
         
         /// <summary>
@@ -792,11 +792,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP __CreateDefault__()
         {
-            VL.Core.NodeContext ms_8abf48f301dc48a58cb556167d8a03a6y0 = VL.Core.NodeContext.CurrentRoot; // Default context
-            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP ms_536b9d096a52489db534278284c394ady0 = this;
-            this.__monadicValue_SLGpzG6YCYINqHM3Q3kU9s = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(ms_8abf48f301dc48a58cb556167d8a03a6y0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"SLGpzG6YCYINqHM3Q3kU9s"));
+            VL.Core.NodeContext defaultContext = VL.Core.NodeContext.CurrentRoot; // Default context
+            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP self = this;
+            this.__monadicValue_SLGpzG6YCYINqHM3Q3kU9s = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(defaultContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"SLGpzG6YCYINqHM3Q3kU9s"));
             this.__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx = null;
-            this.__monadicValue_Ij4AcACvguBQXgg68Gf1aX = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(ms_8abf48f301dc48a58cb556167d8a03a6y0.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"Ij4AcACvguBQXgg68Gf1aX"));
+            this.__monadicValue_Ij4AcACvguBQXgg68Gf1aX = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<System.Single>, System.Single>(defaultContext.CreateSubContext(@"EKaxnpfvtpUM8xh9SacZ1z", @"Ij4AcACvguBQXgg68Gf1aX"));
             this.__slot_Pfdzh9mkWbDLSfNeBqKhu6 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             this.__slot_T7zNWGUGX8bQK9B2QfY9a6 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             this.__slot_BprDmfgGNdYLX7fRQYFML3 = 0;
@@ -828,7 +828,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             this.__p_OoRSym7USZkMbKbM3cwP9R = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV.CreateDefault();
             this.__p_GXqL4GzDwbqQNv1IUzft30 = null;
             this.__p_VPT7SYd0gKpOxLaWdpmrnY = _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK.CreateDefault();
-            return ms_536b9d096a52489db534278284c394ady0;
+            return self;
         }
         
         /// <summary>
@@ -980,7 +980,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         
         internal SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP __WITH__(Stride.Core.Mathematics.Vector2 __slot_Pfdzh9mkWbDLSfNeBqKhu6, Stride.Core.Mathematics.Vector2 __slot_T7zNWGUGX8bQK9B2QfY9a6, System.Int32 __slot_BprDmfgGNdYLX7fRQYFML3, System.Int32 __slot_HtAq6iBkI1fMOYdcXxYTTC, Stride.Core.Mathematics.Vector2 __slot_NzSWJUsA75RPVeIVSJBQvR, Stride.Core.Mathematics.Vector2 __slot_UX51yowu5ssOeZijk1Zph8, System.Int32 __slot_VKyxMXfV1vvQKE2LehpV5D, System.Single __slot_JMSzq5wLjRRNDP9SfdNTkC, System.Single __slot_RYGTbPY8CNdLWhzqm2m6Iq, System.Single __slot_DlD3grxrKZ9MBuPqTjUBhi, Stride.Graphics.Texture __slot_PoSomk1iL5GPJtZIguxEUV, Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> __slot_MR1tbQDU4bNOBDsRILG4W5, System.Single Adsrsource, VL.Lib.Collections.Spread<System.Single> Parameters, Stride.Core.Mathematics.Int2 TextureSize, GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 __p_KwcCEA2snfuQGMK4Wtid0f, GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 __p_PW3ioayVJcgQGGiUNlYywt, _Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40 __p_G3lrBT1LarZMK9ZaVAIzzI, SDF2DSelector_EtGccGfyL3xMihNhMDBbdB __p_Io67MKUocXIO1AuEf5P9RW, SDF2DSelector_EtGccGfyL3xMihNhMDBbdB __p_UHUCseVxIpzNXhtYFjbuFq, Fuse.ShaderNode<System.Single> __monadicValue_SLGpzG6YCYINqHM3Q3kU9s, _Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz __p_GPKxW6MheigLYZ1ViOWCrx, VL.Lib.Collections.Spread<Fuse.ShaderNode<System.Single>> __pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx, Fuse.ShaderNode<System.Single> __monadicValue_Ij4AcACvguBQXgg68Gf1aX, _Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single> __p_VloeXo9RckeOJJfPPhI5V9, _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh __p_CbnxJ20Eu3kLYjteboONy0, _Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 __p_LxsuGDZpX32PbPUucM5v7r, _Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 __p_REys0fdh2StL9txhPM5cTo, VL.Core.IVLNode __p_LuQXm8i2gw6K9dzWZLE1E3, _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV __p_OoRSym7USZkMbKbM3cwP9R, VL.Core.IVLNode __p_GXqL4GzDwbqQNv1IUzft30, _Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK __p_VPT7SYd0gKpOxLaWdpmrnY)
         {
-            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP ms_77b3eebac65040bf8640a190ee16d7ady0 = this;
+            SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP self = this;
             if(base.__GetContext__().IsImmutable)
             {
                 SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP _state_change_copy1_;
@@ -988,7 +988,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // one, this instance is returned unchanged. Otherwise a copy carries the new
                 // values.
                 if(!(__slot_Pfdzh9mkWbDLSfNeBqKhu6 != this.__slot_Pfdzh9mkWbDLSfNeBqKhu6) && !(__slot_T7zNWGUGX8bQK9B2QfY9a6 != this.__slot_T7zNWGUGX8bQK9B2QfY9a6) && !(__slot_BprDmfgGNdYLX7fRQYFML3 != this.__slot_BprDmfgGNdYLX7fRQYFML3) && !(__slot_HtAq6iBkI1fMOYdcXxYTTC != this.__slot_HtAq6iBkI1fMOYdcXxYTTC) && !(__slot_NzSWJUsA75RPVeIVSJBQvR != this.__slot_NzSWJUsA75RPVeIVSJBQvR) && !(__slot_UX51yowu5ssOeZijk1Zph8 != this.__slot_UX51yowu5ssOeZijk1Zph8) && !(__slot_VKyxMXfV1vvQKE2LehpV5D != this.__slot_VKyxMXfV1vvQKE2LehpV5D) && !(__slot_JMSzq5wLjRRNDP9SfdNTkC != this.__slot_JMSzq5wLjRRNDP9SfdNTkC) && !(__slot_RYGTbPY8CNdLWhzqm2m6Iq != this.__slot_RYGTbPY8CNdLWhzqm2m6Iq) && !(__slot_DlD3grxrKZ9MBuPqTjUBhi != this.__slot_DlD3grxrKZ9MBuPqTjUBhi) && EqualityComparer<Stride.Graphics.Texture>.Default.Equals(__slot_PoSomk1iL5GPJtZIguxEUV, this.__slot_PoSomk1iL5GPJtZIguxEUV) && EqualityComparer<Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>.Default.Equals(__slot_MR1tbQDU4bNOBDsRILG4W5, this.__slot_MR1tbQDU4bNOBDsRILG4W5) && Adsrsource == this.Adsrsource && EqualityComparer<VL.Lib.Collections.Spread<System.Single>>.Default.Equals(Parameters, this.Parameters) && !(TextureSize != this.TextureSize) && EqualityComparer<GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1>.Default.Equals(__p_KwcCEA2snfuQGMK4Wtid0f, this.__p_KwcCEA2snfuQGMK4Wtid0f) && EqualityComparer<GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1>.Default.Equals(__p_PW3ioayVJcgQGGiUNlYywt, this.__p_PW3ioayVJcgQGGiUNlYywt) && EqualityComparer<_Fuse_Domain_.Fuse.Domain._2D.UVSpace_TTfuBbKAgyvPaTVshEyQ40>.Default.Equals(__p_G3lrBT1LarZMK9ZaVAIzzI, this.__p_G3lrBT1LarZMK9ZaVAIzzI) && EqualityComparer<SDF2DSelector_EtGccGfyL3xMihNhMDBbdB>.Default.Equals(__p_Io67MKUocXIO1AuEf5P9RW, this.__p_Io67MKUocXIO1AuEf5P9RW) && EqualityComparer<SDF2DSelector_EtGccGfyL3xMihNhMDBbdB>.Default.Equals(__p_UHUCseVxIpzNXhtYFjbuFq, this.__p_UHUCseVxIpzNXhtYFjbuFq) && EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_SLGpzG6YCYINqHM3Q3kU9s, this.__monadicValue_SLGpzG6YCYINqHM3Q3kU9s) && EqualityComparer<_Fuse_SDF_.Fuse.SDF.Operations.CombineSDF_NeuanvDyi6tQdQzEAe64oz>.Default.Equals(__p_GPKxW6MheigLYZ1ViOWCrx, this.__p_GPKxW6MheigLYZ1ViOWCrx) && EqualityComparer<VL.Lib.Collections.Spread<Fuse.ShaderNode<System.Single>>>.Default.Equals(__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx, this.__pin_group_Input_In_GPKxW6MheigLYZ1ViOWCrx) && EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_Ij4AcACvguBQXgg68Gf1aX, this.__monadicValue_Ij4AcACvguBQXgg68Gf1aX) && EqualityComparer<_Fuse_Core_.Fuse.Math.Lerp_Sw053KwDnPoLHnIaeODWV8<System.Single>>.Default.Equals(__p_VloeXo9RckeOJJfPPhI5V9, this.__p_VloeXo9RckeOJJfPPhI5V9) && EqualityComparer<_Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh>.Default.Equals(__p_CbnxJ20Eu3kLYjteboONy0, this.__p_CbnxJ20Eu3kLYjteboONy0) && EqualityComparer<_Fuse_SDF_.Fuse.SDF.Operations.FillSDF__2D_A8gllANBkyOOUpJVY0G4v8>.Default.Equals(__p_LxsuGDZpX32PbPUucM5v7r, this.__p_LxsuGDZpX32PbPUucM5v7r) && EqualityComparer<_Fuse_Draw_.Fuse.Draw.RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5>.Default.Equals(__p_REys0fdh2StL9txhPM5cTo, this.__p_REys0fdh2StL9txhPM5cTo) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(__p_LuQXm8i2gw6K9dzWZLE1E3, this.__p_LuQXm8i2gw6K9dzWZLE1E3) && EqualityComparer<_VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV>.Default.Equals(__p_OoRSym7USZkMbKbM3cwP9R, this.__p_OoRSym7USZkMbKbM3cwP9R) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(__p_GXqL4GzDwbqQNv1IUzft30, this.__p_GXqL4GzDwbqQNv1IUzft30) && EqualityComparer<_Fuse_Core_.Fuse.Util.RenderTexture_Fuse_UwQOvsltgO0MM89Ws436QK>.Default.Equals(__p_VPT7SYd0gKpOxLaWdpmrnY, this.__p_VPT7SYd0gKpOxLaWdpmrnY))
-                    _state_change_copy1_ = ms_77b3eebac65040bf8640a190ee16d7ady0;
+                    _state_change_copy1_ = self;
                 else
                 {
                     _state_change_copy1_ = new SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP(this);
@@ -1061,7 +1061,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 this.__p_OoRSym7USZkMbKbM3cwP9R = __p_OoRSym7USZkMbKbM3cwP9R;
                 this.__p_GXqL4GzDwbqQNv1IUzft30 = __p_GXqL4GzDwbqQNv1IUzft30;
                 this.__p_VPT7SYd0gKpOxLaWdpmrnY = __p_VPT7SYd0gKpOxLaWdpmrnY;
-                return ms_77b3eebac65040bf8640a190ee16d7ady0;
+                return self;
             }
         }
         
@@ -1099,7 +1099,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         {
             // Makes this instance's app host current if none is, so that child disposal runs with
             // the right host, and restores it afterwards.
-            using(VL.Core.AppHost.Frame ms_7b872c6dbc5b46f4bb25eb62741c60f4 = base.__GetAppHost__().MakeCurrentIfNone())
+            using(VL.Core.AppHost.Frame appHostFrame = base.__GetAppHost__().MakeCurrentIfNone())
             {
                 Dispose();
             }
