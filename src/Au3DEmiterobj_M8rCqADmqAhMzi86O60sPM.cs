@@ -140,328 +140,328 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             // The context is taken once per call. The sub-context for a lazily created emitter is
             // derived from it.
             VL.Core.NodeContext c = this.__GetContext__();
-            int s = __slot_UOxSIFNugpgNOl8mMOheXo;
-            int ao = __slot_KJQR2pnar6KLdZhdlUNtaV;
-            int @as = __slot_IzjqeU9WgfgLuEKphIhyxr;
-            int by = __slot_G8W3sPHTa7fOtaGzL7cZgf;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> @do = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> eo = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> ep = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> eq = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
-            VL.Lib.Collections.Spread<float> er = default(VL.Lib.Collections.Spread<float>);
-            VL.Lib.Collections.Spread<float> es = default(VL.Lib.Collections.Spread<float>);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> et = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>);
+            int groupIndex0 = __slot_UOxSIFNugpgNOl8mMOheXo;
+            int groupIndex1 = __slot_KJQR2pnar6KLdZhdlUNtaV;
+            int groupIndex2 = __slot_IzjqeU9WgfgLuEKphIhyxr;
+            int groupIndex3 = __slot_G8W3sPHTa7fOtaGzL7cZgf;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> firstVectors = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> secondVectors = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> thirdVectors = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> fourthVectors = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>);
+            VL.Lib.Collections.Spread<float> firstFloats = default(VL.Lib.Collections.Spread<float>);
+            VL.Lib.Collections.Spread<float> secondFloats = default(VL.Lib.Collections.Spread<float>);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> vector2s = default(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>);
             // The modifier tuple is unpacked into seven spreads. The four Vector3 spreads, the two
-            // float spreads and the Vector2 spread are each indexed by group below: index 0 (s), 1
-            // (ao), 2 (@as) and 3 (by).
-            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>(ModifierInput_In, out @do, out eo, out ep, out eq, out er, out es, out et);
+            // float spreads and the Vector2 spread are each indexed by group below: index 0 (groupIndex0), 1
+            // (groupIndex1), 2 (groupIndex2) and 3 (groupIndex3).
+            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>(ModifierInput_In, out firstVectors, out secondVectors, out thirdVectors, out fourthVectors, out firstFloats, out secondFloats, out vector2s);
             // Each GetSlice below is given a fallback value, which is the zero vector or 0 from
             // the default fields. Group reads therefore still produce a value when a spread holds
             // fewer entries than the index asks for.
-            Stride.Core.Mathematics.Vector2 eu = __v_VVKdzztQuODNVyFGvJSIfP;
-            Stride.Core.Mathematics.Vector2 ev = default(Stride.Core.Mathematics.Vector2);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(et, eu, ao, out ev);
-            float ew = default(float);
-            float ex = default(float);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(ev, out ew, out ex);
-            float ey = 1F;
-            bool ez = default(bool);
+            Stride.Core.Mathematics.Vector2 vector2Group1Fallback = __v_VVKdzztQuODNVyFGvJSIfP;
+            Stride.Core.Mathematics.Vector2 vector2Group1 = default(Stride.Core.Mathematics.Vector2);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(vector2s, vector2Group1Fallback, groupIndex1, out vector2Group1);
+            float vector2Group1X = default(float);
+            float dfEnabledValue = default(float);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(vector2Group1, out vector2Group1X, out dfEnabledValue);
+            float dfEnabledTrueValue = 1F;
+            bool dfEnabled = default(bool);
             // An enable flag is true only when the component equals 1 exactly. For example, 1.0
             // enables it, but 0.999 or 2 leave it off.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(ex, ey, out ez);
-            bool fa = ez;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(dfEnabledValue, dfEnabledTrueValue, out dfEnabled);
+            bool dfEnabledInput = dfEnabled;
             // SetAndReturn writes the frame's value into the existing shader node and returns that
             // node. The node identity stays stable across frames, while its value follows the
             // input.
-            Fuse.ShaderNode<bool> fb = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_PaMUqDgGc1RN7bgy7b60G9, fa);
-            Stride.Core.Mathematics.Vector3 fc = __v_NwOtMq1LHcyM5ymeFnikph;
-            Stride.Core.Mathematics.Vector3 fd = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(eq, fc, ao, out fd);
-            float fe = default(float);
-            float ff = default(float);
-            float fg = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(fd, out fe, out ff, out fg);
-            float fh = 1F;
-            bool fi = default(bool);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(fe, fh, out fi);
-            bool fj = fi;
-            Fuse.ShaderNode<bool> fk = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_RLdF3OSxP1gLNuI6Amem53, fj);
-            Stride.Core.Mathematics.Vector3 fl = __v_VpAtTKds2MQQZJ7KAVsyCp;
-            Stride.Core.Mathematics.Vector3 fm = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(@do, fl, s, out fm);
-            float fn = default(float);
-            float fo = default(float);
-            float fp = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(fm, out fn, out fo, out fp);
-            Stride.Core.Mathematics.Vector3 fq = __v_Rntj9l0S7KlLMi8bl9M33H;
-            Stride.Core.Mathematics.Vector3 fr = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(ep, fq, s, out fr);
-            float fs = default(float);
-            float ft = default(float);
-            float fu = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(fr, out fs, out ft, out fu);
-            int fv = default(int);
-            float fw = default(float);
+            Fuse.ShaderNode<bool> dfEnabledNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_PaMUqDgGc1RN7bgy7b60G9, dfEnabledInput);
+            Stride.Core.Mathematics.Vector3 fourthVectorGroup1Fallback = __v_NwOtMq1LHcyM5ymeFnikph;
+            Stride.Core.Mathematics.Vector3 fourthVectorGroup1 = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(fourthVectors, fourthVectorGroup1Fallback, groupIndex1, out fourthVectorGroup1);
+            float nfEnabledValue = default(float);
+            float sdfPreviewValue = default(float);
+            float mass = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(fourthVectorGroup1, out nfEnabledValue, out sdfPreviewValue, out mass);
+            float nfEnabledTrueValue = 1F;
+            bool nfEnabled = default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(nfEnabledValue, nfEnabledTrueValue, out nfEnabled);
+            bool nfEnabledInput = nfEnabled;
+            Fuse.ShaderNode<bool> nfEnabledNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_RLdF3OSxP1gLNuI6Amem53, nfEnabledInput);
+            Stride.Core.Mathematics.Vector3 directionFallback = __v_VpAtTKds2MQQZJ7KAVsyCp;
+            Stride.Core.Mathematics.Vector3 direction = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(firstVectors, directionFallback, groupIndex0, out direction);
+            float directionX = default(float);
+            float directionY = default(float);
+            float directionZ = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(direction, out directionX, out directionY, out directionZ);
+            Stride.Core.Mathematics.Vector3 countFallback = __v_Rntj9l0S7KlLMi8bl9M33H;
+            Stride.Core.Mathematics.Vector3 countVector = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(thirdVectors, countFallback, groupIndex0, out countVector);
+            float countXValue = default(float);
+            float countYValue = default(float);
+            float countZValue = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(countVector, out countXValue, out countYValue, out countZValue);
+            int countX = default(int);
+            float countXFraction = default(float);
             // Frac splits a float into its whole part and its fraction. Only the whole part goes
             // to the emitter. For example, 2.75 gives 2, and -0.5 gives a whole part that depends
             // on how Frac rounds negatives.
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(fs, out fv, out fw);
-            int fx = default(int);
-            float fy = default(float);
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(ft, out fx, out fy);
-            int fz = default(int);
-            float ga = default(float);
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(fu, out fz, out ga);
-            Stride.Core.Mathematics.Vector3 gb = __v_HgpttvGya2bMuiBQ06l7lb;
-            Stride.Core.Mathematics.Vector3 gc = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(eq, gb, s, out gc);
-            float gd = default(float);
-            float ge = default(float);
-            float gf = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(gc, out gd, out ge, out gf);
-            float gg = 1F;
-            bool gh = default(bool);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(gd, gg, out gh);
-            float gi = 1F;
-            bool gj = default(bool);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(ge, gi, out gj);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(countXValue, out countX, out countXFraction);
+            int countY = default(int);
+            float countYFraction = default(float);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(countYValue, out countY, out countYFraction);
+            int countZ = default(int);
+            float countZFraction = default(float);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(countZValue, out countZ, out countZFraction);
+            Stride.Core.Mathematics.Vector3 fourthVectorGroup0Fallback = __v_HgpttvGya2bMuiBQ06l7lb;
+            Stride.Core.Mathematics.Vector3 fourthVectorGroup0 = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(fourthVectors, fourthVectorGroup0Fallback, groupIndex0, out fourthVectorGroup0);
+            float isConstantValue = default(float);
+            float followBangValue = default(float);
+            float variSizeOnValue = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(fourthVectorGroup0, out isConstantValue, out followBangValue, out variSizeOnValue);
+            float isConstantTrueValue = 1F;
+            bool isConstant = default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(isConstantValue, isConstantTrueValue, out isConstant);
+            float followBangTrueValue = 1F;
+            bool followBangFlag = default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(followBangValue, followBangTrueValue, out followBangFlag);
             // Convert.ToInt32 on a bool gives 1 for true and 0 for false. The emitter therefore
             // receives these flags as 0 or 1 integers.
-            int gk = System.Convert.ToInt32(gj);
-            float gl = 1F;
-            bool gm = default(bool);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(gf, gl, out gm);
-            int gn = System.Convert.ToInt32(gm);
-            Stride.Core.Mathematics.Vector3 go = __v_Jpfn2fQgCyFPQzwdUpJNL9;
-            Stride.Core.Mathematics.Vector3 gp = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(eo, go, s, out gp);
-            float gq = default(float);
-            float gr = default(float);
-            float gs = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(gp, out gq, out gr, out gs);
-            float gt = 0F;
-            float gu = default(float);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(es, gt, s, out gu);
-            float gv = 0F;
-            float gw = default(float);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(er, gv, s, out gw);
-            int gx = default(int);
-            float gy = default(float);
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(gw, out gx, out gy);
-            Stride.Core.Mathematics.Vector2 gz = __v_MYsE4Meg4tlOhEfnmrkUIU;
-            Stride.Core.Mathematics.Vector2 ha = default(Stride.Core.Mathematics.Vector2);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(et, gz, s, out ha);
-            float hb = default(float);
-            float hc = default(float);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(ha, out hb, out hc);
-            int hd = default(int);
-            float he = default(float);
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(hb, out hd, out he);
-            float hf = 1F;
-            bool hg = default(bool);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(hc, hf, out hg);
-            Stride.Core.Mathematics.Vector3 hh = __v_PDels0C9CdCLh3QBfNV8Ve;
-            Stride.Core.Mathematics.Vector3 hi = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(@do, hh, ao, out hi);
-            float hj = default(float);
-            float hk = default(float);
-            float hl = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(hi, out hj, out hk, out hl);
-            Stride.Core.Mathematics.Vector3 hm = __v_MXSHLOWWDlQLgA5Ov1bwhF;
-            Stride.Core.Mathematics.Vector3 hn = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(eo, hm, ao, out hn);
+            int followBang = System.Convert.ToInt32(followBangFlag);
+            float variSizeOnTrueValue = 1F;
+            bool variSizeOnFlag = default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(variSizeOnValue, variSizeOnTrueValue, out variSizeOnFlag);
+            int variSizeOn = System.Convert.ToInt32(variSizeOnFlag);
+            Stride.Core.Mathematics.Vector3 secondVectorGroup0Fallback = __v_Jpfn2fQgCyFPQzwdUpJNL9;
+            Stride.Core.Mathematics.Vector3 secondVectorGroup0 = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(secondVectors, secondVectorGroup0Fallback, groupIndex0, out secondVectorGroup0);
+            float lifetime = default(float);
+            float velocityStrength = default(float);
+            float topologyValue = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(secondVectorGroup0, out lifetime, out velocityStrength, out topologyValue);
+            float variationSizeFallback = 0F;
+            float variationSize = default(float);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(secondFloats, variationSizeFallback, groupIndex0, out variationSize);
+            float geometryFallback = 0F;
+            float geometryValue = default(float);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(firstFloats, geometryFallback, groupIndex0, out geometryValue);
+            int geometryIndex = default(int);
+            float geometryFraction = default(float);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(geometryValue, out geometryIndex, out geometryFraction);
+            Stride.Core.Mathematics.Vector2 vector2Group0Fallback = __v_MYsE4Meg4tlOhEfnmrkUIU;
+            Stride.Core.Mathematics.Vector2 vector2Group0 = default(Stride.Core.Mathematics.Vector2);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(vector2s, vector2Group0Fallback, groupIndex0, out vector2Group0);
+            float sourceGeomValue = default(float);
+            float isVolumeValue = default(float);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(vector2Group0, out sourceGeomValue, out isVolumeValue);
+            int sourceGeomIndex = default(int);
+            float sourceGeomFraction = default(float);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(sourceGeomValue, out sourceGeomIndex, out sourceGeomFraction);
+            float isVolumeTrueValue = 1F;
+            bool isVolume = default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(isVolumeValue, isVolumeTrueValue, out isVolume);
+            Stride.Core.Mathematics.Vector3 forceFallback = __v_PDels0C9CdCLh3QBfNV8Ve;
+            Stride.Core.Mathematics.Vector3 force = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(firstVectors, forceFallback, groupIndex1, out force);
+            float forceX = default(float);
+            float forceY = default(float);
+            float forceZ = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(force, out forceX, out forceY, out forceZ);
+            Stride.Core.Mathematics.Vector3 nfOffsetFallback = __v_MXSHLOWWDlQLgA5Ov1bwhF;
+            Stride.Core.Mathematics.Vector3 nfOffset = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(secondVectors, nfOffsetFallback, groupIndex1, out nfOffset);
             // For group 1, the Vector3 from the second spread is passed whole as a shader value
             // and is not split.
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> ho = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_J33bWbq4BwpOnKmvh0KsMu, hn);
-            Stride.Core.Mathematics.Vector3 hp = __v_MAXwaCrBbYhQHCncXGz5Jj;
-            Stride.Core.Mathematics.Vector3 hq = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(ep, hp, ao, out hq);
-            float hr = default(float);
-            float hs = default(float);
-            float ht = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(hq, out hr, out hs, out ht);
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> nfOffsetNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_J33bWbq4BwpOnKmvh0KsMu, nfOffset);
+            Stride.Core.Mathematics.Vector3 thirdVectorGroup1Fallback = __v_MAXwaCrBbYhQHCncXGz5Jj;
+            Stride.Core.Mathematics.Vector3 thirdVectorGroup1 = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(thirdVectors, thirdVectorGroup1Fallback, groupIndex1, out thirdVectorGroup1);
+            float dfStrength = default(float);
+            float nfStrength = default(float);
+            float thirdVectorGroup1Z = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(thirdVectorGroup1, out dfStrength, out nfStrength, out thirdVectorGroup1Z);
             // Only the x and y components of the third spread's group-1 entry become shader
             // strengths. Its z component is not used here.
-            Fuse.ShaderNode<float> hu = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_QVL5icKaliuPfJDy7hl0xt, hr);
-            Fuse.ShaderNode<float> hv = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_GnElWbLVMSUM5zuSiH9G22, hs);
-            float hw = 0F;
-            float hx = default(float);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(es, hw, ao, out hx);
-            Stride.Core.Mathematics.Vector2 hy = __v_BlCNOEolTExN8aZ8dxrxIQ;
-            Stride.Core.Mathematics.Vector2 hz = default(Stride.Core.Mathematics.Vector2);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(et, hy, @as, out hz);
-            float ia = default(float);
-            float ib = default(float);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(hz, out ia, out ib);
-            int ic = default(int);
-            float id = default(float);
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(ia, out ic, out id);
-            float ie = 1F;
-            bool @if = default(bool);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(ib, ie, out @if);
-            Fuse.ShaderNode<bool> ig = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_U8eKNKHqm33LArn6iT7e17, @if);
-            Stride.Core.Mathematics.Vector3 ih = __v_UcWFCLSD9LBM6czFhf2nDe;
-            Stride.Core.Mathematics.Vector3 ii = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(@do, ih, @as, out ii);
-            Stride.Core.Mathematics.Vector3 ij = __v_LO9baFUYcUkMiA8fh7kkzA;
-            Stride.Core.Mathematics.Vector3 ik = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(eo, ij, @as, out ik);
-            Stride.Core.Mathematics.Vector3 il = __v_TmJ1mEX9OYzNEc1p4aDMrq;
-            Stride.Core.Mathematics.Vector3 im = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(ep, il, @as, out im);
-            Stride.Core.Mathematics.Vector3 @in = __v_ANROs0WH9n2LXhnzrlDauA;
-            Stride.Core.Mathematics.Vector3 io = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(@do, @in, by, out io);
+            Fuse.ShaderNode<float> dfStrengthNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_QVL5icKaliuPfJDy7hl0xt, dfStrength);
+            Fuse.ShaderNode<float> nfStrengthNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_GnElWbLVMSUM5zuSiH9G22, nfStrength);
+            float noiseFrequencyFallback = 0F;
+            float noiseFrequency = default(float);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(secondFloats, noiseFrequencyFallback, groupIndex1, out noiseFrequency);
+            Stride.Core.Mathematics.Vector2 vector2Group2Fallback = __v_BlCNOEolTExN8aZ8dxrxIQ;
+            Stride.Core.Mathematics.Vector2 vector2Group2 = default(Stride.Core.Mathematics.Vector2);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(vector2s, vector2Group2Fallback, groupIndex2, out vector2Group2);
+            float sdfIndexValue = default(float);
+            float sdfFxEnabledValue = default(float);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(vector2Group2, out sdfIndexValue, out sdfFxEnabledValue);
+            int sdfIndex = default(int);
+            float sdfIndexFraction = default(float);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(sdfIndexValue, out sdfIndex, out sdfIndexFraction);
+            float sdfFxEnabledTrueValue = 1F;
+            bool sdfFxEnabled = default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(sdfFxEnabledValue, sdfFxEnabledTrueValue, out sdfFxEnabled);
+            Fuse.ShaderNode<bool> sdfFxEnabledNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_U8eKNKHqm33LArn6iT7e17, sdfFxEnabled);
+            Stride.Core.Mathematics.Vector3 sdfPositionFallback = __v_UcWFCLSD9LBM6czFhf2nDe;
+            Stride.Core.Mathematics.Vector3 sdfPosition = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(firstVectors, sdfPositionFallback, groupIndex2, out sdfPosition);
+            Stride.Core.Mathematics.Vector3 sdfSizeFallback = __v_LO9baFUYcUkMiA8fh7kkzA;
+            Stride.Core.Mathematics.Vector3 sdfSize = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(secondVectors, sdfSizeFallback, groupIndex2, out sdfSize);
+            Stride.Core.Mathematics.Vector3 sdfVectorSideFallback = __v_TmJ1mEX9OYzNEc1p4aDMrq;
+            Stride.Core.Mathematics.Vector3 sdfVectorSide = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(thirdVectors, sdfVectorSideFallback, groupIndex2, out sdfVectorSide);
+            Stride.Core.Mathematics.Vector3 sdfRotationFallback = __v_ANROs0WH9n2LXhnzrlDauA;
+            Stride.Core.Mathematics.Vector3 sdfRotation = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(firstVectors, sdfRotationFallback, groupIndex3, out sdfRotation);
             // The rotation shader value comes from the first spread at group 3. The first spread's
-            // group-2 entry (ii) goes to the emitter as a plain vector.
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> ip = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_E0fjyNSAtttPnhJxYjQviW, io);
-            Stride.Core.Mathematics.Vector3 iq = __v_OpgEqCPP3j6LN72BySGwcR;
-            Stride.Core.Mathematics.Vector3 ir = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(eq, iq, @as, out ir);
-            float @is = default(float);
-            float it = default(float);
-            float iu = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(ir, out @is, out it, out iu);
-            float iv = 0F;
-            float iw = default(float);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(es, iv, by, out iw);
-            float ix = iw;
+            // group-2 entry (sdfPosition) goes to the emitter as a plain vector.
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sdfRotationNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_E0fjyNSAtttPnhJxYjQviW, sdfRotation);
+            Stride.Core.Mathematics.Vector3 sdfParamsFallback = __v_OpgEqCPP3j6LN72BySGwcR;
+            Stride.Core.Mathematics.Vector3 sdfParams = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(fourthVectors, sdfParamsFallback, groupIndex2, out sdfParams);
+            float sdfParam1 = default(float);
+            float sdfParam2 = default(float);
+            float sdfParam3 = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(sdfParams, out sdfParam1, out sdfParam2, out sdfParam3);
+            float stickStrengthFallback = 0F;
+            float stickStrength = default(float);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(secondFloats, stickStrengthFallback, groupIndex3, out stickStrength);
+            float stickStrengthInput = stickStrength;
             // The float read from the second float spread at group 3 is both fed to the shader
             // node and stored in a slot. That slot takes part in the change test at the end.
-            Fuse.ShaderNode<float> iy = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_DvEKSFFW3UYNf2TTuYShD1, ix);
-            Stride.Core.Mathematics.Vector3 iz = __v_JIBA0jVrVFoOrhfYNLBMu4;
-            Stride.Core.Mathematics.Vector3 ja = default(Stride.Core.Mathematics.Vector3);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(eq, iz, by, out ja);
-            float jb = default(float);
-            float jc = default(float);
-            float jd = default(float);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(ja, out jb, out jc, out jd);
+            Fuse.ShaderNode<float> stickStrengthNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_DvEKSFFW3UYNf2TTuYShD1, stickStrengthInput);
+            Stride.Core.Mathematics.Vector3 attractionFallback = __v_JIBA0jVrVFoOrhfYNLBMu4;
+            Stride.Core.Mathematics.Vector3 attractionVector = default(Stride.Core.Mathematics.Vector3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector3>(fourthVectors, attractionFallback, groupIndex3, out attractionVector);
+            float attractionSpeed = default(float);
+            float attractionStrength = default(float);
+            float stickDistance = default(float);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(attractionVector, out attractionSpeed, out attractionStrength, out stickDistance);
             // The three components of the fourth spread's group-3 entry map in x, y, z order onto
             // the three shader nodes that follow.
-            Fuse.ShaderNode<float> je = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_DjVyiNKkpRePuXf6s0lnww, jb);
-            Fuse.ShaderNode<float> jf = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_PFJQYTvrfnoO1z2xydsf9i, jc);
-            Fuse.ShaderNode<float> jg = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_AkVgmhHJeaCMK5Ra1UWN1B, jd);
-            int jh = default(int);
-            float ji = default(float);
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(gs, out jh, out ji);
-            float jj = 1F;
-            bool jk = default(bool);
+            Fuse.ShaderNode<float> attractionSpeedNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_DjVyiNKkpRePuXf6s0lnww, attractionSpeed);
+            Fuse.ShaderNode<float> attractionStrengthNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_PFJQYTvrfnoO1z2xydsf9i, attractionStrength);
+            Fuse.ShaderNode<float> stickDistanceNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_AkVgmhHJeaCMK5Ra1UWN1B, stickDistance);
+            int topologyIndex = default(int);
+            float topologyFraction = default(float);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(topologyValue, out topologyIndex, out topologyFraction);
+            float sdfPreviewTrueValue = 1F;
+            bool sdfPreview = default(bool);
             // This flag reads the y component of the fourth spread's group-1 entry, while the flag
             // at line 163 reads its x component from the same entry.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(ff, jj, out jk);
-            bool jl = jk;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(sdfPreviewValue, sdfPreviewTrueValue, out sdfPreview);
+            bool sdfPreviewInput = sdfPreview;
             // The emitter lives in this state object, which is restored from a field. The field is
             // null until the first frame with actived_In true, so the emitter is created lazily on
             // that frame. On inactive frames the state is kept and stored back unchanged, so the
             // same emitter resumes on the next active frame instead of being rebuilt.
-            Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq jm = VL.AppServices.CompilationHelper.Restore<Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq>(__if_AwcdWRjVWWuOmkbbuF8Iig, c);
-            Stride.Engine.Entity jn = default(Stride.Engine.Entity);
-            Stride.Engine.Entity jo = default(Stride.Engine.Entity);
-            float jp;
-            float jq;
-            float jr;
-            float js;
-            float jt;
-            float ju;
-            Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM jv;
+            Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq emitterState = VL.AppServices.CompilationHelper.Restore<Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq>(__if_AwcdWRjVWWuOmkbbuF8Iig, c);
+            Stride.Engine.Entity entity = default(Stride.Engine.Entity);
+            Stride.Engine.Entity helperEntity = default(Stride.Engine.Entity);
+            float firstFloatGroup1Fallback;
+            float firstFloatGroup1;
+            float firstFloatGroup2Fallback;
+            float firstFloatGroup2;
+            float secondFloatGroup2Fallback;
+            float secondFloatGroup2;
+            Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM result;
             if (actived_In) {
-                TCEmiter3D_A7JFY641W08LLeoJdxf5TE jw = default(TCEmiter3D_A7JFY641W08LLeoJdxf5TE);
-                Stride.Engine.Entity jx = default(Stride.Engine.Entity);
-                Stride.Engine.Entity jy = default(Stride.Engine.Entity);
+                TCEmiter3D_A7JFY641W08LLeoJdxf5TE emitter = default(TCEmiter3D_A7JFY641W08LLeoJdxf5TE);
+                Stride.Engine.Entity emitterEntity = default(Stride.Engine.Entity);
+                Stride.Engine.Entity emitterHelperEntity = default(Stride.Engine.Entity);
                 // The emitter is created only once per state holder. After that, every active
                 // frame reuses it through __p_EQ4fu9qNoIfQALRNX0QJGO.
-                if ((jm == null)) {
-                    jm = new Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq();
-                    TCEmiter3D_A7JFY641W08LLeoJdxf5TE jz = jm.__p_EQ4fu9qNoIfQALRNX0QJGO;
+                if ((emitterState == null)) {
+                    emitterState = new Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq();
+                    TCEmiter3D_A7JFY641W08LLeoJdxf5TE createdEmitter = emitterState.__p_EQ4fu9qNoIfQALRNX0QJGO;
                     // The sub-context ids tie this emitter to a fixed element of the document.
                     // Changing them gives the emitter a different identity.
-                    jz = TCEmiter3D_A7JFY641W08LLeoJdxf5TE.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EQ2jx6vKsYaTZIQFJ1DFOH"));
-                    jm.__p_EQ4fu9qNoIfQALRNX0QJGO = jz;
+                    createdEmitter = TCEmiter3D_A7JFY641W08LLeoJdxf5TE.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "EQ2jx6vKsYaTZIQFJ1DFOH"));
+                    emitterState.__p_EQ4fu9qNoIfQALRNX0QJGO = createdEmitter;
                 }
-                jw = jm.__p_EQ4fu9qNoIfQALRNX0QJGO;
+                emitter = emitterState.__p_EQ4fu9qNoIfQALRNX0QJGO;
                 // The emitter takes its arguments by position only, so the order of this argument
                 // list must match its Update signature exactly. A swap between two arguments of
                 // the same type still compiles and quietly feeds wrong values. The integer
-                // arguments taken from Frac (fv, fx, fz, gx, hd, ic, jh) carry whole parts only;
+                // arguments taken from Frac (countX, countY, countZ, geometryIndex, sourceGeomIndex, sdfIndex, topologyIndex) carry whole parts only;
                 // the fractional parts are dropped.
-                jw = jw.Update(hd, hg, gh, Position_In, Rotation_In, fv, fx, fz, Radius_In, gk, gx, VectorSize_In, gn, gu, gr, gq, fb, hu, hj, hk, hl, fn, fo, fp, fk, hv, fg, hx, ho, ig, ic, jl, ii, ik, im, ip, @is, it, iu, je, jf, jg, iy, Material_In, adsr_In, actived_In, jh, Texture_In, out jx, out jy);
-                jn = jx;
-                jo = jy;
+                emitter = emitter.Update(sourceGeomIndex, isVolume, isConstant, Position_In, Rotation_In, countX, countY, countZ, Radius_In, followBang, geometryIndex, VectorSize_In, variSizeOn, variationSize, velocityStrength, lifetime, dfEnabledNode, dfStrengthNode, forceX, forceY, forceZ, directionX, directionY, directionZ, nfEnabledNode, nfStrengthNode, mass, noiseFrequency, nfOffsetNode, sdfFxEnabledNode, sdfIndex, sdfPreviewInput, sdfPosition, sdfSize, sdfVectorSide, sdfRotationNode, sdfParam1, sdfParam2, sdfParam3, attractionSpeedNode, attractionStrengthNode, stickDistanceNode, stickStrengthNode, Material_In, adsr_In, actived_In, topologyIndex, Texture_In, out emitterEntity, out emitterHelperEntity);
+                entity = emitterEntity;
+                helperEntity = emitterHelperEntity;
                 // When the context is immutable, the state holder is copied rather than mutated
                 // whenever the emitter instance changed. A previous Update result that still
                 // refers to the old holder therefore keeps its old emitter reference.
                 if (this.__GetContext__().IsImmutable) {
-                    Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq ka;
+                    Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq immutableState;
                     // Reference or default equality on the emitter decides whether a new holder is
                     // needed. If the emitter returned itself, the existing holder is reused and no
                     // allocation happens.
-                    if (System.Collections.Generic.EqualityComparer<TCEmiter3D_A7JFY641W08LLeoJdxf5TE>.Default.Equals(jw, jm.__p_EQ4fu9qNoIfQALRNX0QJGO)) {
-                        ka = jm;
+                    if (System.Collections.Generic.EqualityComparer<TCEmiter3D_A7JFY641W08LLeoJdxf5TE>.Default.Equals(emitter, emitterState.__p_EQ4fu9qNoIfQALRNX0QJGO)) {
+                        immutableState = emitterState;
                     }
                     else {
-                        ka = new Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq(jm);
-                        ka.__p_EQ4fu9qNoIfQALRNX0QJGO = jw;
+                        immutableState = new Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM.__MGNnyDkmptTQKS1ntcEKdq(emitterState);
+                        immutableState.__p_EQ4fu9qNoIfQALRNX0QJGO = emitter;
                     }
-                    jm = ka;
+                    emitterState = immutableState;
                 }
                 else {
-                    jm.__p_EQ4fu9qNoIfQALRNX0QJGO = jw;
+                    emitterState.__p_EQ4fu9qNoIfQALRNX0QJGO = emitter;
                 }
             }
             else {
                 // While inactive, both entity outputs are null and the emitter is not updated.
                 // Consumers must handle null entities on those frames.
-                jn = null;
-                jo = null;
+                entity = null;
+                helperEntity = null;
             }
-            jp = 0F;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(er, jp, ao, out jq);
-            jr = 0F;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(er, jr, @as, out js);
-            jt = 0F;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(es, jt, @as, out ju);
-            Entity_Out = jn;
-            HelperEntity_Out = jo;
-            jv = this;
+            firstFloatGroup1Fallback = 0F;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(firstFloats, firstFloatGroup1Fallback, groupIndex1, out firstFloatGroup1);
+            firstFloatGroup2Fallback = 0F;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(firstFloats, firstFloatGroup2Fallback, groupIndex2, out firstFloatGroup2);
+            secondFloatGroup2Fallback = 0F;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(secondFloats, secondFloatGroup2Fallback, groupIndex2, out secondFloatGroup2);
+            Entity_Out = entity;
+            HelperEntity_Out = helperEntity;
+            result = this;
             if (this.__GetContext__().IsImmutable) {
-                Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM kb;
+                Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM immutableResult;
                 // In an immutable context, Update hands back this same instance when every stored
                 // field matches what this frame computed. Otherwise it builds a copy that carries
                 // the new values, so earlier holders of the old instance never see a change. Only
                 // these six fields are compared; the shader-node fields are never replaced here,
                 // because SetAndReturn only pushes a new value into the node they already hold.
-                if (((ez == this.__slot_NPc8hcDi2bAQcuHiRJAP8C) 
-                            && ((fi == this.__slot_PPGN16UuwubOweIo4MNOVv) 
-                            && ((iw == this.__slot_MAYvFRpxWynMDq2PFXzseq) 
-                            && ((jk == this.__slot_V3W5rkQ6J2jOh7W8HLPXqc) 
-                            && (System.Collections.Generic.EqualityComparer<object>.Default.Equals(jm, this.__if_AwcdWRjVWWuOmkbbuF8Iig) 
-                            && !((ii != this.__slot_RjYJ3uSnAUMP4NAiQxITId)))))))) {
-                    kb = jv;
+                if (((dfEnabled == this.__slot_NPc8hcDi2bAQcuHiRJAP8C) 
+                            && ((nfEnabled == this.__slot_PPGN16UuwubOweIo4MNOVv) 
+                            && ((stickStrength == this.__slot_MAYvFRpxWynMDq2PFXzseq) 
+                            && ((sdfPreview == this.__slot_V3W5rkQ6J2jOh7W8HLPXqc) 
+                            && (System.Collections.Generic.EqualityComparer<object>.Default.Equals(emitterState, this.__if_AwcdWRjVWWuOmkbbuF8Iig) 
+                            && !((sdfPosition != this.__slot_RjYJ3uSnAUMP4NAiQxITId)))))))) {
+                    immutableResult = result;
                 }
                 else {
                     // The copy constructor brings over every field, including shared shader nodes
                     // and the state holder. Only the six fields that follow are then overwritten.
-                    kb = new Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM(this);
-                    kb.__slot_NPc8hcDi2bAQcuHiRJAP8C = ez;
-                    kb.__slot_PPGN16UuwubOweIo4MNOVv = fi;
-                    kb.__slot_MAYvFRpxWynMDq2PFXzseq = iw;
-                    kb.__slot_V3W5rkQ6J2jOh7W8HLPXqc = jk;
-                    kb.__if_AwcdWRjVWWuOmkbbuF8Iig = jm;
-                    kb.__slot_RjYJ3uSnAUMP4NAiQxITId = ii;
+                    immutableResult = new Au3DEmiterobj_M8rCqADmqAhMzi86O60sPM(this);
+                    immutableResult.__slot_NPc8hcDi2bAQcuHiRJAP8C = dfEnabled;
+                    immutableResult.__slot_PPGN16UuwubOweIo4MNOVv = nfEnabled;
+                    immutableResult.__slot_MAYvFRpxWynMDq2PFXzseq = stickStrength;
+                    immutableResult.__slot_V3W5rkQ6J2jOh7W8HLPXqc = sdfPreview;
+                    immutableResult.__if_AwcdWRjVWWuOmkbbuF8Iig = emitterState;
+                    immutableResult.__slot_RjYJ3uSnAUMP4NAiQxITId = sdfPosition;
                 }
-                jv = kb;
+                result = immutableResult;
             }
             else {
                 // In a mutable context the instance is updated in place, and the same object is
                 // returned to the caller.
-                this.__slot_NPc8hcDi2bAQcuHiRJAP8C = ez;
-                this.__slot_PPGN16UuwubOweIo4MNOVv = fi;
-                this.__slot_MAYvFRpxWynMDq2PFXzseq = iw;
-                this.__slot_V3W5rkQ6J2jOh7W8HLPXqc = jk;
-                this.__if_AwcdWRjVWWuOmkbbuF8Iig = jm;
-                this.__slot_RjYJ3uSnAUMP4NAiQxITId = ii;
+                this.__slot_NPc8hcDi2bAQcuHiRJAP8C = dfEnabled;
+                this.__slot_PPGN16UuwubOweIo4MNOVv = nfEnabled;
+                this.__slot_MAYvFRpxWynMDq2PFXzseq = stickStrength;
+                this.__slot_V3W5rkQ6J2jOh7W8HLPXqc = sdfPreview;
+                this.__if_AwcdWRjVWWuOmkbbuF8Iig = emitterState;
+                this.__slot_RjYJ3uSnAUMP4NAiQxITId = sdfPosition;
             }
-            return jv;
+            return result;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell) (8)))]
