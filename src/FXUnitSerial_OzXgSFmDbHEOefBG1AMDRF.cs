@@ -72,107 +72,107 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var c = this.__GetContext__();
 
             // The stored IsSize from the previous call is read before anything is updated.
-            var s460 =IsSize;
+            var storedIsSize =IsSize;
 
-            _VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count<Matrix>(Transform_In, out System.Collections.Generic.IReadOnlyList<Matrix> i461, out int i462);
+            _VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.Count<Matrix>(Transform_In, out System.Collections.Generic.IReadOnlyList<Matrix> transforms, out int transformCount);
 
-            var i466 = Index_In;
-            var i473 = 0;
+            var index = Index_In;
+            var onOffFallback = 0;
             // Every per-index setting is read at Index_In. GetSlice wraps an index past the end,
             // and an empty spread yields the given default (0, false, 0.0f or the zero vector).
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(OnOff_In, i473, i466, out int i468);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(OnOff_In, onOffFallback, index, out int onOff);
 
-            var i470 = 0;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(SpreadType_In, i470, i466, out int i474);
+            var spreadTypeFallback = 0;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(SpreadType_In, spreadTypeFallback, index, out int spreadType);
 
-            var i467 = __v_QqzT9barQebNCPKbQxqrye;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(Center_In, i467, i466, out Vector3 i476);
+            var centerFallback = __v_QqzT9barQebNCPKbQxqrye;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(Center_In, centerFallback, index, out Vector3 center);
 
-            var i469 = __v_C0iTqvbpWN9PzQgCVYhyNt;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(Size_In, i469, i466, out Vector3 i477);
+            var sizeFallback = __v_C0iTqvbpWN9PzQgCVYhyNt;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(Size_In, sizeFallback, index, out Vector3 size);
 
-            var i471 = __v_EJlYcQJQxeoL4vpZYIbvQT;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(Count_In, i471, i466, out Vector3 i478);
+            var countFallback = __v_EJlYcQJQxeoL4vpZYIbvQT;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector3>(Count_In, countFallback, index, out Vector3 count);
 
-            var i479 = 0;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(Direction_In, i479, i466, out int i481);
+            var directionFallback = 0;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(Direction_In, directionFallback, index, out int direction);
 
-            var i480 = false;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(Lfo_In, i480, i466, out bool i482);
+            var lfoFallback = false;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(Lfo_In, lfoFallback, index, out bool lfo);
 
-            var i472 = 0.0f;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Period_In, i472, i466, out float i483);
+            var periodFallback = 0.0f;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(Period_In, periodFallback, index, out float period);
 
-            var i475 = __p_BuzIqL0zd15NrJ1Tp2vNde;
+            var selector = __p_BuzIqL0zd15NrJ1Tp2vNde;
             // The selector's result replaces the stored one. Its output spread may be empty, which
             // the fallback further down covers.
-            i475 = i475.Update(i468, i474, i476, i477, i478, i481, i482, i483, ADSRinput_In, s460, out VL.Lib.Collections.Spread<Vector3> i10
+            selector = selector.Update(onOff, spreadType, center, size, count, direction, lfo, period, ADSRinput_In, storedIsSize, out VL.Lib.Collections.Spread<Vector3> selectorOffsets
             );
-            var i344 = __cp_RTh2FImlMTNMmkXXBpDd9R;
-            var i344Builder = CollectionBuilders.GetBuilder(i344, 16);
-            VL.Lib.Collections.Spread<Vector3> i486;
+            var onesCache = __cp_RTh2FImlMTNMmkXXBpDd9R;
+            var onesBuilder = CollectionBuilders.GetBuilder(onesCache, 16);
+            VL.Lib.Collections.Spread<Vector3> ones;
             try
             {
                 // Builds one (1,1,1) per incoming transform. It is only used as the fallback for
                 // an empty selector output.
-                for (var i = 0; i < i462; i++)
+                for (var i = 0; i < transformCount; i++)
                 {
-                    var i485 = __slot_KhJS9wcDGNkN4QQld3s8Yk;
-                    i344Builder.Add(i485);
+                    var one = __slot_KhJS9wcDGNkN4QQld3s8Yk;
+                    onesBuilder.Add(one);
                 }
             }
             finally
             {
-                i486 = i344Builder.Commit();
+                ones = onesBuilder.Commit();
             }
 
             // When the selector yields no offsets, the ones-spread replaces them. That spread has
             // exactly one (1,1,1) per transform, so every element still gets an offset to index.
-            _VL_Collections_.Collections.Spread._Operations_.AvoidEmpty<Vector3>(i10, i486, out VL.Lib.Collections.Spread<Vector3> i487, out bool i488);
-            var i489 = 0;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(tox_In, i489, i466, out int i492);
+            _VL_Collections_.Collections.Spread._Operations_.AvoidEmpty<Vector3>(selectorOffsets, ones, out VL.Lib.Collections.Spread<Vector3> offsets, out bool offsetsWereEmpty);
+            var toxFallback = 0;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(tox_In, toxFallback, index, out int tox);
 
-            var i490 = 0;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(toy_In, i490, i466, out int i493);
+            var toyFallback = 0;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(toy_In, toyFallback, index, out int toy);
 
-            var i491 = 0;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(toz_In, i491, i466, out int i494);
+            var tozFallback = 0;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<int>(toz_In, tozFallback, index, out int toz);
 
-            var i495 = FilterTime_In;
+            var filterTime = FilterTime_In;
             // With no stored lifetime manager, an empty one is created, so the first call starts
             // with no element state.
-            var i497 = __loop_DSmzRnkdV4yNwcJwqlbEVK ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
-            var i496 = i497.GetIterator(c);
+            var lifetimeManager = __loop_DSmzRnkdV4yNwcJwqlbEVK ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
+            var stateIterator = lifetimeManager.GetIterator(c);
 
-            var i498 = __cp_K4cXArGyAqzLpOYethfQHZ;
-            var i498Builder = CollectionBuilders.GetBuilder(i498, 16);
+            var modifiedTransforms = __cp_K4cXArGyAqzLpOYethfQHZ;
+            var modifiedBuilder = CollectionBuilders.GetBuilder(modifiedTransforms, 16);
 
-            var i499 = __cp_UKRUSyUpR5CQPysENxcg7d;
-            var i499Builder = CollectionBuilders.GetBuilder(i499, 16);
+            var originalTransforms = __cp_UKRUSyUpR5CQPysENxcg7d;
+            var originalBuilder = CollectionBuilders.GetBuilder(originalTransforms, 16);
 
 
             try
             {
-                var i501 = i461.Count;
-                var i500 = i487.Count;
+                var transformLoopCount = transforms.Count;
+                var offsetLoopCount = offsets.Count;
                 // The element count is the larger of the transform count and the offset count, not
                 // the transform count alone.
-                var i502count = VL.AppServices.CompilationHelper.GetMaxCount(new[] { i501, i500 });
-                for (var i502 = 0; i502 < i502count; i502++)
+                var elementCount = VL.AppServices.CompilationHelper.GetMaxCount(new[] { transformLoopCount, offsetLoopCount });
+                for (var elementIndex = 0; elementIndex < elementCount; elementIndex++)
                 {
                     // Both inputs wrap with modulo, so the shorter one repeats. With 3 transforms
                     // and 1 offset, every element gets the same offset. An empty offset spread
                     // paired with a non-empty transform list reaches a modulo by zero here.
-                    var i503 = i461[i502 % i501];
-                    var i504 = i487[i502 % i500];
+                    var transform = transforms[elementIndex % transformLoopCount];
+                    var offset = offsets[elementIndex % offsetLoopCount];
             
-                    __Fdv2Omsiv6MPepdkIUbGQ0 i505;
+                    __Fdv2Omsiv6MPepdkIUbGQ0 state;
                     // Per-element state is matched by position across calls. Element k keeps its
                     // three dampers from the previous call, so their smoothing continues. A new
                     // index past the previous count starts fresh dampers.
-                    if (!i496.MoveNext(out i505))
+                    if (!stateIterator.MoveNext(out state))
                     {
-                        i505 = new __Fdv2Omsiv6MPepdkIUbGQ0()
+                        state = new __Fdv2Omsiv6MPepdkIUbGQ0()
                         {
                         	__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f = default(VL.Lib.Collections.Spread<Vector3>),
                         	__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9 = default(VL.Lib.Collections.Spread<Vector3>),
@@ -180,201 +180,201 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         	};
                         // The new state is registered before its dampers are created, so it is
                         // part of the loop from this call on.
-                        i496.Add(i505);
+                        stateIterator.Add(state);
                         	
                         	{
-                        		var i506=i505.__p_TUdak0o7TTzQczp982btaj;
+                        		var newScaleDamper=state.__p_TUdak0o7TTzQczp982btaj;
                         		// Each damper gets its own sub context and its own default clock.
                         		// The three channels of one element therefore never share timing
                         		// state.
-                        		var i507c = c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "TUcqf7x1TFaYdgq637kgjd");
-                        		var i508= _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
-                        		i506=_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(i507c, i508);
-                        		i505.__p_TUdak0o7TTzQczp982btaj = (i506);
+                        		var scaleDamperContext = c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "TUcqf7x1TFaYdgq637kgjd");
+                        		var scaleDamperClock= _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
+                        		newScaleDamper=_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(scaleDamperContext, scaleDamperClock);
+                        		state.__p_TUdak0o7TTzQczp982btaj = (newScaleDamper);
                         	}
                         	
                         	{
-                        		var i509=i505.__p_NxmpxvYN171PmTMIEHIPC7;
-                        		var i510c = c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "NxmpxvYN171PmTMIEHIPC7");
-                        		var i511= _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
-                        		i509=_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(i510c, i511);
-                        		i505.__p_NxmpxvYN171PmTMIEHIPC7 = (i509);
+                        		var newRotationDamper=state.__p_NxmpxvYN171PmTMIEHIPC7;
+                        		var rotationDamperContext = c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "NxmpxvYN171PmTMIEHIPC7");
+                        		var rotationDamperClock= _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
+                        		newRotationDamper=_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(rotationDamperContext, rotationDamperClock);
+                        		state.__p_NxmpxvYN171PmTMIEHIPC7 = (newRotationDamper);
                         	}
                         	
                         	{
-                        		var i512=i505.__p_SHCGFtQTuSlOXbtcRb2Lyh;
-                        		var i513c = c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SHDNEgEBdGgZXtjbMy5Oqh");
-                        		var i514= _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
-                        		i512=_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(i513c, i514);
-                        		i505.__p_SHCGFtQTuSlOXbtcRb2Lyh = (i512);
+                        		var newTranslationDamper=state.__p_SHCGFtQTuSlOXbtcRb2Lyh;
+                        		var translationDamperContext = c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SHDNEgEBdGgZXtjbMy5Oqh");
+                        		var translationDamperClock= _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
+                        		newTranslationDamper=_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(translationDamperContext, translationDamperClock);
+                        		state.__p_SHCGFtQTuSlOXbtcRb2Lyh = (newTranslationDamper);
                         	}
                     }
             
-                    var i516 = __v_JnF3ICDykP0LqspKGwON6s;
+                    var scaleNeutral = __v_JnF3ICDykP0LqspKGwON6s;
                     // Slot 0 is the neutral value and slot 1 is the element's offset. Scale uses
                     // (1,1,1) as neutral, while the other two channels use (0,0,0).
-                    var i516Builder = CollectionBuilders.GetBuilder(i505.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f, 2);
-                    i516Builder.Add(i516);
-                    i516Builder.Add(i504);
+                    var scaleTargetsBuilder = CollectionBuilders.GetBuilder(state.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f, 2);
+                    scaleTargetsBuilder.Add(scaleNeutral);
+                    scaleTargetsBuilder.Add(offset);
 
-                    var i517=i516Builder.Commit();
+                    var scaleTargets=scaleTargetsBuilder.Commit();
                     // The tox slice picks the damper target for this channel. With 0 the target is
                     // (1,1,1), and with 1 it is the element's offset.
-                    _CoreLibBasics_.Control._Operations_.Switch<Vector3, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(i492, i517, out Vector3 i518);
-                    var i519 = i505.__p_TUdak0o7TTzQczp982btaj;
-                    var i520 = false;
-                    var i521 = false;
-                    var i522 = false;
+                    _CoreLibBasics_.Control._Operations_.Switch<Vector3, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(tox, scaleTargets, out Vector3 scaleGoal);
+                    var scaleDamper = state.__p_TUdak0o7TTzQczp982btaj;
+                    var scaleCyclic = false;
+                    var scaleJump = false;
+                    var scaleReset = false;
                     // FilterTime_In is shared by all three dampers of every element, and the three
                     // flags are held false. The damper's velocity, acceleration and other outputs
                     // are ignored. Only the first output feeds the transform.
-                    var i519new = i519.Update(i518, i495, i520, i521, i522, out Vector3 i523, out Vector3 i524, out Vector3 i525, out IOscillatorFunction_I<Vector3> i526, out bool i527);
+                    var updatedScaleDamper = scaleDamper.Update(scaleGoal, filterTime, scaleCyclic, scaleJump, scaleReset, out Vector3 scale, out Vector3 scaleVelocity, out Vector3 scaleAcceleration, out IOscillatorFunction_I<Vector3> scaleFunction, out bool scaleInMotion);
                     
-                    var i529 = __v_QQY8b0pZrz8Oj9pDIwrEp2;
-                    var i529Builder = CollectionBuilders.GetBuilder(i505.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9, 2);
-                    i529Builder.Add(i529);
-                    i529Builder.Add(i504);
+                    var rotationNeutral = __v_QQY8b0pZrz8Oj9pDIwrEp2;
+                    var rotationTargetsBuilder = CollectionBuilders.GetBuilder(state.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9, 2);
+                    rotationTargetsBuilder.Add(rotationNeutral);
+                    rotationTargetsBuilder.Add(offset);
 
-                    var i530=i529Builder.Commit();
+                    var rotationTargets=rotationTargetsBuilder.Commit();
                     // Same scheme as above for the toy slice, but with (0,0,0) as the neutral
                     // target.
-                    _CoreLibBasics_.Control._Operations_.Switch<Vector3, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(i493, i530, out Vector3 i531);
-                    var i532 = i505.__p_NxmpxvYN171PmTMIEHIPC7;
-                    var i533 = false;
-                    var i534 = false;
-                    var i535 = false;
-                    var i532new = i532.Update(i531, i495, i533, i534, i535, out Vector3 i536, out Vector3 i537, out Vector3 i538, out IOscillatorFunction_I<Vector3> i539, out bool i540);
+                    _CoreLibBasics_.Control._Operations_.Switch<Vector3, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(toy, rotationTargets, out Vector3 rotationGoal);
+                    var rotationDamper = state.__p_NxmpxvYN171PmTMIEHIPC7;
+                    var rotationCyclic = false;
+                    var rotationJump = false;
+                    var rotationReset = false;
+                    var updatedRotationDamper = rotationDamper.Update(rotationGoal, filterTime, rotationCyclic, rotationJump, rotationReset, out Vector3 rotation, out Vector3 rotationVelocity, out Vector3 rotationAcceleration, out IOscillatorFunction_I<Vector3> rotationFunction, out bool rotationInMotion);
                     
-                    var i542 = __v_UhlzWuM61A8OTTF4DBGdeT;
-                    var i542Builder = CollectionBuilders.GetBuilder(i505.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi, 2);
-                    i542Builder.Add(i542);
-                    i542Builder.Add(i504);
+                    var translationNeutral = __v_UhlzWuM61A8OTTF4DBGdeT;
+                    var translationTargetsBuilder = CollectionBuilders.GetBuilder(state.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi, 2);
+                    translationTargetsBuilder.Add(translationNeutral);
+                    translationTargetsBuilder.Add(offset);
 
-                    var i543=i542Builder.Commit();
+                    var translationTargets=translationTargetsBuilder.Commit();
                     // Same scheme again for the toz slice, with (0,0,0) as neutral.
-                    _CoreLibBasics_.Control._Operations_.Switch<Vector3, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(i494, i543, out Vector3 i544);
-                    var i545 = i505.__p_SHCGFtQTuSlOXbtcRb2Lyh;
-                    var i546 = false;
-                    var i547 = false;
-                    var i548 = false;
-                    var i545new = i545.Update(i544, i495, i546, i547, i548, out Vector3 i549, out Vector3 i550, out Vector3 i551, out IOscillatorFunction_I<Vector3> i552, out bool i553);
+                    _CoreLibBasics_.Control._Operations_.Switch<Vector3, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(toz, translationTargets, out Vector3 translationGoal);
+                    var translationDamper = state.__p_SHCGFtQTuSlOXbtcRb2Lyh;
+                    var translationCyclic = false;
+                    var translationJump = false;
+                    var translationReset = false;
+                    var updatedTranslationDamper = translationDamper.Update(translationGoal, filterTime, translationCyclic, translationJump, translationReset, out Vector3 translation, out Vector3 translationVelocity, out Vector3 translationAcceleration, out IOscillatorFunction_I<Vector3> translationFunction, out bool translationInMotion);
                     
                     // The original transform is combined with the three damped vectors in the
-                    // argument order TransformSRT expects. Swapping i523, i536 and i549 changes
+                    // argument order TransformSRT expects. Swapping scale, rotation and translation changes
                     // which channel drives which part of the transform.
-                    global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(i503, i523, i536, i549, out Matrix i499Value);
+                    global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(transform, scale, rotation, translation, out Matrix modifiedTransform);
                     // In an immutable context the state object is copied only when one of its six
                     // fields changed. Unchanged state keeps its identity, so the loop can tell
                     // nothing moved.
                     if (base.__GetContext__().IsImmutable)
                     {
-                    	__Fdv2Omsiv6MPepdkIUbGQ0 i554;
-                    	if (EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(i517, i505.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f) && EqualityComparer<_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(i519new, i505.__p_TUdak0o7TTzQczp982btaj) && EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(i530, i505.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9) && EqualityComparer<_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(i532new, i505.__p_NxmpxvYN171PmTMIEHIPC7) && EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(i543, i505.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi) && EqualityComparer<_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(i545new, i505.__p_SHCGFtQTuSlOXbtcRb2Lyh))
-                    		i554 = i505;
+                    	__Fdv2Omsiv6MPepdkIUbGQ0 updatedState;
+                    	if (EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(scaleTargets, state.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f) && EqualityComparer<_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(updatedScaleDamper, state.__p_TUdak0o7TTzQczp982btaj) && EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(rotationTargets, state.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9) && EqualityComparer<_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(updatedRotationDamper, state.__p_NxmpxvYN171PmTMIEHIPC7) && EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(translationTargets, state.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi) && EqualityComparer<_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(updatedTranslationDamper, state.__p_SHCGFtQTuSlOXbtcRb2Lyh))
+                    		updatedState = state;
                     	else
                     	{
                     		// The copy starts from the old state, then gets every new field.
                     		// Partially updated copies never reach the loop.
-                    		i554 = new __Fdv2Omsiv6MPepdkIUbGQ0(i505);
-                    		i554.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f = (i517);
-                    		i554.__p_TUdak0o7TTzQczp982btaj = (i519new);
-                    		i554.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9 = (i530);
-                    		i554.__p_NxmpxvYN171PmTMIEHIPC7 = (i532new);
-                    		i554.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi = (i543);
-                    		i554.__p_SHCGFtQTuSlOXbtcRb2Lyh = (i545new);
+                    		updatedState = new __Fdv2Omsiv6MPepdkIUbGQ0(state);
+                    		updatedState.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f = (scaleTargets);
+                    		updatedState.__p_TUdak0o7TTzQczp982btaj = (updatedScaleDamper);
+                    		updatedState.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9 = (rotationTargets);
+                    		updatedState.__p_NxmpxvYN171PmTMIEHIPC7 = (updatedRotationDamper);
+                    		updatedState.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi = (translationTargets);
+                    		updatedState.__p_SHCGFtQTuSlOXbtcRb2Lyh = (updatedTranslationDamper);
                     	}
-                    	i505 = i554;
+                    	state = updatedState;
                     }
                     else
                     {
-                    	i505.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f = (i517);
-                    	i505.__p_TUdak0o7TTzQczp982btaj = (i519new);
-                    	i505.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9 = (i530);
-                    	i505.__p_NxmpxvYN171PmTMIEHIPC7 = (i532new);
-                    	i505.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi = (i543);
-                    	i505.__p_SHCGFtQTuSlOXbtcRb2Lyh = (i545new);
+                    	state.__pin_group_Input_In_VFTW9kPP8I3Nwj0fLkHH1f = (scaleTargets);
+                    	state.__p_TUdak0o7TTzQczp982btaj = (updatedScaleDamper);
+                    	state.__pin_group_Input_In_E2WZJfXk9hmLTAYDGj8fv9 = (rotationTargets);
+                    	state.__p_NxmpxvYN171PmTMIEHIPC7 = (updatedRotationDamper);
+                    	state.__pin_group_Input_In_Defgzj5KRBjO7JRV14qrfi = (translationTargets);
+                    	state.__p_SHCGFtQTuSlOXbtcRb2Lyh = (updatedTranslationDamper);
                     }
                     
                     // The iterator must receive the possibly replaced state. Otherwise the next
                     // call resumes from stale dampers.
-                    i496.Update(i505);
+                    stateIterator.Update(state);
 
                     // Both output spreads grow in lockstep, one entry per loop pass. Modified and
                     // original stay index-aligned.
-                    i498Builder.Add(i499Value);
-                    i499Builder.Add(i503);
+                    modifiedBuilder.Add(modifiedTransform);
+                    originalBuilder.Add(transform);
                 }
             }
             finally
             {
                 // Commit runs in finally, so the states collected so far are stored even if an
                 // element update throws.
-                i497 = i496.Commit();
+                lifetimeManager = stateIterator.Commit();
 
-                i498 = i498Builder.Commit();
+                modifiedTransforms = modifiedBuilder.Commit();
 
-                i499 = i499Builder.Commit();
+                originalTransforms = originalBuilder.Commit();
             }
 
-            var i555 = __pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn;
+            var outputChoicesCache = __pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn;
 
 
             // Slot 0 holds the untouched transforms and slot 1 the modified ones. The order must
             // match the OnOff selection below.
-            var i555Builder = CollectionBuilders.GetBuilder(i555, 2);
-            i555Builder.Add(i499);
-            i555Builder.Add(i498);
+            var outputChoicesBuilder = CollectionBuilders.GetBuilder(outputChoicesCache, 2);
+            outputChoicesBuilder.Add(originalTransforms);
+            outputChoicesBuilder.Add(modifiedTransforms);
 
-            var i555Value=i555Builder.Commit();
+            var outputChoices=outputChoicesBuilder.Commit();
             // The OnOff slice at Index_In selects the output: 0 passes the original transforms
             // through and 1 passes the damped result.
-            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.Collections.Spread<Matrix>, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(i468, i555Value, out Output_Out
+            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.Collections.Spread<Matrix>, _LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(onOff, outputChoices, out Output_Out
             );
 
-            var ys = this;
+            var result = this;
             
             // In a mutable context fields are overwritten in place, and the method returns this.
             if (this.__GetContext__().IsImmutable)
             {
-            	FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF i592;
+            	FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF immutableResult;
             	
             	// In an immutable context the same instance is returned when nothing changed. Any
             	// change produces a copy carrying all new fields, and the original stays
             	// untouched.
-            	if (Index_In == this.__slot_RmdWCoZt9TRNEtkw9c9N65 && EqualityComparer<SpreadSelector_MM6UGDQ3qd1ORjJoq2idUY>.Default.Equals(i475, this.__p_BuzIqL0zd15NrJ1Tp2vNde) && EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(i486, this.__cp_RTh2FImlMTNMmkXXBpDd9R) && FilterTime_In == this.__slot_Q25P8wMpNEkNvGQAZp8TQD && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(i497, this.__loop_DSmzRnkdV4yNwcJwqlbEVK) && EqualityComparer<VL.Lib.Collections.Spread<Matrix>>.Default.Equals(i498, this.__cp_K4cXArGyAqzLpOYethfQHZ) && EqualityComparer<VL.Lib.Collections.Spread<Matrix>>.Default.Equals(i499, this.__cp_UKRUSyUpR5CQPysENxcg7d) && EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Matrix>>>.Default.Equals(i555Value, this.__pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn) && i492 == this.IsSize)
-            		i592 = ys;
+            	if (Index_In == this.__slot_RmdWCoZt9TRNEtkw9c9N65 && EqualityComparer<SpreadSelector_MM6UGDQ3qd1ORjJoq2idUY>.Default.Equals(selector, this.__p_BuzIqL0zd15NrJ1Tp2vNde) && EqualityComparer<VL.Lib.Collections.Spread<Vector3>>.Default.Equals(ones, this.__cp_RTh2FImlMTNMmkXXBpDd9R) && FilterTime_In == this.__slot_Q25P8wMpNEkNvGQAZp8TQD && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lifetimeManager, this.__loop_DSmzRnkdV4yNwcJwqlbEVK) && EqualityComparer<VL.Lib.Collections.Spread<Matrix>>.Default.Equals(modifiedTransforms, this.__cp_K4cXArGyAqzLpOYethfQHZ) && EqualityComparer<VL.Lib.Collections.Spread<Matrix>>.Default.Equals(originalTransforms, this.__cp_UKRUSyUpR5CQPysENxcg7d) && EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Matrix>>>.Default.Equals(outputChoices, this.__pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn) && tox == this.IsSize)
+            		immutableResult = result;
             	else
             	{
-            		i592 = new FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF(this);
-            		i592.__slot_RmdWCoZt9TRNEtkw9c9N65 = (Index_In);
-            		i592.__p_BuzIqL0zd15NrJ1Tp2vNde = (i475);
-            		i592.__cp_RTh2FImlMTNMmkXXBpDd9R = (i486);
-            		i592.__slot_Q25P8wMpNEkNvGQAZp8TQD = (FilterTime_In);
-            		i592.__loop_DSmzRnkdV4yNwcJwqlbEVK = (i497);
-            		i592.__cp_K4cXArGyAqzLpOYethfQHZ = (i498);
-            		i592.__cp_UKRUSyUpR5CQPysENxcg7d = (i499);
-            		i592.__pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn = (i555Value);
+            		immutableResult = new FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF(this);
+            		immutableResult.__slot_RmdWCoZt9TRNEtkw9c9N65 = (Index_In);
+            		immutableResult.__p_BuzIqL0zd15NrJ1Tp2vNde = (selector);
+            		immutableResult.__cp_RTh2FImlMTNMmkXXBpDd9R = (ones);
+            		immutableResult.__slot_Q25P8wMpNEkNvGQAZp8TQD = (FilterTime_In);
+            		immutableResult.__loop_DSmzRnkdV4yNwcJwqlbEVK = (lifetimeManager);
+            		immutableResult.__cp_K4cXArGyAqzLpOYethfQHZ = (modifiedTransforms);
+            		immutableResult.__cp_UKRUSyUpR5CQPysENxcg7d = (originalTransforms);
+            		immutableResult.__pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn = (outputChoices);
             		// IsSize receives the tox slice of this call. It reaches the selector only on
             		// the next call, so the selector always sees the previous frame's value.
-            		i592.IsSize = (i492);
+            		immutableResult.IsSize = (tox);
             	}
-            	ys = i592;
+            	result = immutableResult;
             }
             else
             {
             	
             	this.__slot_RmdWCoZt9TRNEtkw9c9N65 = (Index_In);
-            	this.__p_BuzIqL0zd15NrJ1Tp2vNde = (i475);
-            	this.__cp_RTh2FImlMTNMmkXXBpDd9R = (i486);
+            	this.__p_BuzIqL0zd15NrJ1Tp2vNde = (selector);
+            	this.__cp_RTh2FImlMTNMmkXXBpDd9R = (ones);
             	this.__slot_Q25P8wMpNEkNvGQAZp8TQD = (FilterTime_In);
-            	this.__loop_DSmzRnkdV4yNwcJwqlbEVK = (i497);
-            	this.__cp_K4cXArGyAqzLpOYethfQHZ = (i498);
-            	this.__cp_UKRUSyUpR5CQPysENxcg7d = (i499);
-            	this.__pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn = (i555Value);
-            	this.IsSize = (i492);
+            	this.__loop_DSmzRnkdV4yNwcJwqlbEVK = (lifetimeManager);
+            	this.__cp_K4cXArGyAqzLpOYethfQHZ = (modifiedTransforms);
+            	this.__cp_UKRUSyUpR5CQPysENxcg7d = (originalTransforms);
+            	this.__pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn = (outputChoices);
+            	this.IsSize = (tox);
             }
             
-            return ys;
+            return result;
         }
 
 
@@ -428,12 +428,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // Throws before child creation can overflow the stack when nodes nest deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
-            var i364 = __p_BuzIqL0zd15NrJ1Tp2vNde;
+            var selector = __p_BuzIqL0zd15NrJ1Tp2vNde;
             {
             	// The selector gets a sub context keyed by its own id. Each instance therefore
             	// owns its selector state.
-            	var i361c = ctx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "BuiUhS6ov13KfS0Ro7lWag");
-            	i364 = SpreadSelector_MM6UGDQ3qd1ORjJoq2idUY.Create(i361c);
+            	var selectorContext = ctx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "BuiUhS6ov13KfS0Ro7lWag");
+            	selector = SpreadSelector_MM6UGDQ3qd1ORjJoq2idUY.Create(selectorContext);
             }
 
             var node = this;
@@ -441,30 +441,30 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // All stored values start empty or zero. The first Update compares against these and,
             // in an immutable context, yields a new instance.
             __pin_group_Input_In_AiqYSx4JSrFMUBTDhw5Nfn = default(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>);
-            __p_BuzIqL0zd15NrJ1Tp2vNde = (i364);
+            __p_BuzIqL0zd15NrJ1Tp2vNde = (selector);
             __slot_Q25P8wMpNEkNvGQAZp8TQD = (0f);
             __slot_RmdWCoZt9TRNEtkw9c9N65 = (0);
             IsSize = (0);
 
             {
-            	VL.Lib.Collections.Spread<Vector3> i365 = default(VL.Lib.Collections.Spread<Vector3>);
-            	i365 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Vector3>();
-            	__cp_RTh2FImlMTNMmkXXBpDd9R = (i365);
+            	VL.Lib.Collections.Spread<Vector3> emptyOnes = default(VL.Lib.Collections.Spread<Vector3>);
+            	emptyOnes = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Vector3>();
+            	__cp_RTh2FImlMTNMmkXXBpDd9R = (emptyOnes);
             }
 
             __loop_DSmzRnkdV4yNwcJwqlbEVK = default(VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager);
 
             {
-            	VL.Lib.Collections.Spread<Matrix> i370 = default(VL.Lib.Collections.Spread<Matrix>);
-            	i370 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Matrix>();
-            	__cp_K4cXArGyAqzLpOYethfQHZ = (i370);
+            	VL.Lib.Collections.Spread<Matrix> emptyModified = default(VL.Lib.Collections.Spread<Matrix>);
+            	emptyModified = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Matrix>();
+            	__cp_K4cXArGyAqzLpOYethfQHZ = (emptyModified);
             }
             
             
             {
-            	VL.Lib.Collections.Spread<Matrix> i371 = default(VL.Lib.Collections.Spread<Matrix>);
-            	i371 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Matrix>();
-            	__cp_UKRUSyUpR5CQPysENxcg7d = (i371);
+            	VL.Lib.Collections.Spread<Matrix> emptyOriginal = default(VL.Lib.Collections.Spread<Matrix>);
+            	emptyOriginal = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Matrix>();
+            	__cp_UKRUSyUpR5CQPysENxcg7d = (emptyOriginal);
             }
             
             
