@@ -161,8 +161,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 for (var elementIndex = 0; elementIndex < elementCount; elementIndex++)
                 {
                     // Both inputs wrap with modulo, so the shorter one repeats. With 3 transforms
-                    // and 1 offset, every element gets the same offset. An empty offset spread
-                    // paired with a non-empty transform list reaches a modulo by zero here.
+                    // and 1 offset, every element gets the same offset. An empty spread on either
+                    // side gives no elements, as GetMaxCount is 0 then.
                     var transform = transforms[elementIndex % transformLoopCount];
                     var offset = offsets[elementIndex % offsetLoopCount];
             
