@@ -168,7 +168,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var vector3Divisor = __slot_DwrdguNZeYxMtcNxADowKH;
             var valueDivisor = __slot_JRqin62rQ3qNT0TTRNx0OY;
             var columnFactor = __slot_EMJ67fOQz6oMnZrk9r7R15;
-            var clientBounds = ClientBounds;
+            var clientBounds = ClientBounds_In;
             var gridDivisor = __slot_TUNLGHD2uUSMBxVlZ9rUtG;
             var gridCount = __slot_Fp2krLzw964L0Vqqb2JoL3;
             // Base cell is the client size divided component-wise by (1, 25): the full width and
@@ -204,7 +204,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // 1920x43.2 gives 640x43.2.
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(cellWidth, valueDivisor, out var valueWidth);
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(valueWidth, cellHeight, out var valueSize);
-            // The grid cell divides the stored bounds into 4 columns and 25 rows. For example,
+            // The grid cell divides the bounds into 4 columns and 25 rows. For example,
             // 1920x1080 gives 480x43.2.
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(clientBounds, gridDivisor, out var gridCell);
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(gridCell, out var gridCellWidth, out var gridCellHeight);
