@@ -542,9 +542,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     tunnelState.__p_IP46nECCh7rQFiqYdRO7Jw = _VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT.Create(context.CreateSubContext(SelectorDocumentId, "IP46nECCh7rQFiqYdRO7Jw"));
                 }
 
-                // The envelope is read from the tunnel state, not from the Adsr argument of this
-                // call.
-                float envelope = tunnelState.Adsr;
+                // The envelope is the adsr value read from the node's fields at the start of Update.
+                float envelope = adsr;
                 Spread<float> p = Unpack(kaleidoParams);
                 tunnelParams = kaleidoParams;
                 bool magnifyEnabled = Above(Param(p, 0));
