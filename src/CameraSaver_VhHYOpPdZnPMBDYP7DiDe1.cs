@@ -168,7 +168,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             // stored ones. A mutable context updates this instance in place.
             if (Update_Context23835.IsImmutable) {
                 CameraSaver_VhHYOpPdZnPMBDYP7DiDe1 createdClone;
-                if (System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)__original_PYMqJbXF66zMAXqE7JPUCC_value, (object)__if_Too4sWie5pGLhY7KwZyqes) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(__cached_L86bpLQmwwTNXKLg3sri3P_value, __p_DlHXhdLGDnsPPyvFTNUzmi) && deserialized23835 == __slot_OUzBJObZcMKNcGzW8zFWVQ && System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW>.Default.Equals(__cached_sEJw7v6LREoM88KgMl181Z_value, __p_TcinA8XjdjENoA45wVTkkB)) {
+                if (System.Collections.Generic.EqualityComparer<object>.Default.Equals(__original_PYMqJbXF66zMAXqE7JPUCC_value, __if_Too4sWie5pGLhY7KwZyqes) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(__cached_L86bpLQmwwTNXKLg3sri3P_value, __p_DlHXhdLGDnsPPyvFTNUzmi) && deserialized23835 == __slot_OUzBJObZcMKNcGzW8zFWVQ && System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW>.Default.Equals(__cached_sEJw7v6LREoM88KgMl181Z_value, __p_TcinA8XjdjENoA45wVTkkB)) {
                     createdClone = __result__;
                 } else {
                     createdClone = new CameraSaver_VhHYOpPdZnPMBDYP7DiDe1(this);

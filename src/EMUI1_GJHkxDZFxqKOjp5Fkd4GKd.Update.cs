@@ -91,7 +91,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     if (!styleIterator.MoveNext<__MnLk0V77nzgQBgwQ8ao5VI>(out var styles))
                     {
                         styles = new __MnLk0V77nzgQBgwQ8ao5VI { __pin_group_Style_Rule_In_VhUXlc24SZWMCVChsk6CpA = null, __pin_group_Style_Rule_In_S7YgzS0djxEM0FNHK9v08T = null };
-                        styleIterator.Add((object)styles);
+                        styleIterator.Add(styles);
                         styles.__p_VhUXlc24SZWMCVChsk6CpA = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "VhALlq24JUBEVKObke7EkR"));
                         styles.__p_S7YgzS0djxEM0FNHK9v08T = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "S7PgbO3jhxOE6YONT4e09P"));
                     }
@@ -113,7 +113,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         styles.__pin_group_Style_Rule_In_S7YgzS0djxEM0FNHK9v08T = dropdownRules;
                         styles.__p_S7YgzS0djxEM0FNHK9v08T = dropdownStyle;
                     }
-                    styleIterator.Update((object)styles);
+                    styleIterator.Update(styles);
                     textComponentsBuilder.Add(textComponent);
                     dropdownComponentsBuilder.Add(dropdownComponent);
                 }
@@ -130,7 +130,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // The title key is the title text slot. The title state below is rebuilt on every call
             // regardless of the key, and the key is only passed on to the cache update.
             var titleKey = System.ValueTuple.Create(__slot_UstI10An0MIOSJ5C5xDQHV);
-            var titleState = VL.AppServices.CompilationHelper.Restore<__DD4fsW52ErqNPGsgMfkLVq>((object)titleCache.State, c);
+            var titleState = VL.AppServices.CompilationHelper.Restore<__DD4fsW52ErqNPGsgMfkLVq>(titleCache.State, c);
             if (titleState == null)
             {
                 titleState = new __DD4fsW52ErqNPGsgMfkLVq { __pin_group_Style_Rule_In_KMvsjPqsMYkLWtyrjpZqeT = null, __pin_group_Component_In_KkvImsFlEANPcoOBfpg1Ii = null, __pin_group_Input_In_RduLyw8zrjAPCdSyFtmV6s = null };
@@ -168,7 +168,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 titleState.__pin_group_Input_In_RduLyw8zrjAPCdSyFtmV6s = titleInput;
                 titleState.__p_NL3LcN5h59wNFbJ2HBBKnE = titleGroup;
             }
-            titleCache = titleCache.Update(titleKey, c.IsImmutable, false, (object)titleState, System.ValueTuple.Create(title));
+            titleCache = titleCache.Update(titleKey, c.IsImmutable, false, titleState, System.ValueTuple.Create(title));
 
             // Incoming values
             _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(Tuple_in_In, out var firstVector, out var secondVector, out var thirdVector, out var flags, out var radioValue, out var numberValue, out var selection);
@@ -208,7 +208,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var fillOutputs = fillCache.Outputs;
             if (fillForce || fillCache.InputsChanged(fillKey))
             {
-                var fillState = VL.AppServices.CompilationHelper.Restore<__Otm3FrGAH7gOqtbdQUlEZP>((object)fillCache.State, c);
+                var fillState = VL.AppServices.CompilationHelper.Restore<__Otm3FrGAH7gOqtbdQUlEZP>(fillCache.State, c);
                 if (fillState == null)
                 {
                     fillState = new __Otm3FrGAH7gOqtbdQUlEZP { __pin_group_Style_Rule_In_UIIemi8ykJWM58kvShgTIJ = null, __pin_group_Component_In_QvawIJ3cdmzQL9KrwfvPyZ = null };
@@ -238,7 +238,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     fillState.__pin_group_Component_In_QvawIJ3cdmzQL9KrwfvPyZ = fillComponents;
                 }
                 fillOutputs = (fillElement, fillValue);
-                fillCache = fillCache.Update(fillKey, c.IsImmutable, false, (object)fillState, fillOutputs);
+                fillCache = fillCache.Update(fillKey, c.IsImmutable, false, fillState, fillOutputs);
             }
             else
             {
@@ -274,7 +274,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var firstVectorOutputs = firstVectorCache.Outputs;
             if (firstVectorForce || firstVectorCache.InputsChanged(firstVectorKey))
             {
-                var firstVectorState = VL.AppServices.CompilationHelper.Restore<__KyKmrptj991OWScNuc4dIY>((object)firstVectorCache.State, c);
+                var firstVectorState = VL.AppServices.CompilationHelper.Restore<__KyKmrptj991OWScNuc4dIY>(firstVectorCache.State, c);
                 if (firstVectorState == null)
                 {
                     firstVectorState = new __KyKmrptj991OWScNuc4dIY { __pin_group_Style_Rule_In_D9TrokjI6eoP5WI7x0vxYN = null, __pin_group_Component_In_Eaf9uzp9TwbN8MJ8Dv7UC5 = null };
@@ -302,7 +302,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     firstVectorState.__pin_group_Component_In_Eaf9uzp9TwbN8MJ8Dv7UC5 = firstVectorComponents;
                 }
                 firstVectorOutputs = (firstVectorElement, firstVectorEdited);
-                firstVectorCache = firstVectorCache.Update(firstVectorKey, c.IsImmutable, false, (object)firstVectorState, firstVectorOutputs);
+                firstVectorCache = firstVectorCache.Update(firstVectorKey, c.IsImmutable, false, firstVectorState, firstVectorOutputs);
             }
             else
             {
@@ -337,7 +337,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var secondVectorOutputs = secondVectorCache.Outputs;
             if (secondVectorForce || secondVectorCache.InputsChanged(secondVectorKey))
             {
-                var secondVectorState = VL.AppServices.CompilationHelper.Restore<__JZ3m7SCAzcYQOxHJ29zKiO>((object)secondVectorCache.State, c);
+                var secondVectorState = VL.AppServices.CompilationHelper.Restore<__JZ3m7SCAzcYQOxHJ29zKiO>(secondVectorCache.State, c);
                 if (secondVectorState == null)
                 {
                     secondVectorState = new __JZ3m7SCAzcYQOxHJ29zKiO { __pin_group_Style_Rule_In_AW1Qb0S7wpNQESj549W6TX = null, __pin_group_Component_In_LbHODWxncUtPhmhbMRifGf = null };
@@ -362,7 +362,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     secondVectorState.__pin_group_Component_In_LbHODWxncUtPhmhbMRifGf = secondVectorComponents;
                 }
                 secondVectorOutputs = (secondVectorElement, secondVectorEdited);
-                secondVectorCache = secondVectorCache.Update(secondVectorKey, c.IsImmutable, false, (object)secondVectorState, secondVectorOutputs);
+                secondVectorCache = secondVectorCache.Update(secondVectorKey, c.IsImmutable, false, secondVectorState, secondVectorOutputs);
             }
             else
             {
@@ -388,7 +388,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     if (!labelIterator.MoveNext<__DfTeD8lW7KPOT94Y5BOWGZ>(out var labelStyles))
                     {
                         labelStyles = new __DfTeD8lW7KPOT94Y5BOWGZ { __pin_group_Style_Rule_In_ChMvaMP2fdDQKbTSOdSDd3 = null, __pin_group_Style_Rule_In_SADajkXf1XjMGme7uURYeb = null, __pin_group_Style_Rule_In_PmzY5rkreESNgNJNR6IVDE = null, __pin_group_Style_Rule_In_N3E7sbCKBeWMVhDx3pJ3sG = null };
-                        labelIterator.Add((object)labelStyles);
+                        labelIterator.Add(labelStyles);
                         labelStyles.__p_ChMvaMP2fdDQKbTSOdSDd3 = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ChPnoYT2bsIHEzISInTEj5"));
                         labelStyles.__p_SADajkXf1XjMGme7uURYeb = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "SAXmfpQl5NqKRbg6bNNGnc"));
                         labelStyles.__p_PmzY5rkreESNgNJNR6IVDE = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "PmtV2lccdMILpCEAM6HSIV"));
@@ -417,7 +417,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         labelStyles.__pin_group_Style_Rule_In_N3E7sbCKBeWMVhDx3pJ3sG = strengthRules;
                         labelStyles.__p_N3E7sbCKBeWMVhDx3pJ3sG = strengthStyle;
                     }
-                    labelIterator.Update((object)labelStyles);
+                    labelIterator.Update(labelStyles);
                     velocityComponentsBuilder.Add(velocityComponent);
                     lifeTimeComponentsBuilder.Add(lifeTimeComponent);
                     countComponentsBuilder.Add(countComponent);
@@ -441,7 +441,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // when the panel was opened on the previous call or when labelSize changes.
             if (wasOpenInside || labelsCache.InputsChanged(labelsKey))
             {
-                var labelsState = VL.AppServices.CompilationHelper.Restore<__Kz7bmvKdo5ELg4vmoN2yeS>((object)labelsCache.State, c);
+                var labelsState = VL.AppServices.CompilationHelper.Restore<__Kz7bmvKdo5ELg4vmoN2yeS>(labelsCache.State, c);
                 if (labelsState == null)
                 {
                     labelsState = new __Kz7bmvKdo5ELg4vmoN2yeS();
@@ -473,7 +473,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     labelsState.__p_NHUrHJ2dPaqNalwPgzhfWw = countLabel;
                 }
                 labelsOutputs = (velocityWidget, lifeTimeWidget, countWidget);
-                labelsCache = labelsCache.Update(labelsKey, c.IsImmutable, false, (object)labelsState, labelsOutputs);
+                labelsCache = labelsCache.Update(labelsKey, c.IsImmutable, false, labelsState, labelsOutputs);
             }
             else
             {
@@ -495,7 +495,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var thirdVectorOutputs = thirdVectorCache.Outputs;
             if (thirdVectorForce || thirdVectorCache.InputsChanged(thirdVectorKey))
             {
-                var thirdVectorState = VL.AppServices.CompilationHelper.Restore<__LWnpdNHlb3gMS1R1e3z49P>((object)thirdVectorCache.State, c);
+                var thirdVectorState = VL.AppServices.CompilationHelper.Restore<__LWnpdNHlb3gMS1R1e3z49P>(thirdVectorCache.State, c);
                 if (thirdVectorState == null)
                 {
                     thirdVectorState = new __LWnpdNHlb3gMS1R1e3z49P { __pin_group_Style_Rule_In_LyvmRlU5kCcN5Z03EHCXMx = null, __pin_group_Component_In_OvlQku1gkuLPFbw1CMLs4N = null };
@@ -520,7 +520,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     thirdVectorState.__pin_group_Component_In_OvlQku1gkuLPFbw1CMLs4N = thirdVectorComponents;
                 }
                 thirdVectorOutputs = (thirdVectorElement, thirdVectorEdited);
-                thirdVectorCache = thirdVectorCache.Update(thirdVectorKey, c.IsImmutable, false, (object)thirdVectorState, thirdVectorOutputs);
+                thirdVectorCache = thirdVectorCache.Update(thirdVectorKey, c.IsImmutable, false, thirdVectorState, thirdVectorOutputs);
             }
             else
             {
@@ -538,7 +538,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var consOutputs = consCache.Outputs;
             if (consForce || consCache.InputsChanged(consKey))
             {
-                var consState = VL.AppServices.CompilationHelper.Restore<__TXQOFGAvBNOMOz6wAJ90WO>((object)consCache.State, c);
+                var consState = VL.AppServices.CompilationHelper.Restore<__TXQOFGAvBNOMOz6wAJ90WO>(consCache.State, c);
                 if (consState == null)
                 {
                     consState = new __TXQOFGAvBNOMOz6wAJ90WO { __pin_group_Style_Rule_In_JHmkT1mzF7DPDmKo7VjNNH = null, __pin_group_Component_In_TOW8BlidcUkPclkQg3TUN5 = null };
@@ -568,7 +568,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     consState.__pin_group_Component_In_TOW8BlidcUkPclkQg3TUN5 = consComponents;
                 }
                 consOutputs = (consElement, consToggleValue);
-                consCache = consCache.Update(consKey, c.IsImmutable, false, (object)consState, consOutputs);
+                consCache = consCache.Update(consKey, c.IsImmutable, false, consState, consOutputs);
             }
             else
             {
@@ -585,7 +585,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var bangOutputs = bangCache.Outputs;
             if (bangForce || bangCache.InputsChanged(bangKey))
             {
-                var bangState = VL.AppServices.CompilationHelper.Restore<__HtRF5Q9SoCoMBZqi1LcBfu>((object)bangCache.State, c);
+                var bangState = VL.AppServices.CompilationHelper.Restore<__HtRF5Q9SoCoMBZqi1LcBfu>(bangCache.State, c);
                 if (bangState == null)
                 {
                     bangState = new __HtRF5Q9SoCoMBZqi1LcBfu { __pin_group_Style_Rule_In_OnMswHdTVvzNZ33nJms3wM = null, __pin_group_Component_In_A0iv3Paq5f2MkVKUlyGFVR = null };
@@ -611,7 +611,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     bangState.__pin_group_Component_In_A0iv3Paq5f2MkVKUlyGFVR = bangComponents;
                 }
                 bangOutputs = (bangElement, bangToggleValue);
-                bangCache = bangCache.Update(bangKey, c.IsImmutable, false, (object)bangState, bangOutputs);
+                bangCache = bangCache.Update(bangKey, c.IsImmutable, false, bangState, bangOutputs);
             }
             else
             {
@@ -628,7 +628,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var variSizeOutputs = variSizeCache.Outputs;
             if (variSizeForce || variSizeCache.InputsChanged(variSizeKey))
             {
-                var variSizeState = VL.AppServices.CompilationHelper.Restore<__CoYIvGKe9foPaaftJWCspF>((object)variSizeCache.State, c);
+                var variSizeState = VL.AppServices.CompilationHelper.Restore<__CoYIvGKe9foPaaftJWCspF>(variSizeCache.State, c);
                 if (variSizeState == null)
                 {
                     variSizeState = new __CoYIvGKe9foPaaftJWCspF { __pin_group_Style_Rule_In_FNVmrA2VJLFLLtGJiPKlpO = null, __pin_group_Component_In_RAqI2qDzetZOzJWdC6PxKN = null };
@@ -654,7 +654,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     variSizeState.__pin_group_Component_In_RAqI2qDzetZOzJWdC6PxKN = variSizeComponents;
                 }
                 variSizeOutputs = (variSizeElement, variSizeToggleValue);
-                variSizeCache = variSizeCache.Update(variSizeKey, c.IsImmutable, false, (object)variSizeState, variSizeOutputs);
+                variSizeCache = variSizeCache.Update(variSizeKey, c.IsImmutable, false, variSizeState, variSizeOutputs);
             }
             else
             {
@@ -670,7 +670,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var radioOutputs = radioCache.Outputs;
             if (radioForce || radioCache.InputsChanged(radioKey))
             {
-                var radioState = VL.AppServices.CompilationHelper.Restore<__GQLqd57CGSWNUS4tlB4jlA>((object)radioCache.State, c);
+                var radioState = VL.AppServices.CompilationHelper.Restore<__GQLqd57CGSWNUS4tlB4jlA>(radioCache.State, c);
                 if (radioState == null)
                 {
                     radioState = new __GQLqd57CGSWNUS4tlB4jlA { __pin_group_Style_Rule_In_HPC7O6c7ppSQcAhlNRbZd9 = null, __pin_group_Component_In_H8q5Yn84Ez4OHk2dntfsFd = null };
@@ -701,7 +701,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     radioState.__pin_group_Component_In_H8q5Yn84Ez4OHk2dntfsFd = radioComponents;
                 }
                 radioOutputs = (radioElement, radioSelectedValue);
-                radioCache = radioCache.Update(radioKey, c.IsImmutable, false, (object)radioState, radioOutputs);
+                radioCache = radioCache.Update(radioKey, c.IsImmutable, false, radioState, radioOutputs);
             }
             else
             {
@@ -712,7 +712,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // STRENGTH label
             var strengthCache = __cache_TjTlmxRPDPlPtosEHvPPtQ ?? new CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<TextLabel_Spectral_C>>(System.ValueTuple.Create(TextLabel_Spectral_C.CreateDefault()));
             var strengthKey = System.ValueTuple.Create(labelSize);
-            var strengthState = VL.AppServices.CompilationHelper.Restore<__JwvIpt1IRNyLEjuAaM2eGc>((object)strengthCache.State, c);
+            var strengthState = VL.AppServices.CompilationHelper.Restore<__JwvIpt1IRNyLEjuAaM2eGc>(strengthCache.State, c);
             if (strengthState == null)
             {
                 strengthState = new __JwvIpt1IRNyLEjuAaM2eGc();
@@ -729,7 +729,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     strengthState = new __JwvIpt1IRNyLEjuAaM2eGc(strengthState);
                 strengthState.__p_NrK0U5RGnYfLcuVmX0xqfE = strengthLabel;
             }
-            strengthCache = strengthCache.Update(strengthKey, c.IsImmutable, false, (object)strengthState, System.ValueTuple.Create(strengthWidget));
+            strengthCache = strengthCache.Update(strengthKey, c.IsImmutable, false, strengthState, System.ValueTuple.Create(strengthWidget));
             // Unlike the other labels, this element is always the freshly built widget. It is also
             // kept in a slot for the final comparison.
             IElementum_I strengthElement = strengthWidget;
@@ -744,7 +744,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // and rebuilds on hover, on the opening of the panel, or on a key change.
             if (numberForce || numberCache.InputsChanged(numberKey))
             {
-                var numberState = VL.AppServices.CompilationHelper.Restore<__GMoAYd4YYcDP57DOM2d11r>((object)numberCache.State, c);
+                var numberState = VL.AppServices.CompilationHelper.Restore<__GMoAYd4YYcDP57DOM2d11r>(numberCache.State, c);
                 if (numberState == null)
                 {
                     numberState = new __GMoAYd4YYcDP57DOM2d11r { __pin_group_Style_Rule_In_B5g7xJa3RvfQEW09iCGOoH = null, __pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo = null };
@@ -770,7 +770,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     numberState.__pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo = numberComponents;
                 }
                 numberOutputs = (numberElement, numberEdited);
-                numberCache = numberCache.Update(numberKey, c.IsImmutable, false, (object)numberState, numberOutputs);
+                numberCache = numberCache.Update(numberKey, c.IsImmutable, false, numberState, numberOutputs);
             }
             else
             {

@@ -142,7 +142,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     {
                         var newState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__NuGNKaabKKtMw91H20A5Kk() { __pin_group_Style_Rule_In_AJT0VtokFuPQMhmcIzaM7g = null };
                         state = newState;
-                        captionStyleIterator.Add((object)newState);
+                        captionStyleIterator.Add(newState);
                         // Each style gets its own sub-context keyed by the document id and a fixed
                         // element id. That key is what lets its state be found again across calls.
                         state.__p_AJT0VtokFuPQMhmcIzaM7g = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(ctx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "AJZ0ThsiDfGMFkxcAmgT6j"));
@@ -174,7 +174,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     
                     // Update must run after the state is final, including any copy made above.
                     // Otherwise the next call would restore the stale state.
-                    captionStyleIterator.Update((object)state);
+                    captionStyleIterator.Update(state);
                     captionComponentsBuilder.Add(component);
                 }
             }
@@ -212,7 +212,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 }
                 // Restore returns null on the first run, or when no state has been stored yet. All
                 // caption widgets are created in that case and reused afterwards.
-                var captionState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__TJnx0hzBn2OOp9mJ0pAYyD>((object)captionCache.State, ctx);
+                var captionState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__TJnx0hzBn2OOp9mJ0pAYyD>(captionCache.State, ctx);
                 if (captionState is null)
                 {
                     captionState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__TJnx0hzBn2OOp9mJ0pAYyD() { __pin_group_Style_Rule_In_Rj1k16rRjjTNpvhdEETMpD = null, __pin_group_Component_In_QiSbSPbJ7YLM6DluVEzgBb = null, __pin_group_Input_In_Am41dYpmQQNOW5KkChwITp = null };
@@ -350,7 +350,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 {
                     vectorCache.DisposeOutputs();
                 }
-                var vectorState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__MbOlsebGK1JMUgFTZ44gdW>((object)vectorCache.State, ctx);
+                var vectorState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__MbOlsebGK1JMUgFTZ44gdW>(vectorCache.State, ctx);
                 if (vectorState is null)
                 {
                     vectorState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__MbOlsebGK1JMUgFTZ44gdW() { __pin_group_Style_Rule_In_L3qCOfr1zkXPHhLed4xhW1 = null, __pin_group_Component_In_SzJXGB1rq0uNP2si0so86m = null };
@@ -491,7 +491,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 {
                     sliderXCache.DisposeOutputs();
                 }
-                var sliderXState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__AGHAv11c3s6PC5xhaUYrKN>((object)sliderXCache.State, ctx);
+                var sliderXState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__AGHAv11c3s6PC5xhaUYrKN>(sliderXCache.State, ctx);
                 if (sliderXState is null)
                 {
                     sliderXState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__AGHAv11c3s6PC5xhaUYrKN() { __pin_group_Style_Rule_In_SKAQkO9siIYLR9QmO4TLVN = null, __pin_group_Component_In_QMPTGropr0zLHm9uoWM5UA = null };
@@ -588,7 +588,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 {
                     sliderYCache.DisposeOutputs();
                 }
-                var sliderYState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__VLOf3qbSLg9Nbaj9tOkhLP>((object)sliderYCache.State, ctx);
+                var sliderYState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__VLOf3qbSLg9Nbaj9tOkhLP>(sliderYCache.State, ctx);
                 if (sliderYState is null)
                 {
                     sliderYState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__VLOf3qbSLg9Nbaj9tOkhLP() { __pin_group_Style_Rule_In_PbOeO8eE68ZPT39zrPaTFS = null, __pin_group_Component_In_Fd2sFbJxhHiLwIoMQdj7wN = null };
@@ -677,7 +677,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 {
                     sliderZCache.DisposeOutputs();
                 }
-                var sliderZState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__BGBsnFj9YOgQRuxv7gvyjj>((object)sliderZCache.State, ctx);
+                var sliderZState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__BGBsnFj9YOgQRuxv7gvyjj>(sliderZCache.State, ctx);
                 if (sliderZState is null)
                 {
                     sliderZState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__BGBsnFj9YOgQRuxv7gvyjj() { __pin_group_Style_Rule_In_Gvo7Kn85i0TL610dp461l5 = null, __pin_group_Component_In_JDCds50FdzDOy7etVqENyG = null };
@@ -770,7 +770,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     {
                         var newState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__SleXW10By9kPJ2lQtRs7hd() { __pin_group_Style_Rule_In_A7VubGkLac2OCLzAeNYqjD = null, __pin_group_Style_Rule_In_U3fx4Q5SWrAPJf3u3SvUiL = null, __pin_group_Style_Rule_In_MrAOBUhAQqFLTRdJaSGcm4 = null, __pin_group_Style_Rule_In_EMcCmymsgCHQUcpm3VOtgW = null };
                         state = newState;
-                        labelStyleIterator.Add((object)newState);
+                        labelStyleIterator.Add(newState);
                         state.__p_A7VubGkLac2OCLzAeNYqjD = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(ctx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "A7EeiKzHrv3UNKeMgCTfnX"));
                         state.__p_U3fx4Q5SWrAPJf3u3SvUiL = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(ctx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "U3uo0V9WSfYLZp6n2GiCmQ"));
                         state.__p_MrAOBUhAQqFLTRdJaSGcm4 = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(ctx.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "MrJULGpFPaHAKZzLaYOfv4"));
@@ -850,7 +850,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         state.__p_EMcCmymsgCHQUcpm3VOtgW = stickStyle;
                     }
                     
-                    labelStyleIterator.Update((object)state);
+                    labelStyleIterator.Update(state);
                     speedComponentsBuilder.Add(speedComponent);
                     strengthComponentsBuilder.Add(strengthComponent);
                     distanceComponentsBuilder.Add(distanceComponent);
@@ -884,7 +884,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 {
                     labelsCache.DisposeOutputs();
                 }
-                var labelsState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__KXKMD6ncrKmLyMwpBpNaXj>((object)labelsCache.State, ctx);
+                var labelsState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__KXKMD6ncrKmLyMwpBpNaXj>(labelsCache.State, ctx);
                 if (labelsState is null)
                 {
                     labelsState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__KXKMD6ncrKmLyMwpBpNaXj();
@@ -971,7 +971,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 {
                     stickSliderCache.DisposeOutputs();
                 }
-                var stickSliderState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__AG4JwrPNmIbMd1t28GMgIG>((object)stickSliderCache.State, ctx);
+                var stickSliderState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__AG4JwrPNmIbMd1t28GMgIG>(stickSliderCache.State, ctx);
                 if (stickSliderState is null)
                 {
                     stickSliderState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__AG4JwrPNmIbMd1t28GMgIG() { __pin_group_Style_Rule_In_IgG1tzGAVZfQQnTpl4JWUZ = null, __pin_group_Component_In_PmIjKCH10guLSYjh3fzQLK = null };
@@ -1053,7 +1053,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 {
                     stickLabelCache.DisposeOutputs();
                 }
-                var stickLabelState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__GAp0iq3AXylLpZ81DtFUOF>((object)stickLabelCache.State, ctx);
+                var stickLabelState = VL.AppServices.CompilationHelper.Restore<EMUI4_KkJpIyAIQthOuo7HtSMSNk.__GAp0iq3AXylLpZ81DtFUOF>(stickLabelCache.State, ctx);
                 if (stickLabelState is null)
                 {
                     stickLabelState = new EMUI4_KkJpIyAIQthOuo7HtSMSNk.__GAp0iq3AXylLpZ81DtFUOF();

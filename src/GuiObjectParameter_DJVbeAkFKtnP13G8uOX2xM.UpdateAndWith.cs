@@ -245,7 +245,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var texturePreviewOutputs = texturePreviewCache.Outputs;
             if (wasOpenInside || texturePreviewCache.InputsChanged(texturePreviewKey))
             {
-                var texturePreviewState = VL.AppServices.CompilationHelper.Restore<__KPYScggCbkyLyA1i4pAKot>((object)texturePreviewCache.State, c);
+                var texturePreviewState = VL.AppServices.CompilationHelper.Restore<__KPYScggCbkyLyA1i4pAKot>(texturePreviewCache.State, c);
                 if (texturePreviewState == null)
                 {
                     texturePreviewState = new __KPYScggCbkyLyA1i4pAKot();
@@ -264,7 +264,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     texturePreviewState.__p_MT1yYh8yBJANKWMth7zEoJ = texturePreview;
                 }
                 texturePreviewOutputs = ValueTuple.Create(texturePreviewElement);
-                texturePreviewCache = texturePreviewCache.Update(texturePreviewKey, c.IsImmutable, false, (object)texturePreviewState, texturePreviewOutputs);
+                texturePreviewCache = texturePreviewCache.Update(texturePreviewKey, c.IsImmutable, false, texturePreviewState, texturePreviewOutputs);
             }
             else
                 texturePreviewCache.Update(texturePreviewKey, c.IsImmutable, false);
@@ -291,7 +291,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var poseOutputs = poseCache.Outputs;
             if (poseHovered || setValues || wasOpenInside || poseCache.InputsChanged(poseKey))
             {
-                var poseState = VL.AppServices.CompilationHelper.Restore<__G3WSU8NxFKGNSWS8I7cLO2>((object)poseCache.State, c);
+                var poseState = VL.AppServices.CompilationHelper.Restore<__G3WSU8NxFKGNSWS8I7cLO2>(poseCache.State, c);
                 if (poseState == null)
                 {
                     poseState = new __G3WSU8NxFKGNSWS8I7cLO2 { __pin_group_Style_Rule_In_GhqLpyRRMAJOe6nQvFEuex = null, __pin_group_Component_In_K4rjT4ysFl3OFEFVmjkGLV = null };
@@ -317,7 +317,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     poseState.__pin_group_Component_In_K4rjT4ysFl3OFEFVmjkGLV = poseComponents;
                 }
                 poseOutputs = (poseElement, poseValue);
-                poseCache = poseCache.Update(poseKey, c.IsImmutable, false, (object)poseState, poseOutputs);
+                poseCache = poseCache.Update(poseKey, c.IsImmutable, false, poseState, poseOutputs);
             }
             else
                 poseCache.Update(poseKey, c.IsImmutable, false);
@@ -328,7 +328,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var sizeOutputs = sizeCache.Outputs;
             if (sizeHovered || setValues || wasOpenInside || sizeCache.InputsChanged(sizeKey))
             {
-                var sizeState = VL.AppServices.CompilationHelper.Restore<__FMHkZy08BQHMTcbqq0LOOh>((object)sizeCache.State, c);
+                var sizeState = VL.AppServices.CompilationHelper.Restore<__FMHkZy08BQHMTcbqq0LOOh>(sizeCache.State, c);
                 if (sizeState == null)
                 {
                     sizeState = new __FMHkZy08BQHMTcbqq0LOOh { __pin_group_Style_Rule_In_KihErPsVEA6Pk3FRrZUGrP = null, __pin_group_Component_In_K7DECnfYoYEOjYt6tUzqFm = null };
@@ -355,7 +355,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     sizeState.__pin_group_Component_In_K7DECnfYoYEOjYt6tUzqFm = sizeComponents;
                 }
                 sizeOutputs = (sizeElement, sizeValue);
-                sizeCache = sizeCache.Update(sizeKey, c.IsImmutable, false, (object)sizeState, sizeOutputs);
+                sizeCache = sizeCache.Update(sizeKey, c.IsImmutable, false, sizeState, sizeOutputs);
             }
             else
                 sizeCache.Update(sizeKey, c.IsImmutable, false);
@@ -366,7 +366,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var rotationOutputs = rotationCache.Outputs;
             if (rotationHovered || setValues || wasOpenInside || rotationCache.InputsChanged(rotationKey))
             {
-                var rotationState = VL.AppServices.CompilationHelper.Restore<__H8NsnMJRHw8PpoMoWxRk35>((object)rotationCache.State, c);
+                var rotationState = VL.AppServices.CompilationHelper.Restore<__H8NsnMJRHw8PpoMoWxRk35>(rotationCache.State, c);
                 if (rotationState == null)
                 {
                     rotationState = new __H8NsnMJRHw8PpoMoWxRk35 { __pin_group_Style_Rule_In_TxhqyFrQbDON6hRDr3oTAw = null, __pin_group_Component_In_VQ8AT80ZfdON3IsfVYhQuw = null };
@@ -393,7 +393,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     rotationState.__pin_group_Component_In_VQ8AT80ZfdON3IsfVYhQuw = rotationComponents;
                 }
                 rotationOutputs = (rotationElement, rotationValue);
-                rotationCache = rotationCache.Update(rotationKey, c.IsImmutable, false, (object)rotationState, rotationOutputs);
+                rotationCache = rotationCache.Update(rotationKey, c.IsImmutable, false, rotationState, rotationOutputs);
             }
             else
                 rotationCache.Update(rotationKey, c.IsImmutable, false);
@@ -404,7 +404,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var textureParametersOutputs = textureParametersCache.Outputs;
             if (textureParametersHovered || setValues || wasOpenInside || textureParametersCache.InputsChanged(textureParametersKey))
             {
-                var textureParametersState = VL.AppServices.CompilationHelper.Restore<__ETEbQTD0qg2LaCC8SBsHde>((object)textureParametersCache.State, c);
+                var textureParametersState = VL.AppServices.CompilationHelper.Restore<__ETEbQTD0qg2LaCC8SBsHde>(textureParametersCache.State, c);
                 if (textureParametersState == null)
                 {
                     textureParametersState = new __ETEbQTD0qg2LaCC8SBsHde { __pin_group_Style_Rule_In_TUlD1MXmbifOi3zUOVaqDl = null, __pin_group_Component_In_OWP7nHYFcRFMgJDBil7Lf3 = null };
@@ -431,7 +431,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     textureParametersState.__pin_group_Component_In_OWP7nHYFcRFMgJDBil7Lf3 = textureParametersComponents;
                 }
                 textureParametersOutputs = (textureParametersElement, textureParametersValue);
-                textureParametersCache = textureParametersCache.Update(textureParametersKey, c.IsImmutable, false, (object)textureParametersState, textureParametersOutputs);
+                textureParametersCache = textureParametersCache.Update(textureParametersKey, c.IsImmutable, false, textureParametersState, textureParametersOutputs);
             }
             else
                 textureParametersCache.Update(textureParametersKey, c.IsImmutable, false);
@@ -442,7 +442,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var radius1Outputs = radius1Cache.Outputs;
             if (radius1Hovered || setValues || wasOpenInside || radius1Cache.InputsChanged(radius1Key))
             {
-                var radius1State = VL.AppServices.CompilationHelper.Restore<__JWriy9145coLPe6Hdv6tII>((object)radius1Cache.State, c);
+                var radius1State = VL.AppServices.CompilationHelper.Restore<__JWriy9145coLPe6Hdv6tII>(radius1Cache.State, c);
                 if (radius1State == null)
                 {
                     radius1State = new __JWriy9145coLPe6Hdv6tII { __pin_group_Style_Rule_In_Q2gLDy6DKnnNYzMH7FEOQk = null, __pin_group_Component_In_DYs1fSCs7CkOTB7P5X05b1 = null };
@@ -468,7 +468,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     radius1State.__pin_group_Component_In_DYs1fSCs7CkOTB7P5X05b1 = radius1Components;
                 }
                 radius1Outputs = (radius1Element, radius1Value);
-                radius1Cache = radius1Cache.Update(radius1Key, c.IsImmutable, false, (object)radius1State, radius1Outputs);
+                radius1Cache = radius1Cache.Update(radius1Key, c.IsImmutable, false, radius1State, radius1Outputs);
             }
             else
                 radius1Cache.Update(radius1Key, c.IsImmutable, false);
@@ -479,7 +479,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var radius2Outputs = radius2Cache.Outputs;
             if (radius2Hovered || setValues || wasOpenInside || radius2Cache.InputsChanged(radius2Key))
             {
-                var radius2State = VL.AppServices.CompilationHelper.Restore<__Is7cy9im9StLZ7JImxUSHq>((object)radius2Cache.State, c);
+                var radius2State = VL.AppServices.CompilationHelper.Restore<__Is7cy9im9StLZ7JImxUSHq>(radius2Cache.State, c);
                 if (radius2State == null)
                 {
                     radius2State = new __Is7cy9im9StLZ7JImxUSHq { __pin_group_Style_Rule_In_Q8sJF9MQzRDOPEsg0kZQ4k = null, __pin_group_Component_In_TZzH0TjeGDQMkyeAJLt9eg = null };
@@ -505,7 +505,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     radius2State.__pin_group_Component_In_TZzH0TjeGDQMkyeAJLt9eg = radius2Components;
                 }
                 radius2Outputs = (radius2Element, radius2Value);
-                radius2Cache = radius2Cache.Update(radius2Key, c.IsImmutable, false, (object)radius2State, radius2Outputs);
+                radius2Cache = radius2Cache.Update(radius2Key, c.IsImmutable, false, radius2State, radius2Outputs);
             }
             else
                 radius2Cache.Update(radius2Key, c.IsImmutable, false);
@@ -516,7 +516,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var skyToggleOutputs = skyToggleCache.Outputs;
             if (skyToggleHovered || setSky || wasOpenInside || skyToggleCache.InputsChanged(skyToggleKey))
             {
-                var skyToggleState = VL.AppServices.CompilationHelper.Restore<__BEDcFmEWJdUN2cMB7Kc4BB>((object)skyToggleCache.State, c);
+                var skyToggleState = VL.AppServices.CompilationHelper.Restore<__BEDcFmEWJdUN2cMB7Kc4BB>(skyToggleCache.State, c);
                 if (skyToggleState == null)
                 {
                     skyToggleState = new __BEDcFmEWJdUN2cMB7Kc4BB { __pin_group_Style_Rule_In_E48yuZYhGSANrZbxHNseu9 = null, __pin_group_Component_In_KTdLqiga5rELBzFDcDAKG8 = null };
@@ -544,7 +544,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     skyToggleState.__pin_group_Component_In_KTdLqiga5rELBzFDcDAKG8 = skyToggleComponents;
                 }
                 skyToggleOutputs = (skyToggleElement, skyToggleValue);
-                skyToggleCache = skyToggleCache.Update(skyToggleKey, c.IsImmutable, false, (object)skyToggleState, skyToggleOutputs);
+                skyToggleCache = skyToggleCache.Update(skyToggleKey, c.IsImmutable, false, skyToggleState, skyToggleOutputs);
             }
             else
                 skyToggleCache.Update(skyToggleKey, c.IsImmutable, false);
@@ -555,7 +555,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var skyValueOutputs = skyValueCache.Outputs;
             if (skyValueHovered || setSky || wasOpenInside || skyValueCache.InputsChanged(skyValueKey))
             {
-                var skyValueState = VL.AppServices.CompilationHelper.Restore<__B7gSaRysM5xPiRUdoT9FdS>((object)skyValueCache.State, c);
+                var skyValueState = VL.AppServices.CompilationHelper.Restore<__B7gSaRysM5xPiRUdoT9FdS>(skyValueCache.State, c);
                 if (skyValueState == null)
                 {
                     skyValueState = new __B7gSaRysM5xPiRUdoT9FdS { __pin_group_Style_Rule_In_OzezNFZCy5LPgpMPiVP0PE = null, __pin_group_Component_In_Ep52W3dOwSnOlEjT1dvLbE = null };
@@ -581,7 +581,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     skyValueState.__pin_group_Component_In_Ep52W3dOwSnOlEjT1dvLbE = skyValueComponents;
                 }
                 skyValueOutputs = (skyValueElement, skyValueValue);
-                skyValueCache = skyValueCache.Update(skyValueKey, c.IsImmutable, false, (object)skyValueState, skyValueOutputs);
+                skyValueCache = skyValueCache.Update(skyValueKey, c.IsImmutable, false, skyValueState, skyValueOutputs);
             }
             else
                 skyValueCache.Update(skyValueKey, c.IsImmutable, false);
@@ -592,7 +592,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var backToggleOutputs = backToggleCache.Outputs;
             if (backToggleHovered || setSky || wasOpenInside || backToggleCache.InputsChanged(backToggleKey))
             {
-                var backToggleState = VL.AppServices.CompilationHelper.Restore<__DiPNcRFOUTXNHrCHwT8bUH>((object)backToggleCache.State, c);
+                var backToggleState = VL.AppServices.CompilationHelper.Restore<__DiPNcRFOUTXNHrCHwT8bUH>(backToggleCache.State, c);
                 if (backToggleState == null)
                 {
                     backToggleState = new __DiPNcRFOUTXNHrCHwT8bUH { __pin_group_Style_Rule_In_QTJiIQ8WvSdOmdGcEJPIwz = null, __pin_group_Component_In_PuTFX9qW5HnMpwcFFQga9p = null };
@@ -619,7 +619,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     backToggleState.__pin_group_Component_In_PuTFX9qW5HnMpwcFFQga9p = backToggleComponents;
                 }
                 backToggleOutputs = (backToggleElement, backToggleValue);
-                backToggleCache = backToggleCache.Update(backToggleKey, c.IsImmutable, false, (object)backToggleState, backToggleOutputs);
+                backToggleCache = backToggleCache.Update(backToggleKey, c.IsImmutable, false, backToggleState, backToggleOutputs);
             }
             else
                 backToggleCache.Update(backToggleKey, c.IsImmutable, false);
@@ -630,7 +630,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var backValueOutputs = backValueCache.Outputs;
             if (backValueHovered || setSky || wasOpenInside || backValueCache.InputsChanged(backValueKey))
             {
-                var backValueState = VL.AppServices.CompilationHelper.Restore<__L9Lanm1KFRONFmrpNnMU2M>((object)backValueCache.State, c);
+                var backValueState = VL.AppServices.CompilationHelper.Restore<__L9Lanm1KFRONFmrpNnMU2M>(backValueCache.State, c);
                 if (backValueState == null)
                 {
                     backValueState = new __L9Lanm1KFRONFmrpNnMU2M { __pin_group_Style_Rule_In_CmPZrBGPUxYOSM3wJLLjO9 = null, __pin_group_Component_In_JsQ4CIkZuXNLRO1LRZeWJZ = null };
@@ -656,7 +656,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     backValueState.__pin_group_Component_In_JsQ4CIkZuXNLRO1LRZeWJZ = backValueComponents;
                 }
                 backValueOutputs = (backValueElement, backValueValue);
-                backValueCache = backValueCache.Update(backValueKey, c.IsImmutable, false, (object)backValueState, backValueOutputs);
+                backValueCache = backValueCache.Update(backValueKey, c.IsImmutable, false, backValueState, backValueOutputs);
             }
             else
                 backValueCache.Update(backValueKey, c.IsImmutable, false);
@@ -667,7 +667,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var skyRotationOutputs = skyRotationCache.Outputs;
             if (skyRotationHovered || setSky || wasOpenInside || skyRotationCache.InputsChanged(skyRotationKey))
             {
-                var skyRotationState = VL.AppServices.CompilationHelper.Restore<__MRhqaw2iYhSMv7ILHRFEik>((object)skyRotationCache.State, c);
+                var skyRotationState = VL.AppServices.CompilationHelper.Restore<__MRhqaw2iYhSMv7ILHRFEik>(skyRotationCache.State, c);
                 if (skyRotationState == null)
                 {
                     skyRotationState = new __MRhqaw2iYhSMv7ILHRFEik { __pin_group_Style_Rule_In_D5bc6Dl3He3Ndac0oIaCL0 = null, __pin_group_Component_In_B9fKLQAnFTLNAySzT6ijBB = null };
@@ -694,7 +694,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     skyRotationState.__pin_group_Component_In_B9fKLQAnFTLNAySzT6ijBB = skyRotationComponents;
                 }
                 skyRotationOutputs = (skyRotationElement, skyRotationValue);
-                skyRotationCache = skyRotationCache.Update(skyRotationKey, c.IsImmutable, false, (object)skyRotationState, skyRotationOutputs);
+                skyRotationCache = skyRotationCache.Update(skyRotationKey, c.IsImmutable, false, skyRotationState, skyRotationOutputs);
             }
             else
                 skyRotationCache.Update(skyRotationKey, c.IsImmutable, false);
@@ -705,7 +705,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var turnXOutputs = turnXCache.Outputs;
             if (turnXHovered || setSky || wasOpenInside || turnXCache.InputsChanged(turnXKey))
             {
-                var turnXState = VL.AppServices.CompilationHelper.Restore<__QtS8XKVojI8N6ppqajxS5p>((object)turnXCache.State, c);
+                var turnXState = VL.AppServices.CompilationHelper.Restore<__QtS8XKVojI8N6ppqajxS5p>(turnXCache.State, c);
                 if (turnXState == null)
                 {
                     turnXState = new __QtS8XKVojI8N6ppqajxS5p { __pin_group_Style_Rule_In_Uc6cXy96mA0P73tNBHUkUo = null, __pin_group_Component_In_U9cyMJYoeLAMsQKWIW0KqB = null };
@@ -732,7 +732,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     turnXState.__pin_group_Component_In_U9cyMJYoeLAMsQKWIW0KqB = turnXComponents;
                 }
                 turnXOutputs = (turnXElement, turnXValue);
-                turnXCache = turnXCache.Update(turnXKey, c.IsImmutable, false, (object)turnXState, turnXOutputs);
+                turnXCache = turnXCache.Update(turnXKey, c.IsImmutable, false, turnXState, turnXOutputs);
             }
             else
                 turnXCache.Update(turnXKey, c.IsImmutable, false);
@@ -743,7 +743,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var turnYOutputs = turnYCache.Outputs;
             if (turnYHovered || setSky || wasOpenInside || turnYCache.InputsChanged(turnYKey))
             {
-                var turnYState = VL.AppServices.CompilationHelper.Restore<__A6xsA7gpafKPRKEwQR3nr6>((object)turnYCache.State, c);
+                var turnYState = VL.AppServices.CompilationHelper.Restore<__A6xsA7gpafKPRKEwQR3nr6>(turnYCache.State, c);
                 if (turnYState == null)
                 {
                     turnYState = new __A6xsA7gpafKPRKEwQR3nr6 { __pin_group_Style_Rule_In_PPOPhKYm9fJMpPOeNgEfQ8 = null, __pin_group_Component_In_R6gUkXOc7d5N6moCgTVTJP = null };
@@ -770,7 +770,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     turnYState.__pin_group_Component_In_R6gUkXOc7d5N6moCgTVTJP = turnYComponents;
                 }
                 turnYOutputs = (turnYElement, turnYValue);
-                turnYCache = turnYCache.Update(turnYKey, c.IsImmutable, false, (object)turnYState, turnYOutputs);
+                turnYCache = turnYCache.Update(turnYKey, c.IsImmutable, false, turnYState, turnYOutputs);
             }
             else
                 turnYCache.Update(turnYKey, c.IsImmutable, false);
@@ -781,7 +781,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var turnZOutputs = turnZCache.Outputs;
             if (turnZHovered || setSky || wasOpenInside || turnZCache.InputsChanged(turnZKey))
             {
-                var turnZState = VL.AppServices.CompilationHelper.Restore<__RqQkcY38w9rPaEwHcImH78>((object)turnZCache.State, c);
+                var turnZState = VL.AppServices.CompilationHelper.Restore<__RqQkcY38w9rPaEwHcImH78>(turnZCache.State, c);
                 if (turnZState == null)
                 {
                     turnZState = new __RqQkcY38w9rPaEwHcImH78 { __pin_group_Style_Rule_In_SWIt94e1aH8LqQdWjhFBrD = null, __pin_group_Component_In_NuL445zRjmCQdewzc5UiTQ = null };
@@ -808,7 +808,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     turnZState.__pin_group_Component_In_NuL445zRjmCQdewzc5UiTQ = turnZComponents;
                 }
                 turnZOutputs = (turnZElement, turnZValue);
-                turnZCache = turnZCache.Update(turnZKey, c.IsImmutable, false, (object)turnZState, turnZOutputs);
+                turnZCache = turnZCache.Update(turnZKey, c.IsImmutable, false, turnZState, turnZOutputs);
             }
             else
                 turnZCache.Update(turnZKey, c.IsImmutable, false);
@@ -819,7 +819,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var lfoOutputs = lfoCache.Outputs;
             if (lfoHovered || setSky || wasOpenInside || lfoCache.InputsChanged(lfoKey))
             {
-                var lfoState = VL.AppServices.CompilationHelper.Restore<__L1PrkgPmwudQbJAnTwEVUv>((object)lfoCache.State, c);
+                var lfoState = VL.AppServices.CompilationHelper.Restore<__L1PrkgPmwudQbJAnTwEVUv>(lfoCache.State, c);
                 if (lfoState == null)
                 {
                     lfoState = new __L1PrkgPmwudQbJAnTwEVUv { __pin_group_Style_Rule_In_Vrh5vaSuft8Myj6n4Eu7Gy = null, __pin_group_Component_In_I12NXiI7xHxQBPDN0sq9Fo = null };
@@ -845,7 +845,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     lfoState.__pin_group_Component_In_I12NXiI7xHxQBPDN0sq9Fo = lfoComponents;
                 }
                 lfoOutputs = (lfoElement, lfoValue);
-                lfoCache = lfoCache.Update(lfoKey, c.IsImmutable, false, (object)lfoState, lfoOutputs);
+                lfoCache = lfoCache.Update(lfoKey, c.IsImmutable, false, lfoState, lfoOutputs);
             }
             else
                 lfoCache.Update(lfoKey, c.IsImmutable, false);
@@ -857,7 +857,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var vectorLabelsOutputs = vectorLabelsCache.Outputs;
             if (wasOpenInside || vectorLabelsCache.InputsChanged(vectorLabelsKey))
             {
-                var vectorLabelsState = VL.AppServices.CompilationHelper.Restore<__PybPwt2ygQ5PeSZApFXqCx>((object)vectorLabelsCache.State, c);
+                var vectorLabelsState = VL.AppServices.CompilationHelper.Restore<__PybPwt2ygQ5PeSZApFXqCx>(vectorLabelsCache.State, c);
                 if (vectorLabelsState == null)
                 {
                     vectorLabelsState = new __PybPwt2ygQ5PeSZApFXqCx();
@@ -867,7 +867,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     vectorLabelsState = new __PybPwt2ygQ5PeSZApFXqCx(vectorLabelsState);
                 vectorLabelsState.__p_FIv1e0u7HGwLl68jTMZnQJ = LabelRows(vectorLabelsState.__p_FIv1e0u7HGwLl68jTMZnQJ, ref vectorLabelsState.__loop_MSWbnWUkxYUMN5fgQK0J32, ref vectorLabelsState.__cp_TtSLPryJ7TMPbefpYqGnUt, __slot_QxC611ckHo8PnLWqWs8wLt, __slot_TNY2CD3jH8tPvstRuwCAgj - 17, __v_JWU4blg6dfCMS5MCBXYkNF, out var vectorLabelsElement);
                 vectorLabelsOutputs = ValueTuple.Create(vectorLabelsElement);
-                vectorLabelsCache = vectorLabelsCache.Update(vectorLabelsKey, c.IsImmutable, false, (object)vectorLabelsState, vectorLabelsOutputs);
+                vectorLabelsCache = vectorLabelsCache.Update(vectorLabelsKey, c.IsImmutable, false, vectorLabelsState, vectorLabelsOutputs);
             }
             else
                 vectorLabelsCache.Update(vectorLabelsKey, c.IsImmutable, false);
@@ -903,7 +903,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         rowState.__pin_group_Style_Rule_In_CFfzI3FXjzuPguZ1AQcQnb = rowRules;
                         rowState.__p_CFfzI3FXjzuPguZ1AQcQnb = rowStyle;
                         rowState.__pin_group_Component_In_Ar6UkWHRmOiQDsFLmLiNQE = rowComponents;
-                        rowIterator.Update((object)rowState);
+                        rowIterator.Update(rowState);
                         rowsBuilder.Add(rowElement);
                         rowIndex++;
                     }
@@ -925,7 +925,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var radiusLabelsOutputs = radiusLabelsCache.Outputs;
             if (wasOpenInside || radiusLabelsCache.InputsChanged(radiusLabelsKey))
             {
-                var radiusLabelsState = VL.AppServices.CompilationHelper.Restore<__JadrB54U25fPt66ICr39Js>((object)radiusLabelsCache.State, c);
+                var radiusLabelsState = VL.AppServices.CompilationHelper.Restore<__JadrB54U25fPt66ICr39Js>(radiusLabelsCache.State, c);
                 if (radiusLabelsState == null)
                 {
                     radiusLabelsState = new __JadrB54U25fPt66ICr39Js();
@@ -962,7 +962,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         radiusState.__pin_group_Style_Rule_In_EdyTXnWQ8lbQRXhuxJMoUI = radiusRules;
                         radiusState.__p_EdyTXnWQ8lbQRXhuxJMoUI = radiusStyle;
                         radiusState.__pin_group_Component_In_M3MPwGMNYodLsD87UslC3J = radiusComponents;
-                        radiusIterator.Update((object)radiusState);
+                        radiusIterator.Update(radiusState);
                         radiusRowsBuilder.Add(radiusElement);
                         radiusIndex++;
                     }
@@ -975,7 +975,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 radiusLabelsState.__pin_group_Input_In_I5hud2YYia2MQ4qIoDmk80 = radiusLabelPositions;
                 radiusLabelsState.__p_UVIlRKrGQIWNFzX1KteW0o = radiusLabelsState.__p_UVIlRKrGQIWNFzX1KteW0o.SetInput(radiusLabelsState.__cp_ScTSurN1SoDNIlSoLxql0m).GetElementum(out var radiusLabelsElement);
                 radiusLabelsOutputs = ValueTuple.Create(radiusLabelsElement);
-                radiusLabelsCache = radiusLabelsCache.Update(radiusLabelsKey, c.IsImmutable, false, (object)radiusLabelsState, radiusLabelsOutputs);
+                radiusLabelsCache = radiusLabelsCache.Update(radiusLabelsKey, c.IsImmutable, false, radiusLabelsState, radiusLabelsOutputs);
             }
             else
                 radiusLabelsCache.Update(radiusLabelsKey, c.IsImmutable, false);
@@ -986,7 +986,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var skyTitleOutputs = skyTitleCache.Outputs;
             if (wasOpenInside || skyTitleCache.InputsChanged(skyTitleKey))
             {
-                var skyTitleState = VL.AppServices.CompilationHelper.Restore<__F8HxVxxrGw0NY2m83remPY>((object)skyTitleCache.State, c);
+                var skyTitleState = VL.AppServices.CompilationHelper.Restore<__F8HxVxxrGw0NY2m83remPY>(skyTitleCache.State, c);
                 if (skyTitleState == null)
                 {
                     skyTitleState = new __F8HxVxxrGw0NY2m83remPY();
@@ -1001,7 +1001,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 skyTitleState.__pin_group_Input_In_Hs0RI5gE5hfLzvbaeOxK8E = Build(skyTitleState.__pin_group_Input_In_Hs0RI5gE5hfLzvbaeOxK8E, skyTitleStyleComponent);
                 skyTitleState.__p_Qchr42wHYeYLeN5HmJUe7L = skyTitleState.__p_Qchr42wHYeYLeN5HmJUe7L.SetPositionSize(skyTitlePosition, vectorSize).SetText("SKY").SetExternalComponents(skyTitleState.__pin_group_Input_In_Hs0RI5gE5hfLzvbaeOxK8E).GetWidget(out var skyTitle);
                 skyTitleOutputs = ValueTuple.Create(skyTitle);
-                skyTitleCache = skyTitleCache.Update(skyTitleKey, c.IsImmutable, false, (object)skyTitleState, skyTitleOutputs);
+                skyTitleCache = skyTitleCache.Update(skyTitleKey, c.IsImmutable, false, skyTitleState, skyTitleOutputs);
             }
             else
                 skyTitleCache.Update(skyTitleKey, c.IsImmutable, false);
@@ -1012,7 +1012,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var turnLabelsOutputs = turnLabelsCache.Outputs;
             if (wasOpenInside || turnLabelsCache.InputsChanged(turnLabelsKey))
             {
-                var turnLabelsState = VL.AppServices.CompilationHelper.Restore<__MSSaOs4rQ1FNlrjEw80P1l>((object)turnLabelsCache.State, c);
+                var turnLabelsState = VL.AppServices.CompilationHelper.Restore<__MSSaOs4rQ1FNlrjEw80P1l>(turnLabelsCache.State, c);
                 if (turnLabelsState == null)
                 {
                     turnLabelsState = new __MSSaOs4rQ1FNlrjEw80P1l();
@@ -1026,7 +1026,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 turnLabelsState.__p_Kwj8QPa2y3WMkPitBazB4L = turnLabelsState.__p_Kwj8QPa2y3WMkPitBazB4L.SetPositionSize(turnLabelPosition, __v_G1UALBqxz0tNM48wnnKOMf).SetText("TURN").SetExternalComponents(Spread<IComponent_I>.Empty).GetWidget(out var turnLabel);
                 turnLabelsState.__p_KZBMf7e3dmePnOF65qXDWR = turnLabelsState.__p_KZBMf7e3dmePnOF65qXDWR.SetPositionSize(speedLabelPosition, __v_G1UALBqxz0tNM48wnnKOMf).SetText("SPEED").SetExternalComponents(Spread<IComponent_I>.Empty).GetWidget(out var speedLabel);
                 turnLabelsOutputs = (turnLabel, speedLabel);
-                turnLabelsCache = turnLabelsCache.Update(turnLabelsKey, c.IsImmutable, false, (object)turnLabelsState, turnLabelsOutputs);
+                turnLabelsCache = turnLabelsCache.Update(turnLabelsKey, c.IsImmutable, false, turnLabelsState, turnLabelsOutputs);
             }
             else
                 turnLabelsCache.Update(turnLabelsKey, c.IsImmutable, false);
@@ -1053,7 +1053,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var hdriPreviewOutputs = hdriPreviewCache.Outputs;
             if (wasOpenInside || hdriPreviewCache.InputsChanged(hdriPreviewKey))
             {
-                var hdriPreviewState = VL.AppServices.CompilationHelper.Restore<__T4LcMD2LK7pNRVVed4wDOM>((object)hdriPreviewCache.State, c);
+                var hdriPreviewState = VL.AppServices.CompilationHelper.Restore<__T4LcMD2LK7pNRVVed4wDOM>(hdriPreviewCache.State, c);
                 if (hdriPreviewState == null)
                 {
                     hdriPreviewState = new __T4LcMD2LK7pNRVVed4wDOM();
@@ -1072,7 +1072,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     hdriPreviewState.__p_UANRUWDIMOALJAd1Q9m4jn = hdriPreview;
                 }
                 hdriPreviewOutputs = ValueTuple.Create(hdriPreviewElement);
-                hdriPreviewCache = hdriPreviewCache.Update(hdriPreviewKey, c.IsImmutable, false, (object)hdriPreviewState, hdriPreviewOutputs);
+                hdriPreviewCache = hdriPreviewCache.Update(hdriPreviewKey, c.IsImmutable, false, hdriPreviewState, hdriPreviewOutputs);
             }
             else
                 hdriPreviewCache.Update(hdriPreviewKey, c.IsImmutable, false);
@@ -1084,7 +1084,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var saveSkyOutputs = saveSkyCache.Outputs;
             if (saveSkyHovered || wasOpenInside || saveSkyCache.InputsChanged(saveSkyKey))
             {
-                var saveSkyState = VL.AppServices.CompilationHelper.Restore<__JuCWT08leYnNYff5fgGq9R>((object)saveSkyCache.State, c);
+                var saveSkyState = VL.AppServices.CompilationHelper.Restore<__JuCWT08leYnNYff5fgGq9R>(saveSkyCache.State, c);
                 if (saveSkyState == null)
                 {
                     saveSkyState = new __JuCWT08leYnNYff5fgGq9R { __pin_group_Style_Rule_In_IxloebE8VaqPDMImmXYI0Y = null, __pin_group_Component_In_T7n8kK7eqM7PkJ8VHONoSG = null };
@@ -1109,7 +1109,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     saveSkyState.__pin_group_Component_In_T7n8kK7eqM7PkJ8VHONoSG = saveSkyComponents;
                 }
                 saveSkyOutputs = (saveSkyElement, saveSkyValue);
-                saveSkyCache = saveSkyCache.Update(saveSkyKey, c.IsImmutable, false, (object)saveSkyState, saveSkyOutputs);
+                saveSkyCache = saveSkyCache.Update(saveSkyKey, c.IsImmutable, false, saveSkyState, saveSkyOutputs);
             }
             else
                 saveSkyCache.Update(saveSkyKey, c.IsImmutable, false);

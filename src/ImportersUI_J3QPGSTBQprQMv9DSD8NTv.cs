@@ -318,7 +318,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var labelsOutputs = labelsCache.Outputs;
             if (wasOpenInside || labelsCache.InputsChanged(labelsKey))
             {
-                var labelsState = VL.AppServices.CompilationHelper.Restore<__OODRYSrzqJgQS7WvOULKB7>((object)labelsCache.State, c);
+                var labelsState = VL.AppServices.CompilationHelper.Restore<__OODRYSrzqJgQS7WvOULKB7>(labelsCache.State, c);
                 if (labelsState == null)
                 {
                     labelsState = new __OODRYSrzqJgQS7WvOULKB7();
@@ -372,7 +372,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 labelsState.__pin_group_Input_In_B7feSykeytCK9im9inh7ef = Build(labelsState.__pin_group_Input_In_B7feSykeytCK9im9inh7ef, labelsRows);
                 labelsState.__p_UK1AsxKXkIAN6W22TNKTPo = labelsState.__p_UK1AsxKXkIAN6W22TNKTPo.SetInput(labelsState.__pin_group_Input_In_B7feSykeytCK9im9inh7ef).GetElementum(out var labelsElement);
                 labelsOutputs = ValueTuple.Create(labelsElement);
-                labelsCache = labelsCache.Update(labelsKey, c.IsImmutable, false, (object)labelsState, labelsOutputs);
+                labelsCache = labelsCache.Update(labelsKey, c.IsImmutable, false, labelsState, labelsOutputs);
             }
             else
                 labelsCache.Update(labelsKey, c.IsImmutable, false);
@@ -384,7 +384,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var albedoOutputs = albedoCache.Outputs;
             if (albedoHovered || wasOpenInside || albedoCache.InputsChanged(albedoKey))
             {
-                var albedoState = VL.AppServices.CompilationHelper.Restore<__QvhrFSJGFeKL1pUV9GgzYR>((object)albedoCache.State, c);
+                var albedoState = VL.AppServices.CompilationHelper.Restore<__QvhrFSJGFeKL1pUV9GgzYR>(albedoCache.State, c);
                 if (albedoState == null)
                 {
                     albedoState = new __QvhrFSJGFeKL1pUV9GgzYR { __pin_group_Style_Rule_In_DtJeT8HHYWZOxUMfHkbJmS = null, __pin_group_Component_In_RhUohf5CwTTM5WXilpLkWt = null };
@@ -409,7 +409,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     albedoState.__pin_group_Component_In_RhUohf5CwTTM5WXilpLkWt = albedoComponents;
                 }
                 albedoOutputs = (albedoElement, albedoPicked);
-                albedoCache = albedoCache.Update(albedoKey, c.IsImmutable, false, (object)albedoState, albedoOutputs);
+                albedoCache = albedoCache.Update(albedoKey, c.IsImmutable, false, albedoState, albedoOutputs);
             }
             else
                 albedoCache.Update(albedoKey, c.IsImmutable, false);
@@ -422,7 +422,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var metallicOutputs = metallicCache.Outputs;
             if (metallicHovered || wasOpenInside || metallicCache.InputsChanged(metallicKey))
             {
-                var metallicState = VL.AppServices.CompilationHelper.Restore<__JksJzmZ4RXbNCvhRHZhXUI>((object)metallicCache.State, c);
+                var metallicState = VL.AppServices.CompilationHelper.Restore<__JksJzmZ4RXbNCvhRHZhXUI>(metallicCache.State, c);
                 if (metallicState == null)
                 {
                     metallicState = new __JksJzmZ4RXbNCvhRHZhXUI { __pin_group_Style_Rule_In_IAkxabblaC5MCjsRUo2Bsv = null, __pin_group_Component_In_DpFRjAvcPoRPj2vP8aQqQN = null };
@@ -447,7 +447,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     metallicState.__pin_group_Component_In_DpFRjAvcPoRPj2vP8aQqQN = metallicComponents;
                 }
                 metallicOutputs = (metallicElement, metallicPicked);
-                metallicCache = metallicCache.Update(metallicKey, c.IsImmutable, false, (object)metallicState, metallicOutputs);
+                metallicCache = metallicCache.Update(metallicKey, c.IsImmutable, false, metallicState, metallicOutputs);
             }
             else
                 metallicCache.Update(metallicKey, c.IsImmutable, false);
@@ -460,7 +460,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var roughnessOutputs = roughnessCache.Outputs;
             if (roughnessHovered || wasOpenInside || roughnessCache.InputsChanged(roughnessKey))
             {
-                var roughnessState = VL.AppServices.CompilationHelper.Restore<__HctufKLWr2JLRXLIC3pUxb>((object)roughnessCache.State, c);
+                var roughnessState = VL.AppServices.CompilationHelper.Restore<__HctufKLWr2JLRXLIC3pUxb>(roughnessCache.State, c);
                 if (roughnessState == null)
                 {
                     roughnessState = new __HctufKLWr2JLRXLIC3pUxb { __pin_group_Style_Rule_In_IG53TiYOFp7Oqz7Dz6RIDb = null, __pin_group_Component_In_QA6FQakdhdjN0jYjTmYxR0 = null };
@@ -485,7 +485,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     roughnessState.__pin_group_Component_In_QA6FQakdhdjN0jYjTmYxR0 = roughnessComponents;
                 }
                 roughnessOutputs = (roughnessElement, roughnessPicked);
-                roughnessCache = roughnessCache.Update(roughnessKey, c.IsImmutable, false, (object)roughnessState, roughnessOutputs);
+                roughnessCache = roughnessCache.Update(roughnessKey, c.IsImmutable, false, roughnessState, roughnessOutputs);
             }
             else
                 roughnessCache.Update(roughnessKey, c.IsImmutable, false);
@@ -498,7 +498,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var normalOutputs = normalCache.Outputs;
             if (normalHovered || wasOpenInside || normalCache.InputsChanged(normalKey))
             {
-                var normalState = VL.AppServices.CompilationHelper.Restore<__CyqCsDSj3TuOtFb2ed0vOy>((object)normalCache.State, c);
+                var normalState = VL.AppServices.CompilationHelper.Restore<__CyqCsDSj3TuOtFb2ed0vOy>(normalCache.State, c);
                 if (normalState == null)
                 {
                     normalState = new __CyqCsDSj3TuOtFb2ed0vOy { __pin_group_Style_Rule_In_UvaHWNwk1JKL2FAdifeyJy = null, __pin_group_Component_In_IR9kEjtBaSYPbMtHuOOLMF = null };
@@ -523,7 +523,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     normalState.__pin_group_Component_In_IR9kEjtBaSYPbMtHuOOLMF = normalComponents;
                 }
                 normalOutputs = (normalElement, normalPicked);
-                normalCache = normalCache.Update(normalKey, c.IsImmutable, false, (object)normalState, normalOutputs);
+                normalCache = normalCache.Update(normalKey, c.IsImmutable, false, normalState, normalOutputs);
             }
             else
                 normalCache.Update(normalKey, c.IsImmutable, false);
@@ -536,7 +536,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var heightOutputs = heightCache.Outputs;
             if (heightHovered || wasOpenInside || heightCache.InputsChanged(heightKey))
             {
-                var heightState = VL.AppServices.CompilationHelper.Restore<__AjHVCfOj0rrOaIGiYyLCKm>((object)heightCache.State, c);
+                var heightState = VL.AppServices.CompilationHelper.Restore<__AjHVCfOj0rrOaIGiYyLCKm>(heightCache.State, c);
                 if (heightState == null)
                 {
                     heightState = new __AjHVCfOj0rrOaIGiYyLCKm { __pin_group_Style_Rule_In_Tvv2HYogWoFLP6MZMq08zt = null, __pin_group_Component_In_Tt8Ndt0UHWXNIoDG78mrCI = null };
@@ -561,7 +561,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     heightState.__pin_group_Component_In_Tt8Ndt0UHWXNIoDG78mrCI = heightComponents;
                 }
                 heightOutputs = (heightElement, heightPicked);
-                heightCache = heightCache.Update(heightKey, c.IsImmutable, false, (object)heightState, heightOutputs);
+                heightCache = heightCache.Update(heightKey, c.IsImmutable, false, heightState, heightOutputs);
             }
             else
                 heightCache.Update(heightKey, c.IsImmutable, false);
@@ -574,7 +574,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var aoOutputs = aoCache.Outputs;
             if (aoHovered || wasOpenInside || aoCache.InputsChanged(aoKey))
             {
-                var aoState = VL.AppServices.CompilationHelper.Restore<__GhYlI0mQmX7PGlcD4oIGxa>((object)aoCache.State, c);
+                var aoState = VL.AppServices.CompilationHelper.Restore<__GhYlI0mQmX7PGlcD4oIGxa>(aoCache.State, c);
                 if (aoState == null)
                 {
                     aoState = new __GhYlI0mQmX7PGlcD4oIGxa { __pin_group_Style_Rule_In_DtlThN6lgRQOlPP5HaGJDi = null, __pin_group_Component_In_VB0S4vh3rp0NHGSnrQGuqS = null };
@@ -599,7 +599,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     aoState.__pin_group_Component_In_VB0S4vh3rp0NHGSnrQGuqS = aoComponents;
                 }
                 aoOutputs = (aoElement, aoPicked);
-                aoCache = aoCache.Update(aoKey, c.IsImmutable, false, (object)aoState, aoOutputs);
+                aoCache = aoCache.Update(aoKey, c.IsImmutable, false, aoState, aoOutputs);
             }
             else
                 aoCache.Update(aoKey, c.IsImmutable, false);
@@ -612,7 +612,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var emissiveOutputs = emissiveCache.Outputs;
             if (emissiveHovered || wasOpenInside || emissiveCache.InputsChanged(emissiveKey))
             {
-                var emissiveState = VL.AppServices.CompilationHelper.Restore<__IUp0t6kJ1OTLpXyMKsJnPn>((object)emissiveCache.State, c);
+                var emissiveState = VL.AppServices.CompilationHelper.Restore<__IUp0t6kJ1OTLpXyMKsJnPn>(emissiveCache.State, c);
                 if (emissiveState == null)
                 {
                     emissiveState = new __IUp0t6kJ1OTLpXyMKsJnPn { __pin_group_Style_Rule_In_JjDYgkbfrzQMvyrJh4Ldbg = null, __pin_group_Component_In_Co1V6zjKKGkMSeJhmLK8jO = null };
@@ -637,7 +637,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     emissiveState.__pin_group_Component_In_Co1V6zjKKGkMSeJhmLK8jO = emissiveComponents;
                 }
                 emissiveOutputs = (emissiveElement, emissivePicked);
-                emissiveCache = emissiveCache.Update(emissiveKey, c.IsImmutable, false, (object)emissiveState, emissiveOutputs);
+                emissiveCache = emissiveCache.Update(emissiveKey, c.IsImmutable, false, emissiveState, emissiveOutputs);
             }
             else
                 emissiveCache.Update(emissiveKey, c.IsImmutable, false);
@@ -650,7 +650,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var previewOutputs = previewCache.Outputs;
             if (previewHovered || wasOpenInside || previewCache.InputsChanged(previewKey))
             {
-                var previewState = VL.AppServices.CompilationHelper.Restore<__KyGV74qRBs8MWl471CK0wu>((object)previewCache.State, c);
+                var previewState = VL.AppServices.CompilationHelper.Restore<__KyGV74qRBs8MWl471CK0wu>(previewCache.State, c);
                 if (previewState == null)
                 {
                     previewState = new __KyGV74qRBs8MWl471CK0wu { __pin_group_Style_Rule_In_SBXASdNhqxaPoY0NtA8MtS = null, __pin_group_Component_In_D286MuCfB9TPCmiTEFJLWi = null };
@@ -675,7 +675,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     previewState.__pin_group_Component_In_D286MuCfB9TPCmiTEFJLWi = previewComponents;
                 }
                 previewOutputs = (previewElement, previewPicked);
-                previewCache = previewCache.Update(previewKey, c.IsImmutable, false, (object)previewState, previewOutputs);
+                previewCache = previewCache.Update(previewKey, c.IsImmutable, false, previewState, previewOutputs);
             }
             else
                 previewCache.Update(previewKey, c.IsImmutable, false);
@@ -689,7 +689,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var albedoPreviewOutputs = albedoPreviewCache.Outputs;
             if (albedoPathChanged || wasOpenInside || albedoPreviewCache.InputsChanged(albedoPreviewKey))
             {
-                var albedoPreviewState = VL.AppServices.CompilationHelper.Restore<__EQ3rwvfK7x3PfuqV4vRmp3>((object)albedoPreviewCache.State, c);
+                var albedoPreviewState = VL.AppServices.CompilationHelper.Restore<__EQ3rwvfK7x3PfuqV4vRmp3>(albedoPreviewCache.State, c);
                 if (albedoPreviewState == null)
                 {
                     albedoPreviewState = new __EQ3rwvfK7x3PfuqV4vRmp3();
@@ -711,7 +711,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     albedoPreviewState.__p_Isup4rGOYcXPbwyAeshRpw = albedoReader;
                 }
                 albedoPreviewOutputs = ValueTuple.Create(albedoPreviewElement);
-                albedoPreviewCache = albedoPreviewCache.Update(albedoPreviewKey, c.IsImmutable, false, (object)albedoPreviewState, albedoPreviewOutputs);
+                albedoPreviewCache = albedoPreviewCache.Update(albedoPreviewKey, c.IsImmutable, false, albedoPreviewState, albedoPreviewOutputs);
             }
             else
                 albedoPreviewCache.Update(albedoPreviewKey, c.IsImmutable, false);
@@ -724,7 +724,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var metallicPreviewOutputs = metallicPreviewCache.Outputs;
             if (metallicPathChanged || wasOpenInside || metallicPreviewCache.InputsChanged(metallicPreviewKey))
             {
-                var metallicPreviewState = VL.AppServices.CompilationHelper.Restore<__Pg3vbqz3CTwMCteeWnJX2C>((object)metallicPreviewCache.State, c);
+                var metallicPreviewState = VL.AppServices.CompilationHelper.Restore<__Pg3vbqz3CTwMCteeWnJX2C>(metallicPreviewCache.State, c);
                 if (metallicPreviewState == null)
                 {
                     metallicPreviewState = new __Pg3vbqz3CTwMCteeWnJX2C();
@@ -746,7 +746,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     metallicPreviewState.__p_SHZ5TMSojdPP3QFs5nLySa = metallicReader;
                 }
                 metallicPreviewOutputs = ValueTuple.Create(metallicPreviewElement);
-                metallicPreviewCache = metallicPreviewCache.Update(metallicPreviewKey, c.IsImmutable, false, (object)metallicPreviewState, metallicPreviewOutputs);
+                metallicPreviewCache = metallicPreviewCache.Update(metallicPreviewKey, c.IsImmutable, false, metallicPreviewState, metallicPreviewOutputs);
             }
             else
                 metallicPreviewCache.Update(metallicPreviewKey, c.IsImmutable, false);
@@ -759,7 +759,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var roughnessPreviewOutputs = roughnessPreviewCache.Outputs;
             if (roughnessPathChanged || wasOpenInside || roughnessPreviewCache.InputsChanged(roughnessPreviewKey))
             {
-                var roughnessPreviewState = VL.AppServices.CompilationHelper.Restore<__QnykV1KwBnVNkfdH85pDqy>((object)roughnessPreviewCache.State, c);
+                var roughnessPreviewState = VL.AppServices.CompilationHelper.Restore<__QnykV1KwBnVNkfdH85pDqy>(roughnessPreviewCache.State, c);
                 if (roughnessPreviewState == null)
                 {
                     roughnessPreviewState = new __QnykV1KwBnVNkfdH85pDqy();
@@ -781,7 +781,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     roughnessPreviewState.__p_PyvzMvZP5fkNWFfaBGSmmY = roughnessReader;
                 }
                 roughnessPreviewOutputs = ValueTuple.Create(roughnessPreviewElement);
-                roughnessPreviewCache = roughnessPreviewCache.Update(roughnessPreviewKey, c.IsImmutable, false, (object)roughnessPreviewState, roughnessPreviewOutputs);
+                roughnessPreviewCache = roughnessPreviewCache.Update(roughnessPreviewKey, c.IsImmutable, false, roughnessPreviewState, roughnessPreviewOutputs);
             }
             else
                 roughnessPreviewCache.Update(roughnessPreviewKey, c.IsImmutable, false);
@@ -794,7 +794,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var normalPreviewOutputs = normalPreviewCache.Outputs;
             if (normalPathChanged || wasOpenInside || normalPreviewCache.InputsChanged(normalPreviewKey))
             {
-                var normalPreviewState = VL.AppServices.CompilationHelper.Restore<__Rimqt5UHmfNNMdMs1msOwC>((object)normalPreviewCache.State, c);
+                var normalPreviewState = VL.AppServices.CompilationHelper.Restore<__Rimqt5UHmfNNMdMs1msOwC>(normalPreviewCache.State, c);
                 if (normalPreviewState == null)
                 {
                     normalPreviewState = new __Rimqt5UHmfNNMdMs1msOwC();
@@ -816,7 +816,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     normalPreviewState.__p_Okwbmlpv3D8MRakR3O94KR = normalReader;
                 }
                 normalPreviewOutputs = ValueTuple.Create(normalPreviewElement);
-                normalPreviewCache = normalPreviewCache.Update(normalPreviewKey, c.IsImmutable, false, (object)normalPreviewState, normalPreviewOutputs);
+                normalPreviewCache = normalPreviewCache.Update(normalPreviewKey, c.IsImmutable, false, normalPreviewState, normalPreviewOutputs);
             }
             else
                 normalPreviewCache.Update(normalPreviewKey, c.IsImmutable, false);
@@ -829,7 +829,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var heightPreviewOutputs = heightPreviewCache.Outputs;
             if (heightPathChanged || wasOpenInside || heightPreviewCache.InputsChanged(heightPreviewKey))
             {
-                var heightPreviewState = VL.AppServices.CompilationHelper.Restore<__HNNluY67nkvOKRZBQ4nLWU>((object)heightPreviewCache.State, c);
+                var heightPreviewState = VL.AppServices.CompilationHelper.Restore<__HNNluY67nkvOKRZBQ4nLWU>(heightPreviewCache.State, c);
                 if (heightPreviewState == null)
                 {
                     heightPreviewState = new __HNNluY67nkvOKRZBQ4nLWU();
@@ -851,7 +851,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     heightPreviewState.__p_CbF1OrZR0gNQc0oqmW3zoN = heightReader;
                 }
                 heightPreviewOutputs = ValueTuple.Create(heightPreviewElement);
-                heightPreviewCache = heightPreviewCache.Update(heightPreviewKey, c.IsImmutable, false, (object)heightPreviewState, heightPreviewOutputs);
+                heightPreviewCache = heightPreviewCache.Update(heightPreviewKey, c.IsImmutable, false, heightPreviewState, heightPreviewOutputs);
             }
             else
                 heightPreviewCache.Update(heightPreviewKey, c.IsImmutable, false);
@@ -864,7 +864,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var aoPreviewOutputs = aoPreviewCache.Outputs;
             if (aoPathChanged || wasOpenInside || aoPreviewCache.InputsChanged(aoPreviewKey))
             {
-                var aoPreviewState = VL.AppServices.CompilationHelper.Restore<__VzmTUMENt0hMkcxl1LWwbi>((object)aoPreviewCache.State, c);
+                var aoPreviewState = VL.AppServices.CompilationHelper.Restore<__VzmTUMENt0hMkcxl1LWwbi>(aoPreviewCache.State, c);
                 if (aoPreviewState == null)
                 {
                     aoPreviewState = new __VzmTUMENt0hMkcxl1LWwbi();
@@ -886,7 +886,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     aoPreviewState.__p_Iwl5ilnAIu4MtUhvsRnDqU = aoReader;
                 }
                 aoPreviewOutputs = ValueTuple.Create(aoPreviewElement);
-                aoPreviewCache = aoPreviewCache.Update(aoPreviewKey, c.IsImmutable, false, (object)aoPreviewState, aoPreviewOutputs);
+                aoPreviewCache = aoPreviewCache.Update(aoPreviewKey, c.IsImmutable, false, aoPreviewState, aoPreviewOutputs);
             }
             else
                 aoPreviewCache.Update(aoPreviewKey, c.IsImmutable, false);
@@ -899,7 +899,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var emissivePreviewOutputs = emissivePreviewCache.Outputs;
             if (emissivePathChanged || wasOpenInside || emissivePreviewCache.InputsChanged(emissivePreviewKey))
             {
-                var emissivePreviewState = VL.AppServices.CompilationHelper.Restore<__ELGrjRp9FBzPaLDph74gyc>((object)emissivePreviewCache.State, c);
+                var emissivePreviewState = VL.AppServices.CompilationHelper.Restore<__ELGrjRp9FBzPaLDph74gyc>(emissivePreviewCache.State, c);
                 if (emissivePreviewState == null)
                 {
                     emissivePreviewState = new __ELGrjRp9FBzPaLDph74gyc();
@@ -921,7 +921,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     emissivePreviewState.__p_K1PWXAYsSIwPundgyZBGpy = emissiveReader;
                 }
                 emissivePreviewOutputs = ValueTuple.Create(emissivePreviewElement);
-                emissivePreviewCache = emissivePreviewCache.Update(emissivePreviewKey, c.IsImmutable, false, (object)emissivePreviewState, emissivePreviewOutputs);
+                emissivePreviewCache = emissivePreviewCache.Update(emissivePreviewKey, c.IsImmutable, false, emissivePreviewState, emissivePreviewOutputs);
             }
             else
                 emissivePreviewCache.Update(emissivePreviewKey, c.IsImmutable, false);
@@ -934,7 +934,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var previewPreviewOutputs = previewPreviewCache.Outputs;
             if (previewPathChanged || wasOpenInside || previewPreviewCache.InputsChanged(previewPreviewKey))
             {
-                var previewPreviewState = VL.AppServices.CompilationHelper.Restore<__TLaLPlgVe5JLpc5AbBUfiD>((object)previewPreviewCache.State, c);
+                var previewPreviewState = VL.AppServices.CompilationHelper.Restore<__TLaLPlgVe5JLpc5AbBUfiD>(previewPreviewCache.State, c);
                 if (previewPreviewState == null)
                 {
                     previewPreviewState = new __TLaLPlgVe5JLpc5AbBUfiD();
@@ -956,7 +956,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     previewPreviewState.__p_G3p6Eo3SFBPQXglhFZre0e = previewReader;
                 }
                 previewPreviewOutputs = ValueTuple.Create(previewPreviewElement);
-                previewPreviewCache = previewPreviewCache.Update(previewPreviewKey, c.IsImmutable, false, (object)previewPreviewState, previewPreviewOutputs);
+                previewPreviewCache = previewPreviewCache.Update(previewPreviewKey, c.IsImmutable, false, previewPreviewState, previewPreviewOutputs);
             }
             else
                 previewPreviewCache.Update(previewPreviewKey, c.IsImmutable, false);
@@ -981,7 +981,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var textureBangOutputs = textureBangCache.Outputs;
             if (textureBangHovered || wasOpenInside || textureBangCache.InputsChanged(textureBangKey))
             {
-                var textureBangState = VL.AppServices.CompilationHelper.Restore<__G26T3cTvylKL6MSCZ0FopB>((object)textureBangCache.State, c);
+                var textureBangState = VL.AppServices.CompilationHelper.Restore<__G26T3cTvylKL6MSCZ0FopB>(textureBangCache.State, c);
                 if (textureBangState == null)
                 {
                     textureBangState = new __G26T3cTvylKL6MSCZ0FopB { __pin_group_Style_Rule_In_BryB5lhcEoyNXX2Jhws7RG = null, __pin_group_Component_In_VVYfcf2kbEKNMY0ZEpLbLj = null };
@@ -1006,7 +1006,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     textureBangState.__pin_group_Component_In_VVYfcf2kbEKNMY0ZEpLbLj = textureBangComponents;
                 }
                 textureBangOutputs = (textureBangElement, textureBangValue);
-                textureBangCache = textureBangCache.Update(textureBangKey, c.IsImmutable, false, (object)textureBangState, textureBangOutputs);
+                textureBangCache = textureBangCache.Update(textureBangKey, c.IsImmutable, false, textureBangState, textureBangOutputs);
             }
             else
                 textureBangCache.Update(textureBangKey, c.IsImmutable, false);
@@ -1023,7 +1023,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var captionsOutputs = captionsCache.Outputs;
             if (wasOpenInside || captionsCache.InputsChanged(captionsKey))
             {
-                var captionsState = VL.AppServices.CompilationHelper.Restore<__UYK26YUZEh8Mu8hbofBDSp>((object)captionsCache.State, c);
+                var captionsState = VL.AppServices.CompilationHelper.Restore<__UYK26YUZEh8Mu8hbofBDSp>(captionsCache.State, c);
                 if (captionsState == null)
                 {
                     captionsState = new __UYK26YUZEh8Mu8hbofBDSp { __pin_group_Input_In_HDyXMPZEl0GLpWTpqbqWXN = null };
@@ -1062,7 +1062,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                             captionState.__p_Fvna99CROLtMrsHNftYXy6 = captionStyle;
                             captionState.__pin_group_Component_In_JbciwdY5OlILgtYwrKEsSB = captionComponents;
                         }
-                        captionIterator.Update((object)captionState);
+                        captionIterator.Update(captionState);
                         captionsBuilder.Add(captionElement);
                         captionIndex++;
                     }
@@ -1085,7 +1085,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 captionsState.__loop_JBrOs6T9gbvPoCaHGel1z2 = captionLoop;
                 captionsState.__cp_P4NCv0aKs6BPJHez6XpU9O = captionElements;
                 captionsOutputs = ValueTuple.Create(captionsElement);
-                captionsCache = captionsCache.Update(captionsKey, c.IsImmutable, false, (object)captionsState, captionsOutputs);
+                captionsCache = captionsCache.Update(captionsKey, c.IsImmutable, false, captionsState, captionsOutputs);
             }
             else
                 captionsCache.Update(captionsKey, c.IsImmutable, false);
@@ -1097,7 +1097,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var modelPickerOutputs = modelPickerCache.Outputs;
             if (modelPickerHovered || wasOpenInside || modelPickerCache.InputsChanged(modelPickerKey))
             {
-                var modelPickerState = VL.AppServices.CompilationHelper.Restore<__QAgKj7md7e7PoHNlnkiFwZ>((object)modelPickerCache.State, c);
+                var modelPickerState = VL.AppServices.CompilationHelper.Restore<__QAgKj7md7e7PoHNlnkiFwZ>(modelPickerCache.State, c);
                 var modelPickerNew = modelPickerState == null;
                 if (modelPickerNew)
                 {
@@ -1124,7 +1124,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     modelPickerState.__pin_group_Component_In_M0wKeu6YzP6LePyltfvI0i = modelPickerComponents;
                 }
                 modelPickerOutputs = (modelPickerElement, modelPicked);
-                modelPickerCache = modelPickerCache.Update(modelPickerKey, c.IsImmutable, false, (object)modelPickerState, modelPickerOutputs);
+                modelPickerCache = modelPickerCache.Update(modelPickerKey, c.IsImmutable, false, modelPickerState, modelPickerOutputs);
             }
             else
                 modelPickerCache.Update(modelPickerKey, c.IsImmutable, false);
@@ -1139,7 +1139,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var scaleOutputs = scaleCache.Outputs;
             if (scaleHovered || wasOpenInside || scaleCache.InputsChanged(scaleKey))
             {
-                var scaleState = VL.AppServices.CompilationHelper.Restore<__Skh0214vk02Nc5jJ5eqUYA>((object)scaleCache.State, c);
+                var scaleState = VL.AppServices.CompilationHelper.Restore<__Skh0214vk02Nc5jJ5eqUYA>(scaleCache.State, c);
                 if (scaleState == null)
                 {
                     scaleState = new __Skh0214vk02Nc5jJ5eqUYA { __pin_group_Style_Rule_In_HIVMHtufOAHNwM1iUirzkR = null, __pin_group_Component_In_EGrH9Jj6OdIOiSPBjAtiRs = null };
@@ -1164,7 +1164,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     scaleState.__pin_group_Component_In_EGrH9Jj6OdIOiSPBjAtiRs = scaleComponents;
                 }
                 scaleOutputs = (scaleElement, scaleEdited);
-                scaleCache = scaleCache.Update(scaleKey, c.IsImmutable, false, (object)scaleState, scaleOutputs);
+                scaleCache = scaleCache.Update(scaleKey, c.IsImmutable, false, scaleState, scaleOutputs);
             }
             else
                 scaleCache.Update(scaleKey, c.IsImmutable, false);
@@ -1177,7 +1177,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var pivotOutputs = pivotCache.Outputs;
             if (pivotHovered || wasOpenInside || pivotCache.InputsChanged(pivotKey))
             {
-                var pivotState = VL.AppServices.CompilationHelper.Restore<__IJEDTeLgVLXOU8ahiAbh4J>((object)pivotCache.State, c);
+                var pivotState = VL.AppServices.CompilationHelper.Restore<__IJEDTeLgVLXOU8ahiAbh4J>(pivotCache.State, c);
                 if (pivotState == null)
                 {
                     pivotState = new __IJEDTeLgVLXOU8ahiAbh4J { __pin_group_Style_Rule_In_Bp8Py6V6ElEMPKPcFoCb6f = null, __pin_group_Component_In_AGh4ePDipYQOL8ypUIVBvg = null };
@@ -1203,7 +1203,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     pivotState.__pin_group_Component_In_AGh4ePDipYQOL8ypUIVBvg = pivotComponents;
                 }
                 pivotOutputs = (pivotElement, pivotEdited);
-                pivotCache = pivotCache.Update(pivotKey, c.IsImmutable, false, (object)pivotState, pivotOutputs);
+                pivotCache = pivotCache.Update(pivotKey, c.IsImmutable, false, pivotState, pivotOutputs);
             }
             else
                 pivotCache.Update(pivotKey, c.IsImmutable, false);
@@ -1241,7 +1241,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var modelBangOutputs = modelBangCache.Outputs;
             if (modelBangHovered || wasOpenInside || modelBangCache.InputsChanged(modelBangKey))
             {
-                var modelBangState = VL.AppServices.CompilationHelper.Restore<__CVCpOLg58OVQN08Yl5INaH>((object)modelBangCache.State, c);
+                var modelBangState = VL.AppServices.CompilationHelper.Restore<__CVCpOLg58OVQN08Yl5INaH>(modelBangCache.State, c);
                 if (modelBangState == null)
                 {
                     modelBangState = new __CVCpOLg58OVQN08Yl5INaH { __pin_group_Style_Rule_In_OzDZvdQVqbgOlHr9AOtr40 = null, __pin_group_Component_In_FhkWvEjGlvUPd8BRYvtjNY = null };
@@ -1266,7 +1266,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     modelBangState.__pin_group_Component_In_FhkWvEjGlvUPd8BRYvtjNY = modelBangComponents;
                 }
                 modelBangOutputs = (modelBangElement, modelBangValue);
-                modelBangCache = modelBangCache.Update(modelBangKey, c.IsImmutable, false, (object)modelBangState, modelBangOutputs);
+                modelBangCache = modelBangCache.Update(modelBangKey, c.IsImmutable, false, modelBangState, modelBangOutputs);
             }
             else
                 modelBangCache.Update(modelBangKey, c.IsImmutable, false);
@@ -1280,7 +1280,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var modelViewOutputs = modelViewCache.Outputs;
             if (modelViewHovered || wasOpenInside || modelViewCache.InputsChanged(modelViewKey))
             {
-                var modelViewState = VL.AppServices.CompilationHelper.Restore<__RAxXvaLGmqALtBrvGumVZ0>((object)modelViewCache.State, c);
+                var modelViewState = VL.AppServices.CompilationHelper.Restore<__RAxXvaLGmqALtBrvGumVZ0>(modelViewCache.State, c);
                 if (modelViewState == null)
                 {
                     modelViewState = new __RAxXvaLGmqALtBrvGumVZ0 { __pin_group_Child_In_QMzD5KJnswYNjmprlHSn2A = null, __pin_group_Child_In_QATqBsxTkjMM2ocUyuAirR = null, __pin_group_Component_In_IHfUe3ek2xyM2R1BB6L4w9 = null };
@@ -1311,7 +1311,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     .SetExternalComponents(modelViewState.__pin_group_Component_In_IHfUe3ek2xyM2R1BB6L4w9)
                     .GetWidget(out var modelViewElement);
                 modelViewOutputs = ValueTuple.Create(modelViewElement);
-                modelViewCache = modelViewCache.Update(modelViewKey, c.IsImmutable, false, (object)modelViewState, modelViewOutputs);
+                modelViewCache = modelViewCache.Update(modelViewKey, c.IsImmutable, false, modelViewState, modelViewOutputs);
             }
             else
                 modelViewCache.Update(modelViewKey, c.IsImmutable, false);
@@ -1323,7 +1323,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var modelWindowKey = (importScale, modelFile, pivotPositionValue);
             if (previewOn != previewWasOn || modelWindowCache.InputsChanged(modelWindowKey))
             {
-                var modelWindowState = VL.AppServices.CompilationHelper.Restore<__HaalbIC2LWVOXcFI5VPSQx>((object)modelWindowCache.State, c);
+                var modelWindowState = VL.AppServices.CompilationHelper.Restore<__HaalbIC2LWVOXcFI5VPSQx>(modelWindowCache.State, c);
                 if (modelWindowState == null)
                 {
                     modelWindowState = new __HaalbIC2LWVOXcFI5VPSQx { __pin_group_Child_In_CAX1kRnI4xBP3zKmhnqcyR = null, __pin_group_Child_In_STkO9mLGPlWLyu0CrXm1nw = null };
@@ -1345,7 +1345,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 modelWindowState.__p_NwQJWoP7SxMPLYkGrfxzZI = modelWindowState.__p_NwQJWoP7SxMPLYkGrfxzZI.Update(windowScene, windowCamera, true, "Stride", __v_BlmxRfXgiBsMwpxirBg4K2, true, null, false, __v_E71tRdo0zScLb4Ed89KazR, null, false, "VLEffectMain", __v_UcjbIOz6P5bM3L8tGA00QR, true, out var previewGameWindow);
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(previewWasOn, out var previewHidden);
                 modelWindowState.__p_ROHS1H1Z2bDMgLsLSrUROL = modelWindowState.__p_ROHS1H1Z2bDMgLsLSrUROL.Update(previewGameWindow, true, true, "", false, __slot_QHgv6bB3p4aNz7PfzddJGx, false, __slot_RHOBdK8JRMhOyx6Bs60Je1, true, previewWasOn, previewHidden, out _);
-                modelWindowCache = modelWindowCache.Update(modelWindowKey, c.IsImmutable, false, (object)modelWindowState, ValueTuple.Create());
+                modelWindowCache = modelWindowCache.Update(modelWindowKey, c.IsImmutable, false, modelWindowState, ValueTuple.Create());
             }
             else
                 modelWindowCache.Update(modelWindowKey, c.IsImmutable, false);
@@ -1357,7 +1357,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var frameOutputs = frameCache.Outputs;
             if (wasOpenInside || frameCache.InputsChanged(frameKey))
             {
-                var frameState = VL.AppServices.CompilationHelper.Restore<__NjM0lLTAPQVLmpMvBl1yT2>((object)frameCache.State, c);
+                var frameState = VL.AppServices.CompilationHelper.Restore<__NjM0lLTAPQVLmpMvBl1yT2>(frameCache.State, c);
                 if (frameState == null)
                 {
                     frameState = new __NjM0lLTAPQVLmpMvBl1yT2();
@@ -1406,7 +1406,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     .SetHelper(false, __v_VSOBMoRVrf0NJnxkSAxssA, false)
                     .GetElementum(out var frameElement);
                 frameOutputs = ValueTuple.Create(frameElement);
-                frameCache = frameCache.Update(frameKey, c.IsImmutable, false, (object)frameState, frameOutputs);
+                frameCache = frameCache.Update(frameKey, c.IsImmutable, false, frameState, frameOutputs);
             }
             else
                 frameCache.Update(frameKey, c.IsImmutable, false);
@@ -1418,7 +1418,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var hdriPickerOutputs = hdriPickerCache.Outputs;
             if (hdriPickerHovered || wasOpenInside || hdriPickerCache.InputsChanged(hdriPickerKey))
             {
-                var hdriPickerState = VL.AppServices.CompilationHelper.Restore<__HPV1lSrlhC5M6d3P1W6vwa>((object)hdriPickerCache.State, c);
+                var hdriPickerState = VL.AppServices.CompilationHelper.Restore<__HPV1lSrlhC5M6d3P1W6vwa>(hdriPickerCache.State, c);
                 var hdriPickerNew = hdriPickerState == null;
                 if (hdriPickerNew)
                 {
@@ -1445,7 +1445,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     hdriPickerState.__pin_group_Component_In_S6ZcepfaVapOy8pgj9HWFJ = hdriPickerComponents;
                 }
                 hdriPickerOutputs = (hdriPickerElement, hdriPicked);
-                hdriPickerCache = hdriPickerCache.Update(hdriPickerKey, c.IsImmutable, false, (object)hdriPickerState, hdriPickerOutputs);
+                hdriPickerCache = hdriPickerCache.Update(hdriPickerKey, c.IsImmutable, false, hdriPickerState, hdriPickerOutputs);
             }
             else
                 hdriPickerCache.Update(hdriPickerKey, c.IsImmutable, false);
@@ -1459,7 +1459,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var hdriPreviewOutputs = hdriPreviewCache.Outputs;
             if (hdriPathChanged || wasOpenInside || hdriPreviewCache.InputsChanged(hdriPreviewKey))
             {
-                var hdriPreviewState = VL.AppServices.CompilationHelper.Restore<__JzRufuKUAmQLE9SSU2CbJa>((object)hdriPreviewCache.State, c);
+                var hdriPreviewState = VL.AppServices.CompilationHelper.Restore<__JzRufuKUAmQLE9SSU2CbJa>(hdriPreviewCache.State, c);
                 if (hdriPreviewState == null)
                 {
                     hdriPreviewState = new __JzRufuKUAmQLE9SSU2CbJa();
@@ -1481,7 +1481,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     hdriPreviewState.__p_Fi7EAS3BM1aLArCxYjbBwr = hdriReader;
                 }
                 hdriPreviewOutputs = ValueTuple.Create(hdriPreviewElement);
-                hdriPreviewCache = hdriPreviewCache.Update(hdriPreviewKey, c.IsImmutable, false, (object)hdriPreviewState, hdriPreviewOutputs);
+                hdriPreviewCache = hdriPreviewCache.Update(hdriPreviewKey, c.IsImmutable, false, hdriPreviewState, hdriPreviewOutputs);
             }
             else
                 hdriPreviewCache.Update(hdriPreviewKey, c.IsImmutable, false);
@@ -1493,7 +1493,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var hdriBangOutputs = hdriBangCache.Outputs;
             if (hdriBangHovered || wasOpenInside || hdriBangCache.InputsChanged(hdriBangKey))
             {
-                var hdriBangState = VL.AppServices.CompilationHelper.Restore<__EIa50hwWPy5N5z1Gwv1ojr>((object)hdriBangCache.State, c);
+                var hdriBangState = VL.AppServices.CompilationHelper.Restore<__EIa50hwWPy5N5z1Gwv1ojr>(hdriBangCache.State, c);
                 if (hdriBangState == null)
                 {
                     hdriBangState = new __EIa50hwWPy5N5z1Gwv1ojr { __pin_group_Style_Rule_In_TnkgxgB4j2SPWu3QZmmKC9 = null, __pin_group_Component_In_FbL2iLe7MURNHrdcMfdliz = null };
@@ -1518,7 +1518,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     hdriBangState.__pin_group_Component_In_FbL2iLe7MURNHrdcMfdliz = hdriBangComponents;
                 }
                 hdriBangOutputs = (hdriBangElement, hdriBangValue);
-                hdriBangCache = hdriBangCache.Update(hdriBangKey, c.IsImmutable, false, (object)hdriBangState, hdriBangOutputs);
+                hdriBangCache = hdriBangCache.Update(hdriBangKey, c.IsImmutable, false, hdriBangState, hdriBangOutputs);
             }
             else
                 hdriBangCache.Update(hdriBangKey, c.IsImmutable, false);

@@ -384,7 +384,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					// camera was added. A fresh state is then registered for it.
 					if (!textureLoopIterator.MoveNext<MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__FlswDTpUGDnQX5f4HtpE3y>(out var loopState))
 					{
-						textureLoopIterator.Add((object)(loopState = new MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__FlswDTpUGDnQX5f4HtpE3y()));
+						textureLoopIterator.Add((loopState = new MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__FlswDTpUGDnQX5f4HtpE3y()));
 					}
 					// Restore returns null when no conversion state exists yet. In that case a new
 					// texture-to-image node is created in its own sub-context.
@@ -426,7 +426,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					}
 					// The iterator must be updated with the possibly replaced state. Otherwise a
 					// copy made above would be lost and the old one would be kept.
-					textureLoopIterator.Update((object)loopState);
+					textureLoopIterator.Update(loopState);
 					camImagesBuilder.Add(camImage);
 					textureIndex++;
 				}
@@ -459,7 +459,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 						// start as null.
 						var newState = new MiniGUI_AxUFa3lAkykOdVeMwDeJH8.__B3qPune2riLNjVcYVvqX3j() { __pin_group_Style_Rule_In_IZz5JTVwmjNPBLGF1uYICk = null, __pin_group_Component_In_IsZzFlihxiQPwI31H883d5 = null, __pin_group_Input_In_ECnVwsRhEuGMIf01lHqKAJ = null };
 						camState = newState;
-						camLoopIterator.Add((object)newState);
+						camLoopIterator.Add(newState);
 						camState.__p_FO6SCaLXh33MrgyaQdHvSQ = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Image_DKr3qkRmju4OOtqvvJ1G6o.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "FO7WVoDMu07AydgpQeFjUN"));
 						camState.__p_PhpKrTZrjIsNZTCUThKIMR = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "PhpKrTZrjIsNZTCUThKIMR"));
 						camState.__p_IsZzFlihxiQPwI31H883d5 = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(c.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "IsVxWpappoKRvO18A635p7"));
@@ -528,7 +528,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 						camState.__pin_group_Input_In_ECnVwsRhEuGMIf01lHqKAJ = camGroupInput;
 						camState.__p_PhpKrTZrjIsNZTCUThKIMR = camGroup;
 					}
-					camLoopIterator.Update((object)camState);
+					camLoopIterator.Update(camState);
 					camElementsBuilder.Add(camElement);
 					camIndex++;
 				}

@@ -185,7 +185,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			fileModel = fileModel.Update(modelFile, Import_Scale_In, __v_UTZV6keeUKeM0Rn8kAigc0, true, false, out var model, out var modelIsChanged, out var modelImportSucceeded);
 			// This assigned check gates the whole material branch. A failed import still passes
 			// its model output through unchanged, in either branch.
-			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)model, out var modelIsAssigned, out var modelIsNotAssigned);
+			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(model, out var modelIsAssigned, out var modelIsNotAssigned);
 			#endregion FileModel
 			#region pin dirAlbedo
 			// The texture searches pass true where the model search passes false. Each key is a

@@ -45,7 +45,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 				foreach (var index in VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(labelIndices))
 				{
 					string label;
-					_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)index, out label);
+					_CoreLibBasics_.Primitive.Object._Operations_.ToString(index, out label);
 					labelBuilder.Add(label);
 				}
 			}

@@ -312,7 +312,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     // comparing references.
                     if (Owner.__GetContext__().IsImmutable)
                     {
-                        if (!System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)writerState, state.__if_KSSnP4dJUVcQITr6CjXCb8))
+                        if (!System.Collections.Generic.EqualityComparer<object>.Default.Equals(writerState, state.__if_KSSnP4dJUVcQITr6CjXCb8))
                         {
                             state = new __FInWqwmsn6kLqzxolfmK3M(state);
                             state.__if_KSSnP4dJUVcQITr6CjXCb8 = writerState;

@@ -391,7 +391,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 paramsOutputs = ValueTuple.Create(deserializedParams);
                 // Stores the new reader state and outputs. The cache keeps them until the inputs
                 // change again.
-                paramsCache = paramsCache.Update(paramsInputs, region.Context.IsImmutable, false, (object)paramsState, paramsOutputs);
+                paramsCache = paramsCache.Update(paramsInputs, region.Context.IsImmutable, false, paramsState, paramsOutputs);
             }
             else
             {
@@ -480,7 +480,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     }
 
                     wallsOutputs = ValueTuple.Create(deserializedWalls);
-                    wallsCache = wallsCache.Update(wallsInputs, region.Context.IsImmutable, false, (object)wallsState, wallsOutputs);
+                    wallsCache = wallsCache.Update(wallsInputs, region.Context.IsImmutable, false, wallsState, wallsOutputs);
                 }
                 else
                 {
@@ -565,7 +565,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     }
 
                     camsOutputs = ValueTuple.Create(deserializedCams);
-                    camsCache = camsCache.Update(camsInputs, region.Context.IsImmutable, false, (object)camsState, camsOutputs);
+                    camsCache = camsCache.Update(camsInputs, region.Context.IsImmutable, false, camsState, camsOutputs);
                 }
                 else
                 {

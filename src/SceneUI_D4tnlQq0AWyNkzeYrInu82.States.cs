@@ -460,7 +460,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		        // allocation-free.
 		        if (bv.__GetContext__().IsImmutable)
 		        {
-		            if (!System.Collections.Generic.EqualityComparer<System.Object>.Default.Equals((object)writerState, s.__if_BAABqIomPbsK9V1fsUBlz8))
+		            if (!System.Collections.Generic.EqualityComparer<System.Object>.Default.Equals(writerState, s.__if_BAABqIomPbsK9V1fsUBlz8))
 		            {
 		                s = new __PpJKaL2wtKmLwyjDhn1mTO(s);
 		                s.__if_BAABqIomPbsK9V1fsUBlz8 = writerState;

@@ -213,7 +213,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     // therefore not seen, unless the press itself changes the hoverable.
                     if (bangForceUpdate || bangCache.InputsChanged(bangInputs))
                     {
-                        var bangWidgetState = VL.AppServices.CompilationHelper.Restore<__KnBmhPC2V2IQWQPQr71nkm>((object)bangCache.State, context);
+                        var bangWidgetState = VL.AppServices.CompilationHelper.Restore<__KnBmhPC2V2IQWQPQr71nkm>(bangCache.State, context);
                         if (bangWidgetState == null)
                         {
                             bangWidgetState = new __KnBmhPC2V2IQWQPQr71nkm() { __pin_group_Style_Rule_In_ReWS9v889hcOMHIyczwCsh = null, __pin_group_Component_In_EJ8nC0L1ZWELSl6ZgAJ0RB = null };
@@ -255,7 +255,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                             bangWidgetState.__pin_group_Component_In_EJ8nC0L1ZWELSl6ZgAJ0RB = bangComponents;
                         }
                         bangOutputs = (bangElement, bangValue);
-                        bangCache = bangCache.Update(bangInputs, context.IsImmutable, false, (object)bangWidgetState, bangOutputs);
+                        bangCache = bangCache.Update(bangInputs, context.IsImmutable, false, bangWidgetState, bangOutputs);
                     }
                     else
                     {
@@ -268,7 +268,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         bangState.__p_QyGq959Vc36MBKfPQhBGum = bangHoverable;
                         bangState.__cache_Nvk7bLHeZSuNBO4DACmeDR = bangCache;
                     }
-                    bangIterator.Update((object)bangState);
+                    bangIterator.Update(bangState);
                     // Values are taken from bangOutputs, so an element that was not rebuilt still
                     // contributes its cached element and value. The lists keep one entry per bang
                     // in either case.
@@ -297,7 +297,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var helpersOutputs = helpersCache.Outputs;
             if (helpersForceUpdate || helpersCache.InputsChanged(helpersInputs))
             {
-                var helpersState = VL.AppServices.CompilationHelper.Restore<__Spt7Kn22B7nMdlu5Npwc3H>((object)helpersCache.State, context);
+                var helpersState = VL.AppServices.CompilationHelper.Restore<__Spt7Kn22B7nMdlu5Npwc3H>(helpersCache.State, context);
                 if (helpersState == null)
                 {
                     helpersState = new __Spt7Kn22B7nMdlu5Npwc3H() { __pin_group_Style_Rule_In_SeAFCxgyfnOPQz8dxrnYHy = null, __pin_group_Component_In_DPOyVgv2VrGLZMeserPcYe = null };
@@ -337,7 +337,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     helpersState.__pin_group_Component_In_DPOyVgv2VrGLZMeserPcYe = helpersComponents;
                 }
                 helpersOutputs = (helpersToggleElement, helpersValue);
-                helpersCache = helpersCache.Update(helpersInputs, context.IsImmutable, false, (object)helpersState, helpersOutputs);
+                helpersCache = helpersCache.Update(helpersInputs, context.IsImmutable, false, helpersState, helpersOutputs);
             }
             else
             {
@@ -379,12 +379,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     var labelOutputs = labelCache.Outputs;
                     if (labelCache.InputsChanged(labelInputs))
                     {
-                        ObjectOps.ToString((object)objectIndex, out string indexText);
+                        ObjectOps.ToString(objectIndex, out string indexText);
                         // The label is a stored prefix followed by the decimal index, e.g. prefix
                         // + "3".
                         StringOps.OperatorPlus(__slot_TFERlJsWWJOLiehigxTFYi, indexText, out string labelText);
                         labelOutputs = ValueTuple.Create<string>(labelText);
-                        labelCache = labelCache.Update(labelInputs, context.IsImmutable, false, (object)null, labelOutputs);
+                        labelCache = labelCache.Update(labelInputs, context.IsImmutable, false, null, labelOutputs);
                     }
                     else
                     {
@@ -396,7 +396,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                             labelState = new __C9t7MZUzBJSNoyDHG9eMQF(labelState);
                         labelState.__cache_TvPiqRLrgpnOCn7LA0G6kU = labelCache;
                     }
-                    labelIterator.Update((object)labelState);
+                    labelIterator.Update(labelState);
                     labelsBuilder.Add(labelOutputs.Item1);
                 }
             }
@@ -523,7 +523,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // rebuild.
             if (onOpenInside || headerCache.InputsChanged(headerInputs))
             {
-                var headerState = VL.AppServices.CompilationHelper.Restore<__Tr1NLQhQSyTOnIEQT6pZPy>((object)headerCache.State, context);
+                var headerState = VL.AppServices.CompilationHelper.Restore<__Tr1NLQhQSyTOnIEQT6pZPy>(headerCache.State, context);
                 if (headerState == null)
                 {
                     headerState = new __Tr1NLQhQSyTOnIEQT6pZPy() { __pin_group_Style_Rule_In_OYzDQe8ZntPLWLmDLPZRKA = null, __pin_group_Component_In_JpRMlOaTc28L9UMigxpNcY = null };
@@ -565,7 +565,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     headerState.__pin_group_Component_In_JpRMlOaTc28L9UMigxpNcY = headerComponents;
                 }
                 headerOutputs = (headerBackgroundElement, headerTextElement);
-                headerCache = headerCache.Update(headerInputs, context.IsImmutable, false, (object)headerState, headerOutputs);
+                headerCache = headerCache.Update(headerInputs, context.IsImmutable, false, headerState, headerOutputs);
             }
             else
             {
@@ -584,7 +584,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var selectorOutputs = selectorCache.Outputs;
             if (selectorForceUpdate || selectorCache.InputsChanged(selectorInputs))
             {
-                var selectorState = VL.AppServices.CompilationHelper.Restore<__F3H8dpg1ouTNudu4e6owpp>((object)selectorCache.State, context);
+                var selectorState = VL.AppServices.CompilationHelper.Restore<__F3H8dpg1ouTNudu4e6owpp>(selectorCache.State, context);
                 if (selectorState == null)
                 {
                     selectorState = new __F3H8dpg1ouTNudu4e6owpp() { __pin_group_Component_In_VD4oHCMCZ4eOgO8eUDg5iz = null };
@@ -606,7 +606,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     selectorState.__pin_group_Component_In_VD4oHCMCZ4eOgO8eUDg5iz = selectorComponents;
                 }
                 selectorOutputs = (selectorElement, selectorValue);
-                selectorCache = selectorCache.Update(selectorInputs, context.IsImmutable, false, (object)selectorState, selectorOutputs);
+                selectorCache = selectorCache.Update(selectorInputs, context.IsImmutable, false, selectorState, selectorOutputs);
             }
             else
             {
@@ -806,7 +806,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 var wallsChanged = reloadWalls || wallsCache.InputsChanged(wallsInputs);
                 if (wallsChanged)
                 {
-                    var readerState = VL.AppServices.CompilationHelper.Restore<__A3SmoNoVkWmP17IawsqUt3>((object)wallsCache.State, context);
+                    var readerState = VL.AppServices.CompilationHelper.Restore<__A3SmoNoVkWmP17IawsqUt3>(wallsCache.State, context);
                     if (readerState == null)
                     {
                         readerState = new __A3SmoNoVkWmP17IawsqUt3();
@@ -825,7 +825,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                         readerState.__p_DonFNXqhZKDPAixaJwAVoC = xmlReader;
                     }
                     wallsOutputs = ValueTuple.Create<WallTuple>(readWallsValue);
-                    wallsCache = wallsCache.Update(wallsInputs, context.IsImmutable, false, (object)readerState, wallsOutputs);
+                    wallsCache = wallsCache.Update(wallsInputs, context.IsImmutable, false, readerState, wallsOutputs);
                 }
                 else
                 {
@@ -1185,7 +1185,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     && EqualityComparer<Spread<bool>>.Default.Equals(bangValues, BangSpread)
                     && readWalls == __slot_Lcju5GqGy32MkMgsraq68A
                     && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(readWallsDelay, __p_OAjkQE8BfKjPr2zX4YDy8N)
-                    && EqualityComparer<object>.Default.Equals((object)wallsState, __if_UsfyieO5QmCM3PjfdQgjrs)
+                    && EqualityComparer<object>.Default.Equals(wallsState, __if_UsfyieO5QmCM3PjfdQgjrs)
                     && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>>.Default.Equals(selectedObjectDelay, __p_NwAjR7Zn1LYQbDuJlGCLKv)
                     && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<WallValues>>.Default.Equals(wallValuesDelay, __p_FxV7TMLicrKPGYyD3V0Qfh)
                     && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(wallsLoadedDelay, __p_GsCxCXVOSITOkkRI2OON0C)

@@ -135,7 +135,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					}
 					// The per-stage state holds the node instances. It is created only on first
 					// use, so the pins written below configure the same nodes every frame.
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__GI25tzS48XGNN1La5haLxs>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__GI25tzS48XGNN1La5haLxs>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__GI25tzS48XGNN1La5haLxs()
@@ -260,7 +260,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					outputs = System.ValueTuple.Create<Texture>(result);
 					// The updated state and the output are stored together. The next frame
 					// restores the same nodes from cache.State.
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{
@@ -305,7 +305,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					{
 						cache.DisposeOutputs();
 					}
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__BV8pxfXQYQ2LimBzNbYnpw>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__BV8pxfXQYQ2LimBzNbYnpw>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__BV8pxfXQYQ2LimBzNbYnpw();
@@ -398,7 +398,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					state.__p_UqGcWM6N8lqNokxLJeXJsw = firstLfo;
 					state.__p_PiWmoL3yFHELFcpmh0FxvA = secondLfo;
 					outputs = System.ValueTuple.Create<Texture>(result);
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{
@@ -441,7 +441,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					{
 						cache.DisposeOutputs();
 					}
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__Opimh04SuHmNmIah4x9IPw>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__Opimh04SuHmNmIah4x9IPw>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__Opimh04SuHmNmIah4x9IPw()
@@ -574,7 +574,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					// The integer frame count is stored in the stage state alongside the nodes.
 					state.__slot_LGx4uWHotjvLUaD00vobPJ = ringFrameCount;
 					outputs = System.ValueTuple.Create<Texture>(result);
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{
@@ -617,7 +617,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					{
 						cache.DisposeOutputs();
 					}
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__MC0PnO1wvyhPfayCCwgzGu>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__MC0PnO1wvyhPfayCCwgzGu>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__MC0PnO1wvyhPfayCCwgzGu()
@@ -814,7 +814,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					state.__p_SIby5CUlFhXMDsnAmPXDmZ = lfoC;
 					state.__p_DI6JgV2PQ64MzA5C3vxmZW = lfoD;
 					outputs = System.ValueTuple.Create<Texture>(result);
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{
@@ -857,7 +857,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					{
 						cache.DisposeOutputs();
 					}
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__GnXeTONI4YJNgneTTSb1IJ>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__GnXeTONI4YJNgneTTSb1IJ>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__GnXeTONI4YJNgneTTSb1IJ()
@@ -969,7 +969,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					state.__p_JTISZtMp4aFOOeGdGLadAH = kaleidoscope;
 					state.__p_O91ankYZboxP4xyYP4Vf9Y = mosaic;
 					outputs = System.ValueTuple.Create<Texture>(result);
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{
@@ -1012,7 +1012,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					{
 						cache.DisposeOutputs();
 					}
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__JK7Hy3acIuoOFpJtETgzOz>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__JK7Hy3acIuoOFpJtETgzOz>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__JK7Hy3acIuoOFpJtETgzOz()
@@ -1170,7 +1170,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					state.__p_PVg5kdJK2NjNtB4LaY1oWE = ripple;
 					state.__p_ROOQxfWaRhTMot98BLaY5k = copyTexture;
 					outputs = System.ValueTuple.Create<Texture>(result);
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{
@@ -1213,7 +1213,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					{
 						cache.DisposeOutputs();
 					}
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__DyEIENwYAr8L6UFbv8zmD9>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__DyEIENwYAr8L6UFbv8zmD9>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__DyEIENwYAr8L6UFbv8zmD9()
@@ -1430,7 +1430,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					state.__p_LE24AKI0oEQNMUhfQlTgl1 = droste;
 					state.__slot_BnUlmpW2KGVMbTXvn8jmzK = drosteCenter;
 					outputs = System.ValueTuple.Create<Texture>(result);
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{
@@ -1472,7 +1472,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					{
 						cache.DisposeOutputs();
 					}
-					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__B7yREPZxZA1MlK2WZelupO>((object)cache.State, context);
+					var state = CompilationHelper.Restore<SourceFXSelectorclass_C.__B7yREPZxZA1MlK2WZelupO>(cache.State, context);
 					if (state == null)
 					{
 						state = new SourceFXSelectorclass_C.__B7yREPZxZA1MlK2WZelupO()
@@ -1612,7 +1612,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 					state.__p_GjWq3T3ZZP9Py0bd3WrHP7 = radialMap;
 					state.__p_SWRP3bTUmJYOwhVvkC8LZ5 = radialGlow;
 					outputs = System.ValueTuple.Create<Texture>(result);
-					cache = cache.Update(inputs, context.IsImmutable, dispose, (object)state, outputs);
+					cache = cache.Update(inputs, context.IsImmutable, dispose, state, outputs);
 				}
 				else
 				{

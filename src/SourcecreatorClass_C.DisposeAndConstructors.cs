@@ -27,9 +27,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // method.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PR8TdQ28BENLe5NkeclhXE);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ua1G25ryE4kPuf6Ap1yQYX);
-                // The __if_ fields are passed as they are, without the (object) cast used for the
-                // __p_ and __monadicValue_ fields. If a field's declared type changes, it may need
-                // the cast added or removed to keep resolving to the same helper overload.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_VONunccucqVP12kfETLr3L);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_U8p1eDq17f9QZia5m8RrZp);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_CS7HbhJDaZ9NcFA5iWwSlJ);

@@ -117,7 +117,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var titlesOutputs = titlesCache.Outputs;
             if (wasOpenInside || titlesCache.InputsChanged(titlesKey))
             {
-                var titlesState = VL.AppServices.CompilationHelper.Restore<__EcLmcA0CPDdPISqKCWpXr8>((object)titlesCache.State, c);
+                var titlesState = VL.AppServices.CompilationHelper.Restore<__EcLmcA0CPDdPISqKCWpXr8>(titlesCache.State, c);
                 if (titlesState == null)
                 {
                     titlesState = new __EcLmcA0CPDdPISqKCWpXr8();
@@ -142,7 +142,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 var colorTitle = Title(ref titlesState.__p_S4VLyRWiqnCNj2dPFfEqy2, ref titlesState.__p_HcYys4fKbqXNv5kkZlJr3K, ref titlesState.__pin_group_Style_Rule_In_HcYys4fKbqXNv5kkZlJr3K, ref titlesState.__pin_group_Component_In_S4VLyRWiqnCNj2dPFfEqy2, 64, "COLORS");
                 var transformTitle = Title(ref titlesState.__p_BD5VdUulPllNTcBmftUzUQ, ref titlesState.__p_RZUOYne4B5xMtSKpEXudKO, ref titlesState.__pin_group_Style_Rule_In_RZUOYne4B5xMtSKpEXudKO, ref titlesState.__pin_group_Component_In_BD5VdUulPllNTcBmftUzUQ, 112, "TRANSFORM");
                 titlesOutputs = (sourceTitle, colorTitle, transformTitle);
-                titlesCache = titlesCache.Update(titlesKey, c.IsImmutable, false, (object)titlesState, titlesOutputs);
+                titlesCache = titlesCache.Update(titlesKey, c.IsImmutable, false, titlesState, titlesOutputs);
             }
             else
                 titlesCache.Update(titlesKey, c.IsImmutable, false);
@@ -153,7 +153,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var paramTitleOutputs = paramTitleCache.Outputs;
             if (wasOpenInside || paramTitleCache.InputsChanged(paramTitleKey))
             {
-                var paramTitleState = VL.AppServices.CompilationHelper.Restore<__AEaS1EGwKGTOKx7iPGehYc>((object)paramTitleCache.State, c);
+                var paramTitleState = VL.AppServices.CompilationHelper.Restore<__AEaS1EGwKGTOKx7iPGehYc>(paramTitleCache.State, c);
                 if (paramTitleState == null)
                 {
                     paramTitleState = new __AEaS1EGwKGTOKx7iPGehYc();
@@ -167,7 +167,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 paramTitleState.__pin_group_Component_In_POfSoXq6AWANAXGGkVVSQk = Build(paramTitleState.__pin_group_Component_In_POfSoXq6AWANAXGGkVVSQk, paramTitleStyle);
                 paramTitleState.__p_POfSoXq6AWANAXGGkVVSQk = paramTitleState.__p_POfSoXq6AWANAXGGkVVSQk.SetPositionSize(Cell(__v_PnqdsW0o8CWNlt4dIdFvCb, __slot_B5kLgNFgj38MwmBvyHUR0R - 16), tierSize, __v_M08G29Z8NnXPPKXICNBXNy).SetTextAttributes("PARAMETERS", false).SetExternalComponents(paramTitleState.__pin_group_Component_In_POfSoXq6AWANAXGGkVVSQk).GetWidget(out var paramTitleElement);
                 paramTitleOutputs = System.ValueTuple.Create(paramTitleElement);
-                paramTitleCache = paramTitleCache.Update(paramTitleKey, c.IsImmutable, false, (object)paramTitleState, paramTitleOutputs);
+                paramTitleCache = paramTitleCache.Update(paramTitleKey, c.IsImmutable, false, paramTitleState, paramTitleOutputs);
             }
             else
                 paramTitleCache.Update(paramTitleKey, c.IsImmutable, false);
@@ -179,7 +179,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var sourceOutputs = sourceCache.Outputs;
             if (sourceHovered || enabled || wasOpenInside || sourceCache.InputsChanged(sourceKey))
             {
-                var sourceState = VL.AppServices.CompilationHelper.Restore<__KJZhWPVSkcPNAA54JhrVzv>((object)sourceCache.State, c);
+                var sourceState = VL.AppServices.CompilationHelper.Restore<__KJZhWPVSkcPNAA54JhrVzv>(sourceCache.State, c);
                 if (sourceState == null)
                 {
                     sourceState = new __KJZhWPVSkcPNAA54JhrVzv();
@@ -195,7 +195,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 sourceState.__p_LDcnSFJWsmiMl8KwwOS7CV = sourceState.__p_LDcnSFJWsmiMl8KwwOS7CV.Update(0, 15, out Spread<int> sourceEntries);
                 sourceState.__p_TYmAfpxQnKNPyNVmJmtJPO = sourceState.__p_TYmAfpxQnKNPyNVmJmtJPO.SetPositionSize(Cell(__v_NBXIw9uMHRqOxpnmIO7jhm, 17), __slot_MC6BdYWxNOdO4yJDR6k8nR, __v_IpWUT2HloiiOmt9QrClw2z).SetEntries(sourceEntries).SetEntriesLabel(__slot_VJlsLk16vgTPRJXmE0r0Xn).SetValue(0, false, false).SetExternalComponents(sourceState.__pin_group_Component_In_TYmAfpxQnKNPyNVmJmtJPO).Update().GetWidget(out var sourceElement).GetValue<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(out int sourceIndex);
                 sourceOutputs = (sourceElement, sourceIndex);
-                sourceCache = sourceCache.Update(sourceKey, c.IsImmutable, false, (object)sourceState, sourceOutputs);
+                sourceCache = sourceCache.Update(sourceKey, c.IsImmutable, false, sourceState, sourceOutputs);
             }
             else
                 sourceCache.Update(sourceKey, c.IsImmutable, false);
@@ -207,7 +207,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var positionOutputs = positionCache.Outputs;
             if (positionHovered || enabled || wasOpenInside || positionCache.InputsChanged(positionKey))
             {
-                var positionState = VL.AppServices.CompilationHelper.Restore<__IO48VW6sCzkNe7vLJ1As1M>((object)positionCache.State, c);
+                var positionState = VL.AppServices.CompilationHelper.Restore<__IO48VW6sCzkNe7vLJ1As1M>(positionCache.State, c);
                 if (positionState == null)
                 {
                     positionState = new __IO48VW6sCzkNe7vLJ1As1M();
@@ -222,7 +222,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 positionState.__p_HfXS2yC1WBBL6OFQG6iYYk = positionState.__p_HfXS2yC1WBBL6OFQG6iYYk.SetPositionSize(Cell(__v_O8zeDifw8WRNGLEAYkauUV, 129), __slot_HsLAEzWbU02QUbuNGZCSpj, __v_KATHjVjLCX2PmPLI9MFDyH).SetValue(new Vector2(0.5f, 0.5f), false, false).SetExternalComponents(positionState.__pin_group_Component_In_HfXS2yC1WBBL6OFQG6iYYk).GetWidget(out var positionElement).GetValue(out Vector2 positionValue);
                 var mappedPosition = (positionValue - new Vector2(0.5f, 0.5f)) * 2f;
                 positionOutputs = (positionElement, mappedPosition);
-                positionCache = positionCache.Update(positionKey, c.IsImmutable, false, (object)positionState, positionOutputs);
+                positionCache = positionCache.Update(positionKey, c.IsImmutable, false, positionState, positionOutputs);
             }
             else
                 positionCache.Update(positionKey, c.IsImmutable, false);
@@ -234,7 +234,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var colorAOutputs = colorACache.Outputs;
             if (colorAHovered || enabled || wasOpenInside || colorACache.InputsChanged(colorAKey))
             {
-                var colorAState = VL.AppServices.CompilationHelper.Restore<__M2FVWRVtYpsP9oPZDgEUsp>((object)colorACache.State, c);
+                var colorAState = VL.AppServices.CompilationHelper.Restore<__M2FVWRVtYpsP9oPZDgEUsp>(colorACache.State, c);
                 if (colorAState == null)
                 {
                     colorAState = new __M2FVWRVtYpsP9oPZDgEUsp();
@@ -248,7 +248,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 colorAState.__pin_group_Component_In_HgRMBJqX0WjMOQd2ZVr7KN = Build<IComponent_I>(colorAState.__pin_group_Component_In_HgRMBJqX0WjMOQd2ZVr7KN, colorAStyleComponent, colorAHover);
                 colorAState.__p_HgRMBJqX0WjMOQd2ZVr7KN = colorAState.__p_HgRMBJqX0WjMOQd2ZVr7KN.SetPositionSize(Cell(__v_JaIFvoaEwTqMy60AxXK8tY, 81), __slot_D8b4O80R3kBOfo9zcW6gH9, __v_VlYGyWM8utOQMiH3Fbu2Yy).SetValue(__slot_VartPTeePdzNeAShJ1hIu2, false, false).SetExternalComponents(colorAState.__pin_group_Component_In_HgRMBJqX0WjMOQd2ZVr7KN).GetWidget(out var colorAElement).GetValue(out Color4 colorAValue);
                 colorAOutputs = (colorAElement, colorAValue);
-                colorACache = colorACache.Update(colorAKey, c.IsImmutable, false, (object)colorAState, colorAOutputs);
+                colorACache = colorACache.Update(colorAKey, c.IsImmutable, false, colorAState, colorAOutputs);
             }
             else
                 colorACache.Update(colorAKey, c.IsImmutable, false);
@@ -259,7 +259,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var colorBOutputs = colorBCache.Outputs;
             if (enabled || wasOpenInside || colorBCache.InputsChanged(colorBKey))
             {
-                var colorBState = VL.AppServices.CompilationHelper.Restore<__QFZGMdO2pIlNAN7Y3mFDva>((object)colorBCache.State, c);
+                var colorBState = VL.AppServices.CompilationHelper.Restore<__QFZGMdO2pIlNAN7Y3mFDva>(colorBCache.State, c);
                 if (colorBState == null)
                 {
                     colorBState = new __QFZGMdO2pIlNAN7Y3mFDva();
@@ -273,7 +273,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 colorBState.__pin_group_Component_In_MVnZclDtLBuOD6tGxMwdIC = Build<IComponent_I>(colorBState.__pin_group_Component_In_MVnZclDtLBuOD6tGxMwdIC, colorBStyleComponent);
                 colorBState.__p_MVnZclDtLBuOD6tGxMwdIC = colorBState.__p_MVnZclDtLBuOD6tGxMwdIC.SetPositionSize(Cell(__v_JaIFvoaEwTqMy60AxXK8tY, 89) + __slot_BXm2hRd5WoZP9HNl0uWcOh, __slot_D8b4O80R3kBOfo9zcW6gH9, __v_VlYGyWM8utOQMiH3Fbu2Yy).SetValue(__slot_RQrKFiIZf2ALYLvmW2nvWp, false, false).SetExternalComponents(colorBState.__pin_group_Component_In_MVnZclDtLBuOD6tGxMwdIC).GetWidget(out var colorBElement).GetValue(out Color4 colorBValue);
                 colorBOutputs = (colorBElement, colorBValue);
-                colorBCache = colorBCache.Update(colorBKey, c.IsImmutable, false, (object)colorBState, colorBOutputs);
+                colorBCache = colorBCache.Update(colorBKey, c.IsImmutable, false, colorBState, colorBOutputs);
             }
             else
                 colorBCache.Update(colorBKey, c.IsImmutable, false);
@@ -285,7 +285,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var alphaOutputs = alphaCache.Outputs;
             if (alphaHovered || enabled || wasOpenInside || alphaCache.InputsChanged(alphaKey))
             {
-                var alphaState = VL.AppServices.CompilationHelper.Restore<__Mx5ACF0YQGuMBVLOWcIJ22>((object)alphaCache.State, c);
+                var alphaState = VL.AppServices.CompilationHelper.Restore<__Mx5ACF0YQGuMBVLOWcIJ22>(alphaCache.State, c);
                 if (alphaState == null)
                 {
                     alphaState = new __Mx5ACF0YQGuMBVLOWcIJ22();
@@ -299,7 +299,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 alphaState.__pin_group_Component_In_FRLuZ5pi9wONngXXgFLg5j = Build<IComponent_I>(alphaState.__pin_group_Component_In_FRLuZ5pi9wONngXXgFLg5j, alphaStyleComponent, alphaHover);
                 alphaState.__p_FRLuZ5pi9wONngXXgFLg5j = alphaState.__p_FRLuZ5pi9wONngXXgFLg5j.SetPositionSize(Cell(__v_QuGZXoxJTD6QHRbtzXz9Ut, 105), __slot_DZELjGe6MfEQFD1ZXm1I8e, __v_Ow7sO69HuoPNmA6Xvg8l6a).SetValue(1f, false, false).SetExternalComponents(alphaState.__pin_group_Component_In_FRLuZ5pi9wONngXXgFLg5j).GetWidget(out var alphaElement).GetValue(out float alphaValue);
                 alphaOutputs = (alphaElement, alphaValue);
-                alphaCache = alphaCache.Update(alphaKey, c.IsImmutable, false, (object)alphaState, alphaOutputs);
+                alphaCache = alphaCache.Update(alphaKey, c.IsImmutable, false, alphaState, alphaOutputs);
             }
             else
                 alphaCache.Update(alphaKey, c.IsImmutable, false);
@@ -311,7 +311,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var scaleOutputs = scaleCache.Outputs;
             if (scaleHovered || enabled || wasOpenInside || scaleCache.InputsChanged(scaleKey))
             {
-                var scaleState = VL.AppServices.CompilationHelper.Restore<__S5mwFMY16DLLD50hz3RFEB>((object)scaleCache.State, c);
+                var scaleState = VL.AppServices.CompilationHelper.Restore<__S5mwFMY16DLLD50hz3RFEB>(scaleCache.State, c);
                 if (scaleState == null)
                 {
                     scaleState = new __S5mwFMY16DLLD50hz3RFEB();
@@ -325,7 +325,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 scaleState.__pin_group_Component_In_EmT8oF3BTZgNLkqol8ckEV = Build<IComponent_I>(scaleState.__pin_group_Component_In_EmT8oF3BTZgNLkqol8ckEV, scaleStyleComponent, scaleHover);
                 scaleState.__p_EmT8oF3BTZgNLkqol8ckEV = scaleState.__p_EmT8oF3BTZgNLkqol8ckEV.SetPositionSize(Cell(__v_QuGZXoxJTD6QHRbtzXz9Ut, 113), __slot_DZELjGe6MfEQFD1ZXm1I8e, __v_LgFBiwisvTsOjfiUZKtkgn).SetValue(0.25f, false, false).SetExternalComponents(scaleState.__pin_group_Component_In_EmT8oF3BTZgNLkqol8ckEV).GetWidget(out var scaleElement).GetValue(out float scaleValue);
                 scaleOutputs = (scaleElement, scaleValue);
-                scaleCache = scaleCache.Update(scaleKey, c.IsImmutable, false, (object)scaleState, scaleOutputs);
+                scaleCache = scaleCache.Update(scaleKey, c.IsImmutable, false, scaleState, scaleOutputs);
             }
             else
                 scaleCache.Update(scaleKey, c.IsImmutable, false);
@@ -337,7 +337,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var rotationOutputs = rotationCache.Outputs;
             if (rotationHovered || enabled || wasOpenInside || rotationCache.InputsChanged(rotationKey))
             {
-                var rotationState = VL.AppServices.CompilationHelper.Restore<__DS4KXpiG8DONuz4UJwJFUn>((object)rotationCache.State, c);
+                var rotationState = VL.AppServices.CompilationHelper.Restore<__DS4KXpiG8DONuz4UJwJFUn>(rotationCache.State, c);
                 if (rotationState == null)
                 {
                     rotationState = new __DS4KXpiG8DONuz4UJwJFUn();
@@ -351,7 +351,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 rotationState.__pin_group_Component_In_HJGH21fwBvWNwONIHtbZFK = Build<IComponent_I>(rotationState.__pin_group_Component_In_HJGH21fwBvWNwONIHtbZFK, rotationStyleComponent, rotationHover);
                 rotationState.__p_HJGH21fwBvWNwONIHtbZFK = rotationState.__p_HJGH21fwBvWNwONIHtbZFK.SetPositionSize(Cell(__v_QuGZXoxJTD6QHRbtzXz9Ut, 145), __slot_DZELjGe6MfEQFD1ZXm1I8e, __v_DAiVegk8iu9LRxRxDoJNc1).SetValue(0f, false, false).SetExternalComponents(rotationState.__pin_group_Component_In_HJGH21fwBvWNwONIHtbZFK).GetWidget(out var rotationElement).GetValue(out float rotationValue);
                 rotationOutputs = (rotationElement, rotationValue);
-                rotationCache = rotationCache.Update(rotationKey, c.IsImmutable, false, (object)rotationState, rotationOutputs);
+                rotationCache = rotationCache.Update(rotationKey, c.IsImmutable, false, rotationState, rotationOutputs);
             }
             else
                 rotationCache.Update(rotationKey, c.IsImmutable, false);
@@ -362,7 +362,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var paramsOutputs = paramsCache.Outputs;
             if (enabled || wasOpenInside || paramsCache.InputsChanged(paramsKey))
             {
-                var paramsState = VL.AppServices.CompilationHelper.Restore<__DJLcyez5LUWNYtSCwL9zpt>((object)paramsCache.State, c);
+                var paramsState = VL.AppServices.CompilationHelper.Restore<__DJLcyez5LUWNYtSCwL9zpt>(paramsCache.State, c);
                 if (paramsState == null)
                 {
                     paramsState = new __DJLcyez5LUWNYtSCwL9zpt();
@@ -405,7 +405,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 paramsState.__cp_L75unLksQDRQRp42nRHepA = paramsValues.Commit();
                 paramsState.__p_KwIfehL9aA4MmsTO04bUvW = paramsState.__p_KwIfehL9aA4MmsTO04bUvW.SetInput(paramsState.__cp_Q6HxhQkWUG7PPIMLoLIYzu).GetElementum(out var paramsElement);
                 paramsOutputs = (paramsElement, paramsState.__cp_L75unLksQDRQRp42nRHepA, paramsState.__cp_Nv2kcItCpozLiaPVU3c1Fi);
-                paramsCache = paramsCache.Update(paramsKey, c.IsImmutable, false, (object)paramsState, paramsOutputs);
+                paramsCache = paramsCache.Update(paramsKey, c.IsImmutable, false, paramsState, paramsOutputs);
             }
             else
                 paramsCache.Update(paramsKey, c.IsImmutable, false);
@@ -444,7 +444,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var materialOutputs = materialCache.Outputs;
             if (enabled || wasOpenInside || materialCache.InputsChanged(materialKey))
             {
-                var materialState = VL.AppServices.CompilationHelper.Restore<__NwpjpNs2hz7LwVbCDs6SDt>((object)materialCache.State, c);
+                var materialState = VL.AppServices.CompilationHelper.Restore<__NwpjpNs2hz7LwVbCDs6SDt>(materialCache.State, c);
                 if (materialState == null)
                 {
                     materialState = new __NwpjpNs2hz7LwVbCDs6SDt();
@@ -487,7 +487,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 materialState.__cp_KMfjjYcYEMILZENQUHCIbP = materialValues.Commit();
                 materialState.__p_Tz8S1yQlD7VMazMvWZIBcx = materialState.__p_Tz8S1yQlD7VMazMvWZIBcx.SetInput(materialState.__cp_PdiiqwyhK8CO5odLX3FCpa).GetElementum(out var materialElement);
                 materialOutputs = (materialElement, materialState.__cp_KMfjjYcYEMILZENQUHCIbP, materialState.__cp_GrqWsdo4CEjPrge6S1GbMk);
-                materialCache = materialCache.Update(materialKey, c.IsImmutable, false, (object)materialState, materialOutputs);
+                materialCache = materialCache.Update(materialKey, c.IsImmutable, false, materialState, materialOutputs);
             }
             else
                 materialCache.Update(materialKey, c.IsImmutable, false);
@@ -526,7 +526,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var fxOutputs = fxCache.Outputs;
             if (enabled || wasOpenInside || fxCache.InputsChanged(fxKey))
             {
-                var fxState = VL.AppServices.CompilationHelper.Restore<__TM7hjpXQXLyMbyB1btlRV9>((object)fxCache.State, c);
+                var fxState = VL.AppServices.CompilationHelper.Restore<__TM7hjpXQXLyMbyB1btlRV9>(fxCache.State, c);
                 if (fxState == null)
                 {
                     fxState = new __TM7hjpXQXLyMbyB1btlRV9();
@@ -569,7 +569,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 fxState.__cp_QdyIKVDduFwO8nwy9diC3c = fxValues.Commit();
                 fxState.__p_A1DMGNo729iOkqVd5R37jI = fxState.__p_A1DMGNo729iOkqVd5R37jI.SetInput(fxState.__cp_PrqUK0SOxHfNOKOIvFIeDQ).GetElementum(out var fxElement);
                 fxOutputs = (fxElement, fxState.__cp_QdyIKVDduFwO8nwy9diC3c, fxState.__cp_VpVQ7ijd9nfOSvnOuZNgfp);
-                fxCache = fxCache.Update(fxKey, c.IsImmutable, false, (object)fxState, fxOutputs);
+                fxCache = fxCache.Update(fxKey, c.IsImmutable, false, fxState, fxOutputs);
             }
             else
                 fxCache.Update(fxKey, c.IsImmutable, false);
@@ -609,7 +609,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var geometryOutputs = geometryCache.Outputs;
             if (geometryHovered || enabled || wasOpenInside || geometryCache.InputsChanged(geometryKey))
             {
-                var geometryState = VL.AppServices.CompilationHelper.Restore<__UXxbjJjL8eZOgUZuBcijdI>((object)geometryCache.State, c);
+                var geometryState = VL.AppServices.CompilationHelper.Restore<__UXxbjJjL8eZOgUZuBcijdI>(geometryCache.State, c);
                 if (geometryState == null)
                 {
                     geometryState = new __UXxbjJjL8eZOgUZuBcijdI();
@@ -625,7 +625,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 geometryState.__p_QOhjOCjTU0HQMZpTaqaezg = geometryState.__p_QOhjOCjTU0HQMZpTaqaezg.Update(0, __slot_Hoi9xtzbNGpOkVtHaixmkT.Count, out Spread<int> geometryEntries);
                 geometryState.__p_EeANi9DFADlPhipYsi89tR = geometryState.__p_EeANi9DFADlPhipYsi89tR.SetPositionSize(geometryKey.Item1, geometryKey.Item2, __v_DemwzF2NOk9QVs1lcYp0Oe).SetEntries(geometryEntries).SetEntriesLabel(__slot_Hoi9xtzbNGpOkVtHaixmkT).SetValue(0, false, false).SetExternalComponents(geometryState.__pin_group_Component_In_EeANi9DFADlPhipYsi89tR).Update().GetWidget(out var geometryElement).GetValue<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(out int geometryIndex);
                 geometryOutputs = (geometryElement, geometryIndex);
-                geometryCache = geometryCache.Update(geometryKey, c.IsImmutable, false, (object)geometryState, geometryOutputs);
+                geometryCache = geometryCache.Update(geometryKey, c.IsImmutable, false, geometryState, geometryOutputs);
             }
             else
                 geometryCache.Update(geometryKey, c.IsImmutable, false);
@@ -637,7 +637,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var widthOutputs = widthCache.Outputs;
             if (widthHovered || enabled || wasOpenInside || widthCache.InputsChanged(widthKey))
             {
-                var widthState = VL.AppServices.CompilationHelper.Restore<__PKFhc53Sii8OCPOY2KVoWD>((object)widthCache.State, c);
+                var widthState = VL.AppServices.CompilationHelper.Restore<__PKFhc53Sii8OCPOY2KVoWD>(widthCache.State, c);
                 if (widthState == null)
                 {
                     widthState = new __PKFhc53Sii8OCPOY2KVoWD();
@@ -651,7 +651,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 widthState.__pin_group_Component_In_IyRUHnWygdYMEQR6TntkFK = Build<IComponent_I>(widthState.__pin_group_Component_In_IyRUHnWygdYMEQR6TntkFK, widthStyleComponent, widthHover);
                 widthState.__p_IyRUHnWygdYMEQR6TntkFK = widthState.__p_IyRUHnWygdYMEQR6TntkFK.SetPositionSize(Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 49), __slot_GhGOLGydvqgLapb9qaoyUn * 0.5f, __v_GPos9q8jsMMOcHwkHQziiK).SetValue(512, false, false).SetExternalComponents(widthState.__pin_group_Component_In_IyRUHnWygdYMEQR6TntkFK).GetWidget(out var widthElement).GetValue(out int widthPixels);
                 widthOutputs = (widthElement, (float)widthPixels);
-                widthCache = widthCache.Update(widthKey, c.IsImmutable, false, (object)widthState, widthOutputs);
+                widthCache = widthCache.Update(widthKey, c.IsImmutable, false, widthState, widthOutputs);
             }
             else
                 widthCache.Update(widthKey, c.IsImmutable, false);
@@ -663,7 +663,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var heightOutputs = heightCache.Outputs;
             if (heightHovered || enabled || wasOpenInside || heightCache.InputsChanged(heightKey))
             {
-                var heightState = VL.AppServices.CompilationHelper.Restore<__OejX32wLoe2MOeqnxi3P6s>((object)heightCache.State, c);
+                var heightState = VL.AppServices.CompilationHelper.Restore<__OejX32wLoe2MOeqnxi3P6s>(heightCache.State, c);
                 if (heightState == null)
                 {
                     heightState = new __OejX32wLoe2MOeqnxi3P6s();
@@ -677,7 +677,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 heightState.__pin_group_Component_In_HXCWZzUQXqnPOlitbvZSF6 = Build<IComponent_I>(heightState.__pin_group_Component_In_HXCWZzUQXqnPOlitbvZSF6, heightStyleComponent, heightHover);
                 heightState.__p_HXCWZzUQXqnPOlitbvZSF6 = heightState.__p_HXCWZzUQXqnPOlitbvZSF6.SetPositionSize(Cell(__v_DnkRlGP1jOXPZqc6o5rwzD, 51), __slot_GhGOLGydvqgLapb9qaoyUn * 0.5f, __v_GPos9q8jsMMOcHwkHQziiK).SetValue(512, false, false).SetExternalComponents(heightState.__pin_group_Component_In_HXCWZzUQXqnPOlitbvZSF6).GetWidget(out var heightElement).GetValue(out int heightPixels);
                 heightOutputs = (heightElement, (float)heightPixels);
-                heightCache = heightCache.Update(heightKey, c.IsImmutable, false, (object)heightState, heightOutputs);
+                heightCache = heightCache.Update(heightKey, c.IsImmutable, false, heightState, heightOutputs);
             }
             else
                 heightCache.Update(heightKey, c.IsImmutable, false);
@@ -689,7 +689,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var saveOutputs = saveCache.Outputs;
             if (saveHovered || enabled || wasOpenInside || saveCache.InputsChanged(saveKey))
             {
-                var saveState = VL.AppServices.CompilationHelper.Restore<__Gontmwa8f57QQPL4p0y3VG>((object)saveCache.State, c);
+                var saveState = VL.AppServices.CompilationHelper.Restore<__Gontmwa8f57QQPL4p0y3VG>(saveCache.State, c);
                 if (saveState == null)
                 {
                     saveState = new __Gontmwa8f57QQPL4p0y3VG();
@@ -703,7 +703,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 saveState.__pin_group_Component_In_SISj4HnEoj8Ps8EPlXMACk = Build<IComponent_I>(saveState.__pin_group_Component_In_SISj4HnEoj8Ps8EPlXMACk, saveStyleComponent, saveHover);
                 saveState.__p_SISj4HnEoj8Ps8EPlXMACk = saveState.__p_SISj4HnEoj8Ps8EPlXMACk.SetPositionSize(__v_TptzGm4dpTsPMfxmmfLpvc, __v_Ad0ikMKS9oPLmBR2hTaINw, __v_KQGUXyv2qDePmRCcauUhrF).SetDisplayText("SAVE").SetExternalComponents(saveState.__pin_group_Component_In_SISj4HnEoj8Ps8EPlXMACk).GetOutput(out var saveElement).GetValue(out bool savePressed);
                 saveOutputs = (saveElement, savePressed);
-                saveCache = saveCache.Update(saveKey, c.IsImmutable, false, (object)saveState, saveOutputs);
+                saveCache = saveCache.Update(saveKey, c.IsImmutable, false, saveState, saveOutputs);
             }
             else
                 saveCache.Update(saveKey, c.IsImmutable, false);
@@ -715,7 +715,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var previewOutputs = previewCache.Outputs;
             if (previewHovered || enabled || wasOpenInside || previewCache.InputsChanged(previewKey))
             {
-                var previewState = VL.AppServices.CompilationHelper.Restore<__N0VTw7VgaepPzZwobhBpH9>((object)previewCache.State, c);
+                var previewState = VL.AppServices.CompilationHelper.Restore<__N0VTw7VgaepPzZwobhBpH9>(previewCache.State, c);
                 if (previewState == null)
                 {
                     previewState = new __N0VTw7VgaepPzZwobhBpH9();
@@ -729,7 +729,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 previewState.__pin_group_Component_In_EqyQWGFSUSgLrn6bKWb5Rp = Build<IComponent_I>(previewState.__pin_group_Component_In_EqyQWGFSUSgLrn6bKWb5Rp, previewStyleComponent, previewHover);
                 previewState.__p_EqyQWGFSUSgLrn6bKWb5Rp = previewState.__p_EqyQWGFSUSgLrn6bKWb5Rp.SetPositionSize(__v_TptzGm4dpTsPMfxmmfLpvc + __v_OhQwSuS5tvSPWuf8pdza3C * 0.25f, __v_Ad0ikMKS9oPLmBR2hTaINw, __v_TY8ZC7jczGRNBF1o7JReaz).SetDisplayText("PREVIEW").SetValue(__slot_D7AvUD54DunPavJZl4vMIJ, false, false).SetExternalComponents(previewState.__pin_group_Component_In_EqyQWGFSUSgLrn6bKWb5Rp).GetOutput(out var previewElement).GetValue(out bool previewOn);
                 previewOutputs = (previewElement, previewOn);
-                previewCache = previewCache.Update(previewKey, c.IsImmutable, false, (object)previewState, previewOutputs);
+                previewCache = previewCache.Update(previewKey, c.IsImmutable, false, previewState, previewOutputs);
             }
             else
                 previewCache.Update(previewKey, c.IsImmutable, false);
@@ -772,7 +772,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var creatorOutputs = creatorCache.Outputs;
             if (enabled || wasOpenInside || creatorCache.InputsChanged(creatorKey))
             {
-                var creatorState = VL.AppServices.CompilationHelper.Restore<__VZZQs9ajfL6LcKelthWFhh>((object)creatorCache.State, c);
+                var creatorState = VL.AppServices.CompilationHelper.Restore<__VZZQs9ajfL6LcKelthWFhh>(creatorCache.State, c);
                 if (creatorState == null)
                 {
                     creatorState = new __VZZQs9ajfL6LcKelthWFhh();
@@ -782,7 +782,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                     creatorState = new __VZZQs9ajfL6LcKelthWFhh(creatorState);
                 creatorState.__p_GtzODvEgFU6NCkLTiFSATS = creatorState.__p_GtzODvEgFU6NCkLTiFSATS.Update(newTextureSizepx, sourceData, geometryOutputs.Item2, materialOutputs.Item2, fxOutputs.Item2, picPath, out Entity layer, out Texture sourceTexture, out Spread<string> sourceParameterNames, out Spread<string> newMaterialNames, out Spread<Texture> maps, out newSelectedFXname, out newSelectedFxParamNames, out Material material);
                 creatorOutputs = (layer, sourceTexture, sourceParameterNames, newMaterialNames, maps, ProjectName_In, Build<string>(null, SytemPath_In), material);
-                creatorCache = creatorCache.Update(creatorKey, c.IsImmutable, false, (object)creatorState, creatorOutputs);
+                creatorCache = creatorCache.Update(creatorKey, c.IsImmutable, false, creatorState, creatorOutputs);
             }
             else
                 creatorCache.Update(creatorKey, c.IsImmutable, false);
@@ -798,7 +798,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var sceneOutputs = sceneCache.Outputs;
             if (enabled || previewOutputs.Item2 || sceneCache.InputsChanged(sceneKey))
             {
-                var sceneState = VL.AppServices.CompilationHelper.Restore<__FHXreTA5yr3LqqlmwUZFJp>((object)sceneCache.State, c);
+                var sceneState = VL.AppServices.CompilationHelper.Restore<__FHXreTA5yr3LqqlmwUZFJp>(sceneCache.State, c);
                 if (sceneState == null)
                 {
                     sceneState = new __FHXreTA5yr3LqqlmwUZFJp();
@@ -851,7 +851,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 sceneState.__p_Hwn3P3ABmFjPXY5SgC4rM6 = sceneState.__p_Hwn3P3ABmFjPXY5SgC4rM6.SetPositionSize(__v_DsWhzZdYiv0LCD8pofgUNM, __v_TStPVIN7XA2PucmCvqczbT, __v_UysRCswBLCiOQlnvCtJ1AR).SetImage(previewImage, __v_Ex7FM2KCpWENhUiHvbnUY5).SetExternalComponents(sceneState.__pin_group_Component_In_Hwn3P3ABmFjPXY5SgC4rM6).GetWidget(out var previewImageElement);
                 sceneState.__p_FMCh4VvsBLlLAvic1p1dgq = sceneState.__p_FMCh4VvsBLlLAvic1p1dgq.SetPositionSize(__v_DsWhzZdYiv0LCD8pofgUNM - new Vector2(0f, __v_TStPVIN7XA2PucmCvqczbT.Y), __v_UquAvoXNX2JPjM1YfFuUzl, __v_SDUHSrbq5vELBEk8J7keze).SetImage(sourceImage, __v_NP6LpT3qp2XOAAv92p5O5k).GetWidget(out var sourceImageElement);
                 sceneOutputs = (previewImageElement, sourceImageElement, previewTexture);
-                sceneCache = sceneCache.Update(sceneKey, c.IsImmutable, false, (object)sceneState, sceneOutputs);
+                sceneCache = sceneCache.Update(sceneKey, c.IsImmutable, false, sceneState, sceneOutputs);
             }
             else
                 sceneCache.Update(sceneKey, c.IsImmutable, false);

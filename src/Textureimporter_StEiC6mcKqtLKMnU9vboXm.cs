@@ -136,9 +136,9 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		// Frac splits setValue into a whole part and a fraction. Only the whole part, setIndex, is
 		// used; setFraction is discarded.
 		_CoreLibBasics_.Primitive.Float32._Operations_.Frac(setValue, out int setIndex, out float setFraction);
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)setIndex, out string setIndexText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(setIndex, out string setIndexText);
 
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string metallicCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string metallicCountText);
 		// The prefix is the set index text followed by the raw count text, with no separator. For
 		// setIndex 2 and fileCount 20 the prefix is "220".
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, metallicCountText, out string metallicNumber);
@@ -164,7 +164,7 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", metallicStem, out string metallicFileRelative);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(metallicFolder, metallicFileRelative, out string metallicTargetBase);
 
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string albedoCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string albedoCountText);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, albedoCountText, out string albedoNumber);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(albedoNumber, textureName, out string albedoStem);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", albedoStem, out string albedoFileRelative);
@@ -191,7 +191,7 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		string roughnessSuffix = "Roughness";
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(materialFolder, roughnessSuffix, out string roughnessRelative);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Stringpath_In, roughnessRelative, out string roughnessFolder);
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string roughnessCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string roughnessCountText);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, roughnessCountText, out string roughnessNumber);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(roughnessNumber, textureName, out string roughnessStem);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", roughnessStem, out string roughnessFileRelative);
@@ -206,7 +206,7 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		string normalSuffix = "Normal";
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(materialFolder, normalSuffix, out string normalRelative);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Stringpath_In, normalRelative, out string normalFolder);
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string normalCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string normalCountText);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, normalCountText, out string normalNumber);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(normalNumber, textureName, out string normalStem);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", normalStem, out string normalFileRelative);
@@ -221,7 +221,7 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		string heightSuffix = "Height";
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(materialFolder, heightSuffix, out string heightRelative);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Stringpath_In, heightRelative, out string heightFolder);
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string heightCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string heightCountText);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, heightCountText, out string heightNumber);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(heightNumber, textureName, out string heightStem);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", heightStem, out string heightFileRelative);
@@ -236,7 +236,7 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		string aoSuffix = "AO";
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(materialFolder, aoSuffix, out string aoRelative);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Stringpath_In, aoRelative, out string aoFolder);
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string aoCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string aoCountText);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, aoCountText, out string aoNumber);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(aoNumber, textureName, out string aoStem);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", aoStem, out string aoFileRelative);
@@ -251,7 +251,7 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		string emissiveSuffix = "Emissive";
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(materialFolder, emissiveSuffix, out string emissiveRelative);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Stringpath_In, emissiveRelative, out string emissiveFolder);
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string emissiveCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string emissiveCountText);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, emissiveCountText, out string emissiveNumber);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(emissiveNumber, textureName, out string emissiveStem);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", emissiveStem, out string emissiveFileRelative);
@@ -266,7 +266,7 @@ public sealed class Textureimporter_StEiC6mcKqtLKMnU9vboXm : VL.Core.PatchedObje
 		string previewSuffix = "Preview";
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(materialFolder, previewSuffix, out string previewRelative);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Stringpath_In, previewRelative, out string previewFolder);
-		_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)fileCount, out string previewCountText);
+		_CoreLibBasics_.Primitive.Object._Operations_.ToString(fileCount, out string previewCountText);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(setIndexText, previewCountText, out string previewNumber);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(previewNumber, textureName, out string previewStem);
 		_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", previewStem, out string previewFileRelative);

@@ -100,7 +100,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_ {
         // result depends on the object equality that Path itself provides.
         public void OperatorEquals(VL.Lib.IO.Path Input_In, VL.Lib.IO.Path Input_2_In, out bool Result_Out) {
             bool c;
-            _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals((object)Input_In, (object)Input_2_In, out c);
+            _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals(Input_In, Input_2_In, out c);
             Result_Out = c;
         }
         public void CreateDefault(out VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> Output_Out) {

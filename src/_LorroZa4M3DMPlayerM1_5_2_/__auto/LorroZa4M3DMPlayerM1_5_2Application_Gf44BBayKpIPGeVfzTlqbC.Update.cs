@@ -122,7 +122,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                     projectCacheState.__p_JVnIrn8JRbhLCbi8pU1gyQ = projectPlayer;
                 }
                 projectCacheOutputs = ValueTuple.Create(playerParameters, playerReaded, playerWalls, playerModelFiles, playerCams, playerRendering, playerHDRIPath);
-                projectCache = projectCache.Update(projectCacheInputs, context.IsImmutable, false, (object)projectCacheState, projectCacheOutputs);
+                projectCache = projectCache.Update(projectCacheInputs, context.IsImmutable, false, projectCacheState, projectCacheOutputs);
             }
             else
             {
@@ -804,7 +804,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                     objectsState = nextObjectsState;
                 }
                 objectsCacheOutputs = ValueTuple.Create(objectsState.__cp_NhNCzzdy2T1OWQCTzsXk59, objectsState.__cp_R0xwNlEXN1ZL3iFfe9Cpfx, objectsState.__cp_V26lhl9fPpqMKWE2NkaELX, objectsState.__cp_M1eldxTk9GqNOFLQ4DbEpq, objectsState.__cp_QJzoRtEgxTEOidQ0CrFRHH);
-                objectsCache = objectsCache.Update(objectsCacheInputs, context.IsImmutable, false, (object)objectsState, objectsCacheOutputs);
+                objectsCache = objectsCache.Update(objectsCacheInputs, context.IsImmutable, false, objectsState, objectsCacheOutputs);
             }
             else
             {
@@ -867,7 +867,7 @@ namespace _LorroZa4M3DMPlayerM1_5_2_.__auto
                 var nextHdriState = context.IsImmutable ? new __G7hyL9IK8YxQCh3BISqVJU(hdriState) : hdriState;
                 nextHdriState.__cp_GT10iINR2fmLCisulfTY2N = isPicture;
                 hdriCacheOutputs = ValueTuple.Create(pictures);
-                hdriCache = hdriCache.Update(hdriCacheInputs, context.IsImmutable, false, (object)nextHdriState, hdriCacheOutputs);
+                hdriCache = hdriCache.Update(hdriCacheInputs, context.IsImmutable, false, nextHdriState, hdriCacheOutputs);
             }
             else
             {
