@@ -405,7 +405,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         public void Dispose()
         {
             try { } finally {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_G2cjKT7ShY2LXyUrejgiKh);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_G2cjKT7ShY2LXyUrejgiKh);
                 
             }
         }

@@ -282,13 +282,13 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			}
 			finally
 			{
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_FwOAu2L79TmNCwiNgtB1uW);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DkzxttIG6xNNj29FtYTIbb);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_K1LDpHmGFNEPDLz1utme3r);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_UrCMGvOdXmeNdloALAi2U3);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DZKY3GKOqOMQFiFPGUm861);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Pa0JNiVWA2WPheXxZ3Zddg);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JQ1sGUse4TBLnzYS0oHGBw);
+				CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_FwOAu2L79TmNCwiNgtB1uW);
+				CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DkzxttIG6xNNj29FtYTIbb);
+				CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_K1LDpHmGFNEPDLz1utme3r);
+				CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_UrCMGvOdXmeNdloALAi2U3);
+				CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DZKY3GKOqOMQFiFPGUm861);
+				CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Pa0JNiVWA2WPheXxZ3Zddg);
+				CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JQ1sGUse4TBLnzYS0oHGBw);
 			}
 		}
 

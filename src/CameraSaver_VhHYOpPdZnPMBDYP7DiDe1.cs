@@ -57,7 +57,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
                 __p_MsQDQG8LL1XMUktAuR1QCl = other.__p_MsQDQG8LL1XMUktAuR1QCl;
             }
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MsQDQG8LL1XMUktAuR1QCl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MsQDQG8LL1XMUktAuR1QCl);
             }
         }
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EKaxnpfvtpUM8xh9SacZ1z", PersistentId = "LfXAA9VOomxPCmibrujz6K", Name = "Update")]
@@ -220,8 +220,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
         public void Dispose() {
             try {
             } finally {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DlHXhdLGDnsPPyvFTNUzmi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TcinA8XjdjENoA45wVTkkB);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DlHXhdLGDnsPPyvFTNUzmi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TcinA8XjdjENoA45wVTkkB);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Too4sWie5pGLhY7KwZyqes);
             }
         }

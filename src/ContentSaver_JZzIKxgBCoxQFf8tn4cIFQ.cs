@@ -93,7 +93,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DE8dcAGQk3FPX5ftyYmTCT);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DE8dcAGQk3FPX5ftyYmTCT);
             }
         }
         
@@ -440,8 +440,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             finally
             {
-                CompilationHelper.ShieldedDisposeForManagedFields(__p_G2x3Sc9eZfAL5OCVuDRr5w);
-                CompilationHelper.ShieldedDisposeForManagedFields(__p_Mh7AS9RK59CNiKdo06tEkT);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_G2x3Sc9eZfAL5OCVuDRr5w);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Mh7AS9RK59CNiKdo06tEkT);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_NRPs7rANGZuMkoByPO78Qo);
             }
         }

@@ -205,40 +205,40 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // styles, group and first dropdown. Caches and loop state come last. Each field is
                 // passed on its own, so a new child field needs its own line here or it is never
                 // released.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hzy2DUk4UuXQXdpRb8i5iA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CgS2oHzA2Q5LlLQvZEDlx4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PHTrOZaiWe3NJKVrA2SYmk);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GjER1Pfnd2rLduul7QlLyD);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JTIUgLjKC4tPWmm8XlYjax);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UjzbLg48qscMEyPzR4QPEh);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IB3I8NEX6SfPh7N5JNlLdE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q8Asmzmz8euMA68s5bCYS2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NDIt6DX6WPRQB6dZ9e9ZtE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JL4xFQN3u4qPsYbCtATFeG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VaujTyVs2WsNE9Paub1dWi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HDxI6YRbOaNL3opaZl4QfY);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EMHsRm7wmUuL6bCnV7gnvX);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F3zdqPCmjsBNXMrE2TafhG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TmpoF28u0XOOUdrf61V2q8);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_STTXHpR8zVSNYnqv4LQei7);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JdcErZDm7DHOoEkbqHIFp3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NmMKZvQZX7NOzQrAyIle3Q);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Hzy2DUk4UuXQXdpRb8i5iA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CgS2oHzA2Q5LlLQvZEDlx4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PHTrOZaiWe3NJKVrA2SYmk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GjER1Pfnd2rLduul7QlLyD);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JTIUgLjKC4tPWmm8XlYjax);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UjzbLg48qscMEyPzR4QPEh);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IB3I8NEX6SfPh7N5JNlLdE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q8Asmzmz8euMA68s5bCYS2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NDIt6DX6WPRQB6dZ9e9ZtE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JL4xFQN3u4qPsYbCtATFeG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VaujTyVs2WsNE9Paub1dWi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HDxI6YRbOaNL3opaZl4QfY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EMHsRm7wmUuL6bCnV7gnvX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_F3zdqPCmjsBNXMrE2TafhG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TmpoF28u0XOOUdrf61V2q8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_STTXHpR8zVSNYnqv4LQei7);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JdcErZDm7DHOoEkbqHIFp3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NmMKZvQZX7NOzQrAyIle3Q);
                 // Caches and loop fields hold null until something fills them. They are still
                 // passed here, so this teardown path must tolerate null.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_H5c2U2ZsE9JOghJmbpGieX);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_TjTlmxRPDPlPtosEHvPPtQ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_IXohvrGjfbYLrkBE9jxmA9);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_DbzkM99Y25wP5bMmLgz2FN);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_TxN9XWf8kE3Lp7c8vrmB8t);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_JfokUSUgVQZMUgNUQpRbCQ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_Rfz8y4iiTzTMXsp3IJfnTl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_HWpE5Z1aE8WLBCGZ2oLHbK);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_OU1WhWPw4i9OmInrSZZTEt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_CUSKUgcUWcEOo7MrXrOjcN);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_HK1hGYwLJKONHrYRKickZs);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_JmdfeDvHRfqLeyJiHWR6MG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_NIiYSDxlLU2Obs3EqTIE5G);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_D2A8LZPsKtGQH9IUBQ3F0t);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_H5c2U2ZsE9JOghJmbpGieX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_TjTlmxRPDPlPtosEHvPPtQ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_IXohvrGjfbYLrkBE9jxmA9);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_DbzkM99Y25wP5bMmLgz2FN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_TxN9XWf8kE3Lp7c8vrmB8t);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_JfokUSUgVQZMUgNUQpRbCQ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_Rfz8y4iiTzTMXsp3IJfnTl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_HWpE5Z1aE8WLBCGZ2oLHbK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_OU1WhWPw4i9OmInrSZZTEt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_CUSKUgcUWcEOo7MrXrOjcN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_HK1hGYwLJKONHrYRKickZs);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_JmdfeDvHRfqLeyJiHWR6MG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_NIiYSDxlLU2Obs3EqTIE5G);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_D2A8LZPsKtGQH9IUBQ3F0t);
             }
         }
         void global::System.IDisposable.Dispose()

@@ -70,10 +70,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 				// than stopping the rest. The group goes first, ahead of the rectangle, local
 				// style and label, which is the reverse of the order they hold each other's
 				// inputs.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NL3LcN5h59wNFbJ2HBBKnE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KkvImsFlEANPcoOBfpg1Ii);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KMvsjPqsMYkLWtyrjpZqeT);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NUBg7OcH1H4LbOyhKFnn9H);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NL3LcN5h59wNFbJ2HBBKnE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KkvImsFlEANPcoOBfpg1Ii);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KMvsjPqsMYkLWtyrjpZqeT);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NUBg7OcH1H4LbOyhKFnn9H);
             }
         }
         
@@ -117,8 +117,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QvawIJ3cdmzQL9KrwfvPyZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UIIemi8ykJWM58kvShgTIJ);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QvawIJ3cdmzQL9KrwfvPyZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UIIemi8ykJWM58kvShgTIJ);
             }
         }
         
@@ -161,8 +161,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Eaf9uzp9TwbN8MJ8Dv7UC5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D9TrokjI6eoP5WI7x0vxYN);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Eaf9uzp9TwbN8MJ8Dv7UC5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D9TrokjI6eoP5WI7x0vxYN);
             }
         }
         
@@ -202,8 +202,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LbHODWxncUtPhmhbMRifGf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AW1Qb0S7wpNQESj549W6TX);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LbHODWxncUtPhmhbMRifGf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AW1Qb0S7wpNQESj549W6TX);
             }
         }
         
@@ -263,10 +263,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N3E7sbCKBeWMVhDx3pJ3sG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PmzY5rkreESNgNJNR6IVDE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SADajkXf1XjMGme7uURYeb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ChMvaMP2fdDQKbTSOdSDd3);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N3E7sbCKBeWMVhDx3pJ3sG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PmzY5rkreESNgNJNR6IVDE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SADajkXf1XjMGme7uURYeb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ChMvaMP2fdDQKbTSOdSDd3);
             }
         }
         
@@ -305,9 +305,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NHUrHJ2dPaqNalwPgzhfWw);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_L9x98gASk00PZVZq16myLU);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_K9sYeUYjHDRLGMm7d9CUm9);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NHUrHJ2dPaqNalwPgzhfWw);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_L9x98gASk00PZVZq16myLU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_K9sYeUYjHDRLGMm7d9CUm9);
             }
         }
         
@@ -347,8 +347,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OvlQku1gkuLPFbw1CMLs4N);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LyvmRlU5kCcN5Z03EHCXMx);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OvlQku1gkuLPFbw1CMLs4N);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LyvmRlU5kCcN5Z03EHCXMx);
             }
         }
         
@@ -390,8 +390,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_S7YgzS0djxEM0FNHK9v08T);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VhUXlc24SZWMCVChsk6CpA);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_S7YgzS0djxEM0FNHK9v08T);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VhUXlc24SZWMCVChsk6CpA);
             }
         }
         
@@ -434,8 +434,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TOW8BlidcUkPclkQg3TUN5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JHmkT1mzF7DPDmKo7VjNNH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TOW8BlidcUkPclkQg3TUN5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JHmkT1mzF7DPDmKo7VjNNH);
             }
         }
     }

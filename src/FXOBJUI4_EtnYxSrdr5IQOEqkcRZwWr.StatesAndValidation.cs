@@ -36,8 +36,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 // The widget is disposed before its local style; each call is shielded, so a
                 // failure on one does not stop the other from being disposed.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EOSPLBuweBMQVdUasfWFar);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FlCmvsFY7OpPfkVLIHgNqc);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EOSPLBuweBMQVdUasfWFar);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FlCmvsFY7OpPfkVLIHgNqc);
             }
 
             [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Design", "CA1034: Nested types should not be visible")]
@@ -87,8 +87,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             void global::System.IDisposable.Dispose()
             {
                 // Widget first, then its style, each disposal shielded from the other's failure.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_A0oyB2JzLCoP9lPyuIrxwA);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SBSrTGFSy2zOdNgQymrWRv);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_A0oyB2JzLCoP9lPyuIrxwA);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SBSrTGFSy2zOdNgQymrWRv);
             }
 
             [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Design", "CA1034: Nested types should not be visible")]
@@ -121,7 +121,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_I5zfexUZCcgOCQeUI0HO4E);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_I5zfexUZCcgOCQeUI0HO4E);
             }
 
             [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Design", "CA1034: Nested types should not be visible")]

@@ -334,8 +334,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 // Each Dir node is disposed through the shielded helper, so a failure in one still
                 // lets the other be disposed.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_O5doJpfdTLlMIor9nUIigd);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RKj78drGlaHPZhDex1TQC1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_O5doJpfdTLlMIor9nUIigd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RKj78drGlaHPZhDex1TQC1);
             }
 
         }

@@ -8,8 +8,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 // The second field is released after the first. Keep this order unless the two
                 // parts are known not to depend on each other.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ar6UkWHRmOiQDsFLmLiNQE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CFfzI3FXjzuPguZ1AQcQnb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ar6UkWHRmOiQDsFLmLiNQE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CFfzI3FXjzuPguZ1AQcQnb);
             }
         }
 
@@ -56,8 +56,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T7n8kK7eqM7PkJ8VHONoSG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IxloebE8VaqPDMImmXYI0Y);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T7n8kK7eqM7PkJ8VHONoSG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IxloebE8VaqPDMImmXYI0Y);
             }
         }
 
@@ -97,8 +97,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F1ZZhUwaw2KMnFuWqJZBAr);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HUz1k8MaSx1PrUUlNYs3aN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_F1ZZhUwaw2KMnFuWqJZBAr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HUz1k8MaSx1PrUUlNYs3aN);
             }
         }
 
@@ -132,8 +132,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KZBMf7e3dmePnOF65qXDWR);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Kwj8QPa2y3WMkPitBazB4L);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KZBMf7e3dmePnOF65qXDWR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Kwj8QPa2y3WMkPitBazB4L);
             }
         }
     }

@@ -60,8 +60,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             void System.IDisposable.Dispose() {
                 // The widget is released before its local style, matching the order in which the
                 // fields are declared. Keep this order if fields are added.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_K4rjT4ysFl3OFEFVmjkGLV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GhqLpyRRMAJOe6nQvFEuex);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_K4rjT4ysFl3OFEFVmjkGLV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GhqLpyRRMAJOe6nQvFEuex);
             }
         }
 
@@ -111,10 +111,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// children are owned by their own holder classes.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UVIlRKrGQIWNFzX1KteW0o);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UVIlRKrGQIWNFzX1KteW0o);
                 // The lifetime manager is released after the group it sits beside. A new managed
                 // field needs its own call here, or it will not be released with the panel.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_RGf4Pb09p9sLRMHZ48JjXm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_RGf4Pb09p9sLRMHZ48JjXm);
             }
         }
 
@@ -153,8 +153,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// Releases the text widget, then its style. The spreads are left to their producer.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_M3MPwGMNYodLsD87UslC3J);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EdyTXnWQ8lbQRXhuxJMoUI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_M3MPwGMNYodLsD87UslC3J);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EdyTXnWQ8lbQRXhuxJMoUI);
             }
         }
 
@@ -187,7 +187,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// covers it. The style-rule spread is not disposed.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_A5rYzcUtJtrL9ZBAF2OYhR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_A5rYzcUtJtrL9ZBAF2OYhR);
             }
         }
 
@@ -223,8 +223,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// Releases the toggle, then its style. The two spreads are not disposed.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KTdLqiga5rELBzFDcDAKG8);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E48yuZYhGSANrZbxHNseu9);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KTdLqiga5rELBzFDcDAKG8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E48yuZYhGSANrZbxHNseu9);
             }
         }
 
@@ -260,8 +260,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// Releases this switch's toggle, then its style.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PuTFX9qW5HnMpwcFFQga9p);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QTJiIQ8WvSdOmdGcEJPIwz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PuTFX9qW5HnMpwcFFQga9p);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QTJiIQ8WvSdOmdGcEJPIwz);
             }
         }
 
@@ -297,8 +297,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// Releases the value widget, then its style.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ep52W3dOwSnOlEjT1dvLbE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OzezNFZCy5LPgpMPiVP0PE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ep52W3dOwSnOlEjT1dvLbE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OzezNFZCy5LPgpMPiVP0PE);
             }
         }
 
@@ -333,8 +333,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// Releases this vector widget, then its style.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_K7DECnfYoYEOjYt6tUzqFm);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KihErPsVEA6Pk3FRrZUGrP);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_K7DECnfYoYEOjYt6tUzqFm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KihErPsVEA6Pk3FRrZUGrP);
             }
         }
 
@@ -369,8 +369,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// Releases this vector widget, then its style.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VQ8AT80ZfdON3IsfVYhQuw);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TxhqyFrQbDON6hRDr3oTAw);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VQ8AT80ZfdON3IsfVYhQuw);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TxhqyFrQbDON6hRDr3oTAw);
             }
         }
 
@@ -405,8 +405,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// Releases this vector widget, then its style.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OWP7nHYFcRFMgJDBil7Lf3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TUlD1MXmbifOi3zUOVaqDl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OWP7nHYFcRFMgJDBil7Lf3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TUlD1MXmbifOi3zUOVaqDl);
             }
         }
 
@@ -447,8 +447,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             /// them.
             /// </summary>
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DYs1fSCs7CkOTB7P5X05b1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q2gLDy6DKnnNYzMH7FEOQk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DYs1fSCs7CkOTB7P5X05b1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q2gLDy6DKnnNYzMH7FEOQk);
             }
         }
     }

@@ -20,25 +20,25 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // Each field is cast to object before the helper sees it. That way one helper call
                 // serves every field type, and the order of these calls is the order in which the
                 // fields are released.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UK1AsxKXkIAN6W22TNKTPo);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_S2F1ahkI9zdPX5M44Bfi15);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D8I1zL7DrNEMMsoot1Jwu6);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RZqkiNq5Jm9M97lvfvTJnj);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JZgF65rdYiBMDi2cipEPC1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_S4403qtP6KYQYtogmCvN0U);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MEooxkEEd1cMDl6rM6wZ46);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N4TB4BSW4OwQQ6pGQkczSY);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Pg5brOIkv8rMAN1MI16PKK);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RpUhkYrMik7Loa6jtSgG7K);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QVrV44EM71hMzg74QASUKE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RoN7ZwtuzicMAW8dF9fs2o);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AuSTYIcpYYYQWrPAnksChc);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QArqcXmNSMGOCP13WokOut);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TfFOKIPsm8TN1zE5rh6E4f);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KDCL32kqOK1MGH99SOF8r6);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ca3oH1s8sCYOflCNZw5wll);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VkisR42xUUIOx9xBbsV5DO);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GkohvG3nUVvOfDg5Ufcg9W);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UK1AsxKXkIAN6W22TNKTPo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_S2F1ahkI9zdPX5M44Bfi15);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D8I1zL7DrNEMMsoot1Jwu6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RZqkiNq5Jm9M97lvfvTJnj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JZgF65rdYiBMDi2cipEPC1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_S4403qtP6KYQYtogmCvN0U);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MEooxkEEd1cMDl6rM6wZ46);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N4TB4BSW4OwQQ6pGQkczSY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Pg5brOIkv8rMAN1MI16PKK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RpUhkYrMik7Loa6jtSgG7K);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QVrV44EM71hMzg74QASUKE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RoN7ZwtuzicMAW8dF9fs2o);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AuSTYIcpYYYQWrPAnksChc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QArqcXmNSMGOCP13WokOut);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TfFOKIPsm8TN1zE5rh6E4f);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KDCL32kqOK1MGH99SOF8r6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ca3oH1s8sCYOflCNZw5wll);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VkisR42xUUIOx9xBbsV5DO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GkohvG3nUVvOfDg5Ufcg9W);
             }
         }
 
@@ -111,8 +111,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 // Shielded, so a failure while releasing the dialog still lets the style be
                 // released below.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DpFRjAvcPoRPj2vP8aQqQN);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IAkxabblaC5MCjsRUo2Bsv);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DpFRjAvcPoRPj2vP8aQqQN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IAkxabblaC5MCjsRUo2Bsv);
             }
         }
 
@@ -157,8 +157,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QA6FQakdhdjN0jYjTmYxR0);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IG53TiYOFp7Oqz7Dz6RIDb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QA6FQakdhdjN0jYjTmYxR0);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IG53TiYOFp7Oqz7Dz6RIDb);
             }
         }
 
@@ -199,8 +199,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IR9kEjtBaSYPbMtHuOOLMF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UvaHWNwk1JKL2FAdifeyJy);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IR9kEjtBaSYPbMtHuOOLMF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UvaHWNwk1JKL2FAdifeyJy);
             }
         }
 
@@ -236,8 +236,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Tt8Ndt0UHWXNIoDG78mrCI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Tvv2HYogWoFLP6MZMq08zt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Tt8Ndt0UHWXNIoDG78mrCI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Tvv2HYogWoFLP6MZMq08zt);
             }
         }
 
@@ -273,8 +273,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VB0S4vh3rp0NHGSnrQGuqS);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DtlThN6lgRQOlPP5HaGJDi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VB0S4vh3rp0NHGSnrQGuqS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DtlThN6lgRQOlPP5HaGJDi);
             }
         }
 
@@ -310,8 +310,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Co1V6zjKKGkMSeJhmLK8jO);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JjDYgkbfrzQMvyrJh4Ldbg);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Co1V6zjKKGkMSeJhmLK8jO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JjDYgkbfrzQMvyrJh4Ldbg);
             }
         }
 
@@ -348,8 +348,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D286MuCfB9TPCmiTEFJLWi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SBXASdNhqxaPoY0NtA8MtS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D286MuCfB9TPCmiTEFJLWi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SBXASdNhqxaPoY0NtA8MtS);
             }
         }
 
@@ -390,8 +390,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NAnZkxmxjnRMOZbiiLCz0I);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SHZ5TMSojdPP3QFs5nLySa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NAnZkxmxjnRMOZbiiLCz0I);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SHZ5TMSojdPP3QFs5nLySa);
             }
         }
 
@@ -423,8 +423,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EUmJm057JURN7LsXt7UtXk);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PyvzMvZP5fkNWFfaBGSmmY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EUmJm057JURN7LsXt7UtXk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PyvzMvZP5fkNWFfaBGSmmY);
             }
         }
 
@@ -455,8 +455,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Rb9qK0whfohL6fGHCvbXb4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Okwbmlpv3D8MRakR3O94KR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Rb9qK0whfohL6fGHCvbXb4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Okwbmlpv3D8MRakR3O94KR);
             }
         }
 

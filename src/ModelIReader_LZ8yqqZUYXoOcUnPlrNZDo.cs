@@ -476,7 +476,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			}
 			finally
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LNxC22CXEAUL4OX4jfPidz);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LNxC22CXEAUL4OX4jfPidz);
 				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_CH9YHe3lpR3LhPY65r6MFj);
 			}
 		}
@@ -617,22 +617,22 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 			/// </summary>
 			void System.IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Pd1rNXZ2EzeMYScq70zJG0);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OxUvnjLdlQlPx04vJQMk5F);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N3xY51hEWNzLGjJKrbaEeI);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QFYqMdhtaHnL8ZZlpAAy8M);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ELS9ctzSLTBMYtCJ4iHCrr);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EpNPGHE6lp6NeO2TVABNYW);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DQM0Ky3cOiHQCurit5TEhf);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VGL9g2it15sO1G6e5xXrpX);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PSt3scWhumINADL3g0WPzT);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_POdHN21EnB2Lm1eGiMqS1F);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CUO7UH84FbDNjoDYntCjC4);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F244qM9TCITLW0LpBpAjJf);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Mt3O06jnDvgLoB9OgVtwMS);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QJUpsImjHF0MF3403X1sRw);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_L3hMK0YaIF9O0ycLWRYWhI);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HjtDTCx0IC9PZjAKE38bmh);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Pd1rNXZ2EzeMYScq70zJG0);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OxUvnjLdlQlPx04vJQMk5F);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N3xY51hEWNzLGjJKrbaEeI);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QFYqMdhtaHnL8ZZlpAAy8M);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ELS9ctzSLTBMYtCJ4iHCrr);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EpNPGHE6lp6NeO2TVABNYW);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DQM0Ky3cOiHQCurit5TEhf);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VGL9g2it15sO1G6e5xXrpX);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PSt3scWhumINADL3g0WPzT);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_POdHN21EnB2Lm1eGiMqS1F);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CUO7UH84FbDNjoDYntCjC4);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_F244qM9TCITLW0LpBpAjJf);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Mt3O06jnDvgLoB9OgVtwMS);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QJUpsImjHF0MF3403X1sRw);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_L3hMK0YaIF9O0ycLWRYWhI);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HjtDTCx0IC9PZjAKE38bmh);
 			}
 			#endregion
 		}

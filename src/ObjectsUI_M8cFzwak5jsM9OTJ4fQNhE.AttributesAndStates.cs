@@ -49,7 +49,7 @@ public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedOb
         /// managed fields.
         /// </summary>
         void global::System.IDisposable.Dispose() {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DIpjojuYebMNCgpLFgVm3G);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DIpjojuYebMNCgpLFgVm3G);
         }
     }
     /// <summary>
@@ -70,7 +70,7 @@ public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedOb
             __p_BmROIQ9Ec2OQZGJMelG39S = other.__p_BmROIQ9Ec2OQZGJMelG39S;
         }
         void global::System.IDisposable.Dispose() {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BmROIQ9Ec2OQZGJMelG39S);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BmROIQ9Ec2OQZGJMelG39S);
         }
     }
     /// <summary>
@@ -91,7 +91,7 @@ public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedOb
             __p_DtrooKuL0l2NMU0TledxWT = other.__p_DtrooKuL0l2NMU0TledxWT;
         }
         void global::System.IDisposable.Dispose() {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DtrooKuL0l2NMU0TledxWT);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DtrooKuL0l2NMU0TledxWT);
         }
     }
     /// <summary>
@@ -164,13 +164,13 @@ public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedOb
         /// Text and LocalStyle fields it was built from if you reorder these calls.
         /// </summary>
         void global::System.IDisposable.Dispose() {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RzpnGtKy6o6PYJFpsKSPsW);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CFsroDkRcxmOs6hgEzFBfm);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OMEinnqlaWvNVH5q6xVfcR);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KJldYdEhawnNP4yUFZ4sq0);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VtEEQeI9usXPqSRF8gD2px);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GaLD5uOv6g0LIciKHvtOX0);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HnyjAD2BJGxNuRdcSWw31G);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RzpnGtKy6o6PYJFpsKSPsW);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CFsroDkRcxmOs6hgEzFBfm);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OMEinnqlaWvNVH5q6xVfcR);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KJldYdEhawnNP4yUFZ4sq0);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VtEEQeI9usXPqSRF8gD2px);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GaLD5uOv6g0LIciKHvtOX0);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HnyjAD2BJGxNuRdcSWw31G);
         }
     }
     /// <summary>
@@ -212,9 +212,9 @@ public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedOb
         /// Spreads are never disposed.
         /// </summary>
         void global::System.IDisposable.Dispose() {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Lwk7ibZ0jVSLVk28GGeNRU);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FxTixbrxz7iO3lZfXqUEer);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KfxJfkQns6CNDgPtm54PmR);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Lwk7ibZ0jVSLVk28GGeNRU);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FxTixbrxz7iO3lZfXqUEer);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KfxJfkQns6CNDgPtm54PmR);
         }
     }
     /// <summary>
@@ -246,8 +246,8 @@ public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedOb
         /// Releases the widget before its style. The two pin Spreads are never disposed.
         /// </summary>
         void global::System.IDisposable.Dispose() {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DP47TmfM92pNYZm3K5xUQ3);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Px8ZBYCM7P4Li8I8idOyzE);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DP47TmfM92pNYZm3K5xUQ3);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Px8ZBYCM7P4Li8I8idOyzE);
         }
     }
     /// <summary>
@@ -280,8 +280,8 @@ public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedOb
         /// Spreads are never disposed.
         /// </summary>
         void global::System.IDisposable.Dispose() {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MzEeKLVU4GiLTdyttDvsYq);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PXYLMn7u2GUNwfkICCCIlh);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MzEeKLVU4GiLTdyttDvsYq);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PXYLMn7u2GUNwfkICCCIlh);
         }
     }
 }

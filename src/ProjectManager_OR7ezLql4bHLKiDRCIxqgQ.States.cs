@@ -32,10 +32,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DdOQxr9yOQRMm4e8BMkpt3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_NCapCk8usHOQSw60YMpn3l);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_REptjs86dt5MfQMC2PEFyn);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HAV9hQKFNxFPTleaht2m67);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DdOQxr9yOQRMm4e8BMkpt3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_NCapCk8usHOQSw60YMpn3l);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_REptjs86dt5MfQMC2PEFyn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HAV9hQKFNxFPTleaht2m67);
             }
         }
 
@@ -59,7 +59,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MW8ECfBzVLuNycOYnVp9LP);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MW8ECfBzVLuNycOYnVp9LP);
             }
         }
 
@@ -80,7 +80,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hklcxrss5hfLVpwrnDIbgG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Hklcxrss5hfLVpwrnDIbgG);
             }
         }
 
@@ -117,7 +117,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_Ne2gFJ7KkZiO571LGMcR6j);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_Ne2gFJ7KkZiO571LGMcR6j);
             }
         }
 
@@ -154,7 +154,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_VJnvCsXsVN6P9N3YLngXL3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_VJnvCsXsVN6P9N3YLngXL3);
             }
         }
 
@@ -179,7 +179,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HR42xVXLOR2MSLf0lDLJ4j);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HR42xVXLOR2MSLf0lDLJ4j);
             }
         }
 
@@ -204,7 +204,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_PfTcyrF4flsO06uG9cCBdD);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_PfTcyrF4flsO06uG9cCBdD);
             }
         }
 
@@ -225,7 +225,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OU3RoLW5o1gLML9WB9zQhn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OU3RoLW5o1gLML9WB9zQhn);
             }
         }
 

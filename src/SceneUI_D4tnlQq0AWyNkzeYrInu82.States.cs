@@ -49,8 +49,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    {
 		        // Each field is disposed through the shielded helper, so a failure in one dispose
 		        // does not stop the next one from running.
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_Nvk7bLHeZSuNBO4DACmeDR);
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QyGq959Vc36MBKfPQhBGum);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_Nvk7bLHeZSuNBO4DACmeDR);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QyGq959Vc36MBKfPQhBGum);
 		    }
 		}
 		
@@ -87,8 +87,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EJ8nC0L1ZWELSl6ZgAJ0RB);
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ReWS9v889hcOMHIyczwCsh);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EJ8nC0L1ZWELSl6ZgAJ0RB);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ReWS9v889hcOMHIyczwCsh);
 		    }
 		}
 		
@@ -125,8 +125,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DPOyVgv2VrGLZMeserPcYe);
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SeAFCxgyfnOPQz8dxrnYHy);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DPOyVgv2VrGLZMeserPcYe);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SeAFCxgyfnOPQz8dxrnYHy);
 		    }
 		}
 		
@@ -151,7 +151,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_TvPiqRLrgpnOCn7LA0G6kU);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_TvPiqRLrgpnOCn7LA0G6kU);
 		    }
 		}
 		
@@ -191,9 +191,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JpRMlOaTc28L9UMigxpNcY);
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OYzDQe8ZntPLWLmDLPZRKA);
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_R6e03Jj6a5ULzSmBTA9RG2);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JpRMlOaTc28L9UMigxpNcY);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OYzDQe8ZntPLWLmDLPZRKA);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_R6e03Jj6a5ULzSmBTA9RG2);
 		    }
 		}
 		
@@ -221,7 +221,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VD4oHCMCZ4eOgO8eUDg5iz);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VD4oHCMCZ4eOgO8eUDg5iz);
 		    }
 		}
 		
@@ -246,7 +246,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_IYtq3UHx6ZjOhPZYD6USYZ);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_IYtq3UHx6ZjOhPZYD6USYZ);
 		    }
 		}
 		
@@ -270,7 +270,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DonFNXqhZKDPAixaJwAVoC);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DonFNXqhZKDPAixaJwAVoC);
 		    }
 		}
 		
@@ -319,7 +319,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 		    
 		    void System.IDisposable.Dispose()
 		    {
-		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RwrIV2vYuYRPy9OFyNlT7L);
+		        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RwrIV2vYuYRPy9OFyNlT7L);
 		    }
 		}
 		

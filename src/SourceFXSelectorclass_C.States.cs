@@ -108,24 +108,24 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // Each field is cast to object and passed through the shielded helper rather than
                 // disposed directly. A field that is still null or does not implement IDisposable
                 // is handed over in the same way as the rest.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BzkNskVGRH2PTIxGmmUAOK);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DI6JgV2PQ64MzA5C3vxmZW);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SIby5CUlFhXMDsnAmPXDmZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_K18sOagwkpNPbhuu0pJJlU);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MOtt43gZJVvQSsVWe2iXyw);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QiwOZjkOeElPOgEEZBXQaF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Og0h93B50RtLMoJ4sjiZLn);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VPZPRPFQmMRMEyKSeOimOo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BzkNskVGRH2PTIxGmmUAOK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DI6JgV2PQ64MzA5C3vxmZW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SIby5CUlFhXMDsnAmPXDmZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_K18sOagwkpNPbhuu0pJJlU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MOtt43gZJVvQSsVWe2iXyw);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QiwOZjkOeElPOgEEZBXQaF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Og0h93B50RtLMoJ4sjiZLn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VPZPRPFQmMRMEyKSeOimOo);
                 // Shader parameter values are released after the nodes that use them.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Uu12I9CSXg7OSkDS0J7Icc);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_V7U3xaIAGlzM2VR6I8NdiJ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OHsddKVbF2gPDIxymSoHBH);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_H9thttHQVYYOW02CHWkN8b);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_QFlGzdYvqvbQIcENx8miOl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_S4QrNdwn4CFNh9gxduso3J);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Uu12I9CSXg7OSkDS0J7Icc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_V7U3xaIAGlzM2VR6I8NdiJ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_OHsddKVbF2gPDIxymSoHBH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_H9thttHQVYYOW02CHWkN8b);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_QFlGzdYvqvbQIcENx8miOl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_S4QrNdwn4CFNh9gxduso3J);
                 // The Vector4 slot is absent here because it is a plain value and owns nothing to
                 // release.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_EfHGdtzwP4wPWuYPZBm7um);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_EfHGdtzwP4wPWuYPZBm7um);
             }
         }
         
@@ -164,7 +164,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_VUrl3wnebpmMr82FpTEop7);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_VUrl3wnebpmMr82FpTEop7);
             }
         }
         
@@ -239,15 +239,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_O91ankYZboxP4xyYP4Vf9Y);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JTISZtMp4aFOOeGdGLadAH);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_HgTLRtkkVbtLiNzLXO6t6O);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AWqYwHaypvWMzzrVrW3SMi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_TXistwQfqBVL4MId7VqXOz);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UsnXPD0tbEtLPA35U6cmB4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_G7rSHBMtk0sOVkL7Ff14nI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_EmS7g97w5mbO7vzTIaaYK2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OB24dzXuqLUNlxAsm8R9Tv);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_O91ankYZboxP4xyYP4Vf9Y);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JTISZtMp4aFOOeGdGLadAH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_HgTLRtkkVbtLiNzLXO6t6O);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_AWqYwHaypvWMzzrVrW3SMi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_TXistwQfqBVL4MId7VqXOz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_UsnXPD0tbEtLPA35U6cmB4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_G7rSHBMtk0sOVkL7Ff14nI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_EmS7g97w5mbO7vzTIaaYK2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_OB24dzXuqLUNlxAsm8R9Tv);
             }
         }
         
@@ -284,7 +284,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_GbXLvb7OFhcOwJAcYtVsEU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_GbXLvb7OFhcOwJAcYtVsEU);
             }
         }
         

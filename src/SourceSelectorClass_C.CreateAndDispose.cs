@@ -231,134 +231,134 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // Node fields are released in reverse order of creation: transform, then sampler
                 // state, then the test-pattern source.
                 var output1 = this.__p_So8aOJTGzhWPTen1YhPyve;
-                CompilationHelper.ShieldedDisposeForManagedFields(output1);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)output1);
 
                 var output2 = this.__p_NVJHgNiF2S8Nno9ed5iSaB;
-                CompilationHelper.ShieldedDisposeForManagedFields(output2);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)output2);
 
                 var output3 = this.__p_OiwoAVj4ctdOmRiCDrVnmj;
-                CompilationHelper.ShieldedDisposeForManagedFields(output3);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)output3);
                 #region Cleanup Reincarnation Resources
 
                 // These conditional-region fields are never set in either create method shown.
                 // They are still released here, so any value they later hold goes through the same
                 // path.
                 var ifContent1 = this.__if_EMbpt82u8NELfPnGundgUA;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent1);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent1);
 
                 var ifContent2 = this.__if_BiW4hPLqv04LaLPI2ucBYX;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent2);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent2);
 
                 var ifContent3 = this.__if_LYMQ6nh3EufOkhkOlvldZI;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent3);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent3);
 
                 var ifContent4 = this.__if_GR0uqekV91pOBIaVqtBISX;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent4);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent4);
 
                 var ifContent5 = this.__if_VSXnQl7crUTLMKLxf0yJYN;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent5);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent5);
 
                 var ifContent6 = this.__if_FzET1zD49fEQXbaulqbbkl;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent6);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent6);
 
                 var ifContent7 = this.__if_J376PZItRRsLxuuTFoyEvR;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent7);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent7);
 
                 var ifContent8 = this.__if_DOi8suPzh2TOEVgaBUibnW;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent8);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent8);
 
                 var ifContent9 = this.__if_PT92y815ATqL22hFpV3oh4;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent9);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent9);
 
                 var ifContent10 = this.__if_Kf3yxj73XdHNFSuOSJeYfu;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent10);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent10);
 
                 var ifContent11 = this.__if_LWJ1U9AGcl2Lg2tIZH8dNv;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent11);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent11);
 
                 var ifContent12 = this.__if_F8gKPpFDchBPRGRvyjL9Ot;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent12);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent12);
 
                 var ifContent13 = this.__if_SpgOgyNBoyLLq6c7xZux9f;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent13);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent13);
 
                 var ifContent14 = this.__if_IIrrOBObKRSNs631mvEtZw;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent14);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent14);
 
                 var ifContent15 = this.__if_Nn2960UyyyuOjLtdCPQINK;
-                CompilationHelper.ShieldedDisposeForManagedFields(ifContent15);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)ifContent15);
 
                 // The twenty-three monadic values are released in the same order they are created
                 // in both create methods. Adding or removing one means changing all three lists
                 // together.
                 var mValue1 = this.__monadicValue_SVBg4ERy4KALbR4gtKRSrA;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue1);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue1);
 
                 var mValue2 = this.__monadicValue_BESiFK8o1QaPIsOSwZUkrZ;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue2);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue2);
 
                 var mValue3 = this.__monadicValue_OroeuyMY2NLMx5tfpF667x;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue3);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue3);
 
                 var mValue4 = this.__monadicValue_RBFAr4PreGLPklRiAYJuTQ;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue4);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue4);
 
                 var mValue5 = this.__monadicValue_D42aeUtYQpGQEmgsSPWc89;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue5);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue5);
 
                 var mValue6 = this.__monadicValue_JjzoKS3KUrqLkKuYdxW1jr;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue6);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue6);
 
                 var mValue7 = this.__monadicValue_C374UJOkQWQOuOSyZqFcnZ;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue7);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue7);
 
                 var mValue8 = this.__monadicValue_N7jdZBZ2KbbOIWQlNu19FP;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue8);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue8);
 
                 var mValue9 = this.__monadicValue_MWocp81BujQLta1Jv07fYZ;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue9);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue9);
 
                 var mValue10 = this.__monadicValue_F6RVG0oc9NMMmcjOjXfcea;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue10);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue10);
 
                 var mValue11 = this.__monadicValue_Jn0x4vOil66Lsb4syj04mX;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue11);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue11);
 
                 var mValue12 = this.__monadicValue_Rfm77pHUXpSNF2BEBt6zgG;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue12);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue12);
 
                 var mValue13 = this.__monadicValue_IoHZlUCTbANMOThfCoD3Pv;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue13);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue13);
 
                 var mValue14 = this.__monadicValue_IrCYbnG1phJP2W8BnvlIrx;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue14);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue14);
 
                 var mValue15 = this.__monadicValue_NN4gazNnTRoNWPQPODG4yN;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue15);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue15);
 
                 var mValue16 = this.__monadicValue_AR9Kt6BNgljNbXnXAF0uz3;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue16);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue16);
 
                 var mValue17 = this.__monadicValue_CH9v5crcsOlQB6B9uwfb13;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue17);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue17);
 
                 var mValue18 = this.__monadicValue_CNBKH4t3GzCOpLsMRdsv3d;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue18);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue18);
 
                 var mValue19 = this.__monadicValue_Pkn0BRXmQblOZPguuafexq;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue19);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue19);
 
                 var mValue20 = this.__monadicValue_OmYub3i4PHhOHu7e2ZsOMB;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue20);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue20);
 
                 var mValue21 = this.__monadicValue_Fl3Mcmgn2zRNWAhZdsetIh;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue21);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue21);
 
                 var mValue22 = this.__monadicValue_NfobnGn57VkM23tSYIUfe6;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue22);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue22);
 
                 var mValue23 = this.__monadicValue_FIeCUSeXDeSMWILZvuSXdK;
-                CompilationHelper.ShieldedDisposeForManagedFields(mValue23);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)mValue23);
                 #endregion Cleanup Reincarnation Resources
             }
         }

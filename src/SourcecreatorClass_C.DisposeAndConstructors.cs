@@ -21,12 +21,15 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // Nothing runs in the try block. All disposal happens in the finally, so the whole
                 // field list is processed even if code is later added to the try and that code
                 // throws.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HYf5BZ3aozIP3lGcjZLX0K);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HYf5BZ3aozIP3lGcjZLX0K);
                 // Each field gets its own call, so one failing dispose does not skip the fields
                 // listed after it. A field missing from this list is never released by this
                 // method.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PR8TdQ28BENLe5NkeclhXE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ua1G25ryE4kPuf6Ap1yQYX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PR8TdQ28BENLe5NkeclhXE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ua1G25ryE4kPuf6Ap1yQYX);
+                // The __if_ fields are passed as they are, without the (object) cast used for the
+                // __p_ and __monadicValue_ fields. If a field's declared type changes, it may need
+                // the cast added or removed to keep resolving to the same helper overload.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_VONunccucqVP12kfETLr3L);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_U8p1eDq17f9QZia5m8RrZp);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_CS7HbhJDaZ9NcFA5iWwSlJ);
@@ -45,29 +48,29 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 // The __monadicValue_ fields hold values that are also shared by reference in the
                 // copy constructor. Disposing them here can therefore affect any copy that still
                 // holds the same reference.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OniXQWteCwHNY8vSVS66AS);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MzK1nDJRAzLPOqSBu5hNsi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_U0g5EDgZP8yLUWBRB45es2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_JqpAGNaHMcEPBJAM57vcXX);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_RDQIc6xgMeDMrOO6Hmxd3G);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_SS5tsuIzhAgLNFh5emcHHF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NtjiZyGrIuBMzbDVLSBjG4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_JBqyz4StiNnPRFGknNDr1L);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_EI0mUUcZA5DPptiJbCNGa6);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_KPiD6hTiLhbPeKbZvyPEqB);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MJyfIKYgBvgPQ9B6GQzrVW);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_SpiXXBhwLSOO5jzP0B2nyg);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_JtS65g5iRmPMk9bRCJR1XG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NcV1in14sDyN6DeXxyK9yC);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_PM6HsOId5pjLIrupq5CPYt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Q2iSYsJ8HEJMDnNuxsOEL7);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_QoibbHVyd8oPFa4mLRxRhy);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MaQAY8Ccv44PO9P2En4B7g);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_HkloFXGdzrzQMJB7GDexB5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IO7hRsSsxrYMXVNx5MvflG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CKYJfobYK9nMNt5WqYtJQO);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_ViNygshOGU9ORMgo6Zb5I1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VEMMEqbGijAPBbm11B7inS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_OniXQWteCwHNY8vSVS66AS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MzK1nDJRAzLPOqSBu5hNsi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_U0g5EDgZP8yLUWBRB45es2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_JqpAGNaHMcEPBJAM57vcXX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_RDQIc6xgMeDMrOO6Hmxd3G);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_SS5tsuIzhAgLNFh5emcHHF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_NtjiZyGrIuBMzbDVLSBjG4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_JBqyz4StiNnPRFGknNDr1L);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_EI0mUUcZA5DPptiJbCNGa6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_KPiD6hTiLhbPeKbZvyPEqB);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MJyfIKYgBvgPQ9B6GQzrVW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_SpiXXBhwLSOO5jzP0B2nyg);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_JtS65g5iRmPMk9bRCJR1XG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_NcV1in14sDyN6DeXxyK9yC);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_PM6HsOId5pjLIrupq5CPYt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Q2iSYsJ8HEJMDnNuxsOEL7);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_QoibbHVyd8oPFa4mLRxRhy);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MaQAY8Ccv44PO9P2En4B7g);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_HkloFXGdzrzQMJB7GDexB5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_IO7hRsSsxrYMXVNx5MvflG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_CKYJfobYK9nMNt5WqYtJQO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_ViNygshOGU9ORMgo6Zb5I1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_VEMMEqbGijAPBbm11B7inS);
             }
         }
 

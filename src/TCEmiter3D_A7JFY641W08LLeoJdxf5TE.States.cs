@@ -99,22 +99,22 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BlJazNPeLlBPfkohBT70G3);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BuPVtLxb15ONNeNM2AdMeF);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N1ZUtYMpeQwNhdmTR5wL9Z);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TDUlKtjbb6aLF52S14PORx);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Dfgo69lkTMCOYxcdybVQFV);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EHT0VXOMBJ8LENgh1tmbvn);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FX6wQxnahZwPS1XtBrs7Y4);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VnmwrBI1N0BNQpeuA9Fo5H);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_LBtriV4wiN9O4Yl8L4U8w1);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AoWKHpZwiAWPAumSayzdD2);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_HosIQf6ytafLyPkDKRdXaI);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Q7ULv8uJcCCPvUl8Eh0FXr);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IqiqgQt8F67Qcjn5S8HQMz);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UU7R3ia1U55NMo53XSyIEj);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Dyk3QA1nGz9N3uwOD897XS);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IXuwSEIveoWLaSpoO5O5Rp);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BlJazNPeLlBPfkohBT70G3);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BuPVtLxb15ONNeNM2AdMeF);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N1ZUtYMpeQwNhdmTR5wL9Z);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TDUlKtjbb6aLF52S14PORx);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Dfgo69lkTMCOYxcdybVQFV);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EHT0VXOMBJ8LENgh1tmbvn);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FX6wQxnahZwPS1XtBrs7Y4);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_VnmwrBI1N0BNQpeuA9Fo5H);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_LBtriV4wiN9O4Yl8L4U8w1);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_AoWKHpZwiAWPAumSayzdD2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_HosIQf6ytafLyPkDKRdXaI);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Q7ULv8uJcCCPvUl8Eh0FXr);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_IqiqgQt8F67Qcjn5S8HQMz);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_UU7R3ia1U55NMo53XSyIEj);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Dyk3QA1nGz9N3uwOD897XS);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_IXuwSEIveoWLaSpoO5O5Rp);
             }
         }
 
@@ -157,9 +157,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QTKp5GBKmgtLeROQbSIAbc);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_H91MIMsrBmgLcD8Uuq3lw4);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_FTekNkae7s8PTgF7lLdMxZ);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QTKp5GBKmgtLeROQbSIAbc);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_H91MIMsrBmgLcD8Uuq3lw4);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_FTekNkae7s8PTgF7lLdMxZ);
             }
         }
 
@@ -181,7 +181,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MwhxRliC7JDQNEVzwb0eZt);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MwhxRliC7JDQNEVzwb0eZt);
             }
         }
 
@@ -204,7 +204,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             }
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IzixtYBC8OsO679keUQPE6);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IzixtYBC8OsO679keUQPE6);
             }
         }
 
@@ -273,16 +273,16 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_L2UgX8t34tsLrVbxkoOqIs);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UoRaCvswc5oQQ2dDQkNw3X);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_B8uC9e5fOUZLKWy68PJCO0);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KkN9C2bYA2DLYSRTVvYzqH);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MdqJPyvmvgHOzBA2MYiIMs);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AqV79ejVhmMO7p4u1rzlPl);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_B4BZKttVUKHQNAo5YRdr6n);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RKF4Km01Ag3PghCINVo2dh);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OkzhlIBm5HWOwJXXIAMQ0n);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Iu9Hj2TCkIpMTeXyPbFs1p);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_L2UgX8t34tsLrVbxkoOqIs);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UoRaCvswc5oQQ2dDQkNw3X);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_B8uC9e5fOUZLKWy68PJCO0);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KkN9C2bYA2DLYSRTVvYzqH);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MdqJPyvmvgHOzBA2MYiIMs);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AqV79ejVhmMO7p4u1rzlPl);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_B4BZKttVUKHQNAo5YRdr6n);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RKF4Km01Ag3PghCINVo2dh);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_OkzhlIBm5HWOwJXXIAMQ0n);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Iu9Hj2TCkIpMTeXyPbFs1p);
             }
         }
 

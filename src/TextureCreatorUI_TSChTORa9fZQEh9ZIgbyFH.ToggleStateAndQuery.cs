@@ -37,8 +37,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
       /// disposed.
       /// </summary>
       void System.IDisposable.Dispose() {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_EqyQWGFSUSgLrn6bKWb5Rp);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_QOFyNRMAoLgNSADKo62OY3);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_EqyQWGFSUSgLrn6bKWb5Rp);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_QOFyNRMAoLgNSADKo62OY3);
       }
     }
     

@@ -163,7 +163,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
         {
             for (int i = slices.Count - 1; i >= count; i--)
             {
-                CompilationHelper.ShieldedDisposeForManagedFields(slices[i]);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)slices[i]);
                 slices.RemoveAt(i);
             }
         }
@@ -203,12 +203,12 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields(Damper6);
-                CompilationHelper.ShieldedDisposeForManagedFields(Damper5);
-                CompilationHelper.ShieldedDisposeForManagedFields(Damper4);
-                CompilationHelper.ShieldedDisposeForManagedFields(Damper3);
-                CompilationHelper.ShieldedDisposeForManagedFields(Damper2);
-                CompilationHelper.ShieldedDisposeForManagedFields(Damper1);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)Damper6);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)Damper5);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)Damper4);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)Damper3);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)Damper2);
+                CompilationHelper.ShieldedDisposeForManagedFields((object)Damper1);
             }
         }
     }

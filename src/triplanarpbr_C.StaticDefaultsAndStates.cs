@@ -144,7 +144,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 // The sampler field is disposed through a shielded helper. The field may still be
                 // null if the state was never filled by its create method.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_M3XYf3asVHjQJrYAmIRmOr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_M3XYf3asVHjQJrYAmIRmOr);
             }
         }
 
@@ -171,7 +171,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             {
                 // This disposes the shared float sampler. Any copy made by the constructor above
                 // is left holding a disposed instance.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BHsvhrzCAoROzEN2pxsnR2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BHsvhrzCAoROzEN2pxsnR2);
             }
         }
 
@@ -192,7 +192,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NQPv5pSsluxObMiLzDMHIG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NQPv5pSsluxObMiLzDMHIG);
             }
         }
 
@@ -213,7 +213,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CHi06OF8Mk2M0HDoEgswJK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CHi06OF8Mk2M0HDoEgswJK);
             }
         }
 
@@ -234,7 +234,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_VE1CWquVg68MaW8Vyl9zlS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_VE1CWquVg68MaW8Vyl9zlS);
             }
         }
 
@@ -259,7 +259,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Ftb7r1iaQpwQRKDKnuQxiH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Ftb7r1iaQpwQRKDKnuQxiH);
             }
         }
 

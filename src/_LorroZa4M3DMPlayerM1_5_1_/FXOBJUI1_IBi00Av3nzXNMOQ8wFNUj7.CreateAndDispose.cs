@@ -263,33 +263,33 @@ namespace _LorroZa4M3DMPlayerM1_5_1_
                     // throwing or null member does not stop the rest. Components are released in
                     // roughly the reverse of their creation order in __Create__, then the caches
                     // and loop state.
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_OkvHfYl8d2PNrhp3LBn4vL);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JCX4iOm5fjAQIaESGFqeJ9);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_OLlv5VgIpbzNs7a9ylOgA7);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_M6ysE1DmFwxQIr8NjRKb0H);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_PahUUvV21HDOtn1A1HMOhK);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DoIxUvOLdftPg4sL1l2JXr);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_ACtwAXSn6qyOLMJqSQYlvI);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NJf3JHgL5kpPEpxSQ4y6j7);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_IwX3M25gRkCOdHwHZwAboO);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_HDu0Vw54lnqK9ViAxUlGkq);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Jdhv4DmYTmAMptbF8jsWNO);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_J4jX4JzCBHUP4GVXg8n3uZ);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_PEry59F7WDbP4YJmOW2X01);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_RGInmcuw48EQSe9tefXO1q);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CqMvABFu5NELzYfECAkiSp);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_Aaqr3153KTHQOJT7Erv5WJ);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_FnFU7wwYIVPNkA0V77N1cS);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_SOindFQkcotLCvOuE3Dw7R);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_SfYxZM9tlY6NbVd5JD2grT);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_OIt1Omp3i8ZOF6CSn9UV07);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__loop_PRxWotY81zWOjs1ovnJXZF);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_IYMDuVuODBxLsFYDmEswOW);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_T9e0DRIKkgoLoz7Li9cm1S);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_SLlfZ60werkNc5K2DMlU8m);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__loop_PYlKzUzklFvPjlm4HDbZec);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_OlExHbepA9HNSW0OS8wwMu);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_Q3QYaluHAXuLxcdcIY7awh);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_OkvHfYl8d2PNrhp3LBn4vL);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JCX4iOm5fjAQIaESGFqeJ9);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_OLlv5VgIpbzNs7a9ylOgA7);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_M6ysE1DmFwxQIr8NjRKb0H);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_PahUUvV21HDOtn1A1HMOhK);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DoIxUvOLdftPg4sL1l2JXr);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_ACtwAXSn6qyOLMJqSQYlvI);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NJf3JHgL5kpPEpxSQ4y6j7);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_IwX3M25gRkCOdHwHZwAboO);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_HDu0Vw54lnqK9ViAxUlGkq);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Jdhv4DmYTmAMptbF8jsWNO);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_J4jX4JzCBHUP4GVXg8n3uZ);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_PEry59F7WDbP4YJmOW2X01);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_RGInmcuw48EQSe9tefXO1q);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CqMvABFu5NELzYfECAkiSp);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_Aaqr3153KTHQOJT7Erv5WJ);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_FnFU7wwYIVPNkA0V77N1cS);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_SOindFQkcotLCvOuE3Dw7R);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_SfYxZM9tlY6NbVd5JD2grT);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_OIt1Omp3i8ZOF6CSn9UV07);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__loop_PRxWotY81zWOjs1ovnJXZF);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_IYMDuVuODBxLsFYDmEswOW);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_T9e0DRIKkgoLoz7Li9cm1S);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_SLlfZ60werkNc5K2DMlU8m);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__loop_PYlKzUzklFvPjlm4HDbZec);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_OlExHbepA9HNSW0OS8wwMu);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_Q3QYaluHAXuLxcdcIY7awh);
                 }
             }
             
