@@ -347,7 +347,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             float sdfPreviewTrueValue = 1F;
             bool sdfPreview = default(bool);
             // This flag reads the y component of the fourth spread's group-1 entry, while the flag
-            // at line 163 reads its x component from the same entry.
+            // nfEnabledValue reads its x component from the same entry.
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(sdfPreviewValue, sdfPreviewTrueValue, out sdfPreview);
             bool sdfPreviewInput = sdfPreview;
             // The emitter lives in this state object, which is restored from a field. The field is
