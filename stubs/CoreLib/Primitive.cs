@@ -133,14 +133,7 @@ namespace _CoreLibBasics_.Primitive.Enum
     public static class _Operations_
     {
         /// <summary>The member of T with the given ordinal.</summary>
-        public static void Ord2Enum<T>(int Ord, out T Result) => Result = ToEnum<T>(Ord);
-
-        static T ToEnum<T>(object value)
-        {
-            if (value is T t) return t;
-            var ord = value == null ? 0 : Convert.ToInt64(value, global::System.Globalization.CultureInfo.InvariantCulture);
-            return typeof(T).IsEnum ? (T)global::System.Enum.ToObject(typeof(T), ord) : default;
-        }
+        public static void Ord2Enum<T>(int Ord, out T Result) => Result = typeof(T).IsEnum ? (T)global::System.Enum.ToObject(typeof(T), Ord) : default;
     }
 }
 
