@@ -136,8 +136,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             Stride.Core.Mathematics.Vector3 target_out1;
             _VL_Animation_.Animation.Functions.IOscillatorFunction_I<Stride.Core.Mathematics.Vector3> state_out1;
             bool reset_out1;
-            // Rotation is damped as a plain Vector3, each component separately. Between two angle
-            // values it moves the short or the long way purely by their numeric difference.
+            // The tuple's second item is the size, although the split names it ObjectRot: the
+            // objects window builds the tuple as pose, size, rotation.
             __3Update7854_in = __3Update7854_in.Update(ObjectRot_O__Tuplesplit0_18, FilterTime_In, tolerance_in1 = false, exact_in1 = false, set_in1 = false,
                 out value_out1,
                 out speed_out1,
@@ -153,8 +153,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
             Stride.Core.Mathematics.Vector3 target_out2;
             _VL_Animation_.Animation.Functions.IOscillatorFunction_I<Stride.Core.Mathematics.Vector3> state_out2;
             bool reset_out2;
-            // Scale uses its own damper and the same FilterTime_In, so position, rotation and
-            // scale settle over the same time span.
+            // The third item, named ObjectScale, is the rotation. It is damped as a plain Vector3,
+            // each component separately, so between two angle values it moves the short or the
+            // long way purely by their numeric difference.
             __4Update7886_in = __4Update7886_in.Update(ObjectScale_O__Tuplesplit0_19, FilterTime_In, tolerance_in2 = false, exact_in2 = false, set_in2 = false,
                 out value_out2,
                 out speed_out2,
@@ -163,9 +164,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main {
                 out reset_out2);
             
             Stride.Core.Mathematics.Matrix _1Update5793_out;
-            // Argument order matters. The smoothed rotation (value_out1) goes in before scale
-            // (value_out2) and position (value_out), following the TransformSRT parameter order,
-            // not the order the dampers run in. Swapping them would apply position as rotation.
+            // Argument order matters. TransformSRT takes scaling, rotation, translation: the
+            // smoothed size (value_out1), rotation (value_out2) and position (value_out).
             _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(__v_L2QxOrKvhIHM7kQxGSidhV
             	, value_out1
             	, value_out2
