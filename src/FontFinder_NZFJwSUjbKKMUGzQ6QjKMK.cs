@@ -87,9 +87,6 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             VL.Lib.Collections.Spread<int> SelectedFontIndexSpread_New;
             System.Collections.Generic.IReadOnlyList<string> ActualFonts;
             var context = this.__GetContext__();
-            VL.Lib.Collections.Spread<int> SelectedFontIndexSpread_In = this.SelectedFontIndexSpread;
-            VL.Lib.Collections.Spread<string> M_Globalfontlist = this.Globalfontlist;
-            VL.Lib.Collections.Spread<string> PreviousFontNameSpread = this.FontNameSpread;
             string DefaultFont = __slot_QcOH7whQi9lLxD8S7HTxnP;
             VL.Lib.Text.FontList AssignMyFont = __slot_VCwd76ZbM3RNHdzBrXdXOH;
             VL.Lib.Collections.IDynamicEnumDefinition Armo_Definitions_IDynamicEnumDefinition;
@@ -129,11 +126,10 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 __cp_Uqn102cRa1NLLV2yv8WHiw,
                 16); 
             try {
-                // The loop walks PreviousFontNameSpread, the FontNameSpread stored by the last
-                // Update. FontNameSpread_In is only stored at the end, so it is used on the next
-                // call. An empty spread yields an empty index spread.
+                // The loop walks this call's FontNameSpread_In. An empty spread yields an empty
+                // index spread.
                 System.ReadOnlySpan<string> Helper_splittings1_InputList = VL.Core.CompilerServices.CollectionExtensions.AsSpan(
-                    PreviousFontNameSpread);
+                    FontNameSpread_In);
                 foreach (var currentListElement_SplitingPropags in Helper_splittings1_InputList)
                 {
                     // One LoopState is kept per element position across calls. When there are more
@@ -209,11 +205,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
                 LoopOnIndex = iterator.Commit();
                 SelectedFontIndexSpread_New = Armo_Builder_Buffer_2.Commit();
             }
-            // The outputs are read from the stored fields captured at the start of Update. The
-            // values computed in this call are only written back in the return below, so callers
-            // see what the previous Update stored.
-            SelectedFontIndexSpread_Out = SelectedFontIndexSpread_In;
-            Globalfontlist_Out = M_Globalfontlist;
+            // The outputs are the values computed in this call; the return below stores them.
+            SelectedFontIndexSpread_Out = SelectedFontIndexSpread_New;
+            Globalfontlist_Out = FontNameSpread_Out;
             // Immutable contexts get a new instance, via __WITH__, when any field changed. Mutable
             // contexts assign the fields on this object and return it. Globalfontlist is set to
             // the copied installed font list.

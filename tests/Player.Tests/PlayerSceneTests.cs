@@ -415,6 +415,14 @@ namespace Player.Tests
             var installed = VL.Lib.Text.FontListDefinition.Instance.Entries;
             Assert.Equal(installed, fonts.ToArray());
             Assert.Single(indices);
+
+            // The first Update already indexes the names it is given: an installed font gets its place in the
+            // list, a missing one the default font's place ("Arial", -1 when it is not installed).
+            var last = installed.Count - 1;
+            finder = FontFinder_NZFJwSUjbKKMUGzQ6QjKMK.Create(Context("fonts first"));
+            finder = finder.Update(S(installed[last], "no such font"), out indices, out fonts);
+            Assert.Equal(new[] { last, installed.ToList().IndexOf("Arial") }, indices.ToArray());
+            Assert.Equal(installed, fonts.ToArray());
         }
     }
 }
