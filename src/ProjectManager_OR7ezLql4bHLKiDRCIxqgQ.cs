@@ -109,8 +109,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Primitive.String._Operations_.OperatorPlus(globalSaveDir, text2, out string saveDirPrefix);
             Primitive.String._Operations_.OperatorPlus(saveDirPrefix, newProjectName, out string newProjectFolder);
             IO._Operations_.ToPath(newProjectFolder, out Path newProjectFolderPath);
-            // Whether a folder for the new project name already exists decides which parameter
-            // file is read and written below.
+            // Whether a folder for the new project name already exists is the index of the choice
+            // below; both of its entries are the loaded project's parameter file.
             IO.Path._Operations_.DirectoryExists(newProjectFolderPath, out bool newProjectExists);
             // false becomes 0 and true becomes 1. This is the index into the two-entry choice list
             // built next.
@@ -120,11 +120,11 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             Primitive.String._Operations_.OperatorPlus(saveDirPrefix2, newProjectName, out string newProjectBase);
             string text4 = ".xml";
             Primitive.String._Operations_.OperatorPlus(newProjectBase, text4, out string newProjectFile);
-            // Entry order matters. Index 0 (no folder for the new name yet) selects the new
-            // project's file. Index 1 (folder exists) selects the loaded project's file. Swapping
-            // the Add calls would swap that meaning.
+            // Reads and writes go to the loaded project's file with or without a folder for the new
+            // name: the loaded project is the one the editors save their walls, patterns and cameras
+            // under, and the copy stage overwrites the new name's file when it makes that project.
             var projectFileBuilder = CollectionBuilders.GetBuilder<string>(__pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe, 2);
-            projectFileBuilder.Add(newProjectFile);
+            projectFileBuilder.Add(loadedProjectFile);
             projectFileBuilder.Add(loadedProjectFile);
             Spread<string> projectFileChoices = projectFileBuilder.Commit();
             Control._Operations_.Switch<string, Adaptive>(newProjectExistsIndex, projectFileChoices, out string projectFileToRead);
@@ -224,8 +224,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             // value is stored into the read delay for that purpose.
             Primitive.Boolean._Operations_.OR(writeDone, load, out bool readNext);
             readDelay = readDelay.SetValue(readNext);
-            // Writing targets the same file that is read, chosen by the folder-exists switch
-            // above. Save and reload always hit one file.
+            // Writing targets the same file that is read, chosen by the switch above. Save and
+            // reload always hit one file.
             IO._Operations_.ToPath(projectFileToRead, out Path writePath);
             var writeEdge = __p_B70Xt4d10fNNXoPOt8BKX7;
             // Only the rising edge of Write_In counts. Holding Write_In true does not rewrite the
@@ -374,8 +374,7 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             // Target is a sibling of the source file, named after the new project and keeping the
             // source extension. For example, "C:\Save\Default.xml" with the new name "Demo" gives
-            // "C:\Save\Demo.xml". This is the same file the read/write switch uses once the folder
-            // exists.
+            // "C:\Save\Demo.xml". This manager reads and writes it once that project is loaded.
             IO.Path._Operations_.Filename_Split(myProject, out string projectDirectory, out string _, out string projectExtension);
             string text9 = "\\";
             Primitive.String._Operations_.OperatorPlus(projectDirectory, text9, out string projectTarget);

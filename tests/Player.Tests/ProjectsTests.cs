@@ -76,6 +76,13 @@ namespace Player.Tests
 
             Run(Manager.Create(Context("load")), 8, "Saved", "", null, false, true, S(0, 0), out var loaded);
             Assert.Equal(Text(parameters), Text(loaded));
+
+            // A new project's name typed but not made yet: the save and the load still go to the loaded project's file.
+            var edited = Parameters(4, 1, "10.1.2.4");
+            Run(Manager.Create(Context("typedsave")), 8, "Saved", "NotMadeYet", edited, true, false, S(0, 0), out _);
+            Assert.False(File.Exists(Path.Combine(Root, "NotMadeYet.xml")));
+            Run(Manager.Create(Context("typedload")), 8, "Saved", "NotMadeEither", null, false, true, S(0, 0), out loaded);
+            Assert.Equal(Text(edited), Text(loaded));
         }
 
         [Fact]
@@ -97,6 +104,10 @@ namespace Player.Tests
             foreach (var file in new[] { "Paterns/Object01Patern00.xml", "Walls.xml", "Models/Cube.obj", "Material/Normal/Default.png" })
                 Assert.Equal(File.ReadAllBytes(Path.Combine(fresh, file)), File.ReadAllBytes(Path.Combine(second, file)));
             Assert.Equal(File.ReadAllText(Path.Combine(Root, "Fresh.xml")), File.ReadAllText(Path.Combine(Root, "Second.xml")));
+            // The made project is not the loaded one until it is opened: a save goes to the loaded project, the copy stays.
+            var copied = File.ReadAllText(Path.Combine(Root, "Second.xml"));
+            Run(Manager.Create(Context("aftercopy")), 8, "Fresh", "Second", Parameters(5, 0, "10.1.2.5"), true, false, S(1, 0), out var saved);
+            Assert.Equal((Text(Parameters(5, 0, "10.1.2.5")), copied), (Text(saved), File.ReadAllText(Path.Combine(Root, "Second.xml"))));
         }
 
         // One manager, as in a session: every new project goes through all the copy stages, not only the first.
