@@ -135,18 +135,18 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main.UIDesign.EditUI
             // created node under its own sub-context, then write it back, so the field and the
             // local always refer to the same node.
             var firstColorSetter = __p_DMleJdCIMGnLw9bVpF4cpB;
-            firstColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "DMwkHnAQUSaCk5vDuX3yeQ"));
+            firstColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "DMwkHnAQUSaCk5vDuX3yeQ")).Update(__slot_Izf6JTwta3XPRvJAcH6vbc, __slot_TlztN0tjdxCPfP2fOD4KEJ);
             __p_DMleJdCIMGnLw9bVpF4cpB = firstColorSetter;
             var firstColorEditor = firstColorSetter;
             var styleRule = __p_S9URd0XxM1UQGmiBBdKE3l;
             styleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL.Create(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "S9NPm3QsK1LLMqtVMaFY3z"));
             __p_S9URd0XxM1UQGmiBBdKE3l = styleRule;
             var secondColorSetter = __p_ElSE4EpeuSUPAaWY2n8cpx;
-            secondColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ElVS1UnetXTCPnWH8j5vyr"));
+            secondColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "ElVS1UnetXTCPnWH8j5vyr")).Update(__slot_PT6M7uFG2iUOrAUC328bVg, __slot_FTcxpxqyU7AN9GtCuAxNGo);
             __p_ElSE4EpeuSUPAaWY2n8cpx = secondColorSetter;
             var secondColorEditor = secondColorSetter;
             var thirdColorSetter = __p_IrfGPutb5rHPedU5NEcFSR;
-            thirdColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "IrwQDwqp2bJWsdQ6OEgKUB"));
+            thirdColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<_LorroZa4M3DMPlayerM1_5_2_.__AdaptiveImplementations__EKaxnpfvtpUM8xh9SacZ1z>(nodeContext.CreateSubContext("EKaxnpfvtpUM8xh9SacZ1z", "IrwQDwqp2bJWsdQ6OEgKUB")).Update(__slot_VkblKG99tOKQOl1tvbAMRk, __slot_G6aiXYahczrLQITnjzZ89E);
             __p_IrfGPutb5rHPedU5NEcFSR = thirdColorSetter;
             var thirdColorEditor = thirdColorSetter;
             var firstFlagSetter = __p_KIlZBc3tQsfL3n36rfEwJ5;
