@@ -41,10 +41,9 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
             var defaultLabel = __slot_L3AVP7xFGSQOE7i1Y9t5QG;
             var sdfIndex = __slot_OMzOoZzJRyjOJic7P26vtd;
             var textIndex = __slot_G7SvCku0jIRLJb0ETMIYUu;
-            // FontIndex comes from the field the previous call stored, not from FontIndex_In. A
-            // font change is seen by the font selector one call later, matching the model list
-            // above.
-            var fontIndex = this.FontIndex;
+            // FontIndex_In is this call's font index, so a font change reaches the font selector
+            // at once.
+            var fontIndex = FontIndex_In;
             var fileModelIndex = __slot_E9IETgCvzATLHYMdxiTRbV;
             var boxIndex = __slot_UAV2Eqx3TL0L35mprvj6dY;
             var cylinderIndex = __slot_NUyPP3cT9kaM2xkI1Bwdyd;
@@ -457,8 +456,8 @@ namespace _LorroZa4M3DMPlayerM1_5_1_.Main
 
             var text = InputText_In;
             var fontSelector = this.__p_HpQcNrMdvPtLUxhcXESYDX;
-            // fontIndex is the value stored on the previous call. fontNames and selectedFont are
-            // returned unchanged as StringFont_Out and SelectedFont_Out.
+            // fontNames and selectedFont are returned unchanged as StringFont_Out and
+            // SelectedFont_Out.
             fontSelector = fontSelector.Update(fontIndex, out var fontList, out var selectedFont, out var fontNames);
             System.Collections.Generic.IEnumerable<global::Stride.Core.Mathematics.Matrix> textMatrices = worldMatrices;
             var textInstancing = __p_VoTaya0n5hbOSBCGlKtcX8;

@@ -97,6 +97,10 @@ namespace Player.Tests
             var textModel = text.Output.Get<ModelComponent>().Model;
             Assert.Equal("Hi", textModel.Parameters["Text"]);
             Assert.Equal(text.Fonts.First(), textModel.Parameters["Font"].ToString());
+            // The font index reaches the text on the frame it is given.
+            var lastFont = new SceneObject();
+            lastFont.Run(1, system, "P", 7, Object(Vector3.Zero, 0), modelFiles, "Hi", text.Fonts.Count - 1);
+            Assert.Equal(text.Fonts.Last(), lastFont.Output.Get<ModelComponent>().Model.Parameters["Font"].ToString());
 
             // A box (index 0) is a box primitive; the emitter (8) and the SDF object (9) are entities with their helper frames.
             var box = new SceneObject();
